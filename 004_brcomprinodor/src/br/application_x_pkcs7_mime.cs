@@ -1,0 +1,103 @@
+using com.ms.vjsharp.cor;
+
+namespace br{
+	namespace com{
+		namespace prinodor{
+			namespace mail{
+				namespace smime{
+					namespace handlers{
+						
+/// <summary>
+/// Same handler as application_pkcs7_mime, for the legacy application/x-pkcs7-mime type.
+/// </summary>
+[JavaInterfaces("1;javax/activation/DataContentHandler;")]
+public  class application_x_pkcs7_mime
+		: javax.activation.DataContentHandler
+{
+	private static javax.activation.ActivationDataFlavor myDF;
+	private static java.awt.datatransfer.DataFlavor[] dataFlavors;
+	
+	public application_x_pkcs7_mime()
+	{
+	}
+	
+	[JavaThrownExceptions("1;java/io/IOException;")]
+	public virtual object getContent(javax.activation.DataSource ds)
+	{
+		java.io.BufferedInputStream input = new java.io.BufferedInputStream(ds.getInputStream());
+		java.io.ByteArrayOutputStream output = new java.io.ByteArrayOutputStream(2048);
+		sbyte[] buffer = new sbyte[512];
+		int read;
+		// A read of 0 also ends the loop, as in the non-x handler.
+		while ((read = input.read(buffer)) > 0)
+			output.write(buffer, 0, read);
+		return output.toByteArray();
+	}
+	[JavaThrownExceptions("2;java/awt/datatransfer/UnsupportedFlavorException;java/io/IOException;")]
+	public virtual object getTransferData(java.awt.datatransfer.DataFlavor df, javax.activation.DataSource ds)
+	{
+		// Flavors other than myDF yield null; a null myDF throws.
+		if (myDF.equals(df))
+			return getContent(ds);
+		return null;
+	}
+	public virtual java.awt.datatransfer.DataFlavor[] getTransferDataFlavors()
+	{
+		return dataFlavors;
+	}
+	[JavaThrownExceptions("1;java/io/IOException;")]
+	public virtual void writeTo(object obj, string mimeType, java.io.OutputStream os)
+	{
+		if (obj is javax.mail.internet.MimeBodyPart)
+		{
+			javax.mail.internet.MimeBodyPart bodyPart = (javax.mail.internet.MimeBodyPart)obj;
+			javax.mail.internet.ContentType contentType = null;
+			try
+			{
+				contentType = new javax.mail.internet.ContentType(mimeType);
+			}
+			catch (javax.mail.internet.ParseException)
+			{
+				throw new java.io.IOException("Invalid mimeType: " + mimeType);
+			}
+			// Only this exact base type is written; other body parts produce no output.
+			if (contentType.getBaseType() == "application/x-pkcs7-mime")
+			{
+				try
+				{
+					bodyPart.writeTo(os);
+				}
+				catch (javax.mail.MessagingException e)
+				{
+					java.io.ByteArrayOutputStream trace = new java.io.ByteArrayOutputStream();
+					java.io.PrintStream printer = new java.io.PrintStream(trace, true);
+					e.printStackTrace(printer);
+					printer.flush();
+					throw new java.io.IOException(trace.ToString());
+				}
+			}
+		}
+		else if (obj is sbyte[])
+		{
+			os.write((sbyte[])obj);
+		}
+	}
+	
+	[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")][JavaFlags(4227076)]
+	public virtual object MemberwiseClone()
+	{
+		global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		return base.MemberwiseClone();
+	}
+	[JavaFlags(4227073)]
+	public override string ToString()
+	{
+		return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+	}
+}
+					}
+				}
+			}
+		}
+	}
+}

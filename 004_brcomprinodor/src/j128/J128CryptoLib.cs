@@ -1,0 +1,65 @@
+using System;
+using br.com.prinodor.j128;
+using br.com.prinodor.j128.provider;
+
+namespace br.com.prinodor.j128
+{
+	/// <summary> This class integrates all the J128 implementations.</summary>
+	public class J128CryptoLib:StructuredProvider
+	{		
+		/// <summary> Informs about the provider.</summary>
+		
+		public const System.String INFO = "J128CryptoLib (RSA, RC4, IDEA, DES and 3DES implementations for encipherment, key factory conversion, key and keypair generation, encipherment, secret key factory conversion; key-exchange; signature)";
+		
+		/// The provider name.
+		public const System.String NAME = "J128";
+		
+		// Information about all the engines implemented under the J128 provider.
+
+		public static readonly EngineInformation[][] engines =
+				{
+					/* Key Factory Implementations */
+					new EngineInformation[]{EngineInformation.newEngineInformation("KeyFactory", "DES", "br.com.prinodor.j128.DESKeyFactorySpi", null, "OID.1.3.14.3.2.7"), EngineInformation.newEngineInformation("KeyFactory", "IDEA", "br.com.prinodor.j128.IDEASecretKeyFactorySpi", null, null), EngineInformation.newEngineInformation("KeyFactory", "DESede", "br.com.prinodor.j128.DESedeKeyFactorySpi", null, null)}, 
+					
+					
+					/* Key generator engines */
+					new EngineInformation[]{EngineInformation.newEngineInformation("KeyGenerator", "DES", "br.com.prinodor.j128.DESKeyGeneratorSpi", null, "OID.1.3.14.3.2.7"), EngineInformation.newEngineInformation("KeyGenerator", "IDEA", "br.com.prinodor.j128.IDEAKeyGeneratorSpi", null, null), EngineInformation.newEngineInformation("KeyGenerator", "DESede", "br.com.prinodor.j128.DESedeKeyGeneratorSpi", null, "OID.1.2.840.113549.3.7")}, 
+					
+					// Key Pair Generator Implementations
+					new EngineInformation[]{EngineInformation.newEngineInformation("KeyPairGenerator", "RSA", "br.com.prinodor.j128.RSAKeyPairGeneratorSpi", null, new System.String[]{"RSA", "1.2.840.113549.1.1.1", "RSAEncrPriv", "RSA-Cert"})}, 
+					
+					
+					/* Uses DESkeyFactory to find info about encryption algorithm,
+					*  however there is no need to register its existence */
+					new EngineInformation[]{EngineInformation.newEngineInformation("SecretKeyFactory", "DES", null, null, new System.String[]{"DES/ECB/NOPADDING", "DES/ECB/NoPadding", "DES", "1.2.840.113549.3.5", "OID.1.2.840.113549.3.5"}), EngineInformation.newEngineInformation("SecretKeyFactory", "IDEA", null, null, new System.String[]{"IDEA/CBC/NOPADDING", "IDEA/CBC/NoPadding", "IDEA", "OID.1.3.6.1.4.1.188.7.1.1.2"}), EngineInformation.newEngineInformation("SecretKeyFactory", "DESede", null, null, new System.String[]{"DESede/ECB/NOPADDING", "DESede/ECB/NoPadding", "DESede"})}, 
+					
+					
+					/* CIPHER implementations*/
+					new EngineInformation[]{EngineInformation.newEngineInformation("Cipher", "DES", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"DES/ECB/NOPADDING", "DES/ECB/NoPadding", "1.3.14.3.2.7", "OID.1.3.14.3.2.7", "1.2.840.113549.3.5", "OID.1.2.840.113549.3.5", "1.2.840.113549.3.7", "OID.1.2.840.113549.3.7"}), EngineInformation.newEngineInformation("Cipher", "IDEA", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"IDEA/CBC/NOPADDING", "IDEA/CBC/NoPadding"}), EngineInformation.newEngineInformation("Cipher", "DESede", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"DESede/ECB/NOPADDING", "DESede/ECB/NoPadding"})}, 
+					
+					
+					/* Provider list */
+					new EngineInformation[]{EngineInformation.newEngineInformation("Provider", NAME, "br.com.prinodor.j128.J128CryptoLib", null, null)},
+				};
+		
+		/// <summary> Constructs a provider instance for the J128 library. A system
+		/// administrator can install this provider without a version number,
+		/// in which case the latest version will be installed.
+		/// 
+		/// </summary>
+		public J128CryptoLib():base(new DefaultProviderInformation("J128", 1.1, INFO))
+		{		
+			// J128, J128CryptoLib and J128CryptoLibPlus all use the name "J128" and version 1.1,
+			// so the INFO text is the main thing that tells them apart. Only the CryptoLib license
+			// is required to build this provider.
+			License.checkJ128CryptoLibLicense();
+			
+			// J128CryptoLibPlus also adds this same public table, and J128 holds an identical copy
+			// apart from its Provider row. Any change here has to be kept in step with both. The
+			// SecretKeyFactory rows name no implementation class, so they only contribute aliases.
+			for (int i = 0; i < engines.Length; i++)
+				addEngines(engines[i]);
+			update();
+		}
+	}
+}

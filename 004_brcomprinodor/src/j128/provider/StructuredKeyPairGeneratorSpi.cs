@@ -1,0 +1,73 @@
+namespace br.com.prinodor.j128.provider
+{
+	public abstract class StructuredKeyPairGeneratorSpi : java.security.KeyPairGeneratorSpi
+	{
+		/// <summary>
+		/// Returns the alias under which this engine was registered.
+		/// Alias is the name, under which the provider key is put to the <code>Provider</code>.
+		/// </summary>
+		public override string getAlias()
+		{
+			return this.alias;
+		}
+
+		/// <summary>
+		/// Returns the information about this engine.
+		/// </summary>
+		public override br.com.prinodor.j128.provider.EngineInformation getEngineInformation()
+		{
+			return this.engineInfo;
+		}
+
+		/// <summary>
+		/// Returns the provider from which this engine is installed
+		/// or null if it is not installed into the <code>CryptoProvider</code>.
+		/// </summary>
+		/// <returns>installing provider or <code>null</code> if the engine is not a part of any Provider as well</returns>
+		public override br.com.prinodor.j128.provider.StructuredProvider getProvider()
+		{
+			return this.provider;
+		}
+
+		/// <summary>
+		/// The alias, engine information and provider are read from the factory's record of the
+		/// last KeyPairGenerator created, so this constructor must run right after the factory
+		/// creates the engine; any KeyPairGenerator created in between would give this instance the
+		/// wrong values.
+		/// </summary>
+		public StructuredKeyPairGeneratorSpi(string alg)
+			: base(alg)
+		{
+
+			this.alias = (br.com.prinodor.j128.provider.StructuredProvider.getLastAlias(TYPE));
+
+			this.engineInfo = (br.com.prinodor.j128.provider.StructuredProvider.getLastEngine(TYPE));
+
+			this.provider = (br.com.prinodor.j128.provider.StructuredProvider.getLastProvider(TYPE));
+
+			// Logs the recorded values; the provider may be null when the engine was not created
+			// through a StructuredProvider.
+			cat.debug(new System.Text.StringBuilder(this.GetType().FullName + ": " + "instatiated alias=" + this.alias + "\nengineInfo=" + this.engineInfo + "\nprovider:" + (this.provider != null ? this.provider.getName() : "null")).ToString());
+		}
+
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(br.com.prinodor.j128.provider.StructuredKeyPairGeneratorSpi).FullName);
+
+		/// <summary>
+		/// Engine type for the <code>KeyPairGeneratorSpi</code>
+		/// </summary>
+		public static readonly br.com.prinodor.jca.EngineType TYPE = br.com.prinodor.jca.EngineType.KeyPairGenerator;
+
+		/// <summary>
+		/// Alias is the name, under which the provider key is put to the <code>Provider</code>.
+		/// </summary>
+		private string alias = null;
+
+		/// <summary>
+		/// Null when no engine was recorded under this type or the provider holds no matching
+		/// entry.
+		/// </summary>
+		private br.com.prinodor.j128.provider.EngineInformation engineInfo = null;
+
+		private br.com.prinodor.j128.provider.StructuredProvider provider = null;
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+
+namespace br.com.prinodor.jca
+{
+	using java.security;
+
+	/// <summary>
+	/// Static holder for the ICryptoFactory in use, replaceable at run time through setFactory.
+	/// </summary>
+	public sealed class CryptoFactory
+	{
+		/// <summary> Obtain the default crypto factory, currently encapsulating the factory
+		/// default methods. </summary>
+		private static ICryptoFactory DEFAULT_FACTORY = new BasicCryptoFactory();
+
+		/// <summary> Current crypto factory. </summary>
+		private static ICryptoFactory factory = null;
+
+		/// <summary> Obtain the crypto factory. </summary>
+		public static ICryptoFactory getFactory()
+		{
+			// Returns null until setFactory has been called; DEFAULT_FACTORY is not returned here.
+			return factory;
+		}
+
+		public static void  setFactory(ICryptoFactory fac)
+		{
+			// Replaces the factory for all later callers. Passing null is accepted and makes
+			// getFactory return null.
+			factory = fac;
+		}
+
+		public System.Object MemberwiseClone()
+		{
+			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			return base.MemberwiseClone();
+		}
+
+		public override System.String ToString()
+		{
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using com.ms.vjsharp.cor;
+using com.ms.vjsharp.util;
+namespace br.com.prinodor.pkcs.pkcs11
+{
+	/// <summary> Classe que representa o PKCS#11 CK_NOTIFY_CALLBACK.
+	/// 
+	/// </summary>
+	[JavaInterface()]
+	public interface NotifyEventHandler
+	{
+		/// <summary>
+		/// Called when the library reports an event for the session that registered this handler.
+		/// </summary>
+		void notifyEventOcurred();
+	} //interface NotifyEventHandler
+} //namespace br.com.prinodor.pkcs.pkcs11

@@ -1,0 +1,50 @@
+using br.com.prinodor.pkcs.pkcs11;
+namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
+{
+	/// <summary>
+	/// Immutable settings for signing and verifying: session, mechanism, mechanism parameters and
+	/// key.
+	/// </summary>
+	public class PKCS11SignParams
+	{
+        private readonly CryptokiFunctions functions;
+		private readonly SessionHandle session;
+		private readonly MechanismType mechanism;
+		private readonly sbyte[] params_Renamed;
+		private readonly Handle key;
+		
+		public PKCS11SignParams(CryptokiFunctions functions, SessionHandle session, MechanismType mechanism, sbyte[] params_Renamed, Handle key)
+		{
+			this.functions = functions;
+			this.session = session;
+			this.mechanism = mechanism;
+			this.params_Renamed = params_Renamed;
+			this.key = key;
+		}
+		
+		public virtual CryptokiFunctions getFunctions()
+		{
+			return functions;
+		}
+		
+		public virtual SessionHandle getSession()
+		{
+			return session;
+		}
+		
+		public virtual MechanismType getMechanism()
+		{
+			return mechanism;
+		}
+		
+		public virtual sbyte[] getParams()
+		{
+			return params_Renamed;
+		}
+		
+		public virtual Handle getKey()
+		{
+			return key;
+		}
+	}
+}

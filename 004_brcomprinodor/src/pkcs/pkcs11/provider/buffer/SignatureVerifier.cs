@@ -1,0 +1,17 @@
+using com.ms.vjsharp.cor;
+using com.ms.vjsharp.util;
+namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
+{
+	/// <summary>
+	/// Final step of verification.
+	/// </summary>
+	[JavaInterface()]
+	public interface SignatureVerifier
+	{
+		/// <summary>
+		/// Returns true when sigBuf matches the data that was consumed.
+		/// </summary>
+		[JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/provider/buffer/DataConsumerException;")]
+		bool verify(ByteBufferRef sigBuf);
+	} //interface SignatureVerifier
+} //namespace br.com.prinodor.pkcs.pkcs11.provider.buffer

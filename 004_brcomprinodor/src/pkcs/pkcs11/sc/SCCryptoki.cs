@@ -1,0 +1,149 @@
+using br.com.prinodor.j128;
+using br.com.prinodor.pkcs.pkcs11.jcryptoki;
+using br.com.prinodor.pkcs.pkcs11.jni;
+using java.lang;
+using java.util;
+using org.apache.log4j;
+using System.Runtime.CompilerServices;
+namespace br.com.prinodor.pkcs.pkcs11.sc
+{
+    public partial class SCCryptoki : Cryptoki
+    {
+        /// <summary>
+        /// One instance per terminal info, cached for the process. The check and put are separate
+        /// calls, so two threads may both create one for the same key.
+        /// </summary>
+        public static SCCryptoki load(SCTerminalInfo terminalInfo)
+        {
+            SCCryptoki scCryptoki = null;
+            if (!SCCryptoki.libs.containsKey(terminalInfo))
+            {
+                scCryptoki = new SCCryptoki(terminalInfo);
+                SCCryptoki.libs.put(terminalInfo, scCryptoki);
+            }
+            else
+            {
+                scCryptoki = (SCCryptoki)SCCryptoki.libs.get(terminalInfo);
+            }
+            return scCryptoki;
+        }
+
+        /// <summary>
+        /// Each counter method locks both the method and the class object, so the counter is
+        /// changed and read only under that lock.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        private static void incCount()
+        {
+            object objectLock = SCCryptoki.fk;
+            global::System.Threading.Monitor.Enter(objectLock);
+            try
+            {
+                SCCryptoki.count++;
+            }
+            finally
+            {
+                global::System.Threading.Monitor.Exit(objectLock);
+            }
+        }
+        
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        private static void decCount()
+        {
+            object objectLock = SCCryptoki.fk;
+            global::System.Threading.Monitor.Enter(objectLock);
+            try
+            {
+                SCCryptoki.count -= 1;
+            }
+            finally
+            {
+                global::System.Threading.Monitor.Exit(objectLock);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        private static int getCount()
+        {
+            object objectLock = SCCryptoki.fk;
+            global::System.Threading.Monitor.Enter(objectLock);
+            int result;
+            try
+            {
+                result = SCCryptoki.count;
+            }
+            finally
+            {
+                global::System.Threading.Monitor.Exit(objectLock);
+            }
+            return result;
+        }
+
+        public override string getLibName()
+        {
+            return "SCCryptoki";
+        }
+
+        public override string getDllName()
+        {
+            return this.getLibName();
+        }
+
+        /// <summary>
+        /// Always reports one slot, since each instance stands for a single terminal.
+        /// </summary>
+        public override int getNumSlots()
+        {
+            return 1;
+        }
+
+        /// <summary>
+        /// Returns null; callers must not rely on library information here.
+        /// </summary>
+        public override CryptokiInformation getInfo()
+        {
+            return null;
+        }
+
+        public override string ToString()
+        {
+            return new StringBuffer().append(new StringBuffer().append("[Cryptoki libname:").append(this.getLibName()).ToString()).append("]").ToString();
+        }
+
+        /// <summary>
+        /// Listeners are held by the event generator shared per terminal name, not by this
+        /// instance.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        public virtual void addListener(SCCryptokiListener listener)
+        {
+            SCEventGenerator.getGenerator(this.terminalInfo).addListener(listener);
+        }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        public virtual void removeListener(SCCryptokiListener listener)
+        {
+            SCEventGenerator.getGenerator(this.terminalInfo).removeListener(listener);
+        }
+        
+        static SCCryptoki()
+        {
+            SCCryptoki.fk = Class.forName("br.com.prinodor.pkcs.pkcs11.sc.SCCryptoki");
+            SCCryptoki.cat = Category.getInstance("br.com.prinodor.pkcs.pkcs11.sc");
+            SCCryptoki.libs = Collections.synchronizedMap(new HashMap());
+            SCCryptoki.count = 0;
+        }
+
+        private static Class fk;
+        
+        private static readonly Category cat;
+
+        private static readonly Map libs;
+        
+        private static int count;
+        
+        private SCTerminalInfo terminalInfo;
+        
+        private bool inserted;
+    }
+}

@@ -1,0 +1,15 @@
+namespace br.com.prinodor.pkcs.pkcs12
+{
+	using System;
+	
+	/// <summary>
+	/// Content of a PKCS#12 authenticated safe that yields its safe contents.
+	/// </summary>
+	[global::com.ms.vjsharp.cor.JavaInterface]
+	public interface AuthenticatedContent
+	{
+		PKCS12SafeContents getSafeContents();
+		
+		void  toString(java.lang.StringBuffer sb, System.String tab);
+	}
+}

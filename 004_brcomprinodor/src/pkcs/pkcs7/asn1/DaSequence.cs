@@ -1,0 +1,57 @@
+using br.com.prinodor.asn1;
+
+namespace br.com.prinodor.pkcs.pkcs7.asn1
+{
+	public partial class DaSequence:br.com.prinodor.asn1.ASN1SequenceOf
+	{
+		
+		/// <summary>
+		/// An ordered list of DigestAlgorithmIdentifier values encoded as a SEQUENCE OF.
+		/// </summary>
+		public DaSequence():base(_map)
+		{
+		}
+		
+		public  override DigestAlgorithmIdentifier get(int pos)
+		{
+			return (DigestAlgorithmIdentifier) get_Object(pos);
+		}
+		
+		public  override DaSequence add(DigestAlgorithmIdentifier value)
+		{
+			add_Object(value);
+			return this;
+		}
+		
+		/// <summary>
+		/// Inserts at pos, shifting later elements.
+		/// </summary>
+		public  override DaSequence insert(int pos, DigestAlgorithmIdentifier value)
+		{
+			insert_Object(pos, value);
+			return this;
+		}
+		
+		public  override int indexOf(DigestAlgorithmIdentifier value)
+		{
+			return indexOf_Object(value);
+		}
+		
+		public  override DaSequence remove(DigestAlgorithmIdentifier value)
+		{
+			remove_Object(value);
+			return this;
+		}
+		
+		public  override DaSequence remove(int pos)
+		{
+			remove_Object(pos);
+			return this;
+		}
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public  override void accept(PKCS7Visitor visitor)
+		{
+			visitor.visit(this);
+		}
+	}
+}

@@ -1,0 +1,60 @@
+using br.com.prinodor.asn1;
+
+namespace br.com.prinodor.pkcs.pkcs7.asn1
+{
+	public partial class DigestAlgorithmIdentifiers:br.com.prinodor.asn1.ASN1Choice
+	{
+		/// <summary>
+		/// A CHOICE between a set and a sequence of digest algorithm identifiers.
+		/// </summary>
+		public DigestAlgorithmIdentifiers():base(_map, _info)
+		{
+		}
+		public override DigestAlgorithmIdentifiers setDaSet(DaSet daSet)
+		{
+			if (daSet == null)
+				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em daSet");
+			// Alternative 0 is the set form and replaces any sequence stored before.
+			set_Object(0, daSet);
+			return this;
+		}
+		/// <summary>
+		/// The cast fails if the sequence form is active; check isDaSet first.
+		/// </summary>
+		public  override DaSet getDaSet()
+		{
+			return (DaSet) ((br.com.prinodor.asn1.ASN1Choice) this).get_Object();
+		}
+		public  override bool isDaSet()
+		{
+			return ((br.com.prinodor.asn1.ASN1Choice) this).which() != 0?false:true;
+		}
+		
+		public override DigestAlgorithmIdentifiers setDaSequence(DaSequence daSequence)
+		{
+			if (daSequence == null)
+				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em daSequence");
+			// Alternative 1 is the sequence form.
+			set_Object(1, daSequence);
+			return this;
+		}
+		
+		/// <summary>
+		/// The cast fails unless isDaSequence is true.
+		/// </summary>
+		public  override DaSequence getDaSequence()
+		{
+			return (DaSequence) ((br.com.prinodor.asn1.ASN1Choice) this).get_Object();
+		}
+		
+		public  override bool isDaSequence()
+		{
+			return ((br.com.prinodor.asn1.ASN1Choice) this).which() != 1?false:true;
+		}
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public  override void accept(PKCS7Visitor visitor)
+		{
+			visitor.visit(this);
+		}
+	}
+}

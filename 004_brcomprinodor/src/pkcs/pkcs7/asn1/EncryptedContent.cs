@@ -1,0 +1,33 @@
+using br.com.prinodor.asn1;
+
+namespace br.com.prinodor.pkcs.pkcs7.asn1
+{
+	/// <summary>
+	/// An OCTET STRING holding encrypted content bytes; it adds only visitor dispatch to the octet
+	/// string.
+	/// </summary>
+	public class EncryptedContent:br.com.prinodor.asn1.ASN1OctetString
+	{
+		public EncryptedContent()
+		{
+		}
+		public EncryptedContent(sbyte[] value):base(value)
+		{
+		}
+		public EncryptedContent(br.com.prinodor.asn1.ByteSource value):base(value)
+		{
+		}
+		/// <summary>
+		/// The object is encoded into the octet string, which can raise EncodingException.
+		/// </summary>
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
+		public EncryptedContent(br.com.prinodor.asn1.ASN1Object @object):base(@object)
+		{
+		}
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public  override void accept(PKCS7Visitor visitor)
+		{
+			visitor.visit(this);
+		}
+	}
+}

@@ -1,0 +1,57 @@
+using br.com.prinodor.java.interfaces;
+using br.com.prinodor.java.adapters;
+using br.com.prinodor.java.implementations;
+using java = br.com.prinodor.java.adapters;
+using javacup = br.com.prinodor.javacup.util;
+using CUP.runtime;
+using br.com.prinodor.javacup.runtime;
+using br.com.prinodor.java.ThrowException;
+using com.ms.vjsharp.cor;
+using com.ms.vjsharp.lang;
+using com.ms.vjsharp.util;
+using com.ms.vbcor;
+
+
+namespace br.com.prinodor.pkcs.pkcs7.asn1 {
+    public partial class ExtendedCertificateOrCertificate : br.com.prinodor.asn1.ASN1Choice {
+        /// <summary>
+        /// Choice over the alternatives in _map and _info: index 0 is certificate and 1 is
+        /// extendedCertificate, matching which().
+        /// </summary>
+        public ExtendedCertificateOrCertificate() : base(_map, _info) {
+        }
+        public virtual br.com.prinodor.pkcs.pkcs7.asn1.ExtendedCertificateOrCertificate setCertificate(br.com.prinodor.pkix.x509.exp.asn1.Certificate certificate) {
+            if (certificate == null) throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em certificate");
+            // Setting an alternative replaces whatever alternative was held before.
+            this.set_Object(0, certificate);
+            return this;
+        }
+        public virtual br.com.prinodor.pkix.x509.exp.asn1.Certificate getCertificate() {
+            // The cast fails when the choice holds no Certificate; check isCertificate first. An
+            // ExtendedCertificate is a Certificate, so it also passes this cast.
+            return (br.com.prinodor.pkix.x509.exp.asn1.Certificate)this.get_Object();
+        }
+        public virtual bool isCertificate() {
+            return this.which() == 0 ? true : false;
+        }
+        public virtual br.com.prinodor.pkcs.pkcs7.asn1.ExtendedCertificateOrCertificate setExtendedCertificate(br.com.prinodor.pkcs.pkcs7.asn1.ExtendedCertificate extendedCertificate) {
+            if (extendedCertificate == null) throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em extendedCertificate");
+            this.set_Object(1, extendedCertificate);
+            return this;
+        }
+        public virtual br.com.prinodor.pkcs.pkcs7.asn1.ExtendedCertificate getExtendedCertificate() {
+            // The cast fails unless the held object is an ExtendedCertificate; check
+            // isExtendedCertificate first.
+            return (br.com.prinodor.pkcs.pkcs7.asn1.ExtendedCertificate)this.get_Object();
+        }
+        public virtual bool isExtendedCertificate() {
+            return this.which() == 1 ? true : false;
+        }
+        /// <seealso cref="br.com.prinodor.asn1.ASN1Object.Accept(ASN1Visitor)">
+        /// </seealso>
+        [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+        public override void accept(PKCS7Visitor visitor) {
+            visitor.visit(this);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using br.com.prinodor.java.interfaces;
+using br.com.prinodor.java.adapters;
+using br.com.prinodor.java.implementations;
+using java = br.com.prinodor.java.adapters;
+using javacup = br.com.prinodor.javacup.util;
+using CUP.runtime;
+using br.com.prinodor.javacup.runtime;
+using br.com.prinodor.java.ThrowException;
+using com.ms.vjsharp.cor;
+using com.ms.vjsharp.lang;
+using com.ms.vjsharp.util;
+using com.ms.vbcor;
+
+
+namespace br.com.prinodor.pkcs.pkcs7.asn1 {
+    /// <summary>
+    /// Same structure as AlgorithmIdentifier; only the visitor overload chosen differs.
+    /// </summary>
+    public class KeyEncryptionAlgorithmIdentifier : br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier {
+        public KeyEncryptionAlgorithmIdentifier() {
+        }
+        /// <seealso cref="br.com.prinodor.asn1.ASN1Object.Accept(ASN1Visitor)">
+        /// </seealso>
+        [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+        public override void accept(PKCS7Visitor visitor) {
+            visitor.visit(this);
+        }
+    }
+}

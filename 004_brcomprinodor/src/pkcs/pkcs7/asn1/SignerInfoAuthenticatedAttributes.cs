@@ -1,0 +1,53 @@
+namespace br.com.prinodor.pkcs.pkcs7.asn1
+{
+ using java.lang;
+ using br.com.prinodor.asn1;
+ using com.ms.vjsharp.cor;
+
+ public partial class SignerInfoAuthenticatedAttributes : ASN1Choice {
+
+    /// <summary>
+    /// Choice between two alternatives: 0 is aaSet and 1 is aaSequence. Which one is chosen is
+    /// recorded by set_Object.
+    /// </summary>
+    public SignerInfoAuthenticatedAttributes():base(_map, _info) {
+    }
+
+    public override SignerInfoAuthenticatedAttributes setAaSet(AaSet aaset) {
+        if(aaset == null)
+            throw new IllegalArgumentException("Valor nulo nao aceito em aaSet");
+        set_Object(0, aaset);
+        return this;
+    }
+
+    public override AaSet getAaSet() {
+        // The cast fails if alternative 1 is the one currently held, so check isAaSet first.
+        return (AaSet)get_Object();
+    }
+
+    public override bool isAaSet() {
+        return which() == 0;
+    }
+
+    public override SignerInfoAuthenticatedAttributes setAaSequence(AaSequence aasequence) {
+        if(aasequence == null)
+            throw new IllegalArgumentException("Valor nulo nao aceito em aaSequence");
+        set_Object(1, aasequence);
+        return this;
+    }
+
+    public override AaSequence getAaSequence() {
+        // The cast fails unless alternative 1 is held, so check isAaSequence first.
+        return (AaSequence)get_Object();
+    }
+
+    public override bool isAaSequence() {
+        return which() == 1;
+    }
+
+    [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+    override public void accept(PKCS7Visitor pkcs7visitor) {
+        pkcs7visitor.visit(this);
+    }
+}
+}

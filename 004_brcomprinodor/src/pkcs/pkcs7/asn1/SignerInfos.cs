@@ -1,0 +1,53 @@
+namespace br.com.prinodor.pkcs.pkcs7.asn1
+{
+ using java.lang;
+ using br.com.prinodor.asn1;
+ using com.ms.vjsharp.cor;
+
+ public partial class SignerInfos : ASN1Choice {
+
+    /// <summary>
+    /// Choice where alternative 0 is siSet and alternative 1 is siSequence. Setting one replaces
+    /// the other.
+    /// </summary>
+    public SignerInfos():base(_map, _info) {
+    }
+
+    public override SignerInfos setSiSet(SiSet siset) {
+        if(siset == null)
+            throw new IllegalArgumentException("Valor nulo nao aceito em siSet");
+        set_Object(0, siset);
+        return this;
+    }
+
+    public override SiSet getSiSet() {
+        // The cast assumes alternative 0 is held, so check isSiSet first.
+        return (SiSet)get_Object();
+    }
+
+    public override bool isSiSet() {
+        return which() == 0;
+    }
+
+    public override SignerInfos setSiSequence(SiSequence sisequence) {
+        if(sisequence == null)
+            throw new IllegalArgumentException("Valor nulo nao aceito em siSequence");
+        set_Object(1, sisequence);
+        return this;
+    }
+
+    public override SiSequence getSiSequence() {
+        // The cast assumes alternative 1 is held, so check isSiSequence first.
+        return (SiSequence)get_Object();
+    }
+
+    public override bool isSiSequence() {
+        return which() == 1;
+    }
+
+    [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+    override public void accept(PKCS7Visitor pkcs7visitor) {
+        pkcs7visitor.visit(this);
+    }
+}
+}

@@ -1,0 +1,89 @@
+using System;
+
+namespace br.com.prinodor.pkcs.pkcs7.asn1
+{
+	
+	using ASN1Object = br.com.prinodor.asn1.ASN1Object;
+	using ASN1PrototypeSelector = br.com.prinodor.asn1.ASN1PrototypeSelector;
+	using ASN1SetOf = br.com.prinodor.asn1.ASN1SetOf;
+	using Tag = br.com.prinodor.asn1.Tag;
+	using VisitorException = br.com.prinodor.asn1.VisitorException;
+	using Attribute = br.com.prinodor.pkix.x509.exp.asn1.Attribute;
+	
+	public partial class UaSet:ASN1SetOf
+	{
+		/// <summary>
+		/// The cast assumes every element is an Attribute.
+		/// </summary>
+		public override Attribute get(int pos)
+		{
+			return (Attribute) get_Object(pos);
+		}
+		
+		public override UaSet add(Attribute value)
+		{
+			add_Object(value);
+			return this;
+		}
+		
+		public override UaSet remove(Attribute value)
+		{
+			remove_Object(value);
+			return this;
+		}
+		
+		public override UaSet remove(int pos)
+		{
+			remove_Object(pos);
+			return this;
+		}
+		
+		public override int indexOf(Attribute value)
+		{
+			return indexOf_Object(value);
+		}
+		
+		/// throws VisitorException
+		public override void  accept(PKCS7Visitor visitor)
+		{
+			visitor.visit(this);
+		}
+		
+		/// <summary>
+		/// Passes the shared _selector to the base so decoding builds Attribute elements.
+		/// </summary>
+		public UaSet():base(_selector)
+		{
+		}
+		
+		public partial class UaSetSelector:ASN1PrototypeSelector
+		{
+			public virtual ASN1Object select(Tag tag)
+			{
+				// Returns the one prototype for every tag, so each element decodes as an Attribute
+				// regardless of its tag.
+				return obj;
+			}
+			public virtual string getDescription()
+			{
+				return "UaSet";
+			}
+			public UaSetSelector()
+			{
+				// The prototype is created once and reused for every select call.
+				obj = new Attribute();
+			}
+			
+			/// throws CloneNotSupportedException
+			public virtual System.Object MemberwiseClone()
+			{
+				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				return base.MemberwiseClone();
+			}
+			public override System.String ToString()
+			{
+				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			}
+		}
+	}
+}

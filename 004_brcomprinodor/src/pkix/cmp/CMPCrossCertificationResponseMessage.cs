@@ -1,0 +1,24 @@
+namespace br.com.prinodor.pkix.cmp
+{
+	
+	public class CMPCrossCertificationResponseMessage : CMPCertificateResponseMessage
+	{
+		public CMPCrossCertificationResponseMessage() : base(14)
+		{
+		}
+		
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
+		public override void  setupPKIBodyType(global::br.com.prinodor.pkix.cmp.asn1.PKIBody body, global::br.com.prinodor.pkix.cmp.asn1.CertRepMessage msg)
+		{
+			if (global::br.com.prinodor.debug.Debug.ENABLE_CHECK_PARAM)
+			{
+				global::br.com.prinodor.debug.Debug.checkParam(body != null, "body cannot be null");
+				global::br.com.prinodor.debug.Debug.checkParam(msg != null, "msg cannot be null");
+			}
+			
+			// Cross-certification response of type 14; the reply goes into the ccp body choice
+			// instead of cp.
+			body.setCcp(msg);
+		}
+	}
+}

@@ -1,0 +1,65 @@
+namespace br.com.prinodor.pkix.cmp.asn1{
+	public partial class Crls : br.com.prinodor.asn1.ASN1SequenceOf
+	{
+		#region Construtores
+		/// <summary>
+		/// SEQUENCE OF CertificateList, built from _map in the other partial part. The element type
+		/// is the same as CRLAnnContent's.
+		/// </summary>
+		public Crls():base(_map)
+		{
+		}
+		#endregion Construtores
+		
+		#region Metodos
+		
+		/// <summary>
+		/// The cast to CertificateList relies on elements being added only through these typed
+		/// methods.
+		/// </summary>
+		public override br.com.prinodor.pkix.x509.exp.asn1.CertificateList get(int pos)
+		{
+            return (br.com.prinodor.pkix.x509.exp.asn1.CertificateList) get_Object(pos);
+		}
+
+        public override Crls add(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+		{
+			add_Object(value);
+			return this;
+		}
+
+        public override Crls insert(int pos, br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+		{
+			insert_Object(pos, value);
+			return this;
+		}
+		
+		public override int indexOf(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+		{
+			int retorno = indexOf_Object(value);
+			return retorno;
+		}
+
+        public override Crls remove(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+		{
+			remove_Object(value);
+			return this;
+		}
+
+        /// <summary>
+        /// Removing by index shifts later positions down, so indexes taken earlier become stale.
+        /// </summary>
+        public override Crls remove(int pos)
+		{
+			remove_Object(pos);
+			return this;
+		}
+		
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public override  void  accept(PKIXCMPVisitor visitor)
+		{
+			visitor.visit(this);
+		}
+		#endregion Metodos
+	}
+}

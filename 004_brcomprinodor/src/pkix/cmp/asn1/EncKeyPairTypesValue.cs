@@ -1,0 +1,63 @@
+namespace br.com.prinodor.pkix.cmp.asn1
+{//--------------------EncKeyPairTypesValue-----------------
+
+	/// <summary>
+	/// Holds the algorithm identifiers of the key pair types on offer, in the order they are added.
+	/// </summary>
+	public class EncKeyPairTypesValue : br.com.prinodor.asn1.ASN1SequenceOf
+	{
+		public EncKeyPairTypesValue()
+			: base(_map)
+		{
+		}
+		/// <summary>
+		/// The cast relies on only AlgorithmIdentifier values being stored through the typed add
+		/// and insert.
+		/// </summary>
+		public override br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier get(int pos)
+		{
+			return (br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier)(object)this.get_Object(pos);
+		}
+
+		/// <summary>
+		/// Each mutator returns this so calls can be chained.
+		/// </summary>
+		public override EncKeyPairTypesValue add(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier value)
+		{
+			add_Object(value);
+			return this;
+		}
+
+		public override EncKeyPairTypesValue insert(int pos, br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier value)
+		{
+			insert_Object(pos, value);
+			return this;
+		}
+
+		public override int indexOf(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier value)
+		{
+			return indexOf_Object(value);
+		}
+
+		public override EncKeyPairTypesValue remove(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier value)
+		{
+			remove_Object(value);
+			return this;
+		}
+
+		public override EncKeyPairTypesValue remove(int pos)
+		{
+			remove_Object(pos);
+			return this;
+		}
+
+		/// <summary>
+		/// Visiting the list as a whole; elements are not visited here.
+		/// </summary>
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public override void accept(PKIXCMPVisitor visitor)
+		{
+			visitor.visit(this);
+		}
+	}
+}

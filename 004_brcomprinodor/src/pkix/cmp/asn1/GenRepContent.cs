@@ -1,0 +1,21 @@
+namespace br.com.prinodor.pkix.cmp.asn1
+{
+	//----------------GenRepContent--------------------------
+	//  GenRepContent ::= SEQUENCE OF InfoTypeAndValue
+	//-------------------------------------------------------
+
+	public class GenRepContent : GeneralInfo
+	{
+		/// <summary>
+		/// Overridden so the visitor sees a reply rather than the shared GeneralInfo type.
+		/// </summary>
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public override void accept(PKIXCMPVisitor visitor)
+		{
+			visitor.visit(this);
+		}
+		public GenRepContent()
+		{
+		}
+	}
+}

@@ -1,0 +1,58 @@
+namespace br.com.prinodor.pkix.cmp.asn1
+{//------------------GeneralInfo-------------------
+
+	/// <summary>
+	/// Shared base for the general message and reply lists; the subclasses change only the visitor
+	/// dispatch.
+	/// </summary>
+	public class GeneralInfo : br.com.prinodor.asn1.ASN1SequenceOf
+	{
+		public GeneralInfo()
+			: base(_map)
+		{
+		}
+		/// <summary>
+		/// The cast relies on only InfoTypeAndValue values being stored through the typed add and
+		/// insert.
+		/// </summary>
+		public override InfoTypeAndValue get(int pos)
+		{
+			return (InfoTypeAndValue)(object)this.get_Object(pos);
+		}
+
+		public override GeneralInfo add(InfoTypeAndValue value)
+		{
+			add_Object(value);
+			return this;
+		}
+
+		public override GeneralInfo insert(int pos, InfoTypeAndValue value)
+		{
+			insert_Object(pos, value);
+			return this;
+		}
+
+		public override int indexOf(InfoTypeAndValue value)
+		{
+			return indexOf_Object(value);
+		}
+
+		public override GeneralInfo remove(InfoTypeAndValue value)
+		{
+			remove_Object(value);
+			return this;
+		}
+
+		public override GeneralInfo remove(int pos)
+		{
+			remove_Object(pos);
+			return this;
+		}
+
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public override void accept(PKIXCMPVisitor visitor)
+		{
+			visitor.visit(this);
+		}
+	}
+}

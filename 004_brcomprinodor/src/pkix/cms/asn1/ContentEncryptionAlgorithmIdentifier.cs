@@ -1,0 +1,30 @@
+using AlgorithmIdentifier = br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier;
+namespace br.com.prinodor.pkix.cms.asn1
+{
+	/// <summary>
+	/// An algorithm identifier for content encryption, kept as its own type so a visitor can tell
+	/// it apart from other algorithm identifiers with the same shape.
+	/// </summary>
+	public class ContentEncryptionAlgorithmIdentifier:AlgorithmIdentifier
+	{
+		/// <summary> Invoca o método visit no visitor informado, passando como
+		/// parâmetro o objeto em questão.
+		/// 
+		/// </summary>
+		/// <param name="visitor">Visitor para tratar o ASN.1 CryptographicMessageSyntax.
+		/// </param>
+		/// <exception cref="VisitorException">Exceção retornada pelo visitor informado durante seu processamento.
+		/// 
+		/// </exception>
+		/// <version>$Revision: 1.1.1.1 $ $Date: 2007/04/24 21:50:25 $
+		/// </version>
+		/// <see> CryptographicMessageSyntaxVisitor#visit(ContentEncryptionAlgorithmIdentifier)
+		/// </see>
+		public override void  accept(CryptographicMessageSyntaxVisitor visitor)
+		{
+			// Dispatches to the ContentEncryptionAlgorithmIdentifier overload rather than the base
+			// AlgorithmIdentifier one.
+			visitor.visit(this);
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using AlgorithmIdentifier = br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier;
+
+namespace br.com.prinodor.pkix.cms.asn1
+{
+	/// <summary>
+	/// An AlgorithmIdentifier subtype whose only difference is that it dispatches to its own
+	/// visitor overload.
+	/// </summary>
+	public class KeyEncryptionAlgorithmIdentifier : AlgorithmIdentifier
+	{
+		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public override void accept(CryptographicMessageSyntaxVisitor visitor)
+		{
+			visitor.visit(this);
+		}
+	}
+}

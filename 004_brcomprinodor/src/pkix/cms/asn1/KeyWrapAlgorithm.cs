@@ -1,0 +1,17 @@
+using AlgorithmIdentifier = br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier;
+
+namespace br.com.prinodor.pkix.cms.asn1
+{
+	/// <summary>
+	/// An AlgorithmIdentifier subtype used only so that visitors can tell a key-wrap algorithm
+	/// apart from other identifiers.
+	/// </summary>
+	public class KeyWrapAlgorithm : AlgorithmIdentifier
+	{
+		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public override void accept(CryptographicMessageSyntaxVisitor visitor)
+		{
+			visitor.visit(this);
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace br.com.prinodor.pkix.crmf.asn1
+{
+	public class PKIXCRMFConstants
+	{
+	}
+}

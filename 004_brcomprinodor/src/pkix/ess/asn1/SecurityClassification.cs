@@ -1,0 +1,44 @@
+using System;
+using br.com.prinodor.asn1;
+using br.com.prinodor.cipher;
+using br.com.prinodor.exception;
+using br.com.prinodor.math;
+using br.com.prinodor.misc;
+using br.com.prinodor.pkix.ocsp.asn1;
+using br.com.prinodor.pkix.x509.crl.asn1;
+using br.com.prinodor.pkix.x509.exp.asn1;
+using br.com.prinodor.pkix.x509.lcp.asn1;
+using br.com.prinodor.pkix.x509.pkcs10;
+using br.com.prinodor.pkix.x509.pkcs7;
+using br.com.prinodor.pkix.x509.pkcs8;
+using br.com.prinodor.pkix.x509.tsp.asn1;
+using br.com.prinodor.security;
+
+namespace br.com.prinodor.pkix.ess.asn1
+{
+	/// <summary>Description of the class SecurityClassification</summary>
+	public class SecurityClassification:ASN1Integer
+	{
+		/// <summary>
+		/// Adds only the visitor hook; encoding and value range come entirely from ASN1Integer.
+		/// </summary>
+		public SecurityClassification():base()
+		{
+		}
+		public SecurityClassification(System.Int64 value):base(value)
+		{
+		}
+		public SecurityClassification(BigInteger value):base(value)
+		{
+		}
+		
+		/// <summary>
+		/// Dispatches to the SecurityClassification overload so visitors can tell it apart from a
+		/// plain integer.
+		/// </summary>
+		public override void  accept(ExtendedSecurityServicesVisitor visitor)
+		{
+			visitor.visit(this);
+		}
+	}
+}

@@ -1,0 +1,20 @@
+namespace br.com.prinodor.pkix.tsp.asn1
+{
+	using System.Runtime;
+	using br.com.prinodor.asn1;
+	using br.com.prinodor.pkix.x509.exp.asn1;
+	using br.com.prinodor.pkcs.pkcs7.asn1;
+	using com.ms.vjsharp.cor;
+
+	/// <summary>
+	/// A ContentInfo that visitors can tell apart as a time-stamp token.
+	/// </summary>
+	public class TimeStampToken : ContentInfo
+	{
+		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		override public void accept(PKIXTSPVisitor visitor)
+		{
+			visitor.visit(this);
+		}
+	}
+}

@@ -1,0 +1,51 @@
+namespace br.com.prinodor.pkix.tsp.validator
+{
+	using System;
+	using TSPException = br.com.prinodor.pkix.tsp.TSPException;
+	using ObjectImpl = com.ms.vjsharp.lang.ObjectImpl;
+	
+	
+	/// <summary> Thrown when the signature within the token could not be validated.
+	/// 
+	/// </summary>
+	/// <seealso cref="TokenSignatureValidator">
+	/// </seealso>
+	public class TokenSignatureException:ValidatorException
+	{
+		
+		
+		private readonly object error;
+		
+		/// <summary>
+		/// Internal so that only the predefined error codes of this class are used.
+		/// </summary>
+		internal TokenSignatureException(ErrorCode error)
+		{
+			this.error = error;
+		}
+		
+		internal TokenSignatureException(ErrorCode error, java.lang.Throwable cause):base(cause)
+		{
+			
+			this.error = error;
+		}
+		
+		public override object getError()
+		{
+			return error;
+		}
+		
+		public override System.String getMessage()
+		{
+			return (error == null ? base.getMessage() : ObjectImpl.toString(error));
+		}
+		
+		/// <summary> error code</summary>
+		internal class ErrorCode:TSPException.ErrorCodeEnum
+		{
+			public ErrorCode(System.String code):base(code)
+			{
+			}
+		}
+	}
+}

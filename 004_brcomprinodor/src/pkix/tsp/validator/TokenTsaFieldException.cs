@@ -1,0 +1,52 @@
+namespace br.com.prinodor.pkix.tsp.validator
+{
+	using System;
+	using TSPException = br.com.prinodor.pkix.tsp.TSPException;
+	using ObjectImpl = com.ms.vjsharp.lang.ObjectImpl;
+	
+	
+	/// <summary> Validation exception
+	/// 
+	/// </summary>
+	/// <seealso cref="TokenTsaFieldValidator">
+	/// </seealso>
+	public class TokenTsaFieldException:ValidatorException
+	{
+		
+		
+		private readonly object error;
+		
+		/// <summary>
+		/// Internal so that only the predefined error codes of this class are used.
+		/// </summary>
+		internal TokenTsaFieldException(ErrorCode error)
+		{
+			this.error = error;
+		}
+		
+		
+		/// <summary> Returns the error.
+		/// 
+		/// </summary>
+		/// <returns> TokenTsaFieldException.ErrorCode
+		/// 
+		/// </returns>
+		public override object getError()
+		{
+			return error;
+		}
+		
+		public override System.String getMessage()
+		{
+			return (error == null ? base.getMessage() : ObjectImpl.toString(error));
+		}
+		
+		/// <summary> Error code indicating the reason of error</summary>
+		internal class ErrorCode:TSPException.ErrorCodeEnum
+		{
+			public ErrorCode(System.String code):base(code)
+			{
+			}
+		}
+	}
+}

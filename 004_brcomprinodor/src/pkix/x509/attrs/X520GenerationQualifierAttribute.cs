@@ -1,0 +1,165 @@
+using System;
+using System.Text;
+
+namespace br.com.prinodor.pkix.x509.attrs
+{
+	using ASN1Any = br.com.prinodor.asn1.ASN1Any;
+	using ASN1GenericString = br.com.prinodor.asn1.ASN1GenericString;
+	using ASN1Object = br.com.prinodor.asn1.ASN1Object;
+	using ASN1ObjectIdentifier = br.com.prinodor.asn1.ASN1ObjectIdentifier;
+	using ASN1OctetString = br.com.prinodor.asn1.ASN1OctetString;
+	using DecodingException = br.com.prinodor.asn1.DecodingException;
+	using PKIX1Explicit88Constants = br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Constants;
+	using Values = br.com.prinodor.pkix.x509.exp.asn1.Values;
+	using X520name = br.com.prinodor.pkix.x509.exp.asn1.X520name;
+
+	/// <summary>
+	/// Represents the generationQualifier attribute type, defined by ITU-T X.520 standard, PKCS#9 and RFC 3280 IETF.
+	/// </summary>
+	public class X520GenerationQualifierAttribute : X509Attribute
+	{
+		/// <summary>
+		/// Constant value for TeletexString attribute encoding type
+		/// </summary>
+		public const int TELETEX_STRING = 0;
+
+		/// <summary>
+		/// Constant value for PrintableString attribute encoding type
+		/// </summary>
+		public const int PRINTABLE_STRING = 1;
+
+		/// <summary>
+		/// Constant value for UniversalString attribute encoding type
+		/// </summary>
+		public const int UNIVERSAL_STRING = 2;
+
+		/// <summary>
+		/// Constant value for UTF8String attribute encoding type
+		/// </summary>
+		public const int UTF8_STRING = 3;
+
+		/// <summary>
+		/// Constant value for BMPString attribute encoding type
+		/// </summary>
+		public const int BMP_STRING = 4;
+
+		/// <summary>
+		/// Creates an empty instance of X520GenerationQualifierAttribute.
+		/// </summary>
+		public X520GenerationQualifierAttribute() : base()
+		{
+		} // X520GenerationQualifierAttribute
+        
+		/// <summary>
+		/// Defines a new X520GenerationQualifierAttribute setting its member variables.
+		/// </summary>
+		/// <param name="name">A String defining the generationQualifier attribute value.</param>
+		/// <param name="stringEncodeType">An int defining what type will be used for the string encoding.</param>
+		public X520GenerationQualifierAttribute(string name, int stringEncodeType) : base()
+		{
+			// The bound comes from UB_NAME, the same limit the given name and initials attributes
+			// use.
+			if (name == null || name.Length < 1 || name.Length > PKIX1Explicit88Constants.UB_NAME.getValue().intValue())
+			{
+				throw new java.lang.IllegalArgumentException("Name's length must be between 1 and " + PKIX1Explicit88Constants.UB_NAME.getValue().intValue());
+			}
+
+			this.generationQualifier = name;
+			// The encode type is stored without a range check; values outside 0 to 4 match no case
+			// when encoding.
+			this.stringEncodeType = stringEncodeType;
+		} // X520GenerationQualifierAttribute
+		private string generationQualifier;
+		private int stringEncodeType;
+
+		/// <summary>
+		/// Method used to retrieve a String object representing the generationQualifier.
+		/// </summary>
+		public virtual string getGenerationQualifier()
+		{
+			return generationQualifier;
+		} // getGenerationQualifier
+
+		public override void decodeValues(Values values)
+		{
+			X520name attributeValue = new X520name();
+			((ASN1Any)values.get(0)).copyContent(attributeValue);
+			// The constants must stay aligned with the choice numbers which() returns; a choice
+			// with no case leaves generationQualifier unchanged.
+			switch (attributeValue.which())
+			{
+					
+				case TELETEX_STRING:
+					this.generationQualifier = attributeValue.getTeletexString().getText();
+					break;
+                
+				case PRINTABLE_STRING:
+					this.generationQualifier = attributeValue.getPrintableString().getText();
+					break;
+                
+				case UNIVERSAL_STRING:
+					// Decodes UniversalString bytes with the platform default code page, so
+					// results can differ between machines.
+					this.generationQualifier = new System.String(System.Text.Encoding.Default.GetChars(attributeValue.getUniversalString().getByteArray()));
+					break;
+                
+				case UTF8_STRING:
+					this.generationQualifier = attributeValue.getUtf8String().getText();
+					break;
+                    
+				case BMP_STRING:
+					this.generationQualifier = attributeValue.getBmpString().getText();
+					break;
+			}
+		} // decodeValues
+        
+		public override ASN1ObjectIdentifier getAttributeType()
+		{
+			return new ASN1ObjectIdentifier(PKIX1Explicit88Constants.ID_AT_GENERATIONQUALIFIER.getID());
+		} // getAttributeType
+        
+		public override ASN1Object[] getAttributeValues()
+		{
+			X520name attributeValue = new X520name();
+			// Encoding follows the constructor's type, not the type seen on decode; an instance
+			// filled only by decodeValues encodes as TeletexString because the field stays 0.
+			switch (this.stringEncodeType)
+			{
+					
+				case TELETEX_STRING:
+					attributeValue.setTeletexString(this.generationQualifier);
+					break;
+                
+				case PRINTABLE_STRING:
+					attributeValue.setPrintableString(this.generationQualifier);
+					break;
+                
+				case UNIVERSAL_STRING:
+					// The same default code page as decodeValues, so only characters that code
+					// page maps survive a round trip.
+					attributeValue.setUniversalString(System.Text.Encoding.Default.GetBytes(this.generationQualifier));
+					break;
+                
+				case UTF8_STRING:
+					attributeValue.setUtf8String(this.generationQualifier);
+					break;
+                
+				case BMP_STRING:
+					attributeValue.setBmpString(this.generationQualifier);
+					break;
+			}
+            
+			// One value per attribute, matching decodeValues reading index 0.
+			int arrayLength = 1;
+			ASN1Object[] arrayASN1Object = new ASN1Object[arrayLength];
+			arrayASN1Object[0] = attributeValue;
+			return arrayASN1Object;
+		} // getAttributeValues
+
+		public override void toStringValue(java.lang.StringBuffer sb, string tab)
+		{
+			sb.append("\n" + tab + "generationQualifier:" + generationQualifier);
+			sb.append("\n" + tab + "stringEncodeType:" + stringEncodeType);
+		} // toStringValue
+	} // X520GenerationQualifierAttribute
+}

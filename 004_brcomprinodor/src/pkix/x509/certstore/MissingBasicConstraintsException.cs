@@ -1,0 +1,21 @@
+namespace br.com.prinodor.pkix.x509.certstore
+{
+	public class MissingBasicConstraintsException:ValidatorException
+	{
+		private readonly X509CertificateImpl cert;
+		
+		/// <summary>
+		/// The message names the certificate by issuer and serial number, and cert must not be
+		/// null.
+		/// </summary>
+		public MissingBasicConstraintsException(X509CertificateImpl cert) : base("BasicConstraints should be present at CA certificate: (issuer:" + cert.getIssuerDN() + ", serial number:" + cert.getSerialNumber() + ")")
+		{
+			this.cert = cert;
+		}
+		
+		public override X509CertificateImpl getCert()
+		{
+			return cert;
+		}
+	}
+}

@@ -1,0 +1,21 @@
+namespace br.com.prinodor.pkix.x509.certstore
+{
+	public class NameConstraintsViolationException:ValidatorException
+	{
+		private readonly X509CertificateImpl cert;
+		
+		/// <summary>
+		/// The message names the certificate by issuer and serial number, and cert must not be
+		/// null.
+		/// </summary>
+		public NameConstraintsViolationException(X509CertificateImpl cert) : base("NameConstraints do not allow certificate (issuer:" + cert.getIssuerDN() + ", serial number:" + cert.getSerialNumber() + ")")
+		{
+			this.cert = cert;
+		}
+		
+		public override X509CertificateImpl getCert()
+		{
+			return cert;
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using br.com.prinodor.math;
+using br.com.prinodor.asn1;
+using java.io;
+using java.lang;
+using java.util;
+
+namespace br.com.prinodor.pkix.x509.exp.asn1
+{
+	/// <summary>
+	/// Adds nothing to PDSParameter except its own visitor dispatch, so a visitor can tell it
+	/// apart.
+	/// </summary>
+	public class ExtensionORAddressComponents : PDSParameter
+	{
+		/// <exception cref="br.com.prinodor.asn1.VisitorException"/>
+		public override void  accept(PKIX1Explicit88Visitor visitor)
+		{
+			visitor.visit(this);
+		}
+		
+		public ExtensionORAddressComponents()
+		{
+		}
+	}
+}

@@ -1,0 +1,140 @@
+using System;
+using br.com.prinodor.util;
+using br.com.prinodor.asn1;
+using t = br.com.prinodor.asn1;
+
+namespace br.com.prinodor.pkix.x509.exp.asn1
+{
+	/// <summary>
+	/// Holds exactly one of five encodings: 0 teletex, 1 printable, 2 universal, 3 UTF-8, 4 BMP.
+	/// Each setter overwrites the previous choice.
+	/// </summary>
+	public class X520OrganizationName : ASN1Choice
+	{
+		/// <summary>
+		/// The shared alternative table is passed to the base class. No alternative is set at
+		/// construction.
+		/// </summary>
+		public X520OrganizationName() : base(_map, _info)
+		{
+		}
+		/// <exception cref="IllegalArgumentException">Se null</exception>
+		public override X520OrganizationName setTeletexString(String teletexString)
+		{
+			// The value is validated before it is stored, so on null the prior choice remains.
+			if (teletexString == null)
+				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em teletexString");
+			// Index 0 must match the test in isTeletexString, or the getter will cast the wrong
+			// type.
+			set_Object(0, teletexString == null ? null : new ASN1TeletexString(teletexString));
+			return this;
+		}
+		public override ASN1TeletexString getTeletexString()
+		{
+			// The cast fails unless alternative 0 is held. Call isTeletexString first.
+			return (ASN1TeletexString)get_Object();
+		}
+		public override bool isTeletexString()
+		{
+			return which() == 0;
+		}
+		/// <exception cref="IllegalArgumentException">Se null</exception>
+		public override X520OrganizationName setPrintableString(String printableString)
+		{
+			if (printableString == null)
+				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em printableString");
+			set_Object(1, printableString == null ? null : new ASN1PrintableString(printableString));
+			return this;
+		}
+		public override ASN1PrintableString getPrintableString()
+		{
+			return (ASN1PrintableString)get_Object();
+		}
+		public override bool isPrintableString()
+		{
+			return which() == 1;
+		}
+		/// <exception cref="IllegalArgumentException">Se null</exception>
+		public override X520OrganizationName setUniversalString(UniversalString universalString)
+		{
+			if (universalString == null)
+				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em universalString");
+			// The caller's instance is stored as is.
+			set_Object(2, universalString);
+			return this;
+		}
+		/// <exception cref="IllegalArgumentException">Se null</exception>
+		public override X520OrganizationName setUniversalString(sbyte[] bytes)
+		{
+			if (bytes == null)
+				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em universalString");
+			set_Object(2, new UniversalString(bytes));
+			return this;
+		}
+		/// <exception cref="IllegalArgumentException">Se null</exception>
+		/// <exception cref="EncodingException"></exception>
+		public override X520OrganizationName setUniversalString(ASN1Object @object)
+		{
+			if (@object == null)
+				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em universalString");
+			// Converting the object into a UniversalString may raise EncodingException.
+			set_Object(2, new UniversalString(@object));
+			return this;
+		}
+		/// <exception cref="IllegalArgumentException">Se null</exception>
+		public override X520OrganizationName setUniversalString(ByteSource byteSource)
+		{
+			if (byteSource == null)
+				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em universalString");
+			set_Object(2, new UniversalString(byteSource));
+			return this;
+		}
+		public override UniversalString getUniversalString()
+		{
+			// This cast is valid only when which() is 2.
+			return (UniversalString)get_Object();
+		}
+		public override bool isUniversalString()
+		{
+			return which() == 2;
+		}
+		/// <exception cref="IllegalArgumentException">Se null</exception>
+		public override X520OrganizationName setUtf8String(String utf8String)
+		{
+			if (utf8String == null)
+				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em utf8String");
+			set_Object(3, utf8String == null ? null : new ASN1UTF8String(utf8String));
+			return this;
+		}
+		public override ASN1UTF8String getUtf8String()
+		{
+			return (ASN1UTF8String)get_Object();
+		}
+		public override bool isUtf8String()
+		{
+			return which() == 3;
+		}
+		/// <exception cref="IllegalArgumentException">Se null</exception>
+		public override X520OrganizationName setBmpString(String bmpString)
+		{
+			if (bmpString == null)
+				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em bmpString");
+			set_Object(4, bmpString == null ? null : new ASN1BMPString(bmpString));
+			return this;
+		}
+		public override ASN1BMPString getBmpString()
+		{
+			return (ASN1BMPString)get_Object();
+		}
+		public override bool isBmpString()
+		{
+			return which() == 4;
+		}
+		/// <exception cref="VisitorException"></exception>
+		public override void accept(PKIX1Explicit88Visitor visitor)
+		{
+			// The visitor's overload for X520OrganizationName is the one invoked.
+			visitor.visit(this);
+		}
+	}
+}

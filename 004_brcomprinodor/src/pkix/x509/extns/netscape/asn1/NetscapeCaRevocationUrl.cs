@@ -1,0 +1,26 @@
+using System;
+using com.ms.vjsharp.cor;
+using br.com.prinodor.asn1;
+namespace br.com.prinodor.pkix.x509.extns.netscape.asn1
+{
+	/// <summary>
+	/// IA5 text extension value; the visitor dispatch is the only behaviour this class adds to its
+	/// base.
+	/// </summary>
+	public class NetscapeCaRevocationUrl:ASN1IA5String
+	{
+		public NetscapeCaRevocationUrl()
+		{
+		}
+		
+		public NetscapeCaRevocationUrl(System.String text):base(text)
+		{
+		}
+		
+		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public  override void  accept(NetscapeExtensionsVisitor visitor)
+		{
+			visitor.visit(this);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using com.ms.vjsharp.cor;
+using br.com.prinodor.asn1;
+namespace br.com.prinodor.pkix.x509.extns.netscape.asn1
+{
+	/// <summary>
+	/// IA5 text extension value; free comment text with visitor dispatch only.
+	/// </summary>
+	public class NetscapeComment:ASN1IA5String
+	{
+		public NetscapeComment()
+		{
+		}
+		
+		public NetscapeComment(System.String text):base(text)
+		{
+		}
+		
+		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public  override void  accept(NetscapeExtensionsVisitor visitor)
+		{
+			visitor.visit(this);
+		}
+	}
+}

@@ -1,0 +1,120 @@
+namespace br.com.prinodor.pkix.x509.imp {
+	using System;
+	using java.lang;
+	using java.util;
+	using br.com.prinodor.pkix.x509.imp.asn1;
+	
+	/// <summary>
+	/// An ordered list of name constraint subtrees. Duplicates are allowed.
+	/// </summary>
+	public class X509SubTrees {
+		private java.util.List subTrees;
+		
+		public X509SubTrees() {
+			subTrees = new java.util.ArrayList();
+		}
+		
+		public X509SubTrees(GeneralSubtrees subTrees) {
+			this.subTrees = new java.util.ArrayList();
+			for (int i = 0; i < subTrees.size(); i++) {
+				GeneralSubtree subTree = subTrees.get(i);
+				addSubTree(X509SubTree.getInstance(subTree));
+			}
+		}
+		
+		public virtual void  addSubTree(X509SubTree subTree) {
+			subTrees.add((System.Object) subTree);
+		}
+		
+		/// <summary>
+		/// Appends the other list's entries. The entries themselves are shared, not copied.
+		/// </summary>
+		public virtual void  add(X509SubTrees subTrees) {
+			this.subTrees.addAll(subTrees.subTrees);
+		}
+		
+		/// <summary>
+		/// Removes only the first entry that compares equal.
+		/// </summary>
+		public virtual void  removeSubTree(X509SubTree subTree) {
+			subTrees.remove((System.Object) subTree);
+		}
+		
+		public virtual bool contains(X509SubTree subTree) {
+			return subTrees.contains((System.Object) subTree);
+		}
+		
+		public virtual int size() {
+			return subTrees.size();
+		}
+		
+		public virtual void  clear() {
+			subTrees.clear();
+		}
+		
+		public virtual X509SubTree getSubTree(int pos) {
+			return ((X509SubTree) subTrees.get(pos));
+		}
+		
+		public virtual X509SubTree[] getSubTrees() {
+			X509SubTree[] ret;
+			int length = subTrees.size();
+			// size never returns a negative value, so this branch never runs.
+			if (length < 0)
+				throw new java.lang.NegativeArraySizeException();
+			ret = new X509SubTree[length];
+			subTrees.toArray((System.Object[]) ret);
+			return ret;
+		}
+		
+		public virtual void  toString(java.lang.StringBuffer sb, System.String tab) {
+			sb.append("\n" + tab + "[X509SubTrees\n");
+			java.util.Iterator it = subTrees.iterator();
+			while (it.hasNext()) {
+				X509SubTree name = (X509SubTree) it.next();
+				name.toString(sb, tab + "\t");
+				sb.append("\n");
+			}
+			sb.append(tab + "]");
+		}
+		
+		public override System.String ToString() {
+			java.lang.StringBuffer sb = new java.lang.StringBuffer();
+			toString(sb, "");
+			return sb.ToString();
+		}
+		
+		public virtual bool check(java.security.Principal name, X509GeneralNameList altName) {
+			return check(name, altName, true);
+		}
+		
+		/// <summary>
+		/// Fails as soon as any subtree rejects a name. When all subtrees accept, minus is always
+		/// true, so the method returns the inverse of permitted: false for a permitted list and
+		/// true for an excluded one. An empty list gives the same result.
+		/// </summary>
+		public virtual bool check(java.security.Principal name, X509GeneralNameList altName, bool permitted) {
+			bool minus = true;
+			java.util.Iterator it = subTrees.iterator();
+			while (it.hasNext()) {
+				X509SubTree subTree = (X509SubTree) it.next();
+				if (!subTree.check(name, altName))
+					return false;
+			}
+			return permitted ^ minus;
+		}
+		
+		/// <summary>
+		/// Order follows the list order.
+		/// </summary>
+		public virtual GeneralSubtrees getGeneralSubtrees() {
+			GeneralSubtrees subtrees = new GeneralSubtrees();
+			java.util.Iterator iter = subTrees.iterator();
+			while (iter.hasNext()) {
+				X509SubTree subTree = (X509SubTree) iter.next();
+				subtrees.add(subTree.getGeneralSubtree());
+			}
+			return subtrees;
+		}
+	}
+}

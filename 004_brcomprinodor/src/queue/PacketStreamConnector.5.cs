@@ -1,0 +1,38 @@
+using java.lang;
+using br.com.prinodor.queue;
+using com.ms.vjsharp.lang;
+namespace br.com.prinodor.queue
+{
+	public partial class PacketStreamConnector
+	{
+		/// <summary>
+		/// Thread body for the send loop. When it ends, the connection is closed.
+		/// </summary>
+		public class SendRunner : Runnable
+		{
+			private PacketStreamConnector connector;
+
+			public virtual void run()
+			{
+				this.connector.sendLoop();
+			}
+
+			public SendRunner(PacketStreamConnector enclosing)
+			{
+				connector = enclosing;
+				ObjectImpl.getClass(enclosing);
+			}
+
+			public virtual object MemberwiseClone()
+			{
+				ObjectImpl.clone(this);
+				return base.MemberwiseClone();
+			}
+
+			public override string ToString()
+			{
+				return ObjectImpl.jloToString(this);
+			}
+		}
+	}
+}

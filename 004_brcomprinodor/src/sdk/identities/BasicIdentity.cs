@@ -1,0 +1,69 @@
+namespace br.com.prinodor.sdk.identities
+{
+    public partial class BasicIdentity : Identity
+    {
+        /// <summary>
+        /// Holds one X509 certificate; its subject supplies the display name and its encoding is
+        /// the stored form.
+        /// </summary>
+        private br.com.prinodor.pkix.x509.X509CertificateImpl certificate;
+        private static string TYPE;
+
+        /// <summary>
+        /// The no-argument instance serves as the registered prototype whose getInstance builds
+        /// real identities.
+        /// </summary>
+        public BasicIdentity() {}
+        public BasicIdentity(br.com.prinodor.pkix.x509.X509CertificateImpl certificate) {
+            this.certificate = certificate;
+        }
+
+        public virtual br.com.prinodor.pkix.x509.X509CertificateImpl getCertificate()
+        {
+            return this.certificate;
+        }
+
+        public virtual string getName()
+        {
+            // The name is the first common name in the subject, or null when there is no
+            // certificate.
+            if(this.certificate!=null)
+                return this.certificate.getSubject().getFirst(br.com.prinodor.pkix.x509.X509Principal.COMMON_NAME);
+            return null;
+        }
+
+        public virtual string getEncoded()
+        {
+            try {
+                // Base64 of the certificate's encoded bytes, turned into text with the default
+                // encoding; on an encoding error the result is null.
+                string encoded = global::System.Text.Encoding.Default.GetString((byte[])(object)br.com.prinodor.misc.Base64.base64Encode(this.certificate.getEncoded()));
+                return encoded;
+            } catch(java.security.cert.CertificateEncodingException) {
+                return null;
+            }
+        }
+
+        public virtual Identity getInstance(string encoded) {
+            br.com.prinodor.pkix.x509.X509CertificateImpl certificate;
+            try {
+                // Reverses getEncoded, so both must use the same text encoding; a parse failure
+                // becomes IdentityException.
+                certificate = new br.com.prinodor.pkix.x509.X509CertificateImpl(br.com.prinodor.misc.Base64.base64Decode((sbyte[])(object)global::System.Text.Encoding.Default.GetBytes(encoded)));
+            } catch (br.com.prinodor.pkix.x509.X509Exception e) {
+                throw new br.com.prinodor.sdk.identities.exception.IdentityException(e);
+            }
+
+            return new BasicIdentity(certificate);
+        }
+
+        public virtual string getType() {
+            return TYPE;
+        }
+
+        public override string ToString()
+        {
+            return "Id: "+getId()+"\n"+"Nome: "+getName();
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using br.com.prinodor.ssl;
+using java.io;
+using br.com.prinodor.util.log;
+using com.ms.vjsharp.cor;
+namespace br.com.prinodor.ssl
+{
+	[JavaFlags(48)]
+	public sealed class SSL2Decrypt : Decrypt
+	{
+		[JavaFlags(0)]
+		public SSL2Decrypt(java.io.InputStream inSocket, SSLProviderConfiguration providerConf)
+			: base(inSocket, providerConf)
+		{
+		}
+
+		[JavaThrownExceptions("2;java/io/IOException;br/com/prinodor/ssl/RecordException;")]
+		[JavaFlags(4)]
+		public override int fillHeader(RecordMsg recordMsg)
+		{
+			if ((recordMsg.contentType = (sbyte)((InputStream)this.inSocket).read()) == -1)
+			{
+				return -1;
+			}
+			else
+			{
+				// A first byte of 0x80 marks the two-byte SSLv2 header; any other value is a
+				// newer-format content type.
+				if ((int)recordMsg.contentType == -128)
+				// assume SSLv2
+				{
+					if ((recordMsg.length = (sbyte)((InputStream)this.inSocket).read()) == -1)
+					{
+						return -1;
+					}
+					else
+					{
+						// Undo the sign extension from the sbyte cast, e.g. byte 0xC8 read as -56
+						// becomes length 200.
+						recordMsg.length = recordMsg.length & 255;
+						return recordMsg.length;
+					}
+				}
+			}
+			return ((Decrypt)this).fillSSL3Header(recordMsg);
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace TALNOBEX.Apolo.Core.Val
+{
+	/// <summary>
+	/// Declares no members.
+	/// </summary>
+	public static class PracaLeilaoDocumentoFactory
+	{
+	}
+}

@@ -1,0 +1,12 @@
+namespace TALNOBEX.Apolo.Lib.Helper
+{
+    /// <summary>
+    /// Order runs Right, Center, Left, so Right is the zero default.
+    /// </summary>
+    public enum HorizontalAlign
+    {
+        Right,
+        Center,
+        Left
+    }
+}

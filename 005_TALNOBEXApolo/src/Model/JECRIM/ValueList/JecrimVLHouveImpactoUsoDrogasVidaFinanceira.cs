@@ -1,0 +1,26 @@
+using Linq = System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Transactions;
+using TALNOBEX.Apolo.Crypt;
+using TALNOBEX.Apolo.Cache;
+
+namespace TALNOBEX.Apolo.Model.JECRIM.ValueList
+{
+    /// <summary>
+    /// These are the answer options for financial impact. Link rows store
+    /// HouveImpactoUsoDrogasVidaFinanceiraID.
+    /// </summary>
+    public class JecrimVlHouveImpactoUsoDrogasVidaFinanceira : IModel
+    {
+        #region Public Properties
+        [Linq::Mapping.Column(
+            IsPrimaryKey = true
+        )]
+
+        public int HouveImpactoUsoDrogasVidaFinanceiraID { get; set; }
+
+
+        public string Nome { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,26 @@
+using Linq = System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Transactions;
+using TALNOBEX.Apolo.Crypt;
+using TALNOBEX.Apolo.Cache;
+
+namespace TALNOBEX.Apolo.Model.JECRIM.ValueList
+{
+    /// <summary>
+    /// These are the violence type options. Link rows store VitimaDeViolenciaTipoID, so existing
+    /// IDs must stay stable.
+    /// </summary>
+    public class JecrimVlVitimaDeViolenciaTipo : IModel
+    {
+        #region Public Properties
+        [Linq::Mapping.Column(
+            IsPrimaryKey = true
+        )]
+
+        public int VitimaDeViolenciaTipoID { get; set; }
+
+
+        public string Nome { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using TALNOBEX.Apolo.Desktop.UI.Interface;
+using TALNOBEX.Apolo.Interop;
+using WizardFlow;
+using WizardFlow.Data;
+
+namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo
+{
+    public class ProcessoEscaninho : IFormularioApolo
+    {
+        /// <summary>
+        /// Sets connection and user only; the unit is ignored. Opens only EscaninhoProcesso, which
+        /// is also the second step in EscaninhoFluxo.
+        /// </summary>
+        public void Inicializar(string connectionString, int codUsuario, string codLotacao, Dictionary<string, object> parametrosAdicionais)
+        {
+            ApoloApp.GetConnection = () => connectionString;
+            ApoloApp.CodigoUsuario = codUsuario;
+
+            var loading = new LoadingDialog();
+            var flow = new List<FlowComponentData>
+            {
+                new FlowComponentData()
+                {
+                    ID = 1,
+                    IDFlow = 1,
+                    IDNext = null,
+                    Tipo = "FormView",
+                    Params = "EscaninhoProcesso"
+                }
+            };
+
+            var decisions = new List<FlowComponentDecisionData>();
+
+            var dataFactory = new FlowDataFactory();
+            // No decisions, so the dialog is a single modal step.
+            var flowForm = dataFactory.CreateFromData(flow, decisions, parametrosAdicionais);
+
+            flowForm.ShowDialog();
+        }
+    }
+}
