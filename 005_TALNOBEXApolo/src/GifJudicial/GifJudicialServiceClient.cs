@@ -5,7 +5,8 @@ namespace TALNOBEX.Apolo.GifJudicial {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class GifJudicialServiceClient : System.ServiceModel.ClientBase<TALNOBEX.Apolo.GifJudicial.IGifJudicialService>, TALNOBEX.Apolo.GifJudicial.IGifJudicialService {
         
-        public GifJudicialServiceClient() {
+        public GifJudicialServiceClient() : 
+                base(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(global::TALNOBEX.Apolo.Properties.Settings.Default.GifJudicialService)) {
         }
         
         public GifJudicialServiceClient(string endpointConfigurationName) : 

@@ -6,7 +6,8 @@ namespace TALNOBEX.Apolo.WsConciliacao {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class ConciliacaoServiceClient : System.ServiceModel.ClientBase<IConciliacaoService>, IConciliacaoService {
         
-        public ConciliacaoServiceClient() {
+        public ConciliacaoServiceClient() : 
+                base(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(global::TALNOBEX.Apolo.Properties.Settings.Default.ConciliacaoService)) {
         }
         
         public ConciliacaoServiceClient(string endpointConfigurationName) : 

@@ -23,7 +23,8 @@ namespace TALNOBEX.Apolo.wsReceita {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class ConsultarCPFSoapClient : System.ServiceModel.ClientBase<ConsultarCPFSoap>, ConsultarCPFSoap {
         
-        public ConsultarCPFSoapClient() {
+        public ConsultarCPFSoapClient() : 
+                base(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(global::TALNOBEX.Apolo.Properties.Settings.Default.ConsultarCPFService)) {
         }
         
         public ConsultarCPFSoapClient(string endpointConfigurationName) : 
