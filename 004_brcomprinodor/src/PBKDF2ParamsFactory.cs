@@ -1,9 +1,9 @@
-using System.Threading;using System;using com.ms.vjsharp.lang;using com.ms.vjsharp.cor;using com.ms.vjsharp.cor.msjava;namespace br.com.prinodor.j128.pbe{
+using System.Threading;using System;using com.ms.vjsharp.lang;using com.ms.vjsharp.cor;namespace br.com.prinodor.j128.pbe{
 /// <summary>
 /// Turns an alias plus encoded PBES2 or PBMAC1 parameters into a parameter spec, and back again
 /// through encodeValue.
 /// </summary>
-[com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/j128/pbe/PBEParameterValueFactory;")]
+[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/j128/pbe/PBEParameterValueFactory;")]
 public class PBKDF2ParamsFactory : PBEParameterValueFactory
 {
     [JavaThrownExceptions("1;br/com/prinodor/j128/pbe/PBEException;")]
@@ -258,9 +258,9 @@ public class PBKDF2ParamsFactory : PBEParameterValueFactory
                 @params.init(spec);
                 algParams = @params.getEncoded();
             } catch (java.security.spec.InvalidParameterSpecException e) {
-                throw new PBEException("AlgorithmParameters for alg:" + algName + " did not accept parameter spec (class:" + com.ms.vjsharp.lang.ObjectImpl.getClass(spec).getName() + ")", e);
+                throw new PBEException("AlgorithmParameters for alg:" + algName + " did not accept parameter spec (class:" + global::com.ms.vjsharp.lang.ObjectImpl.getClass(spec).getName() + ")", e);
             } catch (java.security.NoSuchAlgorithmException e) {
-                throw new PBEException("Engine spec (class:" + com.ms.vjsharp.lang.ObjectImpl.getClass(spec).getName() + ") was specified but no AlgorithmParameters is registered for algorithm " + algName, e);
+                throw new PBEException("Engine spec (class:" + global::com.ms.vjsharp.lang.ObjectImpl.getClass(spec).getName() + ") was specified but no AlgorithmParameters is registered for algorithm " + algName, e);
             } catch (java.io.IOException e) {
                 throw new PBEException("Error encoding algorithm parameters for alg:" + algName, e);
             } catch (java.security.NoSuchProviderException e) {throw new PBEException("J128 Provider not configured", e);}

@@ -1,4 +1,4 @@
-using System.Threading;using System;using com.ms.vjsharp.lang;using com.ms.vjsharp.cor;using com.ms.vjsharp.cor.msjava;namespace br.com.prinodor.j128.pbe{
+using System.Threading;using System;using com.ms.vjsharp.lang;using com.ms.vjsharp.cor;namespace br.com.prinodor.j128.pbe{
 /// <summary>
 /// A pseudo-random function choice for PBKDF2, looked up by name or OID through static registries.
 /// </summary>

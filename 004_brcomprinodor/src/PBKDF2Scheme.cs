@@ -1,4 +1,4 @@
-using System.Threading;using System;using com.ms.vjsharp.lang;using com.ms.vjsharp.cor;using com.ms.vjsharp.cor.msjava;namespace br.com.prinodor.j128.pbe{
+using System.Threading;using System;using com.ms.vjsharp.lang;using com.ms.vjsharp.cor;namespace br.com.prinodor.j128.pbe{
 /// <summary>
 /// Pairs a PRF with an engine; the alias built from both is the key that PBKDF2SchemeFactory uses.
 /// </summary>

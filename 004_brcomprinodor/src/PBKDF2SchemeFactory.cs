@@ -1,4 +1,4 @@
-using System.Threading;using System;using com.ms.vjsharp.lang;using com.ms.vjsharp.cor;using com.ms.vjsharp.cor.msjava;namespace br.com.prinodor.j128.pbe{
+using System.Threading;using System;using com.ms.vjsharp.lang;using com.ms.vjsharp.cor;namespace br.com.prinodor.j128.pbe{
 /// <summary>
 /// Holds one scheme for every pair of registered PRF and engine schemes, keyed by alias.
 /// </summary>

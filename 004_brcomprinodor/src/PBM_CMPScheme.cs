@@ -1,5 +1,5 @@
-using System.Threading;using System;using com.ms.vjsharp.lang;using com.ms.vjsharp.cor;using com.ms.vjsharp.cor.msjava;namespace br.com.prinodor.j128.pbe{
-using com.ms.vjsharp.cor;
+using System.Threading;using System;using com.ms.vjsharp.lang;using com.ms.vjsharp.cor;namespace br.com.prinodor.j128.pbe{
+using global::com.ms.vjsharp.cor;
 using java.security;
 using javax.crypto;
 using javax.crypto.spec;
@@ -9,10 +9,10 @@ using br.com.prinodor.jca;
 /// Derives a MAC key from a password with CMPKDF and the digest, then sets up the MAC with it.
 /// </summary>
 [JavaFlags(32)]
-[com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/j128/pbe/PBMScheme;")]
+[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/j128/pbe/PBMScheme;")]
 public class PBM_CMPScheme : PBMScheme
 {
-    private static readonly org.apache.log4j.Category cat;
+    private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(PBM_CMPScheme));
 	public const string PBM_CMP_ALG_PREFIX = "PBM_CMP";
 
 	private PBM_CMPSchemeAlgSpec algSpec;

@@ -1,5 +1,5 @@
-using System.Threading;using System;using com.ms.vjsharp.lang;using com.ms.vjsharp.cor;using com.ms.vjsharp.cor.msjava;namespace br.com.prinodor.j128.pbe{
-using com.ms.vjsharp.cor;
+using System.Threading;using System;using com.ms.vjsharp.lang;using com.ms.vjsharp.cor;namespace br.com.prinodor.j128.pbe{
+using global::com.ms.vjsharp.cor;
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
 

@@ -4,6 +4,8 @@ namespace br.com.prinodor.asn1
 {
     public partial class ASN1Any : ASN1Object
     {
+        private ByteSource byteSource;
+        private sbyte[] byteArray;
         /// <summary>
         /// Starts with an empty byte source, so size and encoding work before any content is set.
         /// </summary>

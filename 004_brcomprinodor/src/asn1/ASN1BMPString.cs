@@ -4,6 +4,8 @@ namespace br.com.prinodor.asn1
 {
     public partial class ASN1BMPString : ASN1GenericString
     {
+        private java.lang.StringBuffer constructedValue;
+        private int building;
         public ASN1BMPString() : base(ASN1Constants.BMP_STRING_TAG)
         {
             constructedValue = new java.lang.StringBuffer();
@@ -69,7 +71,7 @@ namespace br.com.prinodor.asn1
         /// <summary>
         /// Every string is accepted as BMP text.
         /// </summary>
-        public override bool isValid(string text)
+        public virtual bool isValid(string text)
         {
             return true;
         }

@@ -4,6 +4,7 @@ namespace br.com.prinodor.asn1
 {
     public partial class ASN1Boolean : ASN1Object
     {
+        private bool value;
         public ASN1Boolean() : base(ASN1Constants.BOOLEAN_TAG, false)
         {
             License.checkJ128ASN1License();

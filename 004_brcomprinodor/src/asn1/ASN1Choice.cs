@@ -8,6 +8,10 @@ namespace br.com.prinodor.asn1
      */
     public partial class ASN1Choice : ASN1Object
     {
+        /// <summary>The chosen alternative, null when none is set.</summary>
+        protected internal ASN1Object @object;
+        protected internal int choiceIndex;
+        protected internal TagMap tagMap;
         /// <summary>
         /// Per-alternative tagging: whether to tag explicitly and which extra tag to use, indexed
         /// by choiceIndex.

@@ -5,6 +5,8 @@ namespace br.com.prinodor.asn1
 {
     public partial class ASN1GeneralizedTime : ASN1Object, ASN1Time
     {
+        private Calendar calendar;
+        private int year, month, day, hour, minute, second;
         public ASN1GeneralizedTime() : base(ASN1Constants.GENERALIZED_TIME_TAG, false)
         {
             // The calendar is fixed to GMT so that fields match the trailing 'Z' (UTC) in the

@@ -4,6 +4,8 @@ namespace br.com.prinodor.asn1
 {
     public abstract partial class ASN1GenericString : ASN1Object
     {
+        protected internal string text;
+        protected internal java.lang.StringBuffer constructedValue;
         /// <summary>
         /// Text starts as null until it is set or decoded.
         /// </summary>
@@ -31,6 +33,17 @@ namespace br.com.prinodor.asn1
         public override void encodeContent(Encoder encoder)
         {
             encoder.encodePrintableStringContent(text);
+        }
+
+        public override void decodeContent(Decoder decoder, int length)
+        {
+            this.text = decoder.decodePrintableStringContent(length);
+        }
+
+        /// <summary>Whether every character of text is allowed in this string type.</summary>
+        public virtual bool isValid(string text)
+        {
+            return text != null;
         }
 
         public virtual void setText(string text)

@@ -29,7 +29,7 @@ namespace br.com.prinodor.asn1
         /// Null counts as valid. Any character above 127 is rejected, limiting the text to 7-bit
         /// ASCII.
         /// </summary>
-        public override bool isValid(string text)
+        public virtual bool isValid(string text)
         {
             bool valid = true;
             if (text != null)

@@ -5,6 +5,7 @@ namespace br.com.prinodor.asn1
 {
     public partial class ASN1Integer : ASN1Object
     {
+        private global::br.com.prinodor.math.BigInteger value;
         public ASN1Integer() : base(ASN1Constants.INTEGER_TAG, false)
         {
             License.checkJ128ASN1License();

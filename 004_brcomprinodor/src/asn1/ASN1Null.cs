@@ -4,6 +4,7 @@ namespace br.com.prinodor.asn1
 {
     public partial class ASN1Null : ASN1Object
     {
+        private static readonly sbyte[] cachedValue = new sbyte[] { 0x05, 0x00 };
         public ASN1Null() : base(ASN1Constants.NULL_TAG, false)
         {
             License.checkJ128ASN1License();

@@ -43,7 +43,7 @@ namespace br.com.prinodor.asn1
         /// Only digits 0 to 9 and the space character are allowed, so a minus sign, as from a
         /// negative number, fails validation. Null is valid.
         /// </summary>
-        public override bool isValid(string text)
+        public virtual bool isValid(string text)
         {
             bool valid = true;
 

@@ -5,6 +5,7 @@ using br.com.prinodor.j128;
 /// <summary> To handle OIDs</summary>
 public partial class ASN1ObjectIdentifier:ASN1Object
 {
+	private int[] ids;
 	public ASN1ObjectIdentifier():base(ASN1Constants.OBJECT_IDENTIFIER_TAG, false)
 	{
 		License.checkJ128ASN1License();
@@ -106,19 +107,19 @@ public partial class ASN1ObjectIdentifier:ASN1Object
 		ids = decoder.decodeObjectIdentifierContent(length);
 	}
 	
-	public override int[] getID()
+	public virtual int[] getID()
 	{
 		return ids;
 	}
 	
 	
-	public override void  setID(int[] ids)
+	public virtual void  setID(int[] ids)
 	{
 		this.ids = ids;
 	}
 	
 	
-	public override void  setID(System.String id)
+	public virtual void  setID(System.String id)
 	{
 		setID(getIntArray(id));
 	}

@@ -7,6 +7,10 @@ using br.com.prinodor.j128;
 /// </summary>
 public partial class ASN1OctetString : ASN1Object
 {
+	private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(ASN1OctetString));
+	private ListByteSource byteSource;
+	/// <summary>The content as one array, made on first request; null again after any change.</summary>
+	private sbyte[] byteArray;
 	public ASN1OctetString()
 		: base(ASN1Constants.OCTET_STRING_TAG, false)
 	{
@@ -89,28 +93,28 @@ public partial class ASN1OctetString : ASN1Object
 	}
 	
 	
-	public override void  setByteArray(sbyte[] byteArray)
+	public virtual void  setByteArray(sbyte[] byteArray)
 	{
 		byteSource.addByteSource(new ByteArrayByteSource(byteArray));
 		this.byteArray = null;
 	}
 	
 	
-	public override void  setByteSource(ByteSource byteSource)
+	public virtual void  setByteSource(ByteSource byteSource)
 	{
 		this.byteSource.addByteSource(byteSource);
 		byteArray = null;
 	}
 	
 	
-	public override void  setByteArray(sbyte[] byteArray, int start, int length)
+	public virtual void  setByteArray(sbyte[] byteArray, int start, int length)
 	{
 		byteSource.addByteSource(new ByteArrayByteSource(byteArray, start, length));
 		this.byteArray = null;
 	}
 	
 	
-	public override sbyte[] getByteArray()
+	public virtual sbyte[] getByteArray()
 	{
 		if (byteArray == null)
 		{
@@ -137,7 +141,7 @@ public partial class ASN1OctetString : ASN1Object
 	}
 	
 	
-	public override ByteSource getByteSourceContent()
+	public virtual ByteSource getByteSourceContent()
 	{
 		return byteSource;
 	}

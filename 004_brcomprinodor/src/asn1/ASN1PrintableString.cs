@@ -24,7 +24,7 @@ public class ASN1PrintableString : ASN1GenericString
 		base.setText(text);
 	}
 	
-	public override bool isValid(System.String text)
+	public virtual bool isValid(System.String text)
 	{
 		bool b;
 		// Null counts as valid.

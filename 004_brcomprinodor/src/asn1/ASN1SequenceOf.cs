@@ -5,6 +5,8 @@ using br.com.prinodor.j128;
 /// <summary> Define a sequence of objects</summary>
 public partial class ASN1SequenceOf:ASN1Object
 {
+	protected internal java.util.Vector objects;
+	protected internal TagMap tagMap;
 	/// <param name="tagMap">list of rules for decoding the objects
 	/// </param>
 	public ASN1SequenceOf(TagMap tagMap):base(ASN1Constants.SEQUENCE_TAG, true)
@@ -92,45 +94,45 @@ public partial class ASN1SequenceOf:ASN1Object
 	
 	
 	/// <summary> Append an object</summary>
-	public override void  add_Object(ASN1Object @object)
+	public virtual void  add_Object(ASN1Object @object)
 	{
 		objects.addElement(@object);
 	}
 	
 	
 	/// <summary> Insert an object at a position</summary>
-	public override void  insert_Object(int pos, ASN1Object @object)
+	public virtual void  insert_Object(int pos, ASN1Object @object)
 	{
 		objects.insertElementAt(@object, pos);
 	}
 	
-	public override int size()
+	public virtual int size()
 	{
 		return objects.size();
 	}
 	
-	public override int indexOf_Object(ASN1Object @object)
+	public virtual int indexOf_Object(ASN1Object @object)
 	{
 		return objects.indexOf(@object);
 	}
 	
 	
 	/// <summary> Return an element</summary>
-	public override ASN1Object get_Object(int pos)
+	public virtual ASN1Object get_Object(int pos)
 	{
 		return (ASN1Object) objects.elementAt(pos);
 	}
 	
 	
 	/// <summary> Remove an element</summary>
-	public override void  remove_Object(int pos)
+	public virtual void  remove_Object(int pos)
 	{
 		objects.removeElementAt(pos);
 	}
 	
 	
 	/// <summary> Remove an object</summary>
-	public override void  remove_Object(ASN1Object @object)
+	public virtual void  remove_Object(ASN1Object @object)
 	{
 		objects.removeElement(@object);
 	}

@@ -7,6 +7,10 @@ namespace br.com.prinodor.asn1
 	
 	public partial class ASN1Set:ASN1Object
 	{
+		protected internal ASN1Object[] objects;
+		protected internal ASN1SetElement[] elements;
+		/// <summary>The elements by index in the SET, so encoding follows the declared order.</summary>
+		protected internal ASN1SetElement[] elementsByIndex;
 		public ASN1Set(ASN1SetElement[] elements):base(ASN1Constants.SET_TAG, true)
 		{
 			br.com.prinodor.j128.License.checkJ128ASN1License();
@@ -22,12 +26,12 @@ namespace br.com.prinodor.asn1
 			}
 		}
 		
-		public override ASN1Object get_Object(int index)
+		public virtual ASN1Object get_Object(int index)
 		{
 			return objects[index];
 		}
 		
-		public override void  set_Object(int index, ASN1Object object_Renamed)
+		public virtual void  set_Object(int index, ASN1Object object_Renamed)
 		{
 			objects[index] = object_Renamed;
 		}

@@ -1,6 +1,7 @@
 using License = br.com.prinodor.j128.License;
 namespace br.com.prinodor.asn1 {
     public partial class ASN1SetElement {
+        private ASN1Object prototype;
         private bool @explicit;
         private Tag extraTag;
         private int index;

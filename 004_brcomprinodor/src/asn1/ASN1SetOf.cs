@@ -10,6 +10,10 @@ namespace br.com.prinodor.asn1
 	
 	public partial class ASN1SetOf:ASN1Object
 	{
+		protected internal java.util.Vector elements;
+		/// <summary>True while the members are the ones last decoded, so they keep their encoded order.</summary>
+		protected internal bool isContentFromEncoded;
+		protected internal ASN1PrototypeSelector selector;
 		public ASN1SetOf(ASN1PrototypeSelector selector):base(ASN1Constants.SET_TAG, true)
 		{
 			br.com.prinodor.j128.License.checkJ128ASN1License();
@@ -17,45 +21,45 @@ namespace br.com.prinodor.asn1
 			this.selector = selector;
 		}
 		
-		public override ASN1Object get_Object(int pos)
+		public virtual ASN1Object get_Object(int pos)
 		{
 			ASN1Object object_Renamed = (ASN1Object) elements.elementAt(pos);
 			return object_Renamed;
 		}
 		
-		public override void  remove_Object(int pos)
+		public virtual void  remove_Object(int pos)
 		{
 			elements.removeElementAt(pos);
 		}
 		
-		public override void  remove_Object(ASN1Object obj)
+		public virtual void  remove_Object(ASN1Object obj)
 		{
 			elements.removeElement(obj);
 		}
 		
-		public override void  add_Object(ASN1Object object_Renamed)
+		public virtual void  add_Object(ASN1Object object_Renamed)
 		{
 			elements.addElement(object_Renamed);
 		}
 		
-		public override int indexOf_Object(ASN1Object object_Renamed)
+		public virtual int indexOf_Object(ASN1Object object_Renamed)
 		{
 			int i = elements.indexOf(object_Renamed);
 			return i;
 		}
 		
-		public  override int size()
+		public  virtual int size()
 		{
 			return elements.size();
 		}
 		
-		public override int get_NumObjects()
+		public virtual int get_NumObjects()
 		{
 			int i = elements.size();
 			return i;
 		}
 		
-		public override void  clear_Objects()
+		public virtual void  clear_Objects()
 		{
 			elements = new Vector();
 		}

@@ -15,7 +15,7 @@ namespace br.com.prinodor.asn1
 		}
 		
 		// T61String aceita qualquer coisa na hora de decodificar, portanto validacao eh desnecessaria
-		public override bool isValid(System.String text)
+		public virtual bool isValid(System.String text)
 		{
 			return true;
 		}

@@ -14,6 +14,9 @@ namespace br.com.prinodor.asn1
 	
 	public partial class ASN1UTCTime:ASN1Object, ASN1Time
 	{
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(ASN1UTCTime));
+		private Calendar calendar;
+		private int year, month, day, hour, minute, second;
 		public ASN1UTCTime():base(ASN1Constants.UTCTIME_TAG, false)
 		{
 			calendar = new GregorianCalendar(TimeZone.getTimeZone("GMT"), Locale.getDefault());
@@ -81,7 +84,7 @@ namespace br.com.prinodor.asn1
 				cat.debug("decoded \"" + text + "\"" + " into year=" + year + ", month=" + month + ", day=" + day + ", hour=" + hour + ", minute=" + minute + " and second=" + second + " time:" + getTime());
 		}
 		
-		public override void  setTime(Date d)
+		public virtual void  setTime(Date d)
 		{
 			calendar.setTime(d);
 			year = calendar.get(Calendar.YEAR);
@@ -93,7 +96,7 @@ namespace br.com.prinodor.asn1
 			second = calendar.get(Calendar.SECOND);
 		}
 		
-		public override Date getTime()
+		public virtual Date getTime()
 		{
 			calendar.clear();
 			calendar.set(Calendar.YEAR, year);
@@ -106,62 +109,62 @@ namespace br.com.prinodor.asn1
 			return d;
 		}
 		
-		public override int getYear()
+		public virtual int getYear()
 		{
 			return year;
 		}
 		
-		public override int getMonth()
+		public virtual int getMonth()
 		{
 			return month;
 		}
 		
-		public override int getDay()
+		public virtual int getDay()
 		{
 			return day;
 		}
 		
-		public override int getHour()
+		public virtual int getHour()
 		{
 			return hour;
 		}
 		
-		public override int getMinute()
+		public virtual int getMinute()
 		{
 			return minute;
 		}
 		
-		public override int getSecond()
+		public virtual int getSecond()
 		{
 			return second;
 		}
 		
-		public override void  setYear(int year)
+		public virtual void  setYear(int year)
 		{
 			this.year = year;
 		}
 		
-		public override void  setMonth(int month)
+		public virtual void  setMonth(int month)
 		{
 			this.month = month;
 		}
 		
-		public override void  setDay(int day)
+		public virtual void  setDay(int day)
 		{
 			this.day = day;
 		}
 		
-		public override void  setHour(int hour)
+		public virtual void  setHour(int hour)
 		{
 			this.hour = hour;
 		}
 		
-		public override void  setMinute(int minute)
+		public virtual void  setMinute(int minute)
 		{
 			this.minute = minute;
 		}
 		
-		public override void  setSecond(int second)
+		public virtual void  setSecond(int second)
 		{
 			this.second = second;
 		}

@@ -7,6 +7,9 @@ namespace br.com.prinodor.asn1
 	
 	public partial class ASN1UTF8String:ASN1GenericString
 	{
+		private java.lang.StringBuffer constructedValue;
+		/// <summary>Nesting depth of a constructed (segmented) string being decoded.</summary>
+		private int building;
 		public ASN1UTF8String():base(ASN1Constants.UTF8_STRING_TAG)
 		{
 			constructedValue = new StringBuffer();
@@ -58,7 +61,7 @@ namespace br.com.prinodor.asn1
 
 
         // UTF8 string aceita qualquer coisa na hora de decodificar, portanto validacao eh desnecessaria
-        public override bool isValid(string text) {
+        public virtual bool isValid(string text) {
             return true;
         }
 	}

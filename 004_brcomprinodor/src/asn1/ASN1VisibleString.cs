@@ -21,7 +21,7 @@ namespace br.com.prinodor.asn1
 			base.setText(text);
 		}
 		
-		public override bool isValid(string text)
+		public virtual bool isValid(string text)
 		{
 			bool valid = true;
 			if (text != null)

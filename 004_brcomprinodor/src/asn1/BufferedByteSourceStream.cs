@@ -4,7 +4,7 @@ namespace br.com.prinodor.asn1 {
     
     [global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/asn1/ByteSourceStream;")]
     public class BufferedByteSourceStream : ByteSourceStream {
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(BufferedByteSourceStream));
         private readonly java.util.List streams;
         private readonly java.util.List backStreams;
         private bool marking;

@@ -5,7 +5,7 @@ namespace br.com.prinodor.asn1 {
     
     [global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/asn1/EncodingTarget;")]
     public class ByteArrayEncodingTarget : EncodingTarget {
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(ByteArrayEncodingTarget));
         private readonly sbyte[] array;
         private int start;
         private int len;

@@ -4,7 +4,7 @@ namespace br.com.prinodor.asn1 {
     
     [global::com.ms.vjsharp.cor.JavaInterfaces("1;java/util/Comparator;")]
     public class ByteSourceComparator : java.util.Comparator {
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(ByteSourceComparator));
         private static readonly ByteSourceComparator instance;
         public static ByteSourceComparator getInstance()
         {

@@ -128,7 +128,15 @@ namespace br.com.prinodor.asn1
 			private readonly ByteSourceStream stream;
 		}
 
-		private static readonly org.apache.log4j.Category cat;
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(ClipByteSource));
+
+		/// <summary>The len bytes of source that start at start.</summary>
+		public ClipByteSource(ByteSource source, int start, int len)
+		{
+			this.source = source;
+			this.start = start;
+			this.len = len;
+		}
 		private ByteSource source;
 
 		private int start;

@@ -7,7 +7,7 @@ namespace br.com.prinodor.asn1
 {
     public partial class Decoder
     {
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(Decoder));
         /// <summary>
         /// Bytes consumed so far by this decoder. This is the position reported in every
         /// DecodingException it throws.

@@ -7,6 +7,10 @@ namespace br.com.prinodor.asn1
 	
 	public partial class CommomBitString:ASN1AbstractBitString
 	{
+		private sbyte[] content;
+		/// <summary>Number of content bytes in use.</summary>
+		private int pos;
+		private int unusedBitCount;
 		public CommomBitString()
 		{
 			content = new sbyte[128];

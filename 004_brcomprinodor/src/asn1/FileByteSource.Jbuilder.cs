@@ -3,7 +3,7 @@ namespace br.com.prinodor.asn1 {
 
     [global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/asn1/ByteSource;")]
     public class FileByteSource : ByteSource {
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(FileByteSource));
         private readonly java.io.File @file;
         public FileByteSource(java.io.File @file) {
             //license checking

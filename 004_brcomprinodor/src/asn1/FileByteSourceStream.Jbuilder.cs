@@ -3,7 +3,7 @@ namespace br.com.prinodor.asn1 {
 
     [global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/asn1/ByteSourceStream;")]
     public partial class FileByteSourceStream : ByteSourceStream {
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(FileByteSourceStream));
         private readonly java.io.File @file;
         private readonly java.io.InputStream @is;
         [global::com.ms.vjsharp.cor.JavaFlags(20)]

@@ -5,6 +5,7 @@ namespace br.com.prinodor.asn1
 	/// <summary> Util para a definicao de KeyUsage na RFC 2459</summary>
 	public partial class FlagBitString:ASN1AbstractBitString
 	{
+		private bool[] flags;
 		public FlagBitString(int size)
 		{
 			br.com.prinodor.j128.License.checkJ128ASN1License();

@@ -14,7 +14,7 @@ namespace br.com.prinodor.asn1
     [JavaInterfaces("1;br/com/prinodor/asn1/ByteSource;")]
     public class ListByteSource : ByteSource
     {
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(ListByteSource));
         private int /* int */ len;
 
         private readonly int /* int */ start;

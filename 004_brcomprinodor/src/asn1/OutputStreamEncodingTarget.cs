@@ -7,7 +7,7 @@ namespace br.com.prinodor.asn1 {
 	/// EncodingException.
 	/// </summary>
 	public class OutputStreamEncodingTarget : br.com.prinodor.asn1.EncodingTarget {
-		private static readonly Category cat;
+		private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(OutputStreamEncodingTarget));
 		
 		private readonly OutputStream os;
 		

@@ -5,6 +5,8 @@ namespace br.com.prinodor.asn1
 {
 	public partial class TagMap
 	{
+		/// <summary>The ANY element that takes a tag no other element has; null when there is none.</summary>
+		private ASN1Object undefinedTagObject;
 		/// <summary>
 		/// Resolves tags to the element to decode them with, plus the position index each came
 		/// from.

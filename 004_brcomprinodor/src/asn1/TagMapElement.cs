@@ -4,6 +4,7 @@ namespace br.com.prinodor.asn1
 {
 	public partial class TagMapElement
 	{
+		private br.com.prinodor.asn1.ASN1Object prototype;
 		/// <summary>
 		/// Extra tag, when present, is the key addTag uses in place of the prototype's own tag.
 		/// </summary>

@@ -18,7 +18,7 @@ namespace br.com.prinodor.asn1 {
 			this.nestedException = nestedException;
 		}
 		
-		public override Exception getNestedException() {
+		public virtual Exception getNestedException() {
 			return nestedException;
 		}
 		

@@ -247,7 +247,7 @@ public  class LicenseValidator
 			base.engineInitVerify(publicKey);
 		}
 		[JavaThrownExceptions("1;java/security/SignatureException;")]
-		public override void engineUpdate(sbyte[] b)
+		public virtual void engineUpdate(sbyte[] b)
 		{
 			base.engineUpdate(b, 0, b.Length);
 		}

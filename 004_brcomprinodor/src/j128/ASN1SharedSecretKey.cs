@@ -12,6 +12,8 @@ namespace br.com.prinodor.j128
 	/// </summary>
 	public partial class ASN1SharedSecretKey : ASN1Sequence
 	{
+		private ASN1Integer x;
+		private ASN1Integer y;
 		public  override void  toString(System.String tab, java.lang.StringBuffer sb)
 		{
 			sb.append("\n" + tab + "[SharedSecretKey\n");

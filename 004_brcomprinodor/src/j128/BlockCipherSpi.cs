@@ -210,6 +210,24 @@ public abstract class BlockCipherSpi : global::javax.crypto.CipherSpi
             throw new global::java.security.InvalidKeyException("incorrect key length " + keyLen + " (should be " + this.keySize + ")");
         }
     }
+    /// <summary>The IV is taken from the parameters; no parameters means no IV.</summary>
+    public override void engineInit(int opmode, global::java.security.Key key, global::java.security.AlgorithmParameters @params, global::java.security.SecureRandom random)
+    {
+        global::java.security.spec.AlgorithmParameterSpec spec = null;
+        if (@params != null)
+        {
+            try
+            {
+                spec = @params.getParameterSpec(global::java.lang.Class.FromType(typeof(global::javax.crypto.spec.IvParameterSpec)));
+            }
+            catch (global::java.security.spec.InvalidParameterSpecException e)
+            {
+                throw new global::java.security.InvalidAlgorithmParameterException("no IV in the parameters: " + e.getMessage());
+            }
+        }
+        this.engineInit(opmode, key, spec, random);
+    }
+
 
     [global::com.ms.vjsharp.cor.JavaThrownExceptions("2;java/security/InvalidKeyException;java/security/InvalidAlgorithmParameterException;")]
     [global::com.ms.vjsharp.cor.JavaFlags(4)]

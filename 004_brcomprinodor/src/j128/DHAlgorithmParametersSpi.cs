@@ -164,6 +164,15 @@ namespace br.com.prinodor.j128 {
         /// <summary>
         /// Returns a string with this parameters spi values.
         /// </summary>
+        /// <summary>The parameters as a DHParameterSpec, the only specification they have.</summary>
+        public override java.security.spec.AlgorithmParameterSpec engineGetParameterSpec(java.lang.Class paramSpec) {
+            if (!initialized)
+                throw new java.security.spec.InvalidParameterSpecException("parameters not initialized");
+            if (!paramSpec.isAssignableFrom(java.lang.Class.FromType(typeof(javax.crypto.spec.DHParameterSpec))))
+                throw new java.security.spec.InvalidParameterSpecException("Inappropriate parameter specification: " + paramSpec.getName());
+            return new javax.crypto.spec.DHParameterSpec(this.dh_p, this.dh_g, this.l);
+        }
+
         public override string engineToString() {
             java.lang.StringBuffer buffer = new java.lang.StringBuffer();
             buffer.append("Opaque Diffie-Hellman parameters:\n");

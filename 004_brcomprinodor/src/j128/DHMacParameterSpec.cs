@@ -10,7 +10,7 @@ namespace br.com.prinodor.j128
     /// Marks the type as implementing java.lang.Cloneable for the J# runtime, alongside
     /// System.ICloneable.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
     public class DHMacParameterSpec : AbstractComposedMacAlgorithmParameterSpec
                            , System.ICloneable
     {

@@ -17,6 +17,31 @@ namespace br.com.prinodor.j128 {
         private javax.crypto.spec.DHParameterSpec dhParamsSpec;
         
         private sbyte[] encoded;
+
+        /// <summary>The key x with its domain parameters p and g; the encoding is made here.</summary>
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/security/InvalidKeyException;")]
+        public DHPrivateKey(br.com.prinodor.math.BigInteger x, br.com.prinodor.math.BigInteger p, br.com.prinodor.math.BigInteger g) {
+            this.dh_x = x;
+            this.dhParamsSpec = new javax.crypto.spec.DHParameterSpec(p, g);
+            try {
+                this.encode();
+            } catch (java.lang.Exception e) {
+                throw new java.security.InvalidKeyException("Invalid DH key: " + e.getMessage());
+            }
+        }
+
+        /// <summary>The key read from its encoding.</summary>
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/security/InvalidKeyException;")]
+        public DHPrivateKey(sbyte[] encoded) {
+            this.encoded = (sbyte[]) encoded.Clone();
+            try {
+                this.decode();
+            } catch (java.security.InvalidKeyException) {
+                throw;
+            } catch (java.lang.Exception e) {
+                throw new java.security.InvalidKeyException("Invalid encoded DH key: " + e.getMessage());
+            }
+        }
         
         public virtual br.com.prinodor.math.BigInteger getX() {
             return this.dh_x;

@@ -14,6 +14,31 @@ namespace br.com.prinodor.j128 {
         private javax.crypto.spec.DHParameterSpec dhParamsSpec;
         
         private sbyte[] encoded;
+
+        /// <summary>The key y with its domain parameters p and g; the encoding is made here.</summary>
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/security/InvalidKeyException;")]
+        public DHPublicKey(br.com.prinodor.math.BigInteger y, br.com.prinodor.math.BigInteger p, br.com.prinodor.math.BigInteger g) {
+            this.dh_y = y;
+            this.dhParamsSpec = new javax.crypto.spec.DHParameterSpec(p, g);
+            try {
+                this.encode();
+            } catch (java.lang.Exception e) {
+                throw new java.security.InvalidKeyException("Invalid DH key: " + e.getMessage());
+            }
+        }
+
+        /// <summary>The key read from its encoding.</summary>
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/security/InvalidKeyException;")]
+        public DHPublicKey(sbyte[] encoded) {
+            this.encoded = (sbyte[]) encoded.Clone();
+            try {
+                this.decode();
+            } catch (java.security.InvalidKeyException) {
+                throw;
+            } catch (java.lang.Exception e) {
+                throw new java.security.InvalidKeyException("Invalid encoded DH key: " + e.getMessage());
+            }
+        }
         
         public virtual br.com.prinodor.math.BigInteger getY() {
             return this.dh_y;

@@ -86,5 +86,19 @@ namespace br.com.prinodor.j128 {
         public override void engineUpdate(sbyte[] input, int offset, int len) {
             this.md.update(input, offset, len);
         }
+
+        /// <summary>
+        /// HMAC (RFC 2104): H(K xor opad || H(K xor ipad || text)). The engine is left ready for
+        /// the next message under the same key.
+        /// </summary>
+        [global::com.ms.vjsharp.cor.JavaFlags(4)]
+        public override sbyte[] engineDoFinal() {
+            sbyte[] inner = md.digest();
+            md.update(KXOROpad);
+            md.update(inner);
+            sbyte[] result = md.digest();
+            engineReset();
+            return result;
+        }
     }
 }

@@ -88,7 +88,7 @@ namespace br.com.prinodor.j128
 		/// </returns>
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			// The copy is shallow, so the clone shares the encoded array with this key.
 			return base.MemberwiseClone();
 		}
@@ -102,7 +102,7 @@ namespace br.com.prinodor.j128
 		/// </returns>
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		/// <summary>

@@ -59,5 +59,28 @@ namespace br.com.prinodor.j128
 		/// stays null until then.
 		/// </summary>
 		public System.String alg = null;
+
+
+		/// <summary>The IV size in bytes and the random source; the subclass's init names the algorithm.</summary>
+		override public void  engineInit(int size, SecureRandom random)
+		{
+			this.size = size;
+			this.random = random;
+			init();
+		}
+
+		/// <summary>A random IV of the initialised size (one 8-byte block if none was given), as the algorithm's parameters.</summary>
+		override public AlgorithmParameters engineGenerateParameters()
+		{
+			if (alg == null)
+				init();
+			if (random == null)
+				random = new SecureRandom();
+			sbyte[] iv = new sbyte[size > 0 ? size : 8];
+			random.nextBytes(iv);
+			AlgorithmParameters parameters = AlgorithmParameters.getInstance(alg);
+			parameters.init(new javax.crypto.spec.IvParameterSpec(iv));
+			return parameters;
+		}
 	}
 }

@@ -14,7 +14,7 @@ namespace br.com.prinodor.j128
 		
 		public static java.security.PublicKey getPublicKey()
 		{
-		    sbyte[] content = Base64.base64Decode(com.ms.vjsharp.lang.StringImpl.getBytes(PUBLIC_KEY)); 
+		    sbyte[] content = Base64.base64Decode(global::com.ms.vjsharp.lang.StringImpl.getBytes(PUBLIC_KEY)); 
 		    
 		    java.security.PublicKey rsaPublicKey = null;
 		    // If RSAPublicKey rejects the bytes, the stack trace is printed and null is returned,
@@ -35,7 +35,7 @@ namespace br.com.prinodor.j128
 		/// <summary> Creates and returns a copy of this object.</summary>
 		public System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
@@ -43,7 +43,7 @@ namespace br.com.prinodor.j128
 		/// <summary> Returns a string representation of this object.</summary>
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

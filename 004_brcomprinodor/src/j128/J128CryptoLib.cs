@@ -19,27 +19,27 @@ namespace br.com.prinodor.j128
 		public static readonly EngineInformation[][] engines =
 				{
 					/* Key Factory Implementations */
-					new EngineInformation[]{EngineInformation.newEngineInformation("KeyFactory", "DES", "br.com.prinodor.j128.DESKeyFactorySpi", null, "OID.1.3.14.3.2.7"), EngineInformation.newEngineInformation("KeyFactory", "IDEA", "br.com.prinodor.j128.IDEASecretKeyFactorySpi", null, null), EngineInformation.newEngineInformation("KeyFactory", "DESede", "br.com.prinodor.j128.DESedeKeyFactorySpi", null, null)}, 
+					new EngineInformation[]{DefaultEngineInformation.newEngineInformation("KeyFactory", "DES", "br.com.prinodor.j128.DESKeyFactorySpi", null, "OID.1.3.14.3.2.7"), DefaultEngineInformation.newEngineInformation("KeyFactory", "IDEA", "br.com.prinodor.j128.IDEASecretKeyFactorySpi", null, null), DefaultEngineInformation.newEngineInformation("KeyFactory", "DESede", "br.com.prinodor.j128.DESedeKeyFactorySpi", null, null)}, 
 					
 					
 					/* Key generator engines */
-					new EngineInformation[]{EngineInformation.newEngineInformation("KeyGenerator", "DES", "br.com.prinodor.j128.DESKeyGeneratorSpi", null, "OID.1.3.14.3.2.7"), EngineInformation.newEngineInformation("KeyGenerator", "IDEA", "br.com.prinodor.j128.IDEAKeyGeneratorSpi", null, null), EngineInformation.newEngineInformation("KeyGenerator", "DESede", "br.com.prinodor.j128.DESedeKeyGeneratorSpi", null, "OID.1.2.840.113549.3.7")}, 
+					new EngineInformation[]{DefaultEngineInformation.newEngineInformation("KeyGenerator", "DES", "br.com.prinodor.j128.DESKeyGeneratorSpi", null, "OID.1.3.14.3.2.7"), DefaultEngineInformation.newEngineInformation("KeyGenerator", "IDEA", "br.com.prinodor.j128.IDEAKeyGeneratorSpi", null, null), DefaultEngineInformation.newEngineInformation("KeyGenerator", "DESede", "br.com.prinodor.j128.DESedeKeyGeneratorSpi", null, "OID.1.2.840.113549.3.7")}, 
 					
 					// Key Pair Generator Implementations
-					new EngineInformation[]{EngineInformation.newEngineInformation("KeyPairGenerator", "RSA", "br.com.prinodor.j128.RSAKeyPairGeneratorSpi", null, new System.String[]{"RSA", "1.2.840.113549.1.1.1", "RSAEncrPriv", "RSA-Cert"})}, 
+					new EngineInformation[]{DefaultEngineInformation.newEngineInformation("KeyPairGenerator", "RSA", "br.com.prinodor.j128.RSAKeyPairGeneratorSpi", null, new System.String[]{"RSA", "1.2.840.113549.1.1.1", "RSAEncrPriv", "RSA-Cert"})}, 
 					
 					
 					/* Uses DESkeyFactory to find info about encryption algorithm,
 					*  however there is no need to register its existence */
-					new EngineInformation[]{EngineInformation.newEngineInformation("SecretKeyFactory", "DES", null, null, new System.String[]{"DES/ECB/NOPADDING", "DES/ECB/NoPadding", "DES", "1.2.840.113549.3.5", "OID.1.2.840.113549.3.5"}), EngineInformation.newEngineInformation("SecretKeyFactory", "IDEA", null, null, new System.String[]{"IDEA/CBC/NOPADDING", "IDEA/CBC/NoPadding", "IDEA", "OID.1.3.6.1.4.1.188.7.1.1.2"}), EngineInformation.newEngineInformation("SecretKeyFactory", "DESede", null, null, new System.String[]{"DESede/ECB/NOPADDING", "DESede/ECB/NoPadding", "DESede"})}, 
+					new EngineInformation[]{DefaultEngineInformation.newEngineInformation("SecretKeyFactory", "DES", null, null, new System.String[]{"DES/ECB/NOPADDING", "DES/ECB/NoPadding", "DES", "1.2.840.113549.3.5", "OID.1.2.840.113549.3.5"}), DefaultEngineInformation.newEngineInformation("SecretKeyFactory", "IDEA", null, null, new System.String[]{"IDEA/CBC/NOPADDING", "IDEA/CBC/NoPadding", "IDEA", "OID.1.3.6.1.4.1.188.7.1.1.2"}), DefaultEngineInformation.newEngineInformation("SecretKeyFactory", "DESede", null, null, new System.String[]{"DESede/ECB/NOPADDING", "DESede/ECB/NoPadding", "DESede"})}, 
 					
 					
 					/* CIPHER implementations*/
-					new EngineInformation[]{EngineInformation.newEngineInformation("Cipher", "DES", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"DES/ECB/NOPADDING", "DES/ECB/NoPadding", "1.3.14.3.2.7", "OID.1.3.14.3.2.7", "1.2.840.113549.3.5", "OID.1.2.840.113549.3.5", "1.2.840.113549.3.7", "OID.1.2.840.113549.3.7"}), EngineInformation.newEngineInformation("Cipher", "IDEA", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"IDEA/CBC/NOPADDING", "IDEA/CBC/NoPadding"}), EngineInformation.newEngineInformation("Cipher", "DESede", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"DESede/ECB/NOPADDING", "DESede/ECB/NoPadding"})}, 
+					new EngineInformation[]{DefaultEngineInformation.newEngineInformation("Cipher", "DES", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"DES/ECB/NOPADDING", "DES/ECB/NoPadding", "1.3.14.3.2.7", "OID.1.3.14.3.2.7", "1.2.840.113549.3.5", "OID.1.2.840.113549.3.5", "1.2.840.113549.3.7", "OID.1.2.840.113549.3.7"}), DefaultEngineInformation.newEngineInformation("Cipher", "IDEA", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"IDEA/CBC/NOPADDING", "IDEA/CBC/NoPadding"}), DefaultEngineInformation.newEngineInformation("Cipher", "DESede", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"DESede/ECB/NOPADDING", "DESede/ECB/NoPadding"})}, 
 					
 					
 					/* Provider list */
-					new EngineInformation[]{EngineInformation.newEngineInformation("Provider", NAME, "br.com.prinodor.j128.J128CryptoLib", null, null)},
+					new EngineInformation[]{DefaultEngineInformation.newEngineInformation("Provider", NAME, "br.com.prinodor.j128.J128CryptoLib", null, null)},
 				};
 		
 		/// <summary> Constructs a provider instance for the J128 library. A system

@@ -23,21 +23,21 @@ namespace br.com.prinodor.j128
 				{
 					/* Algorithm Parameter Generator Implementations */
 					
-					new EngineInformation[]{EngineInformation.newEngineInformation("AlgorithmParameterGeneratorSpi", "DESede", "br.com.prinodor.j128.DESedeParameterGeneratorSpi", null, "OID.1.2.840.113549.3.7"), EngineInformation.newEngineInformation("AlgorithmParameterGeneratorSpi", "PBEWithMD5AndDES", "br.com.prinodor.j128.PBEParameterGeneratorSpi", null, new System.String[]{"1.2.840.113549.1.5.3", "PBE/MD5/DES", "PBEWithMD5AndDES"}), EngineInformation.newEngineInformation("AlgorithmParameterGeneratorSpi", "PBEWithMD5AndTripleDES", "br.com.prinodor.j128.PBEParameterGeneratorSpi", null, new System.String[]{"PBE/MD5/DESede", "PBEWithMD5AndTripleDES", "DES-EDE3-CBC"})}, 
+					new EngineInformation[]{DefaultEngineInformation.newEngineInformation("AlgorithmParameterGeneratorSpi", "DESede", "br.com.prinodor.j128.DESedeParameterGeneratorSpi", null, "OID.1.2.840.113549.3.7"), DefaultEngineInformation.newEngineInformation("AlgorithmParameterGeneratorSpi", "PBEWithMD5AndDES", "br.com.prinodor.j128.PBEParameterGeneratorSpi", null, new System.String[]{"1.2.840.113549.1.5.3", "PBE/MD5/DES", "PBEWithMD5AndDES"}), DefaultEngineInformation.newEngineInformation("AlgorithmParameterGeneratorSpi", "PBEWithMD5AndTripleDES", "br.com.prinodor.j128.PBEParameterGeneratorSpi", null, new System.String[]{"PBE/MD5/DESede", "PBEWithMD5AndTripleDES", "DES-EDE3-CBC"})}, 
 					
 					
 					/* Algorithm Parameters Implementations */
 					
-					new EngineInformation[]{EngineInformation.newEngineInformation("AlgorithmParameters", "DES", "br.com.prinodor.j128.IVParametersSpi", null, "OID.1.3.14.3.2.7"), EngineInformation.newEngineInformation("AlgorithmParameters", "IDEA", "br.com.prinodor.j128.IVParametersSpi", null, null), EngineInformation.newEngineInformation("AlgorithmParameters", "DESede", "br.com.prinodor.j128.IVParametersSpi", null, "OID.1.2.840.113549.3.7")}, 
+					new EngineInformation[]{DefaultEngineInformation.newEngineInformation("AlgorithmParameters", "DES", "br.com.prinodor.j128.IVParametersSpi", null, "OID.1.3.14.3.2.7"), DefaultEngineInformation.newEngineInformation("AlgorithmParameters", "IDEA", "br.com.prinodor.j128.IVParametersSpi", null, null), DefaultEngineInformation.newEngineInformation("AlgorithmParameters", "DESede", "br.com.prinodor.j128.IVParametersSpi", null, "OID.1.2.840.113549.3.7")}, 
 					
 					
 					/* Keystore Implementations */
 
-					new EngineInformation[]{EngineInformation.newEngineInformation("KeyStore", "J128JKS", "br.com.prinodor.j128.AuxiliarJavaKeyStore", null, null), EngineInformation.newEngineInformation("KeyStore", "J128PKCS12", "br.com.prinodor.j128.J128PKCS12KeyStore", null, null)}, 
+					new EngineInformation[]{DefaultEngineInformation.newEngineInformation("KeyStore", "J128JKS", "br.com.prinodor.j128.AuxiliarJavaKeyStore", null, null), DefaultEngineInformation.newEngineInformation("KeyStore", "J128PKCS12", "br.com.prinodor.j128.J128PKCS12KeyStore", null, null)}, 
 
 					/* Provider list */
 					
-					new EngineInformation[]{EngineInformation.newEngineInformation("Provider", NAME, "br.com.prinodor.j128.J128CryptoLibPlus", null, null)},
+					new EngineInformation[]{DefaultEngineInformation.newEngineInformation("Provider", NAME, "br.com.prinodor.j128.J128CryptoLibPlus", null, null)},
 				};
 		
 		/// <summary> Constructs a provider instance for the J128 library. A system

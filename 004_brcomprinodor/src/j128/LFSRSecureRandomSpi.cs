@@ -150,7 +150,7 @@ namespace br.com.prinodor.j128
 		/// </returns>
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
@@ -161,7 +161,7 @@ namespace br.com.prinodor.j128
 		/// </returns>
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		private sbyte[] seed;										// seed

@@ -56,7 +56,7 @@ namespace br.com.prinodor.j128
 		public static void  addLicense(System.String user, System.String license)
 		{
 			// The license text is converted to bytes and handled by the byte-array overload.
-			addLicense(user, com.ms.vjsharp.lang.StringImpl.getBytes(license));
+			addLicense(user, global::com.ms.vjsharp.lang.StringImpl.getBytes(license));
 		}
 		
 		
@@ -148,7 +148,7 @@ namespace br.com.prinodor.j128
 		/// </returns>
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
@@ -160,7 +160,7 @@ namespace br.com.prinodor.j128
 		/// </returns>
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -93,7 +93,7 @@ namespace br.com.prinodor.j128
 		/// <summary> Creates and returns a copy of this object.</summary>
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
@@ -101,7 +101,7 @@ namespace br.com.prinodor.j128
 		/// <summary> Returns a string representation of this object.</summary>
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -2,10 +2,8 @@ namespace br.com.prinodor.j128
 {
 	using AlgorithmParameterSpec = java.security.spec.AlgorithmParameterSpec;
 	using InvalidParameterSpecException = java.security.spec.InvalidParameterSpecException;
-	using JavaInterfaces = com.ms.vjsharp.cor.JavaInterfaces;
-	using JavaFlags = com.ms.vjsharp.cor.JavaFlags;
-	using JavaThrownExceptions = com.ms.vjsharp.cor.JavaThrownExceptions;
-	using ObjectImpl = com.ms.vjsharp.lang.ObjectImpl;
+	using global::com.ms.vjsharp.cor;
+	using ObjectImpl = global::com.ms.vjsharp.lang.ObjectImpl;
 	
 	[JavaInterfaces(@"1;java/security/spec/AlgorithmParameterSpec;")]
 	public class RSAAlgorithmParameterSpec:AlgorithmParameterSpec

@@ -30,10 +30,9 @@ namespace br.com.prinodor.j128
 	using ShortBufferException = javax.crypto.ShortBufferException;
 	using SecretKeySpec = javax.crypto.spec.SecretKeySpec;
 	using Category = org.apache.log4j.Category;
-	using JavaFlags = com.ms.vjsharp.cor.JavaFlags;
-	using JavaThrownExceptions = com.ms.vjsharp.cor.JavaThrownExceptions;
-	using ObjectImpl = com.ms.vjsharp.lang.ObjectImpl;
-	using StringImpl = com.ms.vjsharp.lang.StringImpl;
+	using global::com.ms.vjsharp.cor;
+	using ObjectImpl = global::com.ms.vjsharp.lang.ObjectImpl;
+	using StringImpl = global::com.ms.vjsharp.lang.StringImpl;
 	
 	public partial class RSACipherSpi:CipherSpi
 	{
@@ -201,13 +200,13 @@ namespace br.com.prinodor.j128
 			if (key == null)
 				throw new InvalidKeyException("The key cannot be null");
 				
-			if (key is RSAPrivateKey)
+			if (key is java.security.interfaces.RSAPrivateKey)
 			{
-				if (key is RSAPrivateCrtKey)
+				if (key is java.security.interfaces.RSAPrivateCrtKey)
 				{
 					keymode = PRIVATE_CRT_KEY;
 					object tempKey = key;
-					RSAPrivateCrtKey privateKey = (RSAPrivateCrtKey) tempKey;
+					java.security.interfaces.RSAPrivateCrtKey privateKey = (java.security.interfaces.RSAPrivateCrtKey) tempKey;
 					n = privateKey.getModulus();
 					d = privateKey.getPublicExponent();
 					e = privateKey.getPrivateExponent();
@@ -221,18 +220,18 @@ namespace br.com.prinodor.j128
 				{
 					keymode = PRIVATE_KEY;
 					object tempKey2 = key;
-					RSAPrivateKey privateKey = (RSAPrivateKey) tempKey2;
+					java.security.interfaces.RSAPrivateKey privateKey = (java.security.interfaces.RSAPrivateKey) tempKey2;
 					n = privateKey.getModulus();
 					d = privateKey.getPrivateExponent();
 					e = p = q = expP = expQ = coef = null;
 				}
 				c = d;
 			}
-			else if (key is RSAPublicKey)
+			else if (key is java.security.interfaces.RSAPublicKey)
 			{
 				keymode = PUBLIC_KEY;
 				object tempKey3 = key;
-				RSAPublicKey publicKey = (RSAPublicKey) tempKey3;
+				java.security.interfaces.RSAPublicKey publicKey = (java.security.interfaces.RSAPublicKey) tempKey3;
 				n = publicKey.getModulus();
 				e = publicKey.getPublicExponent();
 				d = p = q = expP = expQ = coef = null;
@@ -314,6 +313,42 @@ namespace br.com.prinodor.j128
 			return written;
 		}
 		
+		/// <summary>
+		/// Processes what is buffered plus input as the last blocks: each block is padded (or,
+		/// when decrypting, unpadded) as the key and mode say and goes through the RSA primitive.
+		/// </summary>
+		[JavaFlags(JavaFlags.PROTECTED)]
+		[JavaThrownExceptions("3;javax/crypto/ShortBufferException;javax/crypto/IllegalBlockSizeException;javax/crypto/BadPaddingException;")]
+		public override int engineDoFinal(sbyte[] input, int inputOffset, int inputLen, sbyte[] output, int outputOffset)
+		{
+			int blockNum = 0;
+			int written = 0;
+			if (outputOffset + engineGetOutputSize(inputLen) > output.Length)
+				throw new ShortBufferException("output buffer is too small to hold the result");
+			sbyte[] temp = concat(buffer, input, inputOffset, inputLen);
+			destroy(buffer);
+			buffer = null;
+			BigInteger bigIntInput = octetToInt(temp, blockNum, DO_FINAL);
+			while (bigIntInput != null)
+			{
+				sbyte[] tempOct = intToOctet(doRSA(bigIntInput));
+				java.lang.System.arraycopy(tempOct, 0, output, outputOffset + written, tempOct.Length);
+				written += tempOct.Length;
+				blockNum++;
+				bigIntInput = octetToInt(temp, blockNum, DO_FINAL);
+			}
+			destroy(temp);
+			return written;
+		}
+
+		/// <summary>Overwrites key material or data with zeros once it is no longer needed.</summary>
+		private static void destroy(sbyte[] data)
+		{
+			if (data != null)
+				for (int i = 0; i < data.Length; i++)
+					data[i] = 0;
+		}
+
 		[JavaFlags(JavaFlags.PROTECTED)]
 		[JavaThrownExceptions("2;javax/crypto/IllegalBlockSizeException;javax/crypto/BadPaddingException;")]
 		public override sbyte[] engineDoFinal(sbyte[] input, int inputOffset, int inputLen)

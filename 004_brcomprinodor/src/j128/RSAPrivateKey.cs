@@ -74,7 +74,7 @@ namespace br.com.prinodor.j128
 		
 		public virtual sbyte[] getEncoded()
 		{
-            return (sbyte[])com.ms.vjsharp.lang.__n3dd5e814ad6b667eca28007b.clone(this.encoded);
+            return (sbyte[])global::com.ms.vjsharp.lang.__n3dd5e814ad6b667eca28007b.clone(this.encoded);
 		}
 		
 		public virtual BigInteger getModulus()

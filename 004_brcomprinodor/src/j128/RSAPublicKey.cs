@@ -80,7 +80,7 @@ namespace br.com.prinodor.j128
 		
 		public virtual sbyte[] getEncoded()
 		{
-            return (sbyte[])com.ms.vjsharp.lang.__n3dd5e814ad6b667eca28007b.clone(encoded);
+            return (sbyte[])global::com.ms.vjsharp.lang.__n3dd5e814ad6b667eca28007b.clone(encoded);
 		}
 		
 		public virtual BigInteger getModulus()

@@ -7,7 +7,7 @@ namespace br.com.prinodor.j128
 	{
 		
 		
-		private static readonly org.apache.log4j.Category cat;
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(SHA1MessageDigestSpi));
 		
 		private static readonly int[] K;
 		

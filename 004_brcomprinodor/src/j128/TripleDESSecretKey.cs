@@ -89,14 +89,14 @@ namespace br.com.prinodor.j128
         public virtual System.Object MemberwiseClone()
 		{
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 		}
 
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	} // class TripleDESSecretKey
 }

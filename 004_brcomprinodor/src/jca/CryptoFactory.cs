@@ -32,13 +32,13 @@ namespace br.com.prinodor.jca
 
 		public System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

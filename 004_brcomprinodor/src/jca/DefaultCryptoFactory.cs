@@ -30,7 +30,7 @@ public partial class DefaultCryptoFactory : global::br.com.prinodor.jca.ICryptoF
         }
     }
     
-    private static readonly global::org.apache.log4j.Category cat;
+    private static readonly global::org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(ThreadLocalRef));
     
     private static global::br.com.prinodor.jca.DefaultCryptoFactory instance;
     

@@ -54,5 +54,30 @@ namespace br.com.prinodor.misc {
 				return retval;
 			}
 		}
+
+		public override void write(int b) {
+			java.io.OutputStream[] targets = getStreams();
+			for (int i = 0; i < targets.Length; i++)
+				targets[i].write(b);
+		}
+
+		public override void write(sbyte[] b, int off, int len) {
+			java.io.OutputStream[] targets = getStreams();
+			for (int i = 0; i < targets.Length; i++)
+				targets[i].write(b, off, len);
+		}
+
+		public override void flush() {
+			java.io.OutputStream[] targets = getStreams();
+			for (int i = 0; i < targets.Length; i++)
+				targets[i].flush();
+		}
+
+		/// <summary>Closes only the targets added with closeTogether set.</summary>
+		public override void close() {
+			java.io.OutputStream[] targets = getClosableStreams();
+			for (int i = 0; i < targets.Length; i++)
+				targets[i].close();
+		}
 	}
 }

@@ -1,4 +1,3 @@
-using br.com.prinodor.util;
 using System;
 using br.com.prinodor.misc;
 using com.ms.vjsharp.cor;

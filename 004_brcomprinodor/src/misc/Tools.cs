@@ -52,6 +52,21 @@ namespace br.com.prinodor.misc {
 				toHex(sb, tab, b, 0, b.Length);
 		}
 		
+		/// <summary>
+		/// Hex pairs separated by spaces, 16 bytes to a line; each new line starts with tab.
+		/// </summary>
+		public static void  toHex(StringBuffer sb, System.String tab, sbyte[] b, int offset, int len)
+		{
+			for (int i = 0; i < len; i++)
+			{
+				if (i > 0 && i % 16 == 0)
+					sb.append("\n" + tab);
+				else if (i > 0)
+					sb.append(' ');
+				sb.append(toHex(b[offset + i] & 0xFF, 2));
+			}
+		}
+		
 		
 		public static System.String toHex(sbyte[] b, int offset, int len)
 		{

@@ -5,6 +5,7 @@ using com.ms.vjsharp.lang;
 using java.io;
 using java.net;
 using java.util;
+using java.lang;
 
 namespace br.com.prinodor.net
 {

@@ -6,7 +6,7 @@ namespace br.com.prinodor.net{
 /// Maps a protocol name, matched case-insensitively, to its handler; any protocol other than http
 /// or https yields null so the default handling applies.
 /// </summary>
-[com.ms.vjsharp.cor.JavaInterfaces(@"1;java/net/URLStreamHandlerFactory;")]
+[global::com.ms.vjsharp.cor.JavaInterfaces(@"1;java/net/URLStreamHandlerFactory;")]
 public class URLStreamHandlerFactoryImpl : java.net.URLStreamHandlerFactory{
 public virtual java.net.URLStreamHandler createURLStreamHandler(string protocol)
 {
@@ -21,13 +21,13 @@ public virtual java.net.URLStreamHandler createURLStreamHandler(string protocol)
 public URLStreamHandlerFactoryImpl()
 {
 }
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
-[com.ms.vjsharp.cor.JavaFlags(0x408004)]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
+[global::com.ms.vjsharp.cor.JavaFlags(0x408004)]
 public virtual object MemberwiseClone()
 {vjcor.ObjectImpl.clone(this);
 // Runs the Java clone check first, so a CloneNotSupportedException from it stops the shallow copy.
 return base.MemberwiseClone();}
-[com.ms.vjsharp.cor.JavaFlags(0x408001)]
+[global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
 public override string ToString()
 {return vjcor.ObjectImpl.jloToString(this);
 }

@@ -40,7 +40,7 @@ namespace br.com.prinodor.queue
 		/// Shared category used by the unnamed constructor; the named constructor gives each queue
 		/// its own "queues.&lt;name&gt;" category instead.
 		/// </summary>
-		private static readonly org.apache.log4j.Category cat;
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(ArrayListQueue));
 
 		private readonly org.apache.log4j.Category queueCat;
 

@@ -137,7 +137,7 @@ namespace br.com.prinodor.queue
 			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
-		private static readonly org.apache.log4j.Category cat;
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(PacketInputStream));
 
 		private java.io.DataInputStream dis;
 

@@ -84,7 +84,7 @@ namespace br.com.prinodor.queue
 			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
-		private static readonly org.apache.log4j.Category cat;
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(PacketOutputStream));
 
 		private java.io.DataOutputStream dos;
 

@@ -7,7 +7,7 @@ namespace br.com.prinodor.queue
 {
 	public partial class PacketStreamConnector
 	{
-		private static readonly Logger cat;
+		private static readonly Logger cat = org.apache.log4j.Logger.getLogger(typeof(PacketStreamConnector));
 		private const int PACKET_TYPE_CONFIRMATION = 0;
 		private const int PACKET_TYPE_KEEP_ALIVE = 1;
 		private QueueMessagePacketFactory messageFactory;

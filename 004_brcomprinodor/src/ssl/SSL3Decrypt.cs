@@ -1,6 +1,5 @@
 using br.com.prinodor.ssl;
 using java.io;
-using br.com.prinodor.util.log;
 using com.ms.vjsharp.cor;
 namespace br.com.prinodor.ssl
 {

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using br.com.prinodor.cryptoutils;
 using br.com.prinodor.ssl.@event;
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;

@@ -1,4 +1,3 @@
-using br.com.prinodor.cryptoutils;
 using br.com.prinodor.providerconf;
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;

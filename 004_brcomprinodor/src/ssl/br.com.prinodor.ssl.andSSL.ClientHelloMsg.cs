@@ -1,7 +1,6 @@
 using System;
 using vjco = com.ms.vjsharp.cor;
 using vjlo = com.ms.vjsharp.lang;
-using vjut = com.ms.vjsharp.util;
 
 namespace br.com.prinodor.ssl
 {

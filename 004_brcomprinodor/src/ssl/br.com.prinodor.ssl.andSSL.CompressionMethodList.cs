@@ -1,7 +1,6 @@
 using System;
 using vjco = com.ms.vjsharp.cor;
 using vjlo = com.ms.vjsharp.lang;
-using vjut = com.ms.vjsharp.util;
 
 namespace br.com.prinodor.ssl
 {
@@ -35,7 +34,7 @@ namespace br.com.prinodor.ssl
 		/// <returns> String[] Lista dos Habilitados
 		/// 
 		/// </returns>
-		public System.String[] getEnabledCompressions()
+		public global::System.String[] getEnabledCompressions()
 		{
 			sbyte enabled = (sbyte) 0;
 			for (int i = 0; i < NUM_COMPRESSIONMETHODS; i++)
@@ -47,8 +46,8 @@ namespace br.com.prinodor.ssl
 			if (enabled > 0)
 			{
 				int index = 0;
-				System.String[] myArray;
-				myArray = new System.String[enabled];
+				global::System.String[] myArray;
+				myArray = new global::System.String[enabled];
 				for (int j = 0; j < NUM_COMPRESSIONMETHODS; j++)
 				{
 					if (items[j].getEnabled())
@@ -69,11 +68,11 @@ namespace br.com.prinodor.ssl
 		/// <returns> String[] Lista dos metodos de compressao suportados
 		/// 
 		/// </returns>
-		public System.String[] getSupportedCompressions()
+		public global::System.String[] getSupportedCompressions()
 		{
 			int index = 0;
-			System.String[] myArray;
-			myArray = new System.String[NUM_COMPRESSIONMETHODS];
+			global::System.String[] myArray;
+			myArray = new global::System.String[NUM_COMPRESSIONMETHODS];
 			for (int i = 0; i < NUM_COMPRESSIONMETHODS; i++)
 			{
 					myArray[index] = items[i].getName();
@@ -82,7 +81,7 @@ namespace br.com.prinodor.ssl
 			return myArray;
 		}
 		
-		public CompressionMethod getByName(System.String name)
+		public CompressionMethod getByName(global::System.String name)
 		{
 			int pos = - 1;
 			bool found = false;
@@ -143,7 +142,7 @@ namespace br.com.prinodor.ssl
 			return - 1;
 		}
 		
-		public void  setMethods(System.String[] names)
+		public void  setMethods(global::System.String[] names)
 		{
 			int i;
 			

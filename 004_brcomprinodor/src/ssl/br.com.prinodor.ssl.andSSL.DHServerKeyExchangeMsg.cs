@@ -1,6 +1,5 @@
 using vjco = com.ms.vjsharp.cor;
 using vjlo = com.ms.vjsharp.lang;
-using vjut = com.ms.vjsharp.util;
 
 namespace br.com.prinodor.ssl
 {

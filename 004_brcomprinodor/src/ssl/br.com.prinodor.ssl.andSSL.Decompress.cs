@@ -1,7 +1,6 @@
 using System;
 using vjco = com.ms.vjsharp.cor;
 using vjlo = com.ms.vjsharp.lang;
-using vjut = com.ms.vjsharp.util;
 
 namespace br.com.prinodor.ssl
 {
@@ -48,7 +47,7 @@ namespace br.com.prinodor.ssl
 				
 			}
 			
-			if (System.Convert.ToInt32(plaintext.Length) > MAX_LENGTH)
+			if (global::System.Convert.ToInt32(plaintext.Length) > MAX_LENGTH)
 				throw new RecordException("Plaintext is larger than specified !", (sbyte) 33, (sbyte) 5);
 			
 			recordMsg.length = recordMsg.buffer.Length;

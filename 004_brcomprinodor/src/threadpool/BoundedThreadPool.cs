@@ -10,7 +10,7 @@ namespace br.com.prinodor.threadpool
 	[JavaInterfaces("1;br/com/prinodor/threadpool/ThreadPool;")]
 	public class BoundedThreadPool : ThreadPool
 	{
-		private static readonly Category cat;
+		private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(BoundedThreadPool));
 		
 		private readonly object lock_Renamed;
 		

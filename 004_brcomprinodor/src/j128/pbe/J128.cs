@@ -92,7 +92,7 @@ namespace br.com.prinodor.j128.pbe {
     [JavaInterfaces("1;br/com/prinodor/j128/pbe/PBMScheme;")]
     public class PBM_PKCS12Scheme : PBMScheme {
         
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(PBM_PKCS12Scheme));
         
         public const string PBM_PKCS12_ALG_PREFIX = "PBM-PKCS12";
         
@@ -108,6 +108,14 @@ namespace br.com.prinodor.j128.pbe {
         /// the params argument is not used.
         /// </summary>
         [JavaThrownExceptions("1;br/com/prinodor/j128/pbe/PBEException;")]
+        /// <summary>
+        /// The password as PKCS #12 wants it (RFC 7292 B.1): each character of the key's
+        /// encoding as two big-endian bytes, then two zero bytes.
+        /// </summary>
+        public virtual sbyte[] extractPassword(java.security.Key key) {
+            return PKCS12KDF.toBMPPassword(key.getEncoded());
+        }
+
         public virtual javax.crypto.Mac createMac(sbyte[] password, sbyte[] salt, int iterationCount, PBMSchemeParameters @params) {
             string macAlg = this.algSpec.getMacAlg();
             javax.crypto.Mac mac;
@@ -330,7 +338,7 @@ namespace br.com.prinodor.j128.pbe {
     [JavaInterfaces("1;br/com/prinodor/j128/pbe/PBMScheme;")]
     public class PBM_PKCS5Scheme : PBMScheme {
         
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(PBM_PKCS5Scheme));
         
         public const string PBM_PKCS5_ALG_PREFIX = "PBM_PKCS5";
         
@@ -489,7 +497,7 @@ namespace br.com.prinodor.j128.pbe {
     
     public class PBMMacSpi : br.com.prinodor.j128.provider.StructuredMacSpi {
         
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(PBMMacSpi));
         
         public const string PBM_MAC_BASE_NAME = "PBM";
         
@@ -755,6 +763,30 @@ namespace br.com.prinodor.j128.pbe {
         }
         
         /// <summary>
+        /// Step 6C of RFC 7292 B.2: each v-byte block of s becomes (block + b + 1) mod 2^(8v),
+        /// where v is the length of b.
+        /// </summary>
+        private static void modifyI(sbyte[] s, sbyte[] b) {
+            int v = b.Length;
+            for (int j = 0; j + v <= s.Length; j += v) {
+                int carry = 1;
+                for (int k = v - 1; k >= 0; k--) {
+                    int sum = (s[j + k] & 0xFF) + (b[k] & 0xFF) + carry;
+                    s[j + k] = (sbyte) sum;
+                    carry = sum >> 8;
+                }
+            }
+        }
+
+        /// <summary>A password as a PKCS #12 BMPString: two bytes per character, high byte first, and two zero bytes.</summary>
+        public static sbyte[] toBMPPassword(sbyte[] password) {
+            sbyte[] bmp = new sbyte[password.Length * 2 + 2];
+            for (int i = 0; i < password.Length; i++)
+                bmp[2 * i + 1] = password[i];
+            return bmp;
+        }
+
+        /// <summary>
         /// Copies len bytes into dest at pos, cycling through src[spos..spos+slen). Output longer
         /// than the source repeats it from its start.
         /// </summary>
@@ -843,6 +875,16 @@ namespace br.com.prinodor.j128.provider {
         /// Appends a multi-line description indented by tab. The name spec is nested two tabs
         /// deeper.
         /// </summary>
+        /// <summary>
+        /// The engine of the named class, under name and its aliases (OIDs included, as
+        /// "OID.1.2..."); oids may be null. engineType names the kind as the provider tables do
+        /// and is not needed to find it, since the class tells it.
+        /// </summary>
+        [JavaThrownExceptions("1;java/lang/ClassNotFoundException;")]
+        public static EngineInformation newEngineInformation(string engineType, string name, string className, string[] oids, params string[] aliases) {
+            return new DefaultEngineInformation(java.lang.Class.forName(className), new EngineNameSpec(name, aliases, oids));
+        }
+
         public virtual void toString(java.lang.StringBuffer sb, string tab) {
             sb.append((("n" + (tab + "[DefaultEngineInformation\n"))));
             sb.append((((tab + ("\ttype:" 

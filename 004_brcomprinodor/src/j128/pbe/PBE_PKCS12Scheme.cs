@@ -14,6 +14,12 @@ namespace br.com.prinodor.j128.pbe{
 			this.algSpec = algSpec;
 		}
 		
+		/// <summary>The password as PKCS #12 wants it: a BMPString with its two zero bytes.</summary>
+		public virtual sbyte[] extractPassword(java.security.Key key)
+		{
+			return PKCS12KDF.toBMPPassword(key.getEncoded());
+		}
+
 		public virtual javax.crypto.Cipher createCipher(int mode, SByte[] password, SByte[] salt, int iterationCount, System.String blockMode, System.String pad, PBESchemeParameters params_Renamed)
 		{
 			System.String cipherAlg = algSpec.getCipherAlg();

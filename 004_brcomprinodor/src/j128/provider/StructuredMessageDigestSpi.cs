@@ -6,7 +6,7 @@ namespace br.com.prinodor.j128.provider
 		/// Returns the alias under which this engine was registered.
 		/// Alias is the name, under which the provider key is put to the <code>Provider</code>.
 		/// </summary>
-		public override string getAlias()
+		public virtual string getAlias()
 		{
 			return this.alias;
 		}
@@ -14,7 +14,7 @@ namespace br.com.prinodor.j128.provider
 		/// <summary>
 		/// Returns the information about this engine.
 		/// </summary>
-		public override br.com.prinodor.j128.provider.EngineInformation getEngineInformation()
+		public virtual br.com.prinodor.j128.provider.EngineInformation getEngineInformation()
 		{
 			return this.engineInfo;
 		}
@@ -24,7 +24,7 @@ namespace br.com.prinodor.j128.provider
 		/// or null if it is not installed into the <code>CryptoProvider</code>.
 		/// </summary>
 		/// <returns>installing provider or <code>null</code> if the engine is not a part of any Provider as well</returns>
-		public override br.com.prinodor.j128.provider.StructuredProvider getProvider()
+		public virtual br.com.prinodor.j128.provider.StructuredProvider getProvider()
 		{
 			return this.provider;
 		}

@@ -88,12 +88,12 @@ namespace br.com.prinodor.j128.provider
 			}
 		}
 
-		public override br.com.prinodor.j128.provider.ProviderInformation getProviderInformation()
+		public virtual br.com.prinodor.j128.provider.ProviderInformation getProviderInformation()
 		{
 			return this.info;
 		}
 
-		public override void addEngines(br.com.prinodor.j128.provider.EngineInformation[] engines)
+		public virtual void addEngines(br.com.prinodor.j128.provider.EngineInformation[] engines)
 		{
 			for (int i = 0; i < engines.Length; i++)
 			{
@@ -101,7 +101,7 @@ namespace br.com.prinodor.j128.provider
 			}
 		}
 
-		public override void addEngine(br.com.prinodor.j128.provider.EngineInformation engine)
+		public virtual void addEngine(br.com.prinodor.j128.provider.EngineInformation engine)
 		{
 			this.typeMap.getContainer(engine.getEngineType()).addEngine(engine);
 			// Marks the properties stale; they are rebuilt lazily by the next read through
@@ -109,7 +109,7 @@ namespace br.com.prinodor.j128.provider
 			this.mustUpdate = true;
 		}
 
-		public override br.com.prinodor.j128.provider.EngineTypeMap getTypeMap()
+		public virtual br.com.prinodor.j128.provider.EngineTypeMap getTypeMap()
 		{
 			return this.typeMap;
 		}
@@ -123,7 +123,7 @@ namespace br.com.prinodor.j128.provider
 		/// Rebuilds the provider properties through the configurator
 		/// if the engines changed since the last update.
 		/// </summary>
-		public override void update()
+		public virtual void update()
 		{
 			// Skips the rebuild while nothing changed since the last one.
 			if (!this.mustUpdate)
@@ -136,7 +136,7 @@ namespace br.com.prinodor.j128.provider
 			this.mustUpdate = false;
 		}
 
-		public override void toString(java.lang.StringBuffer sb, string tab)
+		public virtual void toString(java.lang.StringBuffer sb, string tab)
 		{
 			sb.append("\n" + tab + "[StructuredProvider\n");
 			sb.append(tab + "\tinfo:");
@@ -157,7 +157,7 @@ namespace br.com.prinodor.j128.provider
 		*
 		* @return whether the engine is active and thus should be used.
 		*/
-		public override bool accept(string name, br.com.prinodor.jca.EngineType type)
+		public virtual bool accept(string name, br.com.prinodor.jca.EngineType type)
 		{
 			// Looks only at engines installed in this provider; an unknown name counts as
 			// inactive.

@@ -47,7 +47,7 @@ namespace br.com.prinodor.j128.rc2asn1
 		/// <param name="">visitor The current visitor
 		/// </param>
 		/// <exception cref="br.com.prinodor.asn1.VisitorException">If any error occurs in the visitor</exception>
-		public override void  accept(RC2Visitor visitor)
+		public virtual void  accept(RC2Visitor visitor)
 		{
 			visitor.visit(this);
 		}

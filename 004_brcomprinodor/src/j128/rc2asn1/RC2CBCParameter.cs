@@ -11,11 +11,21 @@ namespace br.com.prinodor.j128.rc2asn1
 	/// <version>  $Revision: 1.0</version>
 	public partial class RC2CBCParameter:ASN1Choice
 	{
+		/// <summary>The tags of the two alternatives, iv (OCTET STRING) and params (SEQUENCE), in this order.</summary>
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+		
+		static RC2CBCParameter()
+		{
+			new IV()._fillTagMap(_map, 0);
+			new RC2VersionParams()._fillTagMap(_map, 1);
+		}
+		
 		public RC2CBCParameter():base(_map, _info)
 		{
 		}
 		/// <exception cref="java.lang.IllegalArgumentException">If iv is null</exception>
-		public override RC2CBCParameter setIv(IV iv)
+		public virtual RC2CBCParameter setIv(IV iv)
 		{
 			if (iv == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em iv");
@@ -24,7 +34,7 @@ namespace br.com.prinodor.j128.rc2asn1
 		}
 		
 		/// <exception cref="java.lang.IllegalArgumentException">If bytes is null</exception>
-		public override RC2CBCParameter setIv(sbyte[] bytes)
+		public virtual RC2CBCParameter setIv(sbyte[] bytes)
 		{
 			if (bytes == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em iv");
@@ -34,7 +44,7 @@ namespace br.com.prinodor.j128.rc2asn1
 		
 		/// <exception cref="br.com.prinodor.asn1.EncodingException">If encoding fails</exception>
 		/// <exception cref="java.lang.IllegalArgumentException">If 'object' is null</exception>
-		public override RC2CBCParameter setIv(ASN1Object object_Renamed)
+		public virtual RC2CBCParameter setIv(ASN1Object object_Renamed)
 		{
 			if (object_Renamed == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em iv");
@@ -43,7 +53,7 @@ namespace br.com.prinodor.j128.rc2asn1
 		}
 		
 		/// <exception cref="java.lang.IllegalArgumentException">If byteSource is null</exception>
-		public override RC2CBCParameter setIv(ByteSource byteSource)
+		public virtual RC2CBCParameter setIv(ByteSource byteSource)
 		{
 			if (byteSource == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em iv");
@@ -51,17 +61,17 @@ namespace br.com.prinodor.j128.rc2asn1
 			return this;
 		}
 		
-		public override IV getIv()
+		public virtual IV getIv()
 		{
 			return (IV) get_Object();
 		}
 		
-		public override bool isIv()
+		public virtual bool isIv()
 		{
 			return which() == 0;
 		}
 		
-		public override RC2CBCParameter setParams(RC2VersionParams params_Renamed)
+		public virtual RC2CBCParameter setParams(RC2VersionParams params_Renamed)
 		{
 			if (params_Renamed == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em params");
@@ -69,17 +79,17 @@ namespace br.com.prinodor.j128.rc2asn1
 			return this;
 		}
 		
-		public override RC2VersionParams getParams()
+		public virtual RC2VersionParams getParams()
 		{
 			return (RC2VersionParams) get_Object();
 		}
 		
-		public override bool isParams()
+		public virtual bool isParams()
 		{
 			return which() == 1;
 		}
 		
-		public override void  accept(RC2Visitor visitor)
+		public virtual void  accept(RC2Visitor visitor)
 		{
 			visitor.visit(this);
 		}

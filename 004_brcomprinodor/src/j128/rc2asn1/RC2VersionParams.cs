@@ -9,6 +9,8 @@ namespace br.com.prinodor.j128.rc2asn1
 {
     public partial class RC2VersionParams : ASN1Sequence
     {
+        private ASN1Integer version;
+        private IV iv;
         /// <summary>
         /// Content size is the sum of the encoded sizes of version and iv, so each child's size
         /// must be recalculated before it is read.

@@ -1,4 +1,3 @@
-using java.lang.reflect;
 using System;
 
 namespace java.security

@@ -2,7 +2,6 @@ using java.security.spec;
 
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;
-using com.ms.vjsharp.net;
 
 namespace java.security
 {
@@ -110,7 +109,7 @@ namespace java.security
 			// This overload passes null where the two-argument overload passes a non-empty
 			// provider name. The lookup returns a pair: objs[0] is cast to KeyFactorySpi and
 			// objs[1] to Provider, so any other types throw InvalidCastException here.
-			object[] objs = Factory.getImpl(algorithm, "KeyFactory", null);
+			object[] objs = Factory.getImpl(algorithm, "KeyFactory", (string) null);
 			return new KeyFactory((KeyFactorySpi)objs[0], (Provider)objs[1], algorithm);
 		} catch(NoSuchProviderException) {
 			// Callers of this overload only ever see NoSuchAlgorithmException. The provider

@@ -3,7 +3,6 @@ using java.security.spec;
 
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;
-using com.ms.vjsharp.net;
 
 namespace java.security
 {

@@ -1,6 +1,5 @@
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;
-using com.ms.vjsharp.net;
 
 namespace java.util
 {

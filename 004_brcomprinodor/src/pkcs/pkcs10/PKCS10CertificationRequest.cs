@@ -38,12 +38,12 @@ public PKCS10CertificationRequest()
     certReqInfo.setAttributes(new br.com.prinodor.pkix.x509.exp.asn1.Attributes());
 }
 
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
 public PKCS10CertificationRequest(sbyte[] certRequest)
 {
     // Input longer than the PEM header and starting with it is treated as Base64; anything else,
     // including input no longer than the header, is decoded as binary DER.
-    sbyte[] iniSequence = com.ms.vjsharp.lang.StringImpl.getBytes(@"-----BEGIN NEW CERTIFICATE REQUEST-----");
+    sbyte[] iniSequence = global::com.ms.vjsharp.lang.StringImpl.getBytes(@"-----BEGIN NEW CERTIFICATE REQUEST-----");
     sbyte[] cmpIniSequence = null;
     if(certRequest.Length > iniSequence.Length)
     {
@@ -116,7 +116,7 @@ public virtual java.security.Principal getSubject()
 /// Re-parses the key's encoded form as SubjectPublicKeyInfo, so the key must encode in X.509
 /// SubjectPublicKeyInfo form.
 /// </summary>
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
 public virtual void setPublicKey(java.security.PublicKey publicKey)
 {
     try
@@ -131,7 +131,7 @@ public virtual void setPublicKey(java.security.PublicKey publicKey)
     }
 }
 
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
 public virtual java.security.PublicKey getPublicKey()
 {
     return getPublicKey(new br.com.prinodor.pkcs.pkcs10.PKCS10ProviderConfiguration());
@@ -141,7 +141,7 @@ public virtual java.security.PublicKey getPublicKey()
 /// Rebuilds the key from the stored SubjectPublicKeyInfo. The key algorithm comes from the
 /// algorithm map, and the KeyFactory comes from the configured factory.
 /// </summary>
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
 public virtual java.security.PublicKey getPublicKey(br.com.prinodor.pkcs.pkcs10.PKCS10ProviderConfiguration conf)
 {
     if(conf==null)
@@ -178,7 +178,7 @@ public virtual java.security.PublicKey getPublicKey(br.com.prinodor.pkcs.pkcs10.
 /// Replaces all attributes. Every element must be an X509Attribute, or the cast throws, and an
 /// empty list yields an empty set.
 /// </summary>
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
 public virtual void setAttributes(br.com.prinodor.pkix.x509.AttributeList attributes)
 {
     try
@@ -202,7 +202,7 @@ public virtual void setAttributes(br.com.prinodor.pkix.x509.AttributeList attrib
 /// <summary>
 /// Has a side effect: a null attribute set is replaced by an empty one in the request info.
 /// </summary>
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
 public virtual br.com.prinodor.pkix.x509.AttributeList getAttributes()
 {
     try
@@ -275,7 +275,7 @@ public virtual sbyte[] getSignature()
 /// <summary>
 /// Analisa o certification request e pega os parametros do algoritmo de assinatura.
 /// </summary>
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
 public virtual java.security.AlgorithmParameters getSignatureAlgorithmParameters()
 {
     try
@@ -302,7 +302,7 @@ public virtual java.security.AlgorithmParameters getSignatureAlgorithmParameters
     }
 }
 
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
 public virtual void sign(java.security.PrivateKey privateKey)
 {
     sign(privateKey,new br.com.prinodor.pkcs.pkcs10.PKCS10ProviderConfiguration());
@@ -312,7 +312,7 @@ public virtual void sign(java.security.PrivateKey privateKey)
 /// Signs the DER bytes of the request info with the algorithm named by setSignatureAlgorithm, which
 /// must be set first; the identifier and signature replace any earlier ones.
 /// </summary>
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
 public virtual void sign(java.security.PrivateKey privateKey, br.com.prinodor.pkcs.pkcs10.PKCS10ProviderConfiguration conf)
 {
     if(conf == null)
@@ -374,7 +374,7 @@ public virtual void sign(java.security.PrivateKey privateKey, br.com.prinodor.pk
     }
 }
 
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
 public virtual bool verify()
 {
     return verify(new br.com.prinodor.pkcs.pkcs10.PKCS10ProviderConfiguration());
@@ -384,7 +384,7 @@ public virtual bool verify()
 /// Checks the stored signature against the request's own public key. That key is obtained with a
 /// default configuration, not with conf.
 /// </summary>
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"2;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;java/security/GeneralSecurityException;")]
 public virtual bool verify(br.com.prinodor.pkcs.pkcs10.PKCS10ProviderConfiguration conf)
 {
     if(conf == null)
@@ -440,7 +440,7 @@ public virtual bool verify(br.com.prinodor.pkcs.pkcs10.PKCS10ProviderConfigurati
 /// Replaces the whole request; certReqInfo and the signature algorithm name are taken from the new
 /// parse.
 /// </summary>
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
 public virtual void decode(sbyte[] array)
 {
     try
@@ -461,7 +461,7 @@ public virtual void decode(sbyte[] array)
 /// Drops every line containing BEGIN or END, joins the rest without line breaks, then decodes the
 /// Base64 and parses it as DER.
 /// </summary>
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
 public virtual void decodeBase64(sbyte[] array)
 {
     // Retirar cabeçalhos
@@ -472,11 +472,11 @@ public virtual void decodeBase64(sbyte[] array)
         java.io.BufferedReader reader = new java.io.BufferedReader(new java.io.InputStreamReader(new java.io.ByteArrayInputStream(array)));
         while((line = reader.readLine())!=null)
         {
-            if(com.ms.vjsharp.lang.StringImpl.indexOf(line,@"BEGIN")==-1 && com.ms.vjsharp.lang.StringImpl.indexOf(line,@"END")==-1)
+            if(global::com.ms.vjsharp.lang.StringImpl.indexOf(line,@"BEGIN")==-1 && global::com.ms.vjsharp.lang.StringImpl.indexOf(line,@"END")==-1)
                 strBuf.append(line);
         }
         reader.close();
-        sbyte[] base64Decoded = br.com.prinodor.misc.Base64.base64Decode(com.ms.vjsharp.lang.StringImpl.getBytes(strBuf.ToString()));
+        sbyte[] base64Decoded = br.com.prinodor.misc.Base64.base64Decode(global::com.ms.vjsharp.lang.StringImpl.getBytes(strBuf.ToString()));
         decode(base64Decoded);
     }
     catch(java.io.IOException ex)
@@ -485,7 +485,7 @@ public virtual void decodeBase64(sbyte[] array)
     }
 }
 
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
 public virtual sbyte[] getEncoded()
 {
     try
@@ -503,7 +503,7 @@ public virtual br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequest getCertific
     return certRequest;
 }
 
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
 public virtual sbyte[] getBase64Encoded()
 {
     return getBase64Encoded(@"-----BEGIN NEW CERTIFICATE REQUEST-----",@"-----END NEW CERTIFICATE REQUEST-----");
@@ -564,9 +564,9 @@ public override string ToString()
     return @"PKCS10CertificationRequest";
 }
 
-[com.ms.vjsharp.cor.JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
-[com.ms.vjsharp.cor.JavaFlags(0x408004)]
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
+[global::com.ms.vjsharp.cor.JavaFlags(0x408004)]
 public virtual object MemberwiseClone()
-{com.ms.vjsharp.lang.ObjectImpl.clone(this);
+{global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 return base.MemberwiseClone();}
 }}

@@ -8,7 +8,7 @@ using SignatureFactory=br.com.prinodor.providerconf.SignatureFactory;
 /// <summary>
 /// Factory holder for the PKCS10 operations; each factory starts at the library default.
 /// </summary>
-[com.ms.vjsharp.cor.JavaInterfaces(@"1;br/com/prinodor/providerconf/DefaultFactories;")]
+[global::com.ms.vjsharp.cor.JavaInterfaces(@"1;br/com/prinodor/providerconf/DefaultFactories;")]
 public class PKCS10ProviderConfiguration : br.com.prinodor.providerconf.DefaultFactories{
     private br.com.prinodor.providerconf.KeyFactoryFactory pubKeyFactory;
     private br.com.prinodor.providerconf.SignatureFactory sigProtSignatureFactory;
@@ -57,13 +57,13 @@ public class PKCS10ProviderConfiguration : br.com.prinodor.providerconf.DefaultF
         this.sigProtVerSignatureFactory = DefaultFactories.DEFAULT_SIGNATURE_FACTORY;
     }
 
-    [com.ms.vjsharp.cor.JavaFlags(0x408004)]
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
+    [global::com.ms.vjsharp.cor.JavaFlags(0x408004)]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
     public virtual object MemberwiseClone()
-    {com.ms.vjsharp.lang.ObjectImpl.clone(this);
+    {global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
     return base.MemberwiseClone();}
-    [com.ms.vjsharp.cor.JavaFlags(0x408001)]
+    [global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
     public override string ToString()
-    {return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+    {return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 }}

@@ -10,10 +10,9 @@ namespace br.com.prinodor.pkcs.pkcs11
 	using java.io;
 	using java.util;
         
-	using com.ms.vjsharp.lang;
-	using com.ms.vjsharp;
-	using com.ms.vjsharp.lang.reflect;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.lang;
+	using global::com.ms.vjsharp;
+	using global::com.ms.vjsharp.cor;
 	/// <summary>
 	/// Holds the outcome of creating an object on a token: the new object's handle together with
 	/// the return value of the call. Both fields are set only in the constructor, so an instance

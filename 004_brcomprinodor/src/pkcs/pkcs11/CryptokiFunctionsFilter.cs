@@ -11,10 +11,9 @@ namespace br.com.prinodor.pkcs.pkcs11
 	using java.io;
 	using java.util;
 
-	using com.ms.vjsharp.lang;
-	using com.ms.vjsharp;
-	using com.ms.vjsharp.lang.reflect;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.lang;
+	using global::com.ms.vjsharp;
+	using global::com.ms.vjsharp.cor;
 	/// <remarks>	Filter over a Cryptoki module.
 	/// All functions just forward the calls to underlying CryptokiFunctions
 	/// object.

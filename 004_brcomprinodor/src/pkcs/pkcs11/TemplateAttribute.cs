@@ -3,7 +3,6 @@ using br.com.prinodor.asn1;
 using br.com.prinodor.math;
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;
-using com.ms.vjsharp.util;
 using java.io;
 using java.lang;
 

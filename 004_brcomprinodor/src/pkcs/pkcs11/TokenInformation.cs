@@ -208,7 +208,7 @@ namespace br.com.prinodor.pkcs.pkcs11
 		/// </summary>
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 	}

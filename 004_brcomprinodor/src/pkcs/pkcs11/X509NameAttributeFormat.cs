@@ -55,7 +55,7 @@ namespace br.com.prinodor.pkcs.pkcs11
 							}
 							else
 							{
-								string str = ((System.String)com.ms.vjsharp.lang.ObjectImpl.toString(value));
+								string str = ((System.String)global::com.ms.vjsharp.lang.ObjectImpl.toString(value));
                                 X509Principal principal = new X509Principal(str);
                                 return principal.getEncoded();
 							}

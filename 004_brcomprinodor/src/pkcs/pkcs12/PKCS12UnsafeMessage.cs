@@ -1,6 +1,4 @@
 using System;
-using ClassLiteral = com.ms.vjsharp.cor.ClassLiteral;
-using JavaOnlyAttribute = com.ms.vjsharp.cor.JavaOnlyAttribute;
 using JavaFlagsAttribute = com.ms.vjsharp.cor.JavaFlagsAttribute;
 using JavaInterfacesAttribute = com.ms.vjsharp.cor.JavaInterfacesAttribute;
 using JavaThrownExceptionsAttribute = com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;

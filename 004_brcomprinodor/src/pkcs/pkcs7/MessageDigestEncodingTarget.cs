@@ -2,7 +2,7 @@ namespace br.com.prinodor.pkcs.pkcs7
 {
 	
 	using br.com.prinodor.asn1;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	using System;
 	
 	/// <summary>
@@ -122,13 +122,13 @@ namespace br.com.prinodor.pkcs.pkcs7
 		[JavaFlags(0x408004)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		[JavaFlags(0x408001)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -1,7 +1,7 @@
 namespace br.com.prinodor.pkcs.pkcs7
 {
 	using asn1;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	
 	/// <summary>
 	/// Base class for messages that wrap another message. subMessage is the inner message that gets

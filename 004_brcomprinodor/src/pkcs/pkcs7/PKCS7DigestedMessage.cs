@@ -5,7 +5,7 @@ namespace br.com.prinodor.pkcs.pkcs7
 	using br.com.prinodor.misc;
 	using br.com.prinodor.pkix.x509;
 	using br.com.prinodor.pkix.x509.exp.asn1;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	using System;
 	
 	/// <summary>

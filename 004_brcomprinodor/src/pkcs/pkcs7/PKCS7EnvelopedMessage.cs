@@ -477,14 +477,14 @@ namespace br.com.prinodor.pkcs.pkcs7
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
 			}
 			
 			[JavaFlags(0x408001)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
         #endregion PKCS7EnvelopeDecryptParameters

@@ -242,7 +242,7 @@ namespace br.com.prinodor.pkcs.pkcs7
 			if (encodedBytes == null || encodedBytes.Length == 0)
 				throw new java.lang.IllegalArgumentException("encodedBytes cannot be null");
 
-			sbyte[] start = com.ms.vjsharp.lang.StringImpl.getBytes("-----BEGIN");
+			sbyte[] start = global::com.ms.vjsharp.lang.StringImpl.getBytes("-----BEGIN");
 			sbyte[] chk = null;
 
 			// Strictly greater, so input exactly as long as the tag is never treated as PEM and
@@ -387,13 +387,13 @@ namespace br.com.prinodor.pkcs.pkcs7
 		/// </summary>
 		public virtual void  toString(java.lang.StringBuffer sb, System.String tab)
 		{
-			System.String centerTag = com.ms.vjsharp.lang.ObjectImpl.getClass(this).getName();
+			System.String centerTag = global::com.ms.vjsharp.lang.ObjectImpl.getClass(this).getName();
 			// 46 is the char code of '.', so this finds the package separator; a name with no
 			// package is kept whole.
-			int lastPoint = com.ms.vjsharp.lang.StringImpl.lastIndexOf(centerTag, 46);
+			int lastPoint = global::com.ms.vjsharp.lang.StringImpl.lastIndexOf(centerTag, 46);
 
 			if (lastPoint >= 0)
-					centerTag = com.ms.vjsharp.lang.StringImpl.substring(centerTag, lastPoint + 1);
+					centerTag = global::com.ms.vjsharp.lang.StringImpl.substring(centerTag, lastPoint + 1);
 
 			sb.append("\n" + tab + "[" + centerTag + "\n");
 			
@@ -415,7 +415,7 @@ namespace br.com.prinodor.pkcs.pkcs7
 		[JavaFlags(4227076)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 	}

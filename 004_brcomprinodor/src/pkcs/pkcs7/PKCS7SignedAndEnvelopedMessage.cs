@@ -2,7 +2,7 @@ using System;
 namespace br.com.prinodor.pkcs.pkcs7
 {
     using System;
-    using com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.cor;
     using java.lang;
     using java.security;
     using java.security.cert;

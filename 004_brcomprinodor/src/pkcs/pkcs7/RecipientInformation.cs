@@ -7,7 +7,7 @@ namespace br.com.prinodor.pkcs.pkcs7
     /// </summary>
     public class RecipientInformation
     {
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(RecipientInformation));
         private const int RI_VER_0 = 0;
         private java.security.Principal issuer;
         private br.com.prinodor.math.BigInteger serialNumber;

@@ -1,5 +1,4 @@
 using br.com.prinodor.asn1;
-using br.com.prinodor.crypto;
 using br.com.prinodor.debug;
 using br.com.prinodor.pkix.asn1;
 using br.com.prinodor.pkix.cmp;

@@ -1,7 +1,6 @@
 using System.Collections;
 using System;
 using br.com.prinodor.asn1;
-using br.com.prinodor.crypto;
 using br.com.prinodor.debug;
 using br.com.prinodor.pkix.cmp;
 using br.com.prinodor.pkix.cmp.asn1;

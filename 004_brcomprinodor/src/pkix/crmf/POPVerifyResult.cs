@@ -84,7 +84,7 @@ namespace br.com.prinodor.pkix.crmf
 		
 		public virtual Object MemberwiseClone()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 		}
 	}
 }

@@ -63,7 +63,7 @@ namespace br.com.prinodor.pkix.crmf
 		{			
 			// Decoding takes the raw bytes as the string, while encodeValue wraps the value in an
 			// ASN.1 UTF8String, so decoding may not return exactly what was encoded.
-			this.value = com.ms.vjsharp.lang.StringImpl.createString(value);
+			this.value = global::com.ms.vjsharp.lang.StringImpl.createString(value);
 		}
 		
 		/// <summary>Object encoding

@@ -1,7 +1,7 @@
 namespace br.com.prinodor.pkix.tsp
 {
 	using System;
-	using ObjectImpl = com.ms.vjsharp.lang.ObjectImpl;
+	using ObjectImpl = global::com.ms.vjsharp.lang.ObjectImpl;
 	
 	
 	

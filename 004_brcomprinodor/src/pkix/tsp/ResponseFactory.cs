@@ -1,6 +1,5 @@
 namespace br.com.prinodor.pkix.tsp
 {
-	using com.ms.vjsharp.util;
 	using System;
 	using br.com.prinodor.asn1;
 	using br.com.prinodor.math;
@@ -314,12 +313,12 @@ namespace br.com.prinodor.pkix.tsp
 		
 		new public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		override public System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

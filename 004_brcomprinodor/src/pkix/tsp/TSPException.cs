@@ -1,6 +1,6 @@
 namespace br.com.prinodor.pkix.tsp
 {
-	using com.ms.vjsharp.lang;
+	using global::com.ms.vjsharp.lang;
 	using System;
 
 	/// <summary>
@@ -83,7 +83,7 @@ namespace br.com.prinodor.pkix.tsp
 			}
 			new public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 		}

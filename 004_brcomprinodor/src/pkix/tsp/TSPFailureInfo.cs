@@ -1,6 +1,6 @@
 namespace br.com.prinodor.pkix.tsp
 {
-	using com.ms.vjsharp.lang;
+	using global::com.ms.vjsharp.lang;
 	using System;
 	using br.com.prinodor.pkix.tsp.asn1;
 	
@@ -200,7 +200,7 @@ namespace br.com.prinodor.pkix.tsp
         
 		new public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 	}

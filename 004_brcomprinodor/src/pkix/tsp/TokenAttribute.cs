@@ -1,6 +1,6 @@
 namespace br.com.prinodor.pkix.tsp
 {
-	using com.ms.vjsharp.lang;
+	using global::com.ms.vjsharp.lang;
 	using System;
 	using br.com.prinodor.pkix.tsp.asn1;
 	using br.com.prinodor.asn1;

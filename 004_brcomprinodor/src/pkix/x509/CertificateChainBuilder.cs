@@ -16,7 +16,7 @@ namespace br.com.prinodor.pkix.x509
 	public class CertificateChainBuilder
 	{
 
-		private static readonly org.apache.log4j.Category cat;
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(CertificateChainBuilder));
 
 		private Map certsBySubject;
 

@@ -40,7 +40,7 @@ namespace br.com.prinodor.pkix.x509
 		/// <summary>
 		/// Shared logger for every instance of this class.
 		/// </summary>
-		private static readonly Category cat;
+		private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(X509CRLImpl));
 		private const int DEFAULT_VERSION = 1;
 		/// <summary>
 		/// Static, so one insertion counter serves every CRL in the process. Each added entry takes
@@ -58,7 +58,7 @@ namespace br.com.prinodor.pkix.x509
 		/// </summary>
 		private int version;
 
-		private System.String signingAlgorithm;
+		private global::System.String signingAlgorithm;
 
 		private sbyte[] signature;
 
@@ -222,7 +222,7 @@ namespace br.com.prinodor.pkix.x509
 		/// <seealso cref="sign">
 		/// </seealso>
 		
-		public virtual void  setSigningAlgorithm(System.String signingAlgorithm)
+		public virtual void  setSigningAlgorithm(global::System.String signingAlgorithm)
 		{
 			this.signingAlgorithm = signingAlgorithm;
 			// This clears parameters left by the two-argument overload, so verify does not apply
@@ -253,7 +253,7 @@ namespace br.com.prinodor.pkix.x509
 		/// </summary>
 		/// <seealso cref="sign">
 		/// </seealso>
-		public virtual void  setSigningAlgorithm(System.String signingAlgorithm, AlgorithmParameterSpec @params)
+		public virtual void  setSigningAlgorithm(global::System.String signingAlgorithm, AlgorithmParameterSpec @params)
 		{
 			this.algParams = @params;
 			this.signingAlgorithm = signingAlgorithm;
@@ -488,7 +488,7 @@ namespace br.com.prinodor.pkix.x509
 			{
 				// A null provider means the highest-precedence provider. NoSuchProviderException
 				// is not expected on that path, so it is only logged.
-				verify(pubKey, (System.String) null);
+				verify(pubKey, (global::System.String) null);
 			}
 			catch (NoSuchProviderException nspe)
 			{
@@ -517,7 +517,7 @@ namespace br.com.prinodor.pkix.x509
 		/// </exception>
 		/// <exception cref="java.security.SignatureException"> on signature errors
 		/// </exception>
-		public override void  verify(PublicKey pubKey, System.String provider)
+		public override void  verify(PublicKey pubKey, global::System.String provider)
 		{
             Signature signature;
             // A null provider selects the default provider. Otherwise the named provider is used
@@ -665,7 +665,7 @@ namespace br.com.prinodor.pkix.x509
 		/// <summary>
 		/// gets the signature algorithm name for the CRL signature algorithm.
 		/// </summary>
-		public override System.String getSigAlgName()
+		public override global::System.String getSigAlgName()
 		{
 			return this.signingAlgorithm;
 		}
@@ -673,7 +673,7 @@ namespace br.com.prinodor.pkix.x509
 		/// <summary>
 		/// gets the signature algorithm OID string from the CRL
 		/// </summary>
-		public override System.String getSigAlgOID()
+		public override global::System.String getSigAlgOID()
 		{
 			// Get the OID value from the signature algorithm
 			return this.signatureAlgIdentifier.getAlgorithm().ToString();
@@ -689,7 +689,7 @@ namespace br.com.prinodor.pkix.x509
 		/// <summary>
 		/// Gets the value of an specified extension
 		/// </summary>
-		public override sbyte[] getExtensionValue(System.String oid)
+		public override sbyte[] getExtensionValue(global::System.String oid)
 		{
 			return extensions.getExtensionValue(oid);
 		}
@@ -751,7 +751,7 @@ namespace br.com.prinodor.pkix.x509
 		/// <summary>
 		/// Prints a formated text version of the CRL to a StrirgBuffer object. 
 		/// </summary>
-		public virtual void  toString(StringBuffer sb, System.String tab)
+		public virtual void  toString(StringBuffer sb, global::System.String tab)
 		{
 			sb.append("\n" + tab + "[X509CRLImpl\n");
 			sb.append(tab + "\tversion:" + (version == 0?"v1":"v2") + "\n");
@@ -774,7 +774,7 @@ namespace br.com.prinodor.pkix.x509
 		/// <summary>
 		/// Prints a formated text version of the CRL to a String object. 
 		/// </summary>
-		public override System.String ToString()
+		public override global::System.String ToString()
 		{
 			StringBuffer sb = new StringBuffer();
 			toString(sb, "");
@@ -798,7 +798,7 @@ namespace br.com.prinodor.pkix.x509
 			X509Certificate cert = (X509Certificate) crt;
 			// The issuer must match before the serial is checked. Serial numbers are only unique
 			// per issuer, so a serial from another issuer could collide.
-			if (!(cert.getIssuerDN().Equals((System.Object) this.issuer)))
+			if (!(cert.getIssuerDN().Equals((global::System.Object) this.issuer)))
 			{
 				return false;
 			}
@@ -953,7 +953,7 @@ namespace br.com.prinodor.pkix.x509
 		/// </exception>
 		/// <exception cref="java.security.SignatureException"> on errors signing CRL 
 		/// </exception>
-		public virtual void  sign(PrivateKey privateKey, System.String provider)
+		public virtual void  sign(PrivateKey privateKey, global::System.String provider)
 		{
             Signature sig;
             if (provider == null)
@@ -990,7 +990,7 @@ namespace br.com.prinodor.pkix.x509
 			{
 				// A null provider cannot name an unknown provider, so this exception is only
 				// logged.
-				sign(privateKey, (System.String) null);
+				sign(privateKey, (global::System.String) null);
 			}
 			catch (NoSuchProviderException e)
 			{
@@ -1011,7 +1011,7 @@ namespace br.com.prinodor.pkix.x509
 				this.order = order;
 			}
 			
-			public virtual int compareTo(System.Object o)
+			public virtual int compareTo(global::System.Object o)
 			{
 				// The subtraction stays in range because positions come from a counter that starts
 				// at zero and only grows.
@@ -1021,7 +1021,7 @@ namespace br.com.prinodor.pkix.x509
 			{
 				return order;
 			}
-			public  override bool Equals(System.Object o)
+			public  override bool Equals(global::System.Object o)
 			{
 				// Equality is by position only, consistent with compareTo, so two wrappers for
 				// different certificates at the same position count as equal.
@@ -1038,12 +1038,12 @@ namespace br.com.prinodor.pkix.x509
 				return order;
 			}
 			
-			public virtual void  toString(StringBuffer sb, System.String tab)
+			public virtual void  toString(StringBuffer sb, global::System.String tab)
 			{
 				cert.toString(sb, tab);
 			}
 			
-			public override System.String ToString()
+			public override global::System.String ToString()
 			{
 				StringBuffer sb = new StringBuffer();
 				toString(sb, "");

@@ -4,7 +4,7 @@ namespace br.com.prinodor.pkix.x509
 {
 
     using BigInteger = br.com.prinodor.math.BigInteger;
-    using JavaThrownExceptions = global::com.ms.vjsharp.cor.JavaThrownExceptions;
+    using global::com.ms.vjsharp.cor;
 
     public partial class X509CertificateImpl : java.security.cert.X509Certificate
     {

@@ -15,7 +15,7 @@ using br.com.prinodor.queue.cmp;
         /// Never assigned here, so it stays null and the logging calls throw unless it is set
         /// elsewhere.
         /// </summary>
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(CMPClassRouter));
 		
 		private Map queues;
 		private QueueReadEnd inputQueue;

@@ -14,7 +14,7 @@ namespace br.com.prinodor.queue.cmp {
         /// Never assigned here; addHandler and process log unconditionally and so depend on it
         /// being set.
         /// </summary>
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(CMPGeneralMessageRouter));
 		private readonly Map handlers;
 		private readonly CMPGeneralMessageHandler defaultHandler;
 		

@@ -9,7 +9,7 @@ namespace br.com.prinodor.queue.cmp
 	/// one or more message types and
 	/// call putMessage on an instance of this class with the desired CMP message.
 	/// </remarks>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/QueueWriteEnd;")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/QueueWriteEnd;")]
 	public class CMPMessageTypeRouter:QueueWriteEnd{
 		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(br.com.prinodor.queue.cmp.CMPMessageTypeRouter));
 		/// <summary>
@@ -59,12 +59,12 @@ namespace br.com.prinodor.queue.cmp
 		public virtual System.String getName(){
 			return name;
 		}
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), com.ms.vjsharp.cor.JavaFlags(4227076)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), global::com.ms.vjsharp.cor.JavaFlags(4227076)]
 		public virtual object MemberwiseClone(){
 			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString(){
 			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
@@ -73,23 +73,23 @@ namespace br.com.prinodor.queue.cmp
 		/// One instance per message type adapts the generic handle call to the matching typed
 		/// method of CMPMessageTypeHandler.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(1066)]
+		[global::com.ms.vjsharp.cor.JavaFlags(1066)]
 		private abstract class MessageHandler
 		{
         
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/cmp/CMPMessageHandlerException;")]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/cmp/CMPMessageHandlerException;")]
 			public abstract void  handle(CMPMessageTypeHandler handler, CMPQueueMessage msg);
         
-			[com.ms.vjsharp.cor.JavaFlags(2)] public MessageHandler()
+			[global::com.ms.vjsharp.cor.JavaFlags(2)] public MessageHandler()
 			{
 			}
-			[com.ms.vjsharp.cor.JavaFlags(4227076), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227076), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual object MemberwiseClone()
 			{
 				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
 				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);

@@ -5,21 +5,21 @@ namespace br.com.prinodor.queue.cmp
 	/// <remarks>
 	/// Queue message for a signed CMP message.
 	/// </remarks>
-	[com.ms.vjsharp.cor.JavaInterfaces("2;br/com/prinodor/queue/QueueMessage;java/io/Serializable;")] 
+	[global::com.ms.vjsharp.cor.JavaInterfaces("2;br/com/prinodor/queue/QueueMessage;java/io/Serializable;")] 
 	public class CMPQueueMessage:QueueMessage, java.io.Serializable{
 		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(br.com.prinodor.queue.cmp.CMPQueueMessage));
         
 
-		[com.ms.vjsharp.cor.JavaFlags(4)] public QueueMessageIdentification id = null;			//QueueMessageIdentification instance
+		[global::com.ms.vjsharp.cor.JavaFlags(4)] public QueueMessageIdentification id = null;			//QueueMessageIdentification instance
 		/// <summary>
 		/// Not serialized; readObject rebuilds it from encodedMessage, so encodedMessage has to
 		/// stay consistent with it.
 		/// </summary>
-		[System.NonSerialized, com.ms.vjsharp.cor.JavaFlags(132)] public br.com.prinodor.pkix.cmp.CMPMessage msg;	//CMPMessage instance
-		[com.ms.vjsharp.cor.JavaFlags(4)] public sbyte[] encodedMessage;						//(Encoded) CMP message representation
+		[System.NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(132)] public br.com.prinodor.pkix.cmp.CMPMessage msg;	//CMPMessage instance
+		[global::com.ms.vjsharp.cor.JavaFlags(4)] public sbyte[] encodedMessage;						//(Encoded) CMP message representation
         
 		
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public CMPQueueMessage()
 		{
 		}
@@ -28,7 +28,7 @@ namespace br.com.prinodor.queue.cmp
 		/// Shallow copy: the decoded message and the encoded byte array are shared with the source,
 		/// not duplicated.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public CMPQueueMessage(CMPQueueMessage msg)
 		{
 			this.id = msg.id;
@@ -40,7 +40,7 @@ namespace br.com.prinodor.queue.cmp
 		/// Decodes the bytes once and keeps both forms; a decoding failure surfaces as
 		/// CMPException.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/cmp/CMPException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/cmp/CMPException;")]
 		public CMPQueueMessage(sbyte[] encodedMsg):this(br.com.prinodor.pkix.cmp.CMPMessage.getInstance(encodedMsg), encodedMsg)
 		{
 		}
@@ -49,7 +49,7 @@ namespace br.com.prinodor.queue.cmp
 		/// Encodes the message at construction, so later changes to msg are not reflected in
 		/// encodedMessage.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/cmp/CMPException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/cmp/CMPException;")]
 		public CMPQueueMessage(br.com.prinodor.pkix.cmp.CMPMessage msg):this(msg, msg.getEncoded())
 		{
 		}
@@ -58,7 +58,7 @@ namespace br.com.prinodor.queue.cmp
 		/// Both arguments are required; the identification is derived from the decoded message, so
 		/// it must be set last, after the null checks.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/cmp/InvalidCMPMessageException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/cmp/InvalidCMPMessageException;")]
 		public CMPQueueMessage(br.com.prinodor.pkix.cmp.CMPMessage msg, sbyte[] encodedMsg)
 		{
 			int msgPresent = ((msg == null)?0:1);
@@ -104,7 +104,7 @@ namespace br.com.prinodor.queue.cmp
 		/// <summary>
 		/// Ignores this instance and builds a fresh message from the bytes.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/cmp/CMPException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/cmp/CMPException;")]
 		public virtual CMPQueueMessage fromEncoded(sbyte[] encoded){
 			return new CMPQueueMessage(encoded);
 		}
@@ -113,7 +113,7 @@ namespace br.com.prinodor.queue.cmp
 			return br.com.prinodor.pkix.cmp.CMPMessage.getTypeName(this.msg.getMessageType());
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("2;java/io/IOException;java/lang/ClassNotFoundException;")] private void  readObject(java.io.ObjectInputStream stream){
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("2;java/io/IOException;java/lang/ClassNotFoundException;")] private void  readObject(java.io.ObjectInputStream stream){
 			cat.debug((System.Object) (new System.Text.StringBuilder().Append("Reconstru??o do objeto CMPQueueMessage").ToString())) ;
 			// Default deserialization restores id and encodedMessage only; the decoded message has
 			// to be rebuilt from the bytes right after.
@@ -129,7 +129,7 @@ namespace br.com.prinodor.queue.cmp
 			if (cat.isDebugEnabled())
 				cat.debug((System.Object) (new System.Text.StringBuilder().Append("Ap?s a decodifica??o da mensagem CMP\n") .Append((System.Object) this)).ToString());
 		}
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), com.ms.vjsharp.cor.JavaFlags(4227076)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), global::com.ms.vjsharp.cor.JavaFlags(4227076)]
 		public virtual object MemberwiseClone(){
 			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();

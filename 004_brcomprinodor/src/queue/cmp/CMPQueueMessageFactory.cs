@@ -5,15 +5,15 @@ namespace br.com.prinodor.queue.cmp
 	/// <remarks>
 	/// Message queue packet factory for encoded CMP messages.
 	/// </remarks>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/QueueMessagePacketFactory;")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/QueueMessagePacketFactory;")]
 	public abstract class CMPQueueMessageFactory:QueueMessagePacketFactory{
 		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(br.com.prinodor.queue.cmp.CMPQueueMessageFactory));
 		private readonly int PACKET_TYPE_CMP;
         
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/QueueMessageEncodingException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/QueueMessageEncodingException;")]
 		public abstract QueueMessage generateErrorOnDecodingPacket(Packet packet, QueueMessageDecodingException e);
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/QueueMessageEncodingException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/QueueMessageEncodingException;")]
 		public virtual Packet encodeMessage(QueueMessage msg){
 			if (!(msg is CMPQueueMessage))
 				throw new QueueMessageEncodingException((System.String) (new System.Text.StringBuilder().Append("Not CMPQueueMessage subClass :").Append(((System.Object) global::com.ms.vjsharp.lang.ObjectImpl.getClass(msg).getName()))).ToString());
@@ -29,12 +29,12 @@ namespace br.com.prinodor.queue.cmp
 		{
 			this.PACKET_TYPE_CMP = 1001;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227076), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227076), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone(){
 			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString(){
 			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}

@@ -6,7 +6,7 @@ namespace br.com.prinodor.queue.cmp
 	/// A queue write end that routes CMP messages to other queue write ends, depending
 	/// on the subject DistinguishedName of the message recipient.
 	/// </remarks>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/QueueWriteEnd;")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/QueueWriteEnd;")]
 	public class CMPRecipientRouter:QueueWriteEnd{
         
 		/// <summary>
@@ -52,12 +52,12 @@ namespace br.com.prinodor.queue.cmp
 		public virtual System.String getName(){
 			return this.name;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227076), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227076), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone(){
 			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString(){
 			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}

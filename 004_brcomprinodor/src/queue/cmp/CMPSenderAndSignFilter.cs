@@ -8,7 +8,7 @@ namespace br.com.prinodor.queue.cmp
 	/// the router know where the messages are coming from so that the router 
 	/// can route the responses correctly.
 	/// </remarks>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/QueueWriteEnd;")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/QueueWriteEnd;")]
 	public class CMPSenderAndSignFilter:QueueWriteEnd{
         
 		private readonly QueueWriteEnd target;
@@ -81,16 +81,16 @@ namespace br.com.prinodor.queue.cmp
 		public virtual System.String getName(){
 			return this.target.getName();
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227076), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227076), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone(){
 			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString(){
 			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
-		[com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/cmp/SenderAndSignKeyFactory;"), com.ms.vjsharp.cor.JavaFlags(42)] 
+		[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/cmp/SenderAndSignKeyFactory;"), global::com.ms.vjsharp.cor.JavaFlags(42)] 
 		private class SimpleSenderAndSignKeyFactory: SenderAndSignKeyFactory{
             
 			private readonly java.security.Principal sender;
@@ -121,12 +121,12 @@ namespace br.com.prinodor.queue.cmp
 			public virtual sbyte[] getSenderKeyIdentifier(){
 				return this.senderKeyID;
 			}
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), com.ms.vjsharp.cor.JavaFlags(4227076)]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), global::com.ms.vjsharp.cor.JavaFlags(4227076)]
 			public virtual object MemberwiseClone(){
 				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString(){
 				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}

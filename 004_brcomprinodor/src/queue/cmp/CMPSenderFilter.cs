@@ -8,7 +8,7 @@ namespace br.com.prinodor.queue.cmp
 	public class CMPSenderFilter:br.com.prinodor.queue.QueueWriteEnd
 	{
 		
-		private static readonly org.apache.log4j.Category cat;
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(CMPSenderFilter));
 		
 		
 		private readonly br.com.prinodor.queue.QueueWriteEnd target;
@@ -70,7 +70,7 @@ namespace br.com.prinodor.queue.cmp
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		virtual public System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
@@ -78,7 +78,7 @@ namespace br.com.prinodor.queue.cmp
 		[JavaFlags(0x408001)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -1,6 +1,6 @@
 namespace br.com.prinodor.queue.cmp;
 
-[com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/QueueWriteEnd;")]
+[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/QueueWriteEnd;")]
 public class CMPSignatureVerifier : br.com.prinodor.queue.QueueWriteEnd
 {
 	virtual public void  setHandler(CMPInvalidMessageHandler handler)
@@ -8,7 +8,7 @@ public class CMPSignatureVerifier : br.com.prinodor.queue.QueueWriteEnd
 		this.handler = handler;
 	}
 	
-	private static readonly org.apache.log4j.Category cat;
+	private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(CMPSignatureVerifier));
 	private readonly br.com.prinodor.queue.QueueWriteEnd target;
 	private br.com.prinodor.queue.cmp.CMPInvalidMessageHandler handler;
 	private br.com.prinodor.queue.cmp.CMPSignatureVerifierAuthorizer authorizer;
@@ -96,21 +96,21 @@ public class CMPSignatureVerifier : br.com.prinodor.queue.QueueWriteEnd
 		return target.getName();
 	}
 	
-	[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-	[com.ms.vjsharp.cor.JavaFlags(0x408004)]
+	[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+	[global::com.ms.vjsharp.cor.JavaFlags(0x408004)]
 	virtual public System.Object MemberwiseClone()
 	{
-		com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 		return base.MemberwiseClone();
 	}
 	
-	[com.ms.vjsharp.cor.JavaFlags(0x408001)]
+	[global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
 	public override System.String ToString()
 	{
-		return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 	}
-	[com.ms.vjsharp.cor.JavaFlags(0x2A)]
-	[com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/cmp/CMPSignatureVerifierAuthorizer;")]
+	[global::com.ms.vjsharp.cor.JavaFlags(0x2A)]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/cmp/CMPSignatureVerifierAuthorizer;")]
 	private class SimpleAuthorizer : br.com.prinodor.queue.cmp.CMPSignatureVerifierAuthorizer
 	{
 		private readonly java.security.PublicKey pubKey;
@@ -126,26 +126,26 @@ public class CMPSignatureVerifier : br.com.prinodor.queue.QueueWriteEnd
 			return pubKey;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-		[com.ms.vjsharp.cor.JavaFlags(0x408004)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x408004)]
 		virtual public System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x408001)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
-	[com.ms.vjsharp.cor.JavaFlags(0x20)]
-	[com.ms.vjsharp.cor.InnerAttribute()]
+	[global::com.ms.vjsharp.cor.JavaFlags(0x20)]
+	[global::com.ms.vjsharp.cor.InnerAttribute()]
 	public class SignatureVerificationParameters:br.com.prinodor.pkix.cmp.CMPProtectionVerificationAdapter
 	{
 		private CMPSignatureVerifier owner;
-		[com.ms.vjsharp.cor.JavaFlags(0x10)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x10)]
 		public readonly java.security.PublicKey publicKey;
 		
 		public override java.security.PublicKey getPublicKey()
@@ -156,7 +156,7 @@ public class CMPSignatureVerifier : br.com.prinodor.queue.QueueWriteEnd
 		public SignatureVerificationParameters(CMPSignatureVerifier owner, java.security.PublicKey publicKey)
 		{
 			this.owner = owner;
-			com.ms.vjsharp.lang.ObjectImpl.getClass(owner);
+			global::com.ms.vjsharp.lang.ObjectImpl.getClass(owner);
 			this.publicKey = publicKey;
 		}
 	}

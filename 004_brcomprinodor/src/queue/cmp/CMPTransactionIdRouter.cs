@@ -45,7 +45,7 @@ namespace br.com.prinodor.queue.cmp
 		private Map targets;
 		private QueueWriteEnd defaultTarget;
 		private String name;
-		private static readonly org.apache.log4j.Category cat ;
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(TransactionId));
 
 		public CMPTransactionIdRouter(String name,
 									  QueueWriteEnd defaultTarget)

@@ -14,7 +14,7 @@ namespace br.com.prinodor.queue.filepers
 	/// </summary>
 	public class FilePersistentStore:MessagePersistentStore
 	{
-		private static readonly org.apache.log4j.Category cat ;
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(FilePersistentStore));
 
 		private Map storedQueues;
 

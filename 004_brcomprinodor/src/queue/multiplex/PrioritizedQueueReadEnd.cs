@@ -513,6 +513,6 @@ public class PrioritizedQueueReadEnd : QueueReadEnd, QueueReadEndListener
     public const int MIN_PRIORITY = 1;
     private bool closed; //Indicate that this read end is closed
     
-    private static readonly Category cat; //Cathegory for debug pruposes
+    private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(PrioritizedQueueReadEnd)); //Cathegory for debug pruposes
 }
 }

@@ -39,7 +39,7 @@ namespace br.com.prinodor.queue.tools
 			this.retryDelay = retryDelay;
 		}
 
-		private static readonly Logger cat;
+		private static readonly Logger cat = org.apache.log4j.Logger.getLogger(typeof(PacketStreamConnectionController));
 
 		public const int STATUS_CONNECTED = 0x0000;
 		public const int STATUS_DISCONNECTED = 0x0001;

@@ -5,7 +5,7 @@ namespace br.com.prinodor.queue.tools
 {
 	public partial class PacketStreamListenerManager
 	{
-		private static readonly Logger cat;
+		private static readonly Logger cat = org.apache.log4j.Logger.getLogger(typeof(PacketStreamListenerManager));
 
 		/// <summary>
 		/// Set by stopEventDispatcher; read by the dispatch loop without a lock.

@@ -16,7 +16,7 @@ namespace br.com.prinodor.queue.tools{
         /// <summary>
         /// Shared logger for every connector instance.
         /// </summary>
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(PriorityQueueConnector));
         /// <summary>
         /// Input read ends in priority order: index 0 is drained first. The list object itself is
         /// also the lock that guards every read and change of it.

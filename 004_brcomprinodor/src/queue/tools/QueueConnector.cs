@@ -14,7 +14,7 @@ namespace br.com.prinodor.queue.tools
         /// <summary>
         /// Shared logger for every connector instance.
         /// </summary>
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(QueueConnector));
         private QueueReadEnd inQueue;
         private QueueWriteEnd outQueue;
         /// <summary>

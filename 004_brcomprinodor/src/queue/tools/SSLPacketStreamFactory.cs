@@ -11,7 +11,7 @@ using br.com.prinodor.ssl.@event;
 namespace br.com.prinodor.queue.tools{
     public partial class SSLPacketStreamFactory : PacketStreamFactory {
         
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(SSLPacketStreamFactory));
 
         private PacketInputStream pis;
         private PacketOutputStream pos;

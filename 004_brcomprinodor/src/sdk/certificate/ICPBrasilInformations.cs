@@ -1,8 +1,6 @@
 using System;
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;
-using com.ms.vjsharp.text;
-using com.ms.vjsharp.util;
 using br.com.prinodor.pkix.x509;
 using br.com.prinodor.pkix.x509.extns;
 using br.com.prinodor.pkix.x509.imp;

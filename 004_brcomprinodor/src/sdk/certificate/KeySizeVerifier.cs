@@ -1,7 +1,6 @@
 using System;
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;
-using com.ms.vjsharp.util;
 using br.com.prinodor.sdk.certificate.exceptions;
 using br.com.prinodor.pkix.x509;
 

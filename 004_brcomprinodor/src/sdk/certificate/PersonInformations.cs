@@ -1,5 +1,4 @@
 using com.ms.vjsharp.cor;
-using com.ms.vjsharp.util;
 using br.com.prinodor.pkix.x509.icpbrasil;
 
 namespace br.com.prinodor.sdk.certificate

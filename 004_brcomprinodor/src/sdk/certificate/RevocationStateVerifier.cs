@@ -6,7 +6,6 @@ using br.com.prinodor.sdk.crl;
 using br.com.prinodor.pkix.x509;
 using br.com.prinodor.pkix.x509.extns;
 using br.com.prinodor.pkix.x509.imp;
-using br.com.prinodor.ocsp;
 
 namespace br.com.prinodor.sdk.certificate
 {

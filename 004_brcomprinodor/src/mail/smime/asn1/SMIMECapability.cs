@@ -4,7 +4,6 @@ namespace br.com.prinodor.mail.smime.asn1
 	
 	using br.com.prinodor.asn1;
 	using global::com.ms.vjsharp.cor;
-	using br.com.prinodor.core;
 	///<remarks> Classe mapeando / generada por ASN1BuilderJ.
 	/// <p>
 	/// Ela é um mapeamento java de:<br>
@@ -237,7 +236,7 @@ namespace br.com.prinodor.mail.smime.asn1
 		}
 		
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(SecureMimeMessageV3Visitor visitor)
+		public virtual void  accept(SecureMimeMessageV3Visitor visitor)
 		{
 			visitor.visit(this);
 		}

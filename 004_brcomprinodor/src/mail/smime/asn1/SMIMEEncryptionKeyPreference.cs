@@ -173,7 +173,7 @@ namespace br.com.prinodor.mail.smime.asn1
 		
 		
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(SecureMimeMessageV3Visitor visitor)
+		public virtual void  accept(SecureMimeMessageV3Visitor visitor)
 		{
 			visitor.visit(this);
 		}

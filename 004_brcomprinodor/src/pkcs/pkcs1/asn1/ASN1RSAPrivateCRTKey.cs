@@ -628,7 +628,7 @@ namespace br.com.prinodor.pkcs.pkcs1.asn1
 		/// Double dispatch: the visitor's visit overload for this type is chosen at compile time.
 		/// </summary>
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(PKCS1Visitor visitor)
+		public virtual void  accept(PKCS1Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -8,32 +8,32 @@ using __VisitorException=br.com.prinodor.asn1.VisitorException;
 /// Default PKCS1Visitor with every visit method empty; subclasses override only the structures they
 /// care about.
 /// </summary>
-[com.ms.vjsharp.cor.JavaInterfaces(@"1;br/com/prinodor/pkcs/pkcs1/asn1/PKCS1Visitor;")]
+[global::com.ms.vjsharp.cor.JavaInterfaces(@"1;br/com/prinodor/pkcs/pkcs1/asn1/PKCS1Visitor;")]
 public class PKCS1AbstractVisitor : br.com.prinodor.pkcs.pkcs1.asn1.PKCS1Visitor{
     /// <summary>
     /// Does nothing by default; override to inspect the OAEP parameters.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
     public virtual void visit(br.com.prinodor.pkcs.pkcs1.asn1.RSAESOAEPParams @object)
     {
     }
 
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
     public virtual void visit(br.com.prinodor.pkcs.pkcs1.asn1.DigestInfo @object)
     {
     }
 
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
     public virtual void visit(br.com.prinodor.pkcs.pkcs1.asn1.ASN1RSAPublicKey @object)
     {
     }
 
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
     public virtual void visit(br.com.prinodor.pkcs.pkcs1.asn1.ASN1RSAPrivateCRTKey @object)
     {
     }
 
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
     public virtual void visit(br.com.prinodor.pkcs.pkcs1.asn1.ASN1RSAPrivateKey @object)
     {
     }
@@ -45,8 +45,8 @@ public class PKCS1AbstractVisitor : br.com.prinodor.pkcs.pkcs1.asn1.PKCS1Visitor
     {
     }
 
-    [com.ms.vjsharp.cor.JavaFlags(0x408004)]
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
+    [global::com.ms.vjsharp.cor.JavaFlags(0x408004)]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
     public virtual object MemberwiseClone()
     {
         // The Java clone check runs before the runtime shallow copy.
@@ -54,7 +54,7 @@ public class PKCS1AbstractVisitor : br.com.prinodor.pkcs.pkcs1.asn1.PKCS1Visitor
         return base.MemberwiseClone();
     }
 
-    [com.ms.vjsharp.cor.JavaFlags(0x408001)]
+    [global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
     public override string ToString()
     {
         return vjcor.ObjectImpl.jloToString(this);

@@ -4,7 +4,6 @@ using br.com.prinodor.math;
 using br.com.prinodor.pkix.x509.exp.asn1;
 using com.ms.vjsharp.lang;
 using com.ms.vjsharp.cor;
-using com.ms.vjsharp.util;
 using java.lang;
 using br.com.prinodor.pkcs.pkcs10.asn1;
 namespace br.com.prinodor.pkcs.pkcs10.asn1
@@ -342,7 +341,7 @@ namespace br.com.prinodor.pkcs.pkcs10.asn1
 		/// </summary>
 		/// <param name="visitor">Visitor</param>
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(PKCS10Visitor visitor)
+		public virtual void  accept(PKCS10Visitor visitor)
 		{
 			// Double dispatch: the overload chosen is the one for CertificationRequestInfo, so
 			// subclasses reach the same visit method unless they override accept.

@@ -8,9 +8,9 @@ using ASN1Object=br.com.prinodor.asn1.ASN1Object;
 /// Default PKCS10Visitor: a request visit descends into its request info, and the info visit does
 /// nothing.
 /// </summary>
-[com.ms.vjsharp.cor.JavaInterfaces(@"1;br/com/prinodor/pkcs/pkcs10/asn1/PKCS10Visitor;")]
+[global::com.ms.vjsharp.cor.JavaInterfaces(@"1;br/com/prinodor/pkcs/pkcs10/asn1/PKCS10Visitor;")]
 public class PKCS10AbstractVisitor : br.com.prinodor.pkcs.pkcs10.asn1.PKCS10Visitor{
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
     public virtual void visit(br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequest @object)
     {
         // Walks into the inner info so subclasses that override only the info visit still get
@@ -18,7 +18,7 @@ public class PKCS10AbstractVisitor : br.com.prinodor.pkcs.pkcs10.asn1.PKCS10Visi
         @object.getCertificationRequestInfo().accept(this);
     }
 
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/asn1/VisitorException;")]
     public virtual void visit(br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequestInfo @object)
     {
     }
@@ -27,18 +27,18 @@ public class PKCS10AbstractVisitor : br.com.prinodor.pkcs.pkcs10.asn1.PKCS10Visi
     {
     }
 
-    [com.ms.vjsharp.cor.JavaFlags(0x408004)]
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
+    [global::com.ms.vjsharp.cor.JavaFlags(0x408004)]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
     public virtual object MemberwiseClone()
     {
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
     }
 
-    [com.ms.vjsharp.cor.JavaFlags(0x408001)]
+    [global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
     public override string ToString()
     {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 
 }

@@ -10,24 +10,24 @@ using __RuntimeException=java.lang.RuntimeException;
 /// Base calculator for which every key kind is unsupported; subclasses override only the cases they
 /// can size.
 /// </summary>
-[com.ms.vjsharp.cor.JavaInterfaces(@"1;br/com/prinodor/pkcs/pkcs11/jcryptoki/AlgorithmBlockSizeCalculator;")]
+[global::com.ms.vjsharp.cor.JavaInterfaces(@"1;br/com/prinodor/pkcs/pkcs11/jcryptoki/AlgorithmBlockSizeCalculator;")]
 public class AbstractAlgorithmBlockSizeCalculator : br.com.prinodor.pkcs.pkcs11.jcryptoki.AlgorithmBlockSizeCalculator{
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-    public virtual int getBlockSize(br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType type, br.com.prinodor.pkcs.pkcs11.jcryptoki.PrivateKeyObject privateKey)
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+    public virtual int getBlockSize(br.com.prinodor.pkcs.pkcs11.MechanismType type, br.com.prinodor.pkcs.pkcs11.jcryptoki.PrivateKeyObject privateKey)
     {
         // The message names the concrete class, the mechanism type and the key kind so the failing
         // case can be found.
         throw new br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiException(vjcor.ObjectImpl.getClass(this).getName()+@": Cannot calculate block size for type="+type+@", "+@"private key");
     }
 
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-    public virtual int getBlockSize(br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType type, br.com.prinodor.pkcs.pkcs11.jcryptoki.PublicKeyObject publicKeyObject)
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+    public virtual int getBlockSize(br.com.prinodor.pkcs.pkcs11.MechanismType type, br.com.prinodor.pkcs.pkcs11.jcryptoki.PublicKeyObject publicKeyObject)
     {
         throw new br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiException(vjcor.ObjectImpl.getClass(this).getName()+@": Cannot calculate block size for type="+type+@", "+@"public key");
     }
 
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-    public virtual int getBlockSize(br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType type, br.com.prinodor.pkcs.pkcs11.jcryptoki.SecretKeyObject secretKeyObject)
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+    public virtual int getBlockSize(br.com.prinodor.pkcs.pkcs11.MechanismType type, br.com.prinodor.pkcs.pkcs11.jcryptoki.SecretKeyObject secretKeyObject)
     {
         throw new br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiException(vjcor.ObjectImpl.getClass(this).getName()+@": Cannot calculate block size for type="+type+@", "+@"secret key");
     }
@@ -36,15 +36,15 @@ public class AbstractAlgorithmBlockSizeCalculator : br.com.prinodor.pkcs.pkcs11.
     {
     }
 
-    [com.ms.vjsharp.cor.JavaFlags(0x408004)]
-    [com.ms.vjsharp.cor.JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
+    [global::com.ms.vjsharp.cor.JavaFlags(0x408004)]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
     public virtual object MemberwiseClone()
     {
         vjcor.ObjectImpl.clone(this);
         return base.MemberwiseClone();
     }
 
-    [com.ms.vjsharp.cor.JavaFlags(0x408001)]
+    [global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
     public override string ToString()
     {
         return vjcor.ObjectImpl.jloToString(this);

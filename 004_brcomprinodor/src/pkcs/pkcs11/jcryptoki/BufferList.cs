@@ -1,7 +1,6 @@
 namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 {
 	
-	using Base64 = org.apache.ws.commons.util.Base64;
 	/// <summary>
 	/// FIFO of byte chunks that lets produced output be handed out across several reads. bufSize
 	/// always equals the unread bytes summed over all chunks.

@@ -24,8 +24,8 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         private void findOutObjectClass() {
             // CLASS must come back as a java.lang.Long, because the cast below assumes it.
-            TemplateAttribute attr = getAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType.CLASS);
-            this.cls = new br.com.prinodor.pkcs.pkcs11.jcryptoki.ObjectClass(((java.lang.Long)attr.getValue()).longValue());
+            TemplateAttribute attr = getAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType.CLASS);
+            this.cls = new br.com.prinodor.pkcs.pkcs11.ObjectClass(((java.lang.Long)attr.getValue()).longValue());
         }
         public virtual br.com.prinodor.pkcs.pkcs11.jcryptoki.Handle getHandle() {
             return this.handle;
@@ -33,23 +33,23 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
         public virtual br.com.prinodor.pkcs.pkcs11.jcryptoki.Token getToken() {
             return this.token;
         }
-        public virtual br.com.prinodor.pkcs.pkcs11.jcryptoki.ObjectClass getObjectClass() {
+        public virtual br.com.prinodor.pkcs.pkcs11.ObjectClass getObjectClass() {
             return this.cls;
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual void setAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type, object value) {
+        public virtual void setAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType type, object value) {
             this.setAttribute(new TemplateAttribute(type, value));
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual void setAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute attr) {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute[] template2 = {
+        public virtual void setAttribute(br.com.prinodor.pkcs.pkcs11.TemplateAttribute attr) {
+            br.com.prinodor.pkcs.pkcs11.TemplateAttribute[] template2 = {
                 attr
             };
             this.setAttributes(template2);
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual void setAttributes(TemplateAttribute[] attrs) {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiFunctions cf = this.getFunctions();
+            br.com.prinodor.pkcs.pkcs11.CryptokiFunctions cf = this.getFunctions();
             br.com.prinodor.pkcs.pkcs11.jcryptoki.Session Session = this.token.openSession(true);
             if (Session == null) {
                 throw new br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiException("could not open readwrite session for update");
@@ -62,7 +62,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             }
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual bool getBooleanAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type, bool defaultValue) {
+        public virtual bool getBooleanAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType type, bool defaultValue) {
             java.lang.Boolean value = this.getBooleanAttribute(type);
             if (value == null) {
                 return defaultValue;
@@ -71,8 +71,8 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             }
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual java.lang.Boolean getBooleanAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type) {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute attr = this.getAttribute(type);
+        public virtual java.lang.Boolean getBooleanAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType type) {
+            br.com.prinodor.pkcs.pkcs11.TemplateAttribute attr = this.getAttribute(type);
             object value = attr.getValue();
             if ((attr == null) || !(value is java.lang.Boolean)) {
                 return null;
@@ -81,8 +81,8 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             }
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual java.lang.Long getLongAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type) {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute attr = this.getAttribute(type);
+        public virtual java.lang.Long getLongAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType type) {
+            br.com.prinodor.pkcs.pkcs11.TemplateAttribute attr = this.getAttribute(type);
             object value = attr.getValue();
             if ((attr == null) || !(value is java.lang.Long)) {
                 return null;
@@ -91,8 +91,8 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             }
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual br.com.prinodor.math.BigInteger getBigIntegerAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type) {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute attr = this.getAttribute(type);
+        public virtual br.com.prinodor.math.BigInteger getBigIntegerAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType type) {
+            br.com.prinodor.pkcs.pkcs11.TemplateAttribute attr = this.getAttribute(type);
             object value = attr.getValue();
             if ((attr == null) || !(value is br.com.prinodor.math.BigInteger)) {
                 return null;
@@ -101,8 +101,8 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             }
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual sbyte[] getByteArrayAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type) {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute attr = this.getAttribute(type);
+        public virtual sbyte[] getByteArrayAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType type) {
+            br.com.prinodor.pkcs.pkcs11.TemplateAttribute attr = this.getAttribute(type);
             if (attr == null) {
                 return null;
             } else {
@@ -110,8 +110,8 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             }
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual string getStringAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type) {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute attr = this.getAttribute(type);
+        public virtual string getStringAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType type) {
+            br.com.prinodor.pkcs.pkcs11.TemplateAttribute attr = this.getAttribute(type);
             object value = attr.getValue();
             if ((attr == null) || !(value is string)) {
                 return null;
@@ -120,8 +120,8 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             }
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual java.util.Date getDateAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type) {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute attr = this.getAttribute(type);
+        public virtual java.util.Date getDateAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType type) {
+            br.com.prinodor.pkcs.pkcs11.TemplateAttribute attr = this.getAttribute(type);
             object value = attr.getValue();
             if ((attr == null) || !(value is java.util.Date)) {
                 return null;
@@ -130,8 +130,8 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             }
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual java.security.Principal getPrincipalAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type) {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute attr = this.getAttribute(type);
+        public virtual java.security.Principal getPrincipalAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType type) {
+            br.com.prinodor.pkcs.pkcs11.TemplateAttribute attr = this.getAttribute(type);
             object value = attr.getValue();
             if ((attr == null) || !(value is java.security.Principal)) {
                 return null;
@@ -140,7 +140,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             }
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual java.security.cert.X509Certificate getX509CertificateAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type) {
+        public virtual java.security.cert.X509Certificate getX509CertificateAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType type) {
             sbyte[] certValue = this.getByteArrayAttribute(type);
             if (certValue == null) {
                 return null;
@@ -153,7 +153,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             }
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual object getAttributeValue(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type) {
+        public virtual object getAttributeValue(br.com.prinodor.pkcs.pkcs11.AttributeType type) {
             TemplateAttribute attr = this.getAttribute(type);
             if (attr != null) {
                 return attr.getValue();
@@ -162,18 +162,18 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             }
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute getAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type) {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiFunctions cf = this.getFunctions();
+        public virtual br.com.prinodor.pkcs.pkcs11.TemplateAttribute getAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType type) {
+            br.com.prinodor.pkcs.pkcs11.CryptokiFunctions cf = this.getFunctions();
             br.com.prinodor.pkcs.pkcs11.jcryptoki.Session Session = this.token.openSession(false);
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute[] tpl = {
-                new br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute(type, new sbyte[0])
+            br.com.prinodor.pkcs.pkcs11.TemplateAttribute[] tpl = {
+                new br.com.prinodor.pkcs.pkcs11.TemplateAttribute(type, new sbyte[0])
             };
             br.com.prinodor.pkcs.pkcs11.jcryptoki.ReturnValue rv = cf.getAttributeValue(Session.getHandle(), this.handle, tpl);
             if (rv.getValue() != 0L) {
                 // Return code 18 yields an attribute with a null value instead of an exception, so
                 // callers must check getValue.
                 if (rv.getValue() == 18L) {
-                    return new br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute(type, null);
+                    return new br.com.prinodor.pkcs.pkcs11.TemplateAttribute(type, null);
                 }
                 throw new br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiException(rv);
             }
@@ -184,8 +184,8 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttributeMap retVal = new br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttributeMap();
             java.util.Iterator it = types.iterator();
             while (it.hasNext()) {
-                br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType type = (br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType)it.next();
-                br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttribute attr;
+                br.com.prinodor.pkcs.pkcs11.AttributeType type = (br.com.prinodor.pkcs.pkcs11.AttributeType)it.next();
+                br.com.prinodor.pkcs.pkcs11.TemplateAttribute attr;
                 try {
                     attr = this.getAttribute(type);
                 } catch (br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiException e) {
@@ -210,7 +210,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
         public override string ToString() {
             return new java.lang.StringBuffer().append("[CryptokiObject class:").append((object)this.getObjectClass()).append(" handle:").append((object)this.handle).append(" token:").append((object)this.token).append("]").ToString();
         }
-        public virtual br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiFunctions getFunctions() {
+        public virtual br.com.prinodor.pkcs.pkcs11.CryptokiFunctions getFunctions() {
             return this.token.getFunctions();
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]

@@ -8,7 +8,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
     /// </summary>
     public class DSADomainParametersObject : DomainParametersObject
     {
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public DSADomainParametersObject(Token token, Handle handle) : 
                 base(token, handle)
         {

@@ -8,10 +8,10 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
     /// The attribute declares DSAPrivateKey to the J# runtime, so this token key can be passed
     /// where Java code expects that interface.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaInterfaces("1;java/security/interfaces/DSAPrivateKey;")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;java/security/interfaces/DSAPrivateKey;")]
     public class DSAPrivateKeyObject : PrivateKeyObject, DSAPrivateKey
     {
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public DSAPrivateKeyObject(Session session, Handle handle) : 
                 base(session, handle)
         {

@@ -8,10 +8,10 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
     /// The attribute declares DSAPublicKey to the J# runtime, so this token key can be passed where
     /// Java code expects that interface.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaInterfaces("1;java/security/interfaces/DSAPublicKey;")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;java/security/interfaces/DSAPublicKey;")]
     public class DSAPublicKeyObject : PublicKeyObject, DSAPublicKey
     {
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public DSAPublicKeyObject(Session session, Handle handle) : 
                 base(session, handle)
         {

@@ -6,7 +6,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
     /// </summary>
     public class Data : StorageObject
     {               
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public Data(Token token, Handle handle) : 
                 base(token, handle)
         {

@@ -2,7 +2,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 {
     public class DataObject : StorageObject
     {
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public DataObject(Token token, Handle handle) : 
                 base(token, handle)
         {
@@ -12,32 +12,32 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
         /// The application attribute is read from the token as a string. Token failures come back
         /// as CryptokiException.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual string getApplication()
         {
             return getStringAttribute(AttributeType.APPLICATION);
         }
         
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual void  setApplication(string application)
         {
             setAttribute(AttributeType.APPLICATION, application);
         }
         
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual string getTypeOID()
         {
             // The type identifier is kept under the OBJECT_ID attribute.
             return getStringAttribute(AttributeType.OBJECT_ID);
         }
         
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual void  setTypeOID(string typeOID)
         {
             setAttribute(AttributeType.OBJECT_ID, typeOID);
         }
 
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual sbyte[] getValue()
         {
             sbyte[] value = null;
@@ -49,7 +49,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
             return value;
         }
 
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual void setValue(sbyte[] value)
         {
             // Writes the whole array to VALUE. There is no offset or length form of this method.

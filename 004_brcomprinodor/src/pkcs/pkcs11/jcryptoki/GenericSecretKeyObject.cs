@@ -2,7 +2,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 {
     using javax.crypto;
     
-    [com.ms.vjsharp.cor.JavaInterfaces("1;javax/crypto/SecretKey;")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;javax/crypto/SecretKey;")]
     public class GenericSecretKeyObject : KeyObject, SecretKey
     {
         /// <summary>
@@ -11,7 +11,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
         /// </summary>
         private string algorithm;
         
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public GenericSecretKeyObject(Session session, Handle handle) : 
                 base(session, handle)
         {

@@ -19,7 +19,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             return this.session;
         }
         private void findOutKeyType() {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.ObjectClass cls = this.getObjectClass();
+            br.com.prinodor.pkcs.pkcs11.ObjectClass cls = this.getObjectClass();
             // Class codes map as 3 to PRIVATE, 2 to PUBLIC and 4 to SECRET.
             switch ((int)cls.getClassCode()) {
             case 3:
@@ -42,7 +42,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         private void findOutKeyAlgorithm() {
-            java.lang.Long attr = this.getLongAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType.KEY_TYPE);
+            java.lang.Long attr = this.getLongAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType.KEY_TYPE);
             // A key with no KEY_TYPE cannot be built. Construction fails with the handle and token
             // in the message.
             if (attr == null) {
@@ -59,7 +59,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual sbyte[] getIdentifier() {
-            return this.getByteArrayAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType.ID);
+            return this.getByteArrayAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType.ID);
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual void setIdentifier(sbyte[] id) {
@@ -67,7 +67,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual java.util.Date getStartDate() {
-            return this.getDateAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType.START_DATE);
+            return this.getDateAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType.START_DATE);
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual void setStartDate(java.util.Date date) {
@@ -75,7 +75,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual java.util.Date getEndDate() {
-            return this.getDateAttribute(br.com.prinodor.pkcs.pkcs11.jcryptoki.AttributeType.END_DATE);
+            return this.getDateAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType.END_DATE);
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
         public virtual void setEndDate(java.util.Date date) {
@@ -94,7 +94,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             return this.getBooleanAttribute(AttributeType.LOCAL);
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType getGeneratingMechanism() {
+        public virtual br.com.prinodor.pkcs.pkcs11.MechanismType getGeneratingMechanism() {
             java.lang.Long value = this.getLongAttribute(AttributeType.KEY_GEN_MECHANISM);
             if (value == null) {
                 return null;

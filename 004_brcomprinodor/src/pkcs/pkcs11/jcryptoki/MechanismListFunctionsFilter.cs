@@ -24,7 +24,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             // the token's original order is lost.
             java.util.Set mechs = new java.util.HashSet(br.com.prinodor.misc.Arrays.asList(tkMechanismsResult.getMechanisms()));
             mechs.retainAll(mechMask);
-            MechanismType[] res = (MechanismType[])mechs.toArray(new br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType[0]);
+            MechanismType[] res = (MechanismType[])mechs.toArray(new br.com.prinodor.pkcs.pkcs11.MechanismType[0]);
             return new br.com.prinodor.pkcs.pkcs11.jcryptoki.GetMechanismListResult(res, tkMechanismsResult.getResult());
         }
     }

@@ -7,7 +7,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
     /// </summary>
     public class MechanismSet {
         private java.util.Set mechanisms;
-        public MechanismSet(br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType[] mecs) {
+        public MechanismSet(br.com.prinodor.pkcs.pkcs11.MechanismType[] mecs) {
             this.mechanisms = new java.util.HashSet();
             for (int i = 0; i < mecs.Length; i++) {
                 addMechanism(mecs[i]);
@@ -16,14 +16,14 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
         public MechanismSet() {
             this.mechanisms = new java.util.HashSet();
         }
-        public virtual bool hasMechanism(br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType mechanism) {
+        public virtual bool hasMechanism(br.com.prinodor.pkcs.pkcs11.MechanismType mechanism) {
             return this.mechanisms.contains(mechanism);
         }
-        public virtual void addMechanism(br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType mechanism) {
+        public virtual void addMechanism(br.com.prinodor.pkcs.pkcs11.MechanismType mechanism) {
             // Adding a mechanism that is already present has no effect.
             this.mechanisms.add(mechanism);
         }
-        public virtual void removeMechanism(br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType mechanism) {
+        public virtual void removeMechanism(br.com.prinodor.pkcs.pkcs11.MechanismType mechanism) {
             this.mechanisms.remove(mechanism);
         }
         public virtual void clear() {
@@ -32,7 +32,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
         public virtual int size() {
             return this.mechanisms.size();
         }
-        public virtual br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType[] getMechanism() {
+        public virtual br.com.prinodor.pkcs.pkcs11.MechanismType[] getMechanism() {
             // The array is sized to the current count, so toArray fills it in place.
             MechanismType[] retVal = new MechanismType[mechanisms.size()];
             this.mechanisms.toArray((object[])retVal);

@@ -11,7 +11,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
     public class Session
     {
 
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(Session));
         private readonly bool readwrite;
         private readonly Token token;
         private readonly SessionHandle handle;

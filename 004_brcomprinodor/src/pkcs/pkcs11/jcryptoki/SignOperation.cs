@@ -11,7 +11,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
     public class SignOperation
     {
 
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(SignOperation));
         public const int MODE_SIGN = 0;
 
         public const int MODE_VERIFY = 1;

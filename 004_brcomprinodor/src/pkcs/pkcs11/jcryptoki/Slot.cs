@@ -10,7 +10,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
     {
 
 
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(Slot));
 
         private readonly Cryptoki lib;
 

@@ -7,7 +7,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
     public partial class SlotEventDispatcher : java.lang.Runnable
     {
 
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(SlotEventDispatcher));
 
         // SlotEventListeners
         private java.util.List listeners;

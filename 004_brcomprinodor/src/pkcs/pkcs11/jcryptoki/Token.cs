@@ -14,7 +14,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
     /// </summary>
     public class Token
     {
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(Token));
         private static java.util.Hashtable keySessions = new java.util.Hashtable();
         private static ReferenceQueue queue = new ReferenceQueue();
         private static InheritableThreadLocal curToken = new TokenStackThreadLocal();

@@ -8,6 +8,6 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
     public class DateHelper
     {
         private const int UTC = 0;
-        private static readonly Logger log;
+        private static readonly Logger log = org.apache.log4j.Logger.getLogger(typeof(DateHelper));
     }
 }

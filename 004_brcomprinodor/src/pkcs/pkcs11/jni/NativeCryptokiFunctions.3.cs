@@ -227,7 +227,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
         /// because the native layer reads each value as raw bytes.
         /// </summary>
         public virtual br.com.prinodor.pkcs.pkcs11.GenerateKeyResult generateKey(br.com.prinodor.pkcs.pkcs11.SessionHandle session, br.com.prinodor.pkcs.pkcs11.MechanismType mechanism, sbyte[] @params, br.com.prinodor.pkcs.pkcs11.TemplateAttribute[] template) {
-            br.com.prinodor.pkcs.pkcs11.jni.AttributeFilter f = new br.com.prinodor.pkcs.pkcs11.jni.AttributeFilter(this.getLocalEncoder());
+            br.com.prinodor.pkcs.pkcs11.AttributeFilter f = new br.com.prinodor.pkcs.pkcs11.AttributeFilter(this.getLocalEncoder());
             f.filterToByteArray(template);
             return this.generateKeyNative(session, mechanism, @params, template);
         }
@@ -279,7 +279,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
         /// one.
         /// </summary>
         public virtual br.com.prinodor.pkcs.pkcs11.GenerateKeyPairResult generateKeyPair(br.com.prinodor.pkcs.pkcs11.SessionHandle session, br.com.prinodor.pkcs.pkcs11.MechanismType mechanism, sbyte[] @params, br.com.prinodor.pkcs.pkcs11.TemplateAttribute[] publicKeyTemplate, br.com.prinodor.pkcs.pkcs11.TemplateAttribute[] privateKeyTemplate) {
-            br.com.prinodor.pkcs.pkcs11.jni.AttributeFilter f = new br.com.prinodor.pkcs.pkcs11.jni.AttributeFilter(this.getLocalEncoder());
+            br.com.prinodor.pkcs.pkcs11.AttributeFilter f = new br.com.prinodor.pkcs.pkcs11.AttributeFilter(this.getLocalEncoder());
             f.filterToByteArray(publicKeyTemplate);
             f.filterToByteArray(privateKeyTemplate);
             return this.generateKeyPairNative(session, mechanism, @params, publicKeyTemplate, privateKeyTemplate);
@@ -360,7 +360,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
         /// byte values.
         /// </summary>
         public virtual br.com.prinodor.pkcs.pkcs11.GenerateKeyResult unwrapKey(br.com.prinodor.pkcs.pkcs11.SessionHandle session, br.com.prinodor.pkcs.pkcs11.MechanismType mechanism, sbyte[] @params, br.com.prinodor.pkcs.pkcs11.Handle unwrappingKey, sbyte[] wrappedKey, br.com.prinodor.pkcs.pkcs11.TemplateAttribute[] template) {
-            br.com.prinodor.pkcs.pkcs11.jni.AttributeFilter f = new br.com.prinodor.pkcs.pkcs11.jni.AttributeFilter(this.getLocalEncoder());
+            br.com.prinodor.pkcs.pkcs11.AttributeFilter f = new br.com.prinodor.pkcs.pkcs11.AttributeFilter(this.getLocalEncoder());
             f.filterToByteArray(template);
             return this.unwrapKeyNative(session, mechanism, @params, unwrappingKey, wrappedKey, template);
         }
@@ -375,7 +375,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
         /// raw byte values.
         /// </summary>
         public virtual br.com.prinodor.pkcs.pkcs11.GenerateKeyResult deriveKey(br.com.prinodor.pkcs.pkcs11.SessionHandle session, br.com.prinodor.pkcs.pkcs11.MechanismType mechanism, sbyte[] @params, br.com.prinodor.pkcs.pkcs11.Handle baseKey, br.com.prinodor.pkcs.pkcs11.TemplateAttribute[] template) {
-            br.com.prinodor.pkcs.pkcs11.jni.AttributeFilter f = new br.com.prinodor.pkcs.pkcs11.jni.AttributeFilter(this.getLocalEncoder());
+            br.com.prinodor.pkcs.pkcs11.AttributeFilter f = new br.com.prinodor.pkcs.pkcs11.AttributeFilter(this.getLocalEncoder());
             f.filterToByteArray(template);
             return this.deriveKeyNative(session, mechanism, @params, baseKey, template);
         }

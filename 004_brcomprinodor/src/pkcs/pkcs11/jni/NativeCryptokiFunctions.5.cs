@@ -278,7 +278,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
                 // This accepts either a native pointer, which is read back into a new helper
                 // through ptrToStruct, or an existing helper object. The outer instance passed is
                 // null, so the result has no link to a NativeCryptokiFunctions.
-                NativeCryptokiFunctions.GetMechanismListRV javaStruct = new NativeCryptokiFunctions.GetMechanismListRV( ( NativeCryptokiFunctions ) null, _obj is IntPtr ? ( NativeCryptokiFunctions.GetMechanismListRV.GetMechanismListRVHelper ) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct( java.lang.Class.FromType( typeof( NativeCryptokiFunctions.GetMechanismListRV ) ), ( (IntPtr) _obj ) ) : ( NativeCryptokiFunctions.GetMechanismListRV.GetMechanismListRVHelper ) _obj );
+                NativeCryptokiFunctions.GetMechanismListRV javaStruct = new NativeCryptokiFunctions.GetMechanismListRV( ( NativeCryptokiFunctions ) null, _obj is IntPtr ? ( NativeCryptokiFunctions.GetMechanismListRV.GetMechanismListRVHelper ) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct( java.lang.Class.FromType( typeof( NativeCryptokiFunctions.GetMechanismListRV ) ), ( (IntPtr) _obj ) ) : ( NativeCryptokiFunctions.GetMechanismListRV.GetMechanismListRVHelper ) _obj );
                 // Without this step the public fields would keep their defaults, because the
                 // private constructor sets only the helper.
                 javaStruct.copyToJavaStruct( javaStruct._helper_struct );

@@ -24,9 +24,9 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, JavaFlags(0x8082)]
             private int _status_field;
             [NonSerialized, EditorBrowsable(EditorBrowsableState.Never), JavaFlags(0x8082)]
-            private System.IntPtr _addr_of_struct_fld;
+            private global::System.IntPtr _addr_of_struct_fld;
             [JavaFlags(0x8082), NonSerialized, EditorBrowsable(EditorBrowsableState.Never)]
-            private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
+            private global::System.Runtime.InteropServices.GCHandle _gc_handle_fld;
             [JavaFlags(0)]
             public long returnValue;
             [JavaFlags(2)]
@@ -88,20 +88,20 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             }
 
             [EditorBrowsable(EditorBrowsableState.Never), JavaFlags(0x8001)]
-            public virtual System.IntPtr getAddr()
+            public virtual global::System.IntPtr getAddr()
             {
                 // The pin is taken on the first call only and reused afterwards, so every later
                 // call returns the same address; the handle is never freed in this class, so the
                 // helper stays pinned for the life of this holder.
-                if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
+                if (_addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
                 {
-                    _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
+                    _gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
                     _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
                 }
                 // Runs on every call, even after the first pin, so the native side always sees the
                 // helper's current managed values; fDeleteOld is false because the target is the
                 // helper's own pinned memory, not a separately allocated block.
-                System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
+                global::System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
                 return _addr_of_struct_fld;
             }
 
@@ -139,7 +139,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
                 // The argument is either a raw native address, which is read back into a fresh
                 // helper, or an already built helper used as is; any other type makes the cast
                 // throw.
-                LogoutRV rv = new LogoutRV(null, (LogoutRVHelper)((_obj is System.IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LogoutRVHelper)), (System.IntPtr) _obj) : _obj));
+                LogoutRV rv = new LogoutRV(null, (LogoutRVHelper)((_obj is global::System.IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LogoutRVHelper)), (global::System.IntPtr) _obj) : _obj));
                 // The private constructor only stores the helper, so this call is what fills the
                 // public fields from it; a holder built here has no outer instance.
                 rv.copyToJavaStruct(rv._helper_struct);
@@ -187,9 +187,9 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             [NonSerialized, JavaFlags(0x8082), EditorBrowsable(EditorBrowsableState.Never)]
             private int _status_field;
             [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, JavaFlags(0x8082)]
-            private System.IntPtr _addr_of_struct_fld;
+            private global::System.IntPtr _addr_of_struct_fld;
             [NonSerialized, EditorBrowsable(EditorBrowsableState.Never), JavaFlags(0x8082)]
-            private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
+            private global::System.Runtime.InteropServices.GCHandle _gc_handle_fld;
             [JavaFlags(0)]
             public long returnValue;
             [JavaFlags(2)]
@@ -244,18 +244,18 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             }
 
             [JavaFlags(0x8001), EditorBrowsable(EditorBrowsableState.Never)]
-            public virtual System.IntPtr getAddr()
+            public virtual global::System.IntPtr getAddr()
             {
                 // First call pins the helper and caches its address; later calls reuse that pin
                 // and address.
-                if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
+                if (_addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
                 {
-                    _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
+                    _gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
                     _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
                 }
                 // Refreshes the pinned memory with the helper's current values before each native
                 // use.
-                System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
+                global::System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
                 return _addr_of_struct_fld;
             }
 
@@ -287,7 +287,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             public static object toJavaStruct(object _obj)
             {
                 // Accepts a native address or a ready helper; other types fail at the cast.
-                LoginRV rv = new LoginRV(null, (LoginRVHelper)((_obj is System.IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LoginRVHelper)), (System.IntPtr) _obj) : _obj));
+                LoginRV rv = new LoginRV(null, (LoginRVHelper)((_obj is global::System.IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LoginRVHelper)), (global::System.IntPtr) _obj) : _obj));
                 rv.copyToJavaStruct(rv._helper_struct);
                 return rv;
             }
@@ -356,9 +356,9 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             [NonSerialized, EditorBrowsable(EditorBrowsableState.Never), JavaFlags(0x8082)]
             private int _status_field;
             [JavaFlags(0x8082), NonSerialized, EditorBrowsable(EditorBrowsableState.Never)]
-            private System.IntPtr _addr_of_struct_fld;
+            private global::System.IntPtr _addr_of_struct_fld;
             [JavaFlags(0x8082), EditorBrowsable(EditorBrowsableState.Never), NonSerialized]
-            private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
+            private global::System.Runtime.InteropServices.GCHandle _gc_handle_fld;
             [JavaFlags(0)]
             public bool flagsRwSession;
             [JavaFlags(0)]
@@ -436,18 +436,18 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             }
 
             [EditorBrowsable(EditorBrowsableState.Never), JavaFlags(0x8001)]
-            public virtual System.IntPtr getAddr()
+            public virtual global::System.IntPtr getAddr()
             {
-                if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
+                if (_addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
                 {
                     // The first call pins the helper and caches its address, and later calls reuse
                     // them; the same address is handed out each time.
-                    _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
+                    _gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
                     _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
                 }
                 // Rewrites the pinned memory from the helper on every call, so the native side
                 // sees the current values.
-                System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
+                global::System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
                 return _addr_of_struct_fld;
             }
 
@@ -488,7 +488,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             {
                 // The private constructor leaves the public fields at their defaults until the
                 // copy on the next line fills them.
-                GetSessionInfoResultRV rv = new GetSessionInfoResultRV(null, (GetSessionInfoResultRVHelper)((_obj is System.IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(GetSessionInfoResultRVHelper)), (System.IntPtr) _obj) : _obj));
+                GetSessionInfoResultRV rv = new GetSessionInfoResultRV(null, (GetSessionInfoResultRVHelper)((_obj is global::System.IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(GetSessionInfoResultRVHelper)), (global::System.IntPtr) _obj) : _obj));
                 rv.copyToJavaStruct(rv._helper_struct);
                 return rv;
             }
@@ -540,9 +540,9 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             [NonSerialized, JavaFlags(0x8082), EditorBrowsable(EditorBrowsableState.Never)]
             private int _status_field;
             [NonSerialized, JavaFlags(0x8082), EditorBrowsable(EditorBrowsableState.Never)]
-            private System.IntPtr _addr_of_struct_fld;
+            private global::System.IntPtr _addr_of_struct_fld;
             [NonSerialized, JavaFlags(0x8082), EditorBrowsable(EditorBrowsableState.Never)]
-            private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
+            private global::System.Runtime.InteropServices.GCHandle _gc_handle_fld;
             [JavaFlags(0)]
             public long objectHandle;
             [JavaFlags(0)]

@@ -12,10 +12,10 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 	/// wcryptoki.dll e extraindo desse arquivo o resultado esperado por cada método
 	/// de CryptokiFunctions.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/pkcs/pkcs11/CryptokiFunctions;")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/pkcs/pkcs11/CryptokiFunctions;")]
 	public partial class NativeCryptokiFunctions : CryptokiFunctions
 	{
-		private static readonly org.apache.log4j.Logger cat;
+		private static readonly org.apache.log4j.Logger cat = org.apache.log4j.Logger.getLogger(typeof(NativeCryptokiFunctions));
 		private java.util.Set unsupportedFunctions;
 		private static java.text.SimpleDateFormat uctTimeParser;
 		private long functionsPtr;

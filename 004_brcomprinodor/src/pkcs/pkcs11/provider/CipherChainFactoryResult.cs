@@ -5,8 +5,6 @@ using java.security.spec;
 using java.security.interfaces;
 using br.com.prinodor.pkcs.pkcs11.jcryptoki;
 using br.com.prinodor.pkcs.pkcs11.provider.buffer;
-using br.com.prinodor.pkcs.pkcs11.jcryptoki.spec;
-using br.com.prinodor.pkcs.pkcs11.provider.key;
 
 
 namespace br.com.prinodor.pkcs.pkcs11.provider

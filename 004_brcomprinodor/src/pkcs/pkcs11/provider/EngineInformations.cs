@@ -12,7 +12,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
 	/// </summary>
 	public class EngineInformations
 	{
-		private static readonly org.apache.log4j.Logger cat;
+		private static readonly org.apache.log4j.Logger cat = org.apache.log4j.Logger.getLogger(typeof(EngineInformations));
 		private const System.String CBC_PAD_SUFFIX = "/CBC/PKCS";
 		private const System.String ECB_SUFFIX = "/ECB";
 		private const System.String TRIPLE_DES_ALG = "DESede";
@@ -157,7 +157,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
 		/// Overload for algorithms that have no extra aliases. It passes an empty array, never
 		/// null, because the alias array is read for its length below.
 		/// </summary>
-		private static java.util.List createSymmCiphers(System.String algName, br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType cbcPadMec, br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType cbcMec, br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType ecbMec, int bsize)
+		private static java.util.List createSymmCiphers(System.String algName, br.com.prinodor.pkcs.pkcs11.MechanismType cbcPadMec, br.com.prinodor.pkcs.pkcs11.MechanismType cbcMec, br.com.prinodor.pkcs.pkcs11.MechanismType ecbMec, int bsize)
 		{
 			System.String[] aliases;
 			aliases = new System.String[0];
@@ -167,7 +167,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
 		/// Returns zero, one or two cipher engines for one algorithm. Any of the three mechanisms
 		/// may be null, but at least one must be present for anything to be added.
 		/// </summary>
-		private static java.util.List createSymmCiphers(System.String algName, System.String[] aliases, br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType cbcPadMec, br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType cbcMec, br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType ecbMec, int bsize)
+		private static java.util.List createSymmCiphers(System.String algName, System.String[] aliases, br.com.prinodor.pkcs.pkcs11.MechanismType cbcPadMec, br.com.prinodor.pkcs.pkcs11.MechanismType cbcMec, br.com.prinodor.pkcs.pkcs11.MechanismType ecbMec, int bsize)
 		{
 			java.util.List list = new java.util.LinkedList();
 			java.util.List mecs = new java.util.LinkedList();
@@ -374,7 +374,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
 		/// <summary>
 		/// Each call builds its own strategy instance, so no two engines share one.
 		/// </summary>
-		private static PKCS11KeyGeneratorEngineInfo createKeyGeneratorEngine(System.String alg, br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismType mec, bool ignoreSize)
+		private static PKCS11KeyGeneratorEngineInfo createKeyGeneratorEngine(System.String alg, br.com.prinodor.pkcs.pkcs11.MechanismType mec, bool ignoreSize)
 		{
 			return new PKCS11KeyGeneratorEngineInfo(alg, new br.com.prinodor.pkcs.pkcs11.provider.strategies.DefaultKeyGeneratorStrategy(alg, mec, ignoreSize));
 		}

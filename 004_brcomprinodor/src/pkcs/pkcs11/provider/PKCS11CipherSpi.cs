@@ -8,7 +8,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
     /// </summary>
     public class PKCS11CipherSpi : br.com.prinodor.j128.provider.StructuredCipherSpi {
         
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(PKCS11CipherSpi));
         
         /// <summary>
         /// inputPos and outputPos count bytes fed in and handed out since the last cipher init;

@@ -5,7 +5,6 @@ using br.com.prinodor.j128.provider;
 using br.com.prinodor.pkcs.pkcs11.jcryptoki;
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;
-using com.ms.vjsharp.util;
 using java.security;
 using java.security.interfaces;
 using java.security.spec;

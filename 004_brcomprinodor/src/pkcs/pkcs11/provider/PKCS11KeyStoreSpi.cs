@@ -21,7 +21,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
     /// </summary>
     public class PKCS11KeyStoreSpi : j128.provider.StructuredKeyStoreSpi
     {
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(PKCS11KeyStoreSpi));
         private readonly TokenContext context; //our main key store context
         [global::com.ms.vjsharp.cor.JavaFlags(4)]
         public PKCS11KeyStoreSpi(TokenContext context) : base() => this.context = context;

@@ -7,7 +7,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
     public class PKCS11MessageDigestSpi : br.com.prinodor.j128.provider.StructuredMessageDigestSpi
     {
         new private static org.apache.log4j.Category cat;
-        new private readonly br.com.prinodor.pkcs.pkcs11.provider.MechanismType mec;
+        new private readonly br.com.prinodor.pkcs.pkcs11.MechanismType mec;
         new private readonly br.com.prinodor.pkcs.pkcs11.provider.TokenContext context;
         new private readonly int digestLen;
         new private br.com.prinodor.pkcs.pkcs11.provider.buffer.DataConsumer frontConsumer;
@@ -19,7 +19,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
         private bool reseted = false;
         private br.com.prinodor.pkcs.pkcs11.jcryptoki.Session session;
         [global::com.ms.vjsharp.cor.JavaFlags(4)]
-        public PKCS11MessageDigestSpi(br.com.prinodor.pkcs.pkcs11.provider.MechanismType mec, int digestLen, br.com.prinodor.pkcs.pkcs11.provider.TokenContext context):
+        public PKCS11MessageDigestSpi(br.com.prinodor.pkcs.pkcs11.MechanismType mec, int digestLen, br.com.prinodor.pkcs.pkcs11.provider.TokenContext context):
             base(mec.getDescription()) {
             br.com.prinodor.j128.License.checkJ128SmartCardLicense();
             this.mec = mec;

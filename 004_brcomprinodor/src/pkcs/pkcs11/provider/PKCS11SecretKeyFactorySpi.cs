@@ -48,8 +48,8 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
             this.strategy.createAttributes(map, keySpec);
             // The strategy fills its attributes first. Class and key type are set after it, so
             // they always override any values the strategy put in the map.
-            map.addAttribute(br.com.prinodor.pkcs.pkcs11.provider.AttributeType.CLASS, new java.lang.Long(4L));
-            map.addAttribute(br.com.prinodor.pkcs.pkcs11.provider.AttributeType.KEY_TYPE, new java.lang.Long(this.strategy.getKeyAlgType().getCode()));
+            map.addAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType.CLASS, new java.lang.Long(4L));
+            map.addAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType.KEY_TYPE, new java.lang.Long(this.strategy.getKeyAlgType().getCode()));
             return this.createKey(map);
         }
         

@@ -6,7 +6,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
     public class PKCS11SecureRandomSpi : br.com.prinodor.j128.provider.StructuredSecureRandomSpi
     {
         new private static org.apache.log4j.Category cat;
-        private readonly br.com.prinodor.pkcs.pkcs11.provider.CryptokiFunctions functions;
+        private readonly br.com.prinodor.pkcs.pkcs11.CryptokiFunctions functions;
         private readonly br.com.prinodor.pkcs.pkcs11.provider.TokenContext context;
         [global::com.ms.vjsharp.cor.JavaFlags(4)]
         public PKCS11SecureRandomSpi(br.com.prinodor.pkcs.pkcs11.provider.TokenContext context) {

@@ -1,5 +1,4 @@
 using com.ms.vjsharp.cor;
-using com.ms.vjsharp.util;
 namespace br.com.prinodor.pkcs.pkcs11.provider
 {
 	/// <summary>

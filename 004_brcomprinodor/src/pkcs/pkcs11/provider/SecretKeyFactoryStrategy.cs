@@ -1,6 +1,5 @@
 using System;
 using com.ms.vjsharp.cor;
-using com.ms.vjsharp.util;
 namespace br.com.prinodor.pkcs.pkcs11.provider
 {
 	/// <summary>

@@ -76,7 +76,7 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
             }
         }
 
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(SCEventGenerator));
 
         private readonly Set listeners;
 

@@ -82,6 +82,6 @@ namespace br.com.prinodor.pkcs.pkcs11.tools
 
         
         
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(PKCS11Util));
     }
 }

@@ -3,7 +3,6 @@ using br.com.prinodor.asn1;
 using br.com.prinodor.math;
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;
-using com.ms.vjsharp.util;
 using br.com.prinodor.pkix.x509.exp.asn1;
 using br.com.prinodor.pkcs.pkcs12.asn1;
 using Attribute = br.com.prinodor.pkix.x509.exp.asn1.Attribute;
@@ -34,21 +33,21 @@ namespace br.com.prinodor.pkcs.pkcs12.asn1
 		/// </summary>
 		/// <param name="pos">Posição na lista</param>
 		/// <returns>{@link Attribute}</returns>
-		public override Attribute get(int pos) { return (br.com.prinodor.pkix.x509.exp.asn1.Attribute) get_Object(pos); }
+		public virtual Attribute get(int pos) { return (br.com.prinodor.pkix.x509.exp.asn1.Attribute) get_Object(pos); }
 
 		/// <summary>
 		/// Adiciona um {@link Attribute} à sequência.
 		/// </summary>
 		/// <param name="value">{@link Attribute} a ser adicionado</param>
 		/// <returns> {@link BagAttributes} adicionado</returns>
-		public override BagAttributes add(Attribute value) { add_Object(value); return this; }
+		public virtual BagAttributes add(Attribute value) { add_Object(value); return this; }
 
 		/// <summary>
 		/// Remove um {@link Attribute}.
 		/// </summary>
 		/// <param name="value">{@link Attribute} a ser removida</param>
 		/// <returns> {@link BagAttributes} criada</returns>
-		public override BagAttributes remove(Attribute value) { remove_Object(value); return this; }
+		public virtual BagAttributes remove(Attribute value) { remove_Object(value); return this; }
 
 		/// <summary>
 		/// Remove um {@link Attribute} na posição determinada.
@@ -56,14 +55,14 @@ namespace br.com.prinodor.pkcs.pkcs12.asn1
 		/// <param name="pos">Posição onde deve ser removida</param>
 		/// <returns>{@link BagAttributes} criada</returns>
 		/// <exception cref="ArrayIndexOutOfBoundsException">Lançada caso posição seja invalida</exception>
-		public override BagAttributes remove(int pos) { remove_Object(pos); return this; }
+		public virtual BagAttributes remove(int pos) { remove_Object(pos); return this; }
 
 		/// <summary>
 		/// Pesquisa a posição de um determinado {@link Attribute}.
 		/// </summary>
 		/// <param name="value">{@link Attribute} a ser pesquisado</param>
 		/// <returns> Posição encontrada, ou -1 caso não encontrado</returns>
-		public override int indexOf(Attribute value) { return indexOf_Object(value); }
+		public virtual int indexOf(Attribute value) { return indexOf_Object(value); }
 
         /// <summary>
         /// Chama o método do visitor que trabalha com objetos
@@ -71,7 +70,7 @@ namespace br.com.prinodor.pkcs.pkcs12.asn1
         /// </summary>
         /// <param name="visitor">Visitor</param>
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKCS12Visitor visitor)
+        public virtual void accept(PKCS12Visitor visitor)
         {
             // Dispatches to the visitor overload for BagAttributes.
             visitor.visit(this);

@@ -3,7 +3,6 @@ using br.com.prinodor.asn1;
 using br.com.prinodor.math;
 using com.ms.vjsharp.lang;
 using com.ms.vjsharp.cor;
-using com.ms.vjsharp.util;
 using java.lang;
 using br.com.prinodor.pkcs.pkcs12.asn1;
 namespace br.com.prinodor.pkcs.pkcs12.asn1
@@ -272,7 +271,7 @@ namespace br.com.prinodor.pkcs.pkcs12.asn1
 		/// </summary>
 		/// <param name="visitor">Visitor</param>
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(PKCS12Visitor visitor)
+		public virtual void  accept(PKCS12Visitor visitor)
 		{
 			// Dispatches to the visitor overload for CertBag.
 			visitor.visit(this);

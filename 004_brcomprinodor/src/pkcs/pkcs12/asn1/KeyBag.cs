@@ -2,7 +2,6 @@ using br.com.prinodor.asn1;
 using br.com.prinodor.math;
 using com.ms.vjsharp.lang;
 using com.ms.vjsharp.cor;
-using com.ms.vjsharp.util;
 using br.com.prinodor.pkcs.pkcs8.asn1;
 using br.com.prinodor.pkcs.pkcs12.asn1;
 namespace br.com.prinodor.pkcs.pkcs12.asn1
@@ -22,7 +21,7 @@ namespace br.com.prinodor.pkcs.pkcs12.asn1
 		/// </summary>
 		/// <param name="visitor">Visitor</param>
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(PKCS12Visitor visitor)
+		public virtual void  accept(PKCS12Visitor visitor)
 		{
 			// Overridden so visitors see a KeyBag and not the PrivateKeyInfo it inherits its
 			// encoding from.

@@ -3,6 +3,8 @@ namespace br.com.prinodor.pkcs.pkcs3.asn1
     using System;
     using System.Text;
     using br.com.prinodor.asn1;
+    using Encoder = br.com.prinodor.asn1.Encoder;
+    using Decoder = br.com.prinodor.asn1.Decoder;
     using br.com.prinodor.math;
     
     public partial class DHParameter : ASN1Sequence
@@ -19,19 +21,19 @@ namespace br.com.prinodor.pkcs.pkcs3.asn1
             if (prime == null)
                 throw new java.lang.RuntimeException("Campo prime nao pode ser nulo");
             prime._recalculateSize(encoder);
-            size += prime.Size;
+            size += prime.get_Size();
             if (@base == null)
                 throw new java.lang.RuntimeException("Campo base nao pode ser nulo");
             @base._recalculateSize(encoder);
-            size += @base.Size;
+            size += @base.get_Size();
             if (privateValueLength != null)
             {
                 privateValueLength._recalculateSize(encoder);
-                size += privateValueLength.Size;
+                size += privateValueLength.get_Size();
             }
             // ContentSize must match what encodeContent writes: the same fields, in the same
             // order, under the same null rules.
-            ContentSize = size;
+            set_ContentSize(size);
         }
         /// <summary>
         /// Writes prime, base, then the optional privateValueLength. This order is the order

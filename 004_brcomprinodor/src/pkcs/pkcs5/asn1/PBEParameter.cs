@@ -3,6 +3,8 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
     using System;
     using System.Text;
     using br.com.prinodor.asn1;
+    using Encoder = br.com.prinodor.asn1.Encoder;
+    using Decoder = br.com.prinodor.asn1.Decoder;
     using br.com.prinodor.math;
     
     public partial class PBEParameter : ASN1Sequence
@@ -17,12 +19,12 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
             if (salt == null)
                 throw new java.lang.RuntimeException("Campo salt nao pode ser nulo");
             salt._recalculateSize(encoder);
-            size += salt.Size;
+            size += salt.get_Size();
             if (iterationCount == null)
                 throw new java.lang.RuntimeException("Campo iterationCount nao pode ser nulo");
             iterationCount._recalculateSize(encoder);
-            size += iterationCount.Size;
-            ContentSize = size;
+            size += iterationCount.get_Size();
+            set_ContentSize(size);
         }
         /// <summary>
         /// Salt is written before iterationCount; decodeContent relies on this order.

@@ -3,6 +3,8 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
     using System;
     using System.Text;
     using br.com.prinodor.asn1;
+    using Encoder = br.com.prinodor.asn1.Encoder;
+    using Decoder = br.com.prinodor.asn1.Decoder;
     using br.com.prinodor.pkix.x509.exp.asn1;
     
     public partial class PBES2Params : ASN1Sequence
@@ -17,12 +19,12 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
             if (keyDerivationFunc == null)
                 throw new java.lang.RuntimeException("Campo keyDerivationFunc nao pode ser nulo");
             keyDerivationFunc._recalculateSize(encoder);
-            size += keyDerivationFunc.Size;
+            size += keyDerivationFunc.get_Size();
             if (encryptionScheme == null)
                 throw new java.lang.RuntimeException("Campo encryptionScheme nao pode ser nulo");
             encryptionScheme._recalculateSize(encoder);
-            size += encryptionScheme.Size;
-            ContentSize = size;
+            size += encryptionScheme.get_Size();
+            set_ContentSize(size);
         }
         /// <summary>
         /// The key derivation function is written before the encryption scheme, the same order

@@ -3,6 +3,8 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
     using System;
     using System.Text;
     using br.com.prinodor.asn1;
+    using Encoder = br.com.prinodor.asn1.Encoder;
+    using Decoder = br.com.prinodor.asn1.Decoder;
     using br.com.prinodor.math;
     using br.com.prinodor.pkix.x509.exp.asn1;
     
@@ -18,22 +20,22 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
             if (salt == null)
                 throw new java.lang.RuntimeException("Campo salt nao pode ser nulo");
             salt._recalculateSize(encoder);
-            size += salt.Size;
+            size += salt.get_Size();
             if (iterationCount == null)
                 throw new java.lang.RuntimeException("Campo iterationCount nao pode ser nulo");
             iterationCount._recalculateSize(encoder);
-            size += iterationCount.Size;
+            size += iterationCount.get_Size();
             if (keyLength != null)
             {
                 keyLength._recalculateSize(encoder);
-                size += keyLength.Size;
+                size += keyLength.get_Size();
             }
             if (prf != null)
             {
                 prf._recalculateSize(encoder);
-                size += prf.Size;
+                size += prf.get_Size();
             }
-            ContentSize = size;
+            set_ContentSize(size);
         }
         /// <summary>
         /// The write order is salt, iterationCount, keyLength, prf. decodeContent tells the two

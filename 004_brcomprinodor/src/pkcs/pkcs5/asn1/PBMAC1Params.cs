@@ -3,6 +3,8 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
     using System;
     using System.Text;
     using br.com.prinodor.asn1;
+    using Encoder = br.com.prinodor.asn1.Encoder;
+    using Decoder = br.com.prinodor.asn1.Decoder;
     using br.com.prinodor.pkix.x509.exp.asn1;
     
     public partial class PBMAC1Params : ASN1Sequence
@@ -16,12 +18,12 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
             if (keyDerivationFunc == null)
                 throw new java.lang.RuntimeException("Campo keyDerivationFunc nao pode ser nulo");
             keyDerivationFunc._recalculateSize(encoder);
-            size += keyDerivationFunc.Size;
+            size += keyDerivationFunc.get_Size();
             if (messageAuthScheme == null)
                 throw new java.lang.RuntimeException("Campo messageAuthScheme nao pode ser nulo");
             messageAuthScheme._recalculateSize(encoder);
-            size += messageAuthScheme.Size;
-            ContentSize = size;
+            size += messageAuthScheme.get_Size();
+            set_ContentSize(size);
         }
         /// <summary>
         /// The key derivation function is written first, then the message authentication scheme,

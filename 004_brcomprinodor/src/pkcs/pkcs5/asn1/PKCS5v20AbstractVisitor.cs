@@ -1,5 +1,3 @@
-using ClassLiteral = com.ms.vjsharp.cor.ClassLiteral;
-using JavaOnlyAttribute = com.ms.vjsharp.cor.JavaOnlyAttribute;
 using JavaFlagsAttribute = com.ms.vjsharp.cor.JavaFlagsAttribute;
 using JavaInterfacesAttribute = com.ms.vjsharp.cor.JavaInterfacesAttribute;
 using JavaThrownExceptionsAttribute = com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;

@@ -2,7 +2,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
     using System;
     using java.lang;
-    using com.ms.vjsharp.lang;
+    using global::com.ms.vjsharp.lang;
     using br.com.prinodor.asn1;
     using br.com.prinodor.pkcs;
     using br.com.prinodor.pkcs.pkcs1.asn1;
@@ -11,7 +11,6 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     using br.com.prinodor.pkcs.pkcs7.asn1;
     using br.com.prinodor.pkcs.pkcs8.asn1;
     using br.com.prinodor.pkcs.pkcs9.asn1;
-    using br.com.prinodor.pkix.ocsp.basic.asn1;
     using br.com.prinodor.pkix.x509.exp.asn1;
     using br.com.prinodor.math;
     using Attribute = br.com.prinodor.pkix.x509.exp.asn1.Attribute;
@@ -70,7 +69,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
         }
         
         /// <exception cref="VisitorException"> </exception>
-        public override void  accept(PKCS7Visitor visitor)
+        public virtual void  accept(PKCS7Visitor visitor)
         {
             visitor.visit(this);
         }

@@ -16,12 +16,12 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Casts the stored element; positions follow the list's insertion order.
 		/// </summary>
-		public  override br.com.prinodor.pkix.x509.exp.asn1.CertificateList get(int pos)
+		public  virtual br.com.prinodor.pkix.x509.exp.asn1.CertificateList get(int pos)
 		{
 			return (br.com.prinodor.pkix.x509.exp.asn1.CertificateList) get_Object(pos);
 		}
 		
-		public  override CRLSequence add(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+		public  virtual CRLSequence add(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
 			add_Object(value);
 			return this;
@@ -30,30 +30,30 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Inserts at pos, shifting later elements.
 		/// </summary>
-		public  override CRLSequence insert(int pos, br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+		public  virtual CRLSequence insert(int pos, br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
 			insert_Object(pos, value);
 			return this;
 		}
 		
-		public  override int indexOf(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+		public  virtual int indexOf(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
 			return indexOf_Object(value);
 		}
 		
-		public  override CRLSequence remove(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+		public  virtual CRLSequence remove(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
 			remove_Object(value);
 			return this;
 		}
 		
-		public  override CRLSequence remove(int pos)
+		public  virtual CRLSequence remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void accept(PKCS7Visitor visitor)
+		public  virtual void accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -12,7 +12,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		public CRLs():base(_map, _info)
 		{
 		}
-		public override CRLs setCrlSet(CertificateRevocationLists crlSet)
+		public virtual CRLs setCrlSet(CertificateRevocationLists crlSet)
 		{
 			if (crlSet == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em crlSet");
@@ -23,16 +23,16 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// The cast fails if the active alternative is the sequence; check isCrlSet first.
 		/// </summary>
-		public override CertificateRevocationLists getCrlSet()
+		public virtual CertificateRevocationLists getCrlSet()
 		{
 			return (CertificateRevocationLists) ((br.com.prinodor.asn1.ASN1Choice) this).get_Object();
 		}
-		public override bool isCrlSet()
+		public virtual bool isCrlSet()
 		{
 			return ((br.com.prinodor.asn1.ASN1Choice) this).which() != 0?false:true;
 		}
 		
-		public override CRLs setCrlSequence(CRLSequence crlSequence)
+		public virtual CRLs setCrlSequence(CRLSequence crlSequence)
 		{
 			if (crlSequence == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em crlSequence");
@@ -43,16 +43,16 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// The cast fails unless isCrlSequence is true.
 		/// </summary>
-		public  override CRLSequence getCrlSequence()
+		public  virtual CRLSequence getCrlSequence()
 		{
 			return (CRLSequence) ((br.com.prinodor.asn1.ASN1Choice) this).get_Object();
 		}
-		public  override bool isCrlSequence()
+		public  virtual bool isCrlSequence()
 		{
 			return ((br.com.prinodor.asn1.ASN1Choice) this).which() != 1?false:true;
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void accept(PKCS7Visitor visitor)
+		public  virtual void accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -104,7 +104,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// Builds a new ContentType from the identifier's value instead of keeping the caller's
 		/// object.
 		/// </summary>
-		public  override ContentInfo setContentType(br.com.prinodor.asn1.ASN1ObjectIdentifier contentType)
+		public  virtual ContentInfo setContentType(br.com.prinodor.asn1.ASN1ObjectIdentifier contentType)
 		{
 			if (contentType == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em contentType");
@@ -113,7 +113,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			return this;
 		}
 		
-		public  override ContentInfo setContentType(int[] oid)
+		public  virtual ContentInfo setContentType(int[] oid)
 		{
 			if (oid == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em contentType");
@@ -121,7 +121,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			this.contentType = new ContentType(oid);
 			return this;
 		}
-		public  override ContentInfo setContentType(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, int[] oid)
+		public  virtual ContentInfo setContentType(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, int[] oid)
 		{
 			if (prefix == null || oid == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em contentType");
@@ -133,7 +133,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// A malformed dotted string raises NumberFormatException from the ContentType constructor.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-		public  override ContentInfo setContentType(System.String oid)
+		public  virtual ContentInfo setContentType(System.String oid)
 		{
 			if (oid == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em contentType");
@@ -141,7 +141,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			return this;
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-		public  override ContentInfo setContentType(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, System.String oid)
+		public  virtual ContentInfo setContentType(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, System.String oid)
 		{
 			if (prefix == null || oid == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em contentType");
@@ -150,7 +150,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			return this;
 		}
 		
-		public  override ContentType getContentType()
+		public  virtual ContentType getContentType()
 		{
 			return contentType;
 		}
@@ -158,7 +158,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Wraps the argument in a new ASN1Any rather than storing the caller's instance.
 		/// </summary>
-		public  override ContentInfo setContent(br.com.prinodor.asn1.ASN1Any content)
+		public  virtual ContentInfo setContent(br.com.prinodor.asn1.ASN1Any content)
 		{
 			this.content = new br.com.prinodor.asn1.ASN1Any(content);
 			return this;
@@ -167,18 +167,18 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// Encoding the object into an ASN1Any can raise EncodingException.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public  override ContentInfo setContent(br.com.prinodor.asn1.ASN1Object content)
+		public  virtual ContentInfo setContent(br.com.prinodor.asn1.ASN1Object content)
 		{
 			this.content = new br.com.prinodor.asn1.ASN1Any(content);
 			return this;
 		}
 		
-		public  override br.com.prinodor.asn1.ASN1Any getContent()
+		public  virtual br.com.prinodor.asn1.ASN1Any getContent()
 		{
 			return content;
 		}
 		
-		public  override bool hasContent()
+		public  virtual bool hasContent()
 		{
 			{
 				return content != null?true:false;
@@ -188,13 +188,13 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Clears the optional content so it is neither sized nor encoded.
 		/// </summary>
-		public  override ContentInfo removeContent()
+		public  virtual ContentInfo removeContent()
 		{
 			content = null;
 			return this;
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void accept(PKCS7Visitor visitor)
+		public  virtual void accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -12,12 +12,12 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		{
 		}
 		
-		public  override DigestAlgorithmIdentifier get(int pos)
+		public  virtual DigestAlgorithmIdentifier get(int pos)
 		{
 			return (DigestAlgorithmIdentifier) get_Object(pos);
 		}
 		
-		public  override DaSequence add(DigestAlgorithmIdentifier value)
+		public  virtual DaSequence add(DigestAlgorithmIdentifier value)
 		{
 			add_Object(value);
 			return this;
@@ -26,30 +26,30 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Inserts at pos, shifting later elements.
 		/// </summary>
-		public  override DaSequence insert(int pos, DigestAlgorithmIdentifier value)
+		public  virtual DaSequence insert(int pos, DigestAlgorithmIdentifier value)
 		{
 			insert_Object(pos, value);
 			return this;
 		}
 		
-		public  override int indexOf(DigestAlgorithmIdentifier value)
+		public  virtual int indexOf(DigestAlgorithmIdentifier value)
 		{
 			return indexOf_Object(value);
 		}
 		
-		public  override DaSequence remove(DigestAlgorithmIdentifier value)
+		public  virtual DaSequence remove(DigestAlgorithmIdentifier value)
 		{
 			remove_Object(value);
 			return this;
 		}
 		
-		public  override DaSequence remove(int pos)
+		public  virtual DaSequence remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void accept(PKCS7Visitor visitor)
+		public  virtual void accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -14,7 +14,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		{
 		}
 		
-		public  override DigestAlgorithmIdentifier get(int pos)
+		public  virtual DigestAlgorithmIdentifier get(int pos)
 		{
 			return (DigestAlgorithmIdentifier) get_Object(pos);
 		}
@@ -23,30 +23,30 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// There is no insert by position here, unlike DaSequence, since a set carries no
 		/// caller-chosen order.
 		/// </summary>
-		public  override DaSet add(DigestAlgorithmIdentifier value)
+		public  virtual DaSet add(DigestAlgorithmIdentifier value)
 		{
 			add_Object(value);
 			return this;
 		}
 		
-		public  override DaSet remove(DigestAlgorithmIdentifier value)
+		public  virtual DaSet remove(DigestAlgorithmIdentifier value)
 		{
 			remove_Object(value);
 			return this;
 		}
 		
-		public  override DaSet remove(int pos)
+		public  virtual DaSet remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 		
-		public  override int indexOf(DigestAlgorithmIdentifier value)
+		public  virtual int indexOf(DigestAlgorithmIdentifier value)
 		{
 			return indexOf_Object(value);
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void accept(PKCS7Visitor visitor)
+		public  virtual void accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}

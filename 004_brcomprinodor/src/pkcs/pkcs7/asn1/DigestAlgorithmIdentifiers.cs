@@ -10,7 +10,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		public DigestAlgorithmIdentifiers():base(_map, _info)
 		{
 		}
-		public override DigestAlgorithmIdentifiers setDaSet(DaSet daSet)
+		public virtual DigestAlgorithmIdentifiers setDaSet(DaSet daSet)
 		{
 			if (daSet == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em daSet");
@@ -21,16 +21,16 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// The cast fails if the sequence form is active; check isDaSet first.
 		/// </summary>
-		public  override DaSet getDaSet()
+		public  virtual DaSet getDaSet()
 		{
 			return (DaSet) ((br.com.prinodor.asn1.ASN1Choice) this).get_Object();
 		}
-		public  override bool isDaSet()
+		public  virtual bool isDaSet()
 		{
 			return ((br.com.prinodor.asn1.ASN1Choice) this).which() != 0?false:true;
 		}
 		
-		public override DigestAlgorithmIdentifiers setDaSequence(DaSequence daSequence)
+		public virtual DigestAlgorithmIdentifiers setDaSequence(DaSequence daSequence)
 		{
 			if (daSequence == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em daSequence");
@@ -42,17 +42,17 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// The cast fails unless isDaSequence is true.
 		/// </summary>
-		public  override DaSequence getDaSequence()
+		public  virtual DaSequence getDaSequence()
 		{
 			return (DaSequence) ((br.com.prinodor.asn1.ASN1Choice) this).get_Object();
 		}
 		
-		public  override bool isDaSequence()
+		public  virtual bool isDaSequence()
 		{
 			return ((br.com.prinodor.asn1.ASN1Choice) this).which() != 1?false:true;
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void accept(PKCS7Visitor visitor)
+		public  virtual void accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -9,7 +9,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 	public class DigestEncryptionAlgorithmIdentifier:br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier
 	{
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void accept(PKCS7Visitor visitor)
+		public  virtual void accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -87,7 +87,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Stores the caller's instance, not a copy.
 		/// </summary>
-		public  override DigestInfo setDigestAlgorithm(DigestAlgorithmIdentifier digestAlgorithm)
+		public  virtual DigestInfo setDigestAlgorithm(DigestAlgorithmIdentifier digestAlgorithm)
 		{
 			if (digestAlgorithm == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em digestAlgorithm");
@@ -95,7 +95,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			return this;
 		}
 		
-		public  override DigestAlgorithmIdentifier getDigestAlgorithm()
+		public  virtual DigestAlgorithmIdentifier getDigestAlgorithm()
 		{
 			return digestAlgorithm;
 		}
@@ -103,7 +103,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Stores the caller's Digest instance directly.
 		/// </summary>
-		public  override DigestInfo setDigest(Digest digest)
+		public  virtual DigestInfo setDigest(Digest digest)
 		{
 			if (digest == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em digest");
@@ -114,7 +114,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Wraps the bytes in a new Digest; an empty array gives an empty digest.
 		/// </summary>
-		public  override DigestInfo setDigest(sbyte[] bytes)
+		public  virtual DigestInfo setDigest(sbyte[] bytes)
 		{
 			if (bytes == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em digest");
@@ -125,7 +125,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// The object is encoded into the octet string, which can raise EncodingException.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public  override DigestInfo setDigest(br.com.prinodor.asn1.ASN1Object @object)
+		public  virtual DigestInfo setDigest(br.com.prinodor.asn1.ASN1Object @object)
 		{
 			if (@object == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em digest");
@@ -133,7 +133,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			return this;
 		}
 		
-		public  override DigestInfo setDigest(br.com.prinodor.asn1.ByteSource byteSource)
+		public  virtual DigestInfo setDigest(br.com.prinodor.asn1.ByteSource byteSource)
 		{
 			if (byteSource == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em digest");
@@ -141,12 +141,12 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			return this;
 		}
 		
-		public  override Digest getDigest()
+		public  virtual Digest getDigest()
 		{
 			return digest;
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void accept(PKCS7Visitor visitor)
+		public  virtual void accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}

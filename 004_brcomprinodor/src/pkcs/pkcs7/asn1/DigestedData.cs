@@ -133,7 +133,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Copies the integer value into a new ASN1Integer instead of keeping the caller's object.
 		/// </summary>
-		public  override DigestedData setVersion(br.com.prinodor.asn1.ASN1Integer version)
+		public  virtual DigestedData setVersion(br.com.prinodor.asn1.ASN1Integer version)
 		{
 			if (version == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em version");
@@ -141,7 +141,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			return this;
 		}
 		
-		public  override DigestedData setVersion(br.com.prinodor.math.BigInteger version)
+		public  virtual DigestedData setVersion(br.com.prinodor.math.BigInteger version)
 		{
 			if (version == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em version");
@@ -152,13 +152,13 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// A primitive long cannot be null, so no check is needed.
 		/// </summary>
-		public  override DigestedData setVersion(long version)
+		public  virtual DigestedData setVersion(long version)
 		{
 			this.version = new br.com.prinodor.asn1.ASN1Integer(version);
 			return this;
 		}
 		
-		public  override br.com.prinodor.asn1.ASN1Integer getVersion()
+		public  virtual br.com.prinodor.asn1.ASN1Integer getVersion()
 		{
 			return version;
 		}
@@ -166,7 +166,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Stores the caller's instance; later changes to it show up in this structure.
 		/// </summary>
-		public  override DigestedData setDigestAlgorithm(DigestAlgorithmIdentifier digestAlgorithm)
+		public  virtual DigestedData setDigestAlgorithm(DigestAlgorithmIdentifier digestAlgorithm)
 		{
 			if (digestAlgorithm == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em digestAlgorithm");
@@ -174,7 +174,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			return this;
 		}
 		
-		public  override DigestAlgorithmIdentifier getDigestAlgorithm()
+		public  virtual DigestAlgorithmIdentifier getDigestAlgorithm()
 		{
 			return digestAlgorithm;
 		}
@@ -182,7 +182,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Stores the caller's instance, not a copy.
 		/// </summary>
-		public  override DigestedData setContentInfo(ContentInfo contentInfo)
+		public  virtual DigestedData setContentInfo(ContentInfo contentInfo)
 		{
 			if (contentInfo == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em contentInfo");
@@ -190,7 +190,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			return this;
 		}
 		
-		public  override ContentInfo getContentInfo()
+		public  virtual ContentInfo getContentInfo()
 		{
 			return contentInfo;
 		}
@@ -198,7 +198,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Stores the caller's Digest instance directly.
 		/// </summary>
-		public  override DigestedData setDigest(Digest digest)
+		public  virtual DigestedData setDigest(Digest digest)
 		{
 			if (digest == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em digest");
@@ -209,7 +209,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// Wraps the bytes in a new Digest; an empty array gives an empty digest.
 		/// </summary>
-		public  override DigestedData setDigest(sbyte[] bytes)
+		public  virtual DigestedData setDigest(sbyte[] bytes)
 		{
 			if (bytes == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em digest");
@@ -220,7 +220,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// The object is encoded into the octet string, which can raise EncodingException.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public  override DigestedData setDigest(br.com.prinodor.asn1.ASN1Object @object)
+		public  virtual DigestedData setDigest(br.com.prinodor.asn1.ASN1Object @object)
 		{
 			if (@object == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em digest");
@@ -228,7 +228,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			return this;
 		}
 		
-		public  override DigestedData setDigest(br.com.prinodor.asn1.ByteSource byteSource)
+		public  virtual DigestedData setDigest(br.com.prinodor.asn1.ByteSource byteSource)
 		{
 			if (byteSource == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em digest");
@@ -236,12 +236,12 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			return this;
 		}
 		
-		public  override Digest getDigest()
+		public  virtual Digest getDigest()
 		{
 			return digest;
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void accept(PKCS7Visitor visitor)
+		public  virtual void accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -25,7 +25,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		{
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void accept(PKCS7Visitor visitor)
+		public  virtual void accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -1,15 +1,5 @@
-using br.com.prinodor.java.interfaces;
-using br.com.prinodor.java.adapters;
-using br.com.prinodor.java.implementations;
-using java = br.com.prinodor.java.adapters;
-using javacup = br.com.prinodor.javacup.util;
-using CUP.runtime;
-using br.com.prinodor.javacup.runtime;
-using br.com.prinodor.java.ThrowException;
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;
-using com.ms.vjsharp.util;
-using com.ms.vbcor;
 
 
 namespace br.com.prinodor.pkcs.pkcs7.asn1 {
@@ -33,7 +23,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1 {
         /// <seealso cref="br.com.prinodor.asn1.ASN1Object.Accept(ASN1Visitor)">
         /// </seealso>
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKCS7Visitor visitor) {
+        public virtual void accept(PKCS7Visitor visitor) {
             visitor.visit(this);
         }
     }

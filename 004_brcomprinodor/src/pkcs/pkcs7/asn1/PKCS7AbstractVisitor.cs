@@ -1,7 +1,7 @@
 namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
 	
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	
 	[JavaInterfaces("1;br/com/prinodor/pkcs/pkcs7/asn1/PKCS7Visitor;")]
 	public class PKCS7AbstractVisitor : PKCS7Visitor
@@ -402,13 +402,13 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		{
 			// The runtime clone check runs first, so it can throw CloneNotSupportedException
 			// before the shallow copy is made.
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		[JavaFlags(0x408001)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -1,6 +1,6 @@
 namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	
 	/// <summary>
 	/// Holds the content-type identifiers, such as DIGESTEDDATA, that message classes use to label
@@ -15,13 +15,13 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
         [JavaFlags(0x408004)]
         public virtual System.Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         [JavaFlags(0x408001)]
         public override System.String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
     }
 }

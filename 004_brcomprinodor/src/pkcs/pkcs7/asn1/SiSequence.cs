@@ -1,7 +1,7 @@
 namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
  using br.com.prinodor.asn1;
- using com.ms.vjsharp.cor;
+ using global::com.ms.vjsharp.cor;
 
  public partial class SiSequence : ASN1SequenceOf {
 
@@ -12,41 +12,41 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     public SiSequence():base(_map) {
     }
 
-    public override SignerInfo get(int i) {
+    public virtual SignerInfo get(int i) {
         // The cast assumes that every stored element is a SignerInfo, which add and insert
         // guarantee.
         return (SignerInfo)get_Object(i);
     }
 
-    public override SiSequence add(SignerInfo signerinfo) {
+    public virtual SiSequence add(SignerInfo signerinfo) {
         add_Object(signerinfo);
         return this;
     }
 
-    public override SiSequence insert(int i, SignerInfo signerinfo) {
+    public virtual SiSequence insert(int i, SignerInfo signerinfo) {
         insert_Object(i, signerinfo);
         return this;
     }
 
-    public override int indexOf(SignerInfo signerinfo) {
+    public virtual int indexOf(SignerInfo signerinfo) {
         return indexOf_Object(signerinfo);
     }
 
     /// <summary>
     /// Removes by object match. The overload below removes by position.
     /// </summary>
-    public override SiSequence remove(SignerInfo signerinfo) {
+    public virtual SiSequence remove(SignerInfo signerinfo) {
         remove_Object(signerinfo);
         return this;
     }
 
-    public override SiSequence remove(int i) {
+    public virtual SiSequence remove(int i) {
         remove_Object(i);
         return this;
     }
 
     [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-    override public void accept(PKCS7Visitor pkcs7visitor) {
+    virtual public void accept(PKCS7Visitor pkcs7visitor) {
         pkcs7visitor.visit(this);
     }
 }

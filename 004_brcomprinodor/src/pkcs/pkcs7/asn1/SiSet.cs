@@ -14,37 +14,37 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// The cast assumes every element is a SignerInfo; an element of another type throws
 		/// InvalidCastException here rather than when it was added.
 		/// </summary>
-		public override SignerInfo get(int pos)
+		public virtual SignerInfo get(int pos)
 		{
 			return (SignerInfo) get_Object(pos);
 		}
 		
-		public override SiSet add(SignerInfo value)
+		public virtual SiSet add(SignerInfo value)
 		{
 			add_Object(value);
 			// Returns this so calls can be chained.
 			return this;
 		}
 		
-		public override SiSet remove(SignerInfo value)
+		public virtual SiSet remove(SignerInfo value)
 		{
 			remove_Object(value);
 			return this;
 		}
 		
-		public override SiSet remove(int pos)
+		public virtual SiSet remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 		
-		public override int indexOf(SignerInfo value)
+		public virtual int indexOf(SignerInfo value)
 		{
 			return indexOf_Object(value);
 		}
 		
 		/// throws VisitorException
-		public override void  accept(PKCS7Visitor visitor)
+		public virtual void  accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}
@@ -77,12 +77,12 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			/// throws CloneNotSupportedException
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

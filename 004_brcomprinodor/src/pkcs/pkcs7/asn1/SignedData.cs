@@ -4,7 +4,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
  using br.com.prinodor.asn1;
  using br.com.prinodor.math;
  using br.com.prinodor.pkix.x509.exp.asn1;
- using com.ms.vjsharp.cor;
+ using global::com.ms.vjsharp.cor;
 
  public partial class SignedData : ASN1Sequence {
 
@@ -164,68 +164,68 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     /// Stores a new ASN1Integer built from the argument's value, so later changes to the caller's
     /// object do not reach this field.
     /// </summary>
-    public override SignedData setVersion(ASN1Integer asn1integer) {
+    public virtual SignedData setVersion(ASN1Integer asn1integer) {
         if(asn1integer == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em version");
         version = new ASN1Integer(asn1integer.getValue());
         return this;
     }
 
-    public override SignedData setVersion(BigInteger biginteger) {
+    public virtual SignedData setVersion(BigInteger biginteger) {
         if((object)biginteger == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em version");
         version = new ASN1Integer(biginteger);
         return this;
     }
 
-    public override SignedData setVersion(long l) {
+    public virtual SignedData setVersion(long l) {
         version = new ASN1Integer(l);
         return this;
     }
 
-    public override ASN1Integer getVersion() {
+    public virtual ASN1Integer getVersion() {
         return version;
     }
 
-    public override SignedData setDigestAlgorithms(DigestAlgorithmIdentifiers digestalgorithmidentifiers) {
+    public virtual SignedData setDigestAlgorithms(DigestAlgorithmIdentifiers digestalgorithmidentifiers) {
         if(digestalgorithmidentifiers == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em digestAlgorithms");
         digestAlgorithms = digestalgorithmidentifiers;
         return this;
     }
 
-    public override DigestAlgorithmIdentifiers getDigestAlgorithms() {
+    public virtual DigestAlgorithmIdentifiers getDigestAlgorithms() {
         return digestAlgorithms;
     }
 
-    public override SignedData setContentInfo(ContentInfo contentinfo) {
+    public virtual SignedData setContentInfo(ContentInfo contentinfo) {
         if(contentinfo == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em contentInfo");
         contentInfo = contentinfo;
         return this;
     }
 
-    public override ContentInfo getContentInfo() {
+    public virtual ContentInfo getContentInfo() {
         return contentInfo;
     }
 
     /// <summary>
     /// Accepts null, which has the same effect as removeCerts.
     /// </summary>
-    public override SignedData setCerts(Certs certs) {
+    public virtual SignedData setCerts(Certs certs) {
         this.certs = certs;
         return this;
     }
 
-    public override Certs getCerts() {
+    public virtual Certs getCerts() {
         return certs;
     }
 
-    public override bool hasCerts() {
+    public virtual bool hasCerts() {
         return certs != null;
     }
 
-    public override SignedData removeCerts() {
+    public virtual SignedData removeCerts() {
         certs = null;
         return this;
     }
@@ -233,37 +233,37 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     /// <summary>
     /// Accepts null, which has the same effect as removeCrls.
     /// </summary>
-    public override SignedData setCrls(CRLs crls) {
+    public virtual SignedData setCrls(CRLs crls) {
         this.crls = crls;
         return this;
     }
 
-    public override CRLs getCrls() {
+    public virtual CRLs getCrls() {
         return crls;
     }
 
-    public override bool hasCrls() {
+    public virtual bool hasCrls() {
         return crls != null;
     }
 
-    public override SignedData removeCrls() {
+    public virtual SignedData removeCrls() {
         crls = null;
         return this;
     }
 
-    public override SignedData setSignerInfos(SignerInfos signerinfos) {
+    public virtual SignedData setSignerInfos(SignerInfos signerinfos) {
         if(signerinfos == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em signerInfos");
         signerInfos = signerinfos;
         return this;
     }
 
-    public override SignerInfos getSignerInfos() {
+    public virtual SignerInfos getSignerInfos() {
         return signerInfos;
     }
 
     [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-    override public void accept(PKCS7Visitor pkcs7visitor) {
+    virtual public void accept(PKCS7Visitor pkcs7visitor) {
         pkcs7visitor.visit(this);
     }
 

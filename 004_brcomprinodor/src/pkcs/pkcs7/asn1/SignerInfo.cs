@@ -5,7 +5,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
  using br.com.prinodor.asn1;
  using br.com.prinodor.math;
  using br.com.prinodor.pkix.x509.exp.asn1;
- using com.ms.vjsharp.cor;
+ using global::com.ms.vjsharp.cor;
 
  public partial class SignerInfo : ASN1Sequence {
 
@@ -188,84 +188,84 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     /// Builds a new ASN1Integer from the argument's value, so this object does not share the
     /// caller's instance.
     /// </summary>
-    public override SignerInfo setVersion(ASN1Integer asn1integer) {
+    public virtual SignerInfo setVersion(ASN1Integer asn1integer) {
         if(asn1integer == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em version");
         version = new ASN1Integer(asn1integer.getValue());
         return this;
     }
 
-    public override SignerInfo setVersion(BigInteger biginteger) {
+    public virtual SignerInfo setVersion(BigInteger biginteger) {
         if((object)biginteger == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em version");
         version = new ASN1Integer(biginteger);
         return this;
     }
 
-    public override SignerInfo setVersion(long l) {
+    public virtual SignerInfo setVersion(long l) {
         version = new ASN1Integer(l);
         return this;
     }
 
-    public override ASN1Integer getVersion() {
+    public virtual ASN1Integer getVersion() {
         return version;
     }
 
-    public override SignerInfo setIssuerAndSerialNumber(IssuerAndSerialNumber issuerandserialnumber) {
+    public virtual SignerInfo setIssuerAndSerialNumber(IssuerAndSerialNumber issuerandserialnumber) {
         if(issuerandserialnumber == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em issuerAndSerialNumber");
         issuerAndSerialNumber = issuerandserialnumber;
         return this;
     }
 
-    public override IssuerAndSerialNumber getIssuerAndSerialNumber() {
+    public virtual IssuerAndSerialNumber getIssuerAndSerialNumber() {
         return issuerAndSerialNumber;
     }
 
-    public override SignerInfo setDigestAlgorithm(DigestAlgorithmIdentifier digestalgorithmidentifier) {
+    public virtual SignerInfo setDigestAlgorithm(DigestAlgorithmIdentifier digestalgorithmidentifier) {
         if(digestalgorithmidentifier == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em digestAlgorithm");
         digestAlgorithm = digestalgorithmidentifier;
         return this;
     }
 
-    public override DigestAlgorithmIdentifier getDigestAlgorithm() {
+    public virtual DigestAlgorithmIdentifier getDigestAlgorithm() {
         return digestAlgorithm;
     }
 
     /// <summary>
     /// null is accepted and means the attributes are omitted from encoding.
     /// </summary>
-    public override SignerInfo setAuthenticatedAttributes(SignerInfoAuthenticatedAttributes signerinfoauthenticatedattributes) {
+    public virtual SignerInfo setAuthenticatedAttributes(SignerInfoAuthenticatedAttributes signerinfoauthenticatedattributes) {
         authenticatedAttributes = signerinfoauthenticatedattributes;
         return this;
     }
 
-    public override SignerInfoAuthenticatedAttributes getAuthenticatedAttributes() {
+    public virtual SignerInfoAuthenticatedAttributes getAuthenticatedAttributes() {
         return authenticatedAttributes;
     }
 
-    public override bool hasAuthenticatedAttributes() {
+    public virtual bool hasAuthenticatedAttributes() {
         return authenticatedAttributes != null;
     }
 
-    public override SignerInfo removeAuthenticatedAttributes() {
+    public virtual SignerInfo removeAuthenticatedAttributes() {
         authenticatedAttributes = null;
         return this;
     }
 
-    public override SignerInfo setDigestEncryptionAlgorithm(DigestEncryptionAlgorithmIdentifier digestencryptionalgorithmidentifier) {
+    public virtual SignerInfo setDigestEncryptionAlgorithm(DigestEncryptionAlgorithmIdentifier digestencryptionalgorithmidentifier) {
         if(digestencryptionalgorithmidentifier == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em digestEncryptionAlgorithm");
         digestEncryptionAlgorithm = digestencryptionalgorithmidentifier;
         return this;
     }
 
-    public override DigestEncryptionAlgorithmIdentifier getDigestEncryptionAlgorithm() {
+    public virtual DigestEncryptionAlgorithmIdentifier getDigestEncryptionAlgorithm() {
         return digestEncryptionAlgorithm;
     }
 
-    public override SignerInfo setEncryptedDigest(EncryptedDigest encrypteddigest) {
+    public virtual SignerInfo setEncryptedDigest(EncryptedDigest encrypteddigest) {
         if(encrypteddigest == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em encryptedDigest");
         encryptedDigest = encrypteddigest;
@@ -276,7 +276,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     /// Each setEncryptedDigest overload wraps its input in a new EncryptedDigest, and all of them
     /// reject null.
     /// </summary>
-    public override SignerInfo setEncryptedDigest(sbyte[] abyte0) {
+    public virtual SignerInfo setEncryptedDigest(sbyte[] abyte0) {
         if(abyte0 == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em encryptedDigest");
         encryptedDigest = new EncryptedDigest(abyte0);
@@ -287,47 +287,47 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     /// Building from an ASN1Object can throw EncodingException, which is declared here.
     /// </summary>
     [JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-    public override SignerInfo setEncryptedDigest(ASN1Object asn1object) {
+    public virtual SignerInfo setEncryptedDigest(ASN1Object asn1object) {
         if(asn1object == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em encryptedDigest");
         encryptedDigest = new EncryptedDigest(asn1object);
         return this;
     }
 
-    public override SignerInfo setEncryptedDigest(ByteSource bytesource) {
+    public virtual SignerInfo setEncryptedDigest(ByteSource bytesource) {
         if(bytesource == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em encryptedDigest");
         encryptedDigest = new EncryptedDigest(bytesource);
         return this;
     }
 
-    public override EncryptedDigest getEncryptedDigest() {
+    public virtual EncryptedDigest getEncryptedDigest() {
         return encryptedDigest;
     }
 
     /// <summary>
     /// null is accepted and means the trailing attributes are omitted.
     /// </summary>
-    public override SignerInfo setUnauthenticatedAttributes(SignerInfoUnauthenticatedAttributes signerinfounauthenticatedattributes) {
+    public virtual SignerInfo setUnauthenticatedAttributes(SignerInfoUnauthenticatedAttributes signerinfounauthenticatedattributes) {
         unauthenticatedAttributes = signerinfounauthenticatedattributes;
         return this;
     }
 
-    public override SignerInfoUnauthenticatedAttributes getUnauthenticatedAttributes() {
+    public virtual SignerInfoUnauthenticatedAttributes getUnauthenticatedAttributes() {
         return unauthenticatedAttributes;
     }
 
-    public override bool hasUnauthenticatedAttributes() {
+    public virtual bool hasUnauthenticatedAttributes() {
         return unauthenticatedAttributes != null;
     }
 
-    public override SignerInfo removeUnauthenticatedAttributes() {
+    public virtual SignerInfo removeUnauthenticatedAttributes() {
         unauthenticatedAttributes = null;
         return this;
     }
 
     [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-    override public void accept(PKCS7Visitor pkcs7visitor) {
+    virtual public void accept(PKCS7Visitor pkcs7visitor) {
         pkcs7visitor.visit(this);
     }
 

@@ -2,7 +2,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
  using java.lang;
  using br.com.prinodor.asn1;
- using com.ms.vjsharp.cor;
+ using global::com.ms.vjsharp.cor;
 
  public partial class SignerInfoAuthenticatedAttributes : ASN1Choice {
 
@@ -13,40 +13,40 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     public SignerInfoAuthenticatedAttributes():base(_map, _info) {
     }
 
-    public override SignerInfoAuthenticatedAttributes setAaSet(AaSet aaset) {
+    public virtual SignerInfoAuthenticatedAttributes setAaSet(AaSet aaset) {
         if(aaset == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em aaSet");
         set_Object(0, aaset);
         return this;
     }
 
-    public override AaSet getAaSet() {
+    public virtual AaSet getAaSet() {
         // The cast fails if alternative 1 is the one currently held, so check isAaSet first.
         return (AaSet)get_Object();
     }
 
-    public override bool isAaSet() {
+    public virtual bool isAaSet() {
         return which() == 0;
     }
 
-    public override SignerInfoAuthenticatedAttributes setAaSequence(AaSequence aasequence) {
+    public virtual SignerInfoAuthenticatedAttributes setAaSequence(AaSequence aasequence) {
         if(aasequence == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em aaSequence");
         set_Object(1, aasequence);
         return this;
     }
 
-    public override AaSequence getAaSequence() {
+    public virtual AaSequence getAaSequence() {
         // The cast fails unless alternative 1 is held, so check isAaSequence first.
         return (AaSequence)get_Object();
     }
 
-    public override bool isAaSequence() {
+    public virtual bool isAaSequence() {
         return which() == 1;
     }
 
     [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-    override public void accept(PKCS7Visitor pkcs7visitor) {
+    virtual public void accept(PKCS7Visitor pkcs7visitor) {
         pkcs7visitor.visit(this);
     }
 }

@@ -2,7 +2,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
  using java.lang;
  using br.com.prinodor.asn1;
- using com.ms.vjsharp.cor;
+ using global::com.ms.vjsharp.cor;
 
  public partial class SignerInfoUnauthenticatedAttributes : ASN1Choice {
 
@@ -13,40 +13,40 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     public SignerInfoUnauthenticatedAttributes():base(_map, _info) {
     }
 
-    public override SignerInfoUnauthenticatedAttributes setUaSet(UaSet uaset) {
+    public virtual SignerInfoUnauthenticatedAttributes setUaSet(UaSet uaset) {
         if(uaset == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em uaSet");
         set_Object(0, uaset);
         return this;
     }
 
-    public override UaSet getUaSet() {
+    public virtual UaSet getUaSet() {
         // The cast assumes alternative 0 is held, so check isUaSet first.
         return (UaSet)get_Object();
     }
 
-    public override bool isUaSet() {
+    public virtual bool isUaSet() {
         return which() == 0;
     }
 
-    public override SignerInfoUnauthenticatedAttributes setUaSequence(UaSequence uasequence) {
+    public virtual SignerInfoUnauthenticatedAttributes setUaSequence(UaSequence uasequence) {
         if(uasequence == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em uaSequence");
         set_Object(1, uasequence);
         return this;
     }
 
-    public override UaSequence getUaSequence() {
+    public virtual UaSequence getUaSequence() {
         // The cast assumes alternative 1 is held, so check isUaSequence first.
         return (UaSequence)get_Object();
     }
 
-    public override bool isUaSequence() {
+    public virtual bool isUaSequence() {
         return which() == 1;
     }
 
     [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-    override public void accept(PKCS7Visitor pkcs7visitor) {
+    virtual public void accept(PKCS7Visitor pkcs7visitor) {
         pkcs7visitor.visit(this);
     }
 }

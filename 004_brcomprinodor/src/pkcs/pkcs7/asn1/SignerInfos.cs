@@ -2,7 +2,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
  using java.lang;
  using br.com.prinodor.asn1;
- using com.ms.vjsharp.cor;
+ using global::com.ms.vjsharp.cor;
 
  public partial class SignerInfos : ASN1Choice {
 
@@ -13,40 +13,40 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     public SignerInfos():base(_map, _info) {
     }
 
-    public override SignerInfos setSiSet(SiSet siset) {
+    public virtual SignerInfos setSiSet(SiSet siset) {
         if(siset == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em siSet");
         set_Object(0, siset);
         return this;
     }
 
-    public override SiSet getSiSet() {
+    public virtual SiSet getSiSet() {
         // The cast assumes alternative 0 is held, so check isSiSet first.
         return (SiSet)get_Object();
     }
 
-    public override bool isSiSet() {
+    public virtual bool isSiSet() {
         return which() == 0;
     }
 
-    public override SignerInfos setSiSequence(SiSequence sisequence) {
+    public virtual SignerInfos setSiSequence(SiSequence sisequence) {
         if(sisequence == null)
             throw new IllegalArgumentException("Valor nulo nao aceito em siSequence");
         set_Object(1, sisequence);
         return this;
     }
 
-    public override SiSequence getSiSequence() {
+    public virtual SiSequence getSiSequence() {
         // The cast assumes alternative 1 is held, so check isSiSequence first.
         return (SiSequence)get_Object();
     }
 
-    public override bool isSiSequence() {
+    public virtual bool isSiSequence() {
         return which() == 1;
     }
 
     [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-    override public void accept(PKCS7Visitor pkcs7visitor) {
+    virtual public void accept(PKCS7Visitor pkcs7visitor) {
         pkcs7visitor.visit(this);
     }
 }

@@ -12,12 +12,12 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// The cast assumes every element is an Attribute.
 		/// </summary>
-		public override Attribute get(int pos)
+		public virtual Attribute get(int pos)
 		{
 			return (Attribute) get_Object(pos);
 		}
 		
-		public override UaSequence add(Attribute value)
+		public virtual UaSequence add(Attribute value)
 		{
 			add_Object(value);
 			return this;
@@ -27,31 +27,31 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// Unlike the set types, this sequence keeps element order, so insertion at a position is
 		/// offered.
 		/// </summary>
-		public override UaSequence insert(int pos, Attribute value)
+		public virtual UaSequence insert(int pos, Attribute value)
 		{
 			insert_Object(pos, value);
 			return this;
 		}
 		
-		public override int indexOf(Attribute value)
+		public virtual int indexOf(Attribute value)
 		{
 			return indexOf_Object(value);
 		}
 		
-		public override UaSequence remove(Attribute value)
+		public virtual UaSequence remove(Attribute value)
 		{
 			remove_Object(value);
 			return this;
 		}
 		
-		public override UaSequence remove(int pos)
+		public virtual UaSequence remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 		
 		/// throws VisitorException
-		public override void  accept(PKCS7Visitor visitor)
+		public virtual void  accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}

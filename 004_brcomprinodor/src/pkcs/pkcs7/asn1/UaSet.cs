@@ -15,36 +15,36 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		/// <summary>
 		/// The cast assumes every element is an Attribute.
 		/// </summary>
-		public override Attribute get(int pos)
+		public virtual Attribute get(int pos)
 		{
 			return (Attribute) get_Object(pos);
 		}
 		
-		public override UaSet add(Attribute value)
+		public virtual UaSet add(Attribute value)
 		{
 			add_Object(value);
 			return this;
 		}
 		
-		public override UaSet remove(Attribute value)
+		public virtual UaSet remove(Attribute value)
 		{
 			remove_Object(value);
 			return this;
 		}
 		
-		public override UaSet remove(int pos)
+		public virtual UaSet remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 		
-		public override int indexOf(Attribute value)
+		public virtual int indexOf(Attribute value)
 		{
 			return indexOf_Object(value);
 		}
 		
 		/// throws VisitorException
-		public override void  accept(PKCS7Visitor visitor)
+		public virtual void  accept(PKCS7Visitor visitor)
 		{
 			visitor.visit(this);
 		}
@@ -77,12 +77,12 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 			/// throws CloneNotSupportedException
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -14,39 +14,41 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 	/// </summary>
 	public partial class Attributes:ASN1SetOf
 	{
+		/// <summary>Decodes every member of the SET as an Attribute.</summary>
+		private static readonly AttributesSelector _selector = new AttributesSelector();
 		/// <summary>
 		/// The cast assumes every element is an Attribute.
 		/// </summary>
-		public override Attribute get(int pos)
+		public virtual Attribute get(int pos)
 		{
 			return (Attribute) get_Object(pos);
 		}
 		
-		public override Attributes add(Attribute value)
+		public virtual Attributes add(Attribute value)
 		{
 			add_Object(value);
 			return this;
 		}
 		
-		public override Attributes remove(Attribute value)
+		public virtual Attributes remove(Attribute value)
 		{
 			remove_Object(value);
 			return this;
 		}
 		
-		public override Attributes remove(int pos)
+		public virtual Attributes remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 		
-		public override int indexOf(Attribute value)
+		public virtual int indexOf(Attribute value)
 		{
 			return indexOf_Object(value);
 		}
 		
 		/// throws VisitorException
-		public override void  accept(PKCS8Visitor visitor)
+		public virtual void  accept(PKCS8Visitor visitor)
 		{
 			visitor.visit(this);
 		}
@@ -60,6 +62,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		
 		public partial class AttributesSelector:ASN1PrototypeSelector
 		{
+			private Attribute obj;
 			public virtual ASN1Object select(Tag tag)
 			{
 				// Returns the same prototype for any tag, so every element is read as an
@@ -79,12 +82,12 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 			/// throws CloneNotSupportedException
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

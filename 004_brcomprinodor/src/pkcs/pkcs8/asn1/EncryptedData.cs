@@ -28,7 +28,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		/// throws VisitorException
-		public override void  accept(PKCS8Visitor visitor)
+		public virtual void  accept(PKCS8Visitor visitor)
 		{
 			// Dispatches to the PKCS8 visitor overload for this type.
 			visitor.visit(this);

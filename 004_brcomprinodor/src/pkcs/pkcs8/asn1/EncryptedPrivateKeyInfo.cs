@@ -87,7 +87,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Retorna a instanccia informada do campo encryptionAlgorithm 
-		public override EncryptedPrivateKeyInfo setEncryptionAlgorithm(AlgorithmIdentifier encryptionAlgorithm)
+		public virtual EncryptedPrivateKeyInfo setEncryptionAlgorithm(AlgorithmIdentifier encryptionAlgorithm)
 		{
 			// Null is rejected because both fields are required for encoding.
 			if (encryptionAlgorithm == null)
@@ -97,13 +97,13 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Retorna a instanccia do campo encryptionAlgorithm 
-		public override AlgorithmIdentifier getEncryptionAlgorithm()
+		public virtual AlgorithmIdentifier getEncryptionAlgorithm()
 		{
 			return encryptionAlgorithm;
 		}
 		
 		///  Retorna a instanccia informada do campo encryptedData 
-		public override EncryptedPrivateKeyInfo setEncryptedData(EncryptedData encryptedData)
+		public virtual EncryptedPrivateKeyInfo setEncryptedData(EncryptedData encryptedData)
 		{
 			if (encryptedData == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em encryptedData");
@@ -112,7 +112,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Faz set do campo encryptedData 
-		public override EncryptedPrivateKeyInfo setEncryptedData(sbyte[] bytes)
+		public virtual EncryptedPrivateKeyInfo setEncryptedData(sbyte[] bytes)
 		{
 			// Wraps the raw bytes in a new EncryptedData; a null array is rejected.
 			if (bytes == null)
@@ -123,7 +123,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		
 		///  Faz set do campo encryptedData 
 		/// throws EncodingException
-		public override EncryptedPrivateKeyInfo setEncryptedData(ASN1Object @object)
+		public virtual EncryptedPrivateKeyInfo setEncryptedData(ASN1Object @object)
 		{
 			if (@object == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em encryptedData");
@@ -134,7 +134,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		
-		public override EncryptedPrivateKeyInfo setEncryptedData(ByteSource byteSource)
+		public virtual EncryptedPrivateKeyInfo setEncryptedData(ByteSource byteSource)
 		{
 			if (byteSource == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em encryptedData");
@@ -143,13 +143,13 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Retorna a instanccia do campo encryptedData 
-		public override EncryptedData getEncryptedData()
+		public virtual EncryptedData getEncryptedData()
 		{
 			return encryptedData;
 		}
 		
 		/// throws VisitorException
-		public override void  accept(PKCS8Visitor visitor)
+		public virtual void  accept(PKCS8Visitor visitor)
 		{
 			visitor.visit(this);
 		}

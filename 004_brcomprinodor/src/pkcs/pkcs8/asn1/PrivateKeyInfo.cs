@@ -20,6 +20,12 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 	
 	public partial class PrivateKeyInfo:br.com.prinodor.asn1.ASN1Sequence
 	{
+		internal Version version;
+		internal AlgorithmIdentifier privateKeyAlgorithm;
+		internal PrivateKey privateKey;
+		/// <summary>[0] IMPLICIT Attributes OPTIONAL; null when absent.</summary>
+		internal Attributes attributes;
+		private static readonly br.com.prinodor.asn1.Tag ATTRIBUTES_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
 		
 		/// <summary>
 		/// version, privateKeyAlgorithm and privateKey are mandatory and throw when null.
@@ -143,7 +149,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Faz set do campo version, utilizando um objeto Integer
-		public override PrivateKeyInfo setVersion(br.com.prinodor.asn1.ASN1Integer version)
+		public virtual PrivateKeyInfo setVersion(br.com.prinodor.asn1.ASN1Integer version)
 		{
 			if (version == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em version");
@@ -154,7 +160,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Faz set do campo version, utilizando um objeto BigInteger 
-		public override PrivateKeyInfo setVersion(BigInteger version)
+		public virtual PrivateKeyInfo setVersion(BigInteger version)
 		{
 			if (version == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em version");
@@ -163,7 +169,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Faz set do campo version, utilizando um objeto long 
-		public override PrivateKeyInfo setVersion(long version)
+		public virtual PrivateKeyInfo setVersion(long version)
 		{
 			// No null check is needed because long is a value type.
 			this.version = new Version(version);
@@ -171,13 +177,13 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Retorna a instanccia do campo version 
-		public override Version getVersion()
+		public virtual Version getVersion()
 		{
 			return version;
 		}
 		
 		///  Retorna a instanccia informada do campo privateKeyAlgorithm 
-		public override PrivateKeyInfo setPrivateKeyAlgorithm(AlgorithmIdentifier privateKeyAlgorithm)
+		public virtual PrivateKeyInfo setPrivateKeyAlgorithm(AlgorithmIdentifier privateKeyAlgorithm)
 		{
 			if (privateKeyAlgorithm == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em privateKeyAlgorithm");
@@ -186,13 +192,13 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Retorna a instanccia do campo privateKeyAlgorithm 
-		public override AlgorithmIdentifier getPrivateKeyAlgorithm()
+		public virtual AlgorithmIdentifier getPrivateKeyAlgorithm()
 		{
 			return privateKeyAlgorithm;
 		}
 		
 		///  Retorna a instanccia informada do campo privateKey 
-		public override PrivateKeyInfo setPrivateKey(PrivateKey privateKey)
+		public virtual PrivateKeyInfo setPrivateKey(PrivateKey privateKey)
 		{
 			if (privateKey == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em privateKey");
@@ -201,7 +207,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Faz set do campo privateKey 
-		public override PrivateKeyInfo setPrivateKey(sbyte[] bytes)
+		public virtual PrivateKeyInfo setPrivateKey(sbyte[] bytes)
 		{
 			if (bytes == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em privateKey");
@@ -211,7 +217,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		
 		///  Faz set do campo privateKey 
 		/// throws EncodingException
-		public override PrivateKeyInfo setPrivateKey(ASN1Object @object)
+		public virtual PrivateKeyInfo setPrivateKey(ASN1Object @object)
 		{
 			if (@object == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em privateKey");
@@ -221,7 +227,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		
-		public override PrivateKeyInfo setPrivateKey(ByteSource byteSource)
+		public virtual PrivateKeyInfo setPrivateKey(ByteSource byteSource)
 		{
 			if (byteSource == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em privateKey");
@@ -230,13 +236,13 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Retorna a instanccia do campo privateKey 
-		public override PrivateKey getPrivateKey()
+		public virtual PrivateKey getPrivateKey()
 		{
 			return privateKey;
 		}
 		
 		///  Retorna a instanccia informada do campo attributes 
-		public override PrivateKeyInfo setAttributes(Attributes attributes)
+		public virtual PrivateKeyInfo setAttributes(Attributes attributes)
 		{
 			// null is accepted here and means the optional attributes are omitted from encoding.
 			this.attributes = attributes;
@@ -244,13 +250,13 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Retorna a instanccia do campo attributes 
-		public override Attributes getAttributes()
+		public virtual Attributes getAttributes()
 		{
 			return this.attributes;
 		}
 		
 		///  Indica se o campo attributes esta presente 
-		public override bool hasAttributes()
+		public virtual bool hasAttributes()
 		{
 			bool result;
 			if (attributes == null)
@@ -261,7 +267,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		///  Faz reset do campo attributes 
-		public override PrivateKeyInfo removeAttributes()
+		public virtual PrivateKeyInfo removeAttributes()
 		{
 			// Clears the optional field so encoding leaves it out.
 			attributes = null;
@@ -269,7 +275,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		/// throws VisitorException
-		public override void  accept(PKCS8Visitor visitor)
+		public virtual void  accept(PKCS8Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -25,7 +25,7 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 		}
 		
 		/// throws VisitorException
-		public override void  accept(PKCS8Visitor visitor)
+		public virtual void  accept(PKCS8Visitor visitor)
 		{
 			visitor.visit(this);
 		}

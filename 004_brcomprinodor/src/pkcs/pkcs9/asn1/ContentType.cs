@@ -36,7 +36,7 @@ namespace br.com.prinodor.pkcs.pkcs9.asn1
         }
 
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKCS9Visitor visitor)
+        public virtual void accept(PKCS9Visitor visitor)
         {
             // Double dispatch: passing this typed as ContentType selects the visitor's ContentType
             // overload, so the visitor sees the attribute rather than a plain object identifier.

@@ -16,7 +16,7 @@ namespace br.com.prinodor.pkcs.pkcs9.asn1
 		}
 		
 		/// throws VisitorException
-		public override void  accept(PKCS9Visitor visitor)
+		public virtual void  accept(PKCS9Visitor visitor)
 		{
 			visitor.visit(this);
 		}

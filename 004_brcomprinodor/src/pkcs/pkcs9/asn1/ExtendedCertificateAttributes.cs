@@ -15,36 +15,36 @@ namespace br.com.prinodor.pkcs.pkcs9.asn1
 		/// <summary>
 		/// The cast assumes every element is an Attribute.
 		/// </summary>
-		public override Attribute get(int pos)
+		public virtual Attribute get(int pos)
 		{
 			return (Attribute) get_Object(pos);
 		}
 		
-		public override ExtendedCertificateAttributes add(Attribute value)
+		public virtual ExtendedCertificateAttributes add(Attribute value)
 		{
 			add_Object(value);
 			return this;
 		}
 		
-		public override ExtendedCertificateAttributes remove(Attribute value)
+		public virtual ExtendedCertificateAttributes remove(Attribute value)
 		{
 			remove_Object(value);
 			return this;
 		}
 		
-		public override ExtendedCertificateAttributes remove(int pos)
+		public virtual ExtendedCertificateAttributes remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 		
-		public override int indexOf(Attribute value)
+		public virtual int indexOf(Attribute value)
 		{
 			return indexOf_Object(value);
 		}
 		
 		/// throws VisitorException
-		public override void  accept(PKCS9Visitor visitor)
+		public virtual void  accept(PKCS9Visitor visitor)
 		{
 			visitor.visit(this);
 		}
@@ -77,12 +77,12 @@ namespace br.com.prinodor.pkcs.pkcs9.asn1
 			/// throws CloneNotSupportedException
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -16,7 +16,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		#endregion Construtores
 		
 		#region Metodos
-		public override CMPCertificate setX509v3PKCert(br.com.prinodor.pkix.x509.exp.asn1.Certificate x509v3PKCert)
+		public virtual CMPCertificate setX509v3PKCert(br.com.prinodor.pkix.x509.exp.asn1.Certificate x509v3PKCert)
 		{
 			if (x509v3PKCert == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em x509v3PKCert");
@@ -25,20 +25,20 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 			return this;
 		}
 		
-		public override br.com.prinodor.pkix.x509.exp.asn1.Certificate getX509v3PKCert()
+		public virtual br.com.prinodor.pkix.x509.exp.asn1.Certificate getX509v3PKCert()
 		{
 			// The cast assumes alternative 0 is selected. Check isX509v3PKCert first.
 			return (br.com.prinodor.pkix.x509.exp.asn1.Certificate) get_Object();
 		}
 		
-		public override bool isX509v3PKCert()
+		public virtual bool isX509v3PKCert()
 		{
 			bool b = (which() == 0) ? true : false;
 			return b;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override  void  accept(PKIXCMPVisitor visitor)
+		public virtual  void  accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

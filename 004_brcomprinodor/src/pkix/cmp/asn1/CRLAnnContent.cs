@@ -17,30 +17,30 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// The cast assumes every element is a CertificateList. Only the typed add and insert
 		/// methods here keep that true.
 		/// </summary>
-		public override br.com.prinodor.pkix.x509.exp.asn1.CertificateList get(int pos)
+		public virtual br.com.prinodor.pkix.x509.exp.asn1.CertificateList get(int pos)
 		{
 			return (br.com.prinodor.pkix.x509.exp.asn1.CertificateList) get_Object(pos);
 		}
 		
-		public override CRLAnnContent add(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+		public virtual CRLAnnContent add(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
 			add_Object(value);
 			return this;
 		}
 		
-		public override CRLAnnContent insert(int pos, br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+		public virtual CRLAnnContent insert(int pos, br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
 			insert_Object(pos, value);
 			return this;
 		}
 		
-		public override int indexOf(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+		public virtual int indexOf(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
 			int retorno = indexOf_Object(value);
 			return retorno;
 		}
 
-        public override CRLAnnContent remove(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+        public virtual CRLAnnContent remove(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
 			remove_Object(value);
 			return this;
@@ -50,14 +50,14 @@ namespace br.com.prinodor.pkix.cmp.asn1{
         /// This removes by position. The overload above removes by value, as matched by
         /// indexOf_Object.
         /// </summary>
-        public override CRLAnnContent remove(int pos)
+        public virtual CRLAnnContent remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override  void  accept(PKIXCMPVisitor visitor)
+		public virtual  void  accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

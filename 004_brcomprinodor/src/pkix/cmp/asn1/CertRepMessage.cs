@@ -101,24 +101,24 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// <summary>
 		/// Passing null here is the same as removeCaPubs.
 		/// </summary>
-		public override CertRepMessage setCaPubs(CaPubs caPubs)
+		public virtual CertRepMessage setCaPubs(CaPubs caPubs)
 		{
 			this.caPubs = caPubs;
 			return this;
 		}
 		
-		public override CaPubs getCaPubs()
+		public virtual CaPubs getCaPubs()
 		{
 			return this.caPubs;
 		}
 		
-		public override bool hasCaPubs()
+		public virtual bool hasCaPubs()
 		{
 			bool b = (caPubs != null) ? true : false;
 			return b;
 		}
 		
-		public override CertRepMessage removeCaPubs()
+		public virtual CertRepMessage removeCaPubs()
 		{
 			caPubs = null;
 			return this;
@@ -127,7 +127,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// <summary>
 		/// response is required, so null is rejected here rather than at encode time.
 		/// </summary>
-		public override CertRepMessage setResponse(Response response)
+		public virtual CertRepMessage setResponse(Response response)
 		{
 			if (response == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em response");
@@ -135,13 +135,13 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 			return this;
 		}
 		
-		public override Response getResponse()
+		public virtual Response getResponse()
 		{
 			return this.response;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override  void  accept(PKIXCMPVisitor visitor)
+		public virtual  void  accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

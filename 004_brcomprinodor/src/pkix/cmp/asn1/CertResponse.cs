@@ -152,7 +152,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 				sb.append(tab + "   rspInfo : null\n");
 		}
 		
-		public override CertResponse setCertReqId(br.com.prinodor.asn1.ASN1Integer certReqId)
+		public virtual CertResponse setCertReqId(br.com.prinodor.asn1.ASN1Integer certReqId)
 		{
 			if (certReqId == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em certReqId");
@@ -162,7 +162,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 			return this;
 		}
 		
-		public override CertResponse setCertReqId(br.com.prinodor.math.BigInteger certReqId)
+		public virtual CertResponse setCertReqId(br.com.prinodor.math.BigInteger certReqId)
 		{
 			if ((object)certReqId == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em certReqId");
@@ -173,18 +173,18 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// <summary>
 		/// The long overload needs no null check, because a value type cannot be null.
 		/// </summary>
-		public override CertResponse setCertReqId(long certReqId)
+		public virtual CertResponse setCertReqId(long certReqId)
 		{
 			this.certReqId = new br.com.prinodor.asn1.ASN1Integer(certReqId);
 			return this;
 		}
 		
-		public override br.com.prinodor.asn1.ASN1Integer getCertReqId()
+		public virtual br.com.prinodor.asn1.ASN1Integer getCertReqId()
 		{
 			return this.certReqId;
 		}
 		
-		public override CertResponse setStatus(PKIStatusInfo status)
+		public virtual CertResponse setStatus(PKIStatusInfo status)
 		{
 			if (status == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em status");
@@ -192,7 +192,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 			return this;
 		}
 		
-		public override PKIStatusInfo getStatus()
+		public virtual PKIStatusInfo getStatus()
 		{
 			return this.status;
 		}
@@ -200,30 +200,30 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// <summary>
 		/// Null is accepted here and acts like removeCertifiedKeyPair.
 		/// </summary>
-		public override CertResponse setCertifiedKeyPair(CertifiedKeyPair certifiedKeyPair)
+		public virtual CertResponse setCertifiedKeyPair(CertifiedKeyPair certifiedKeyPair)
 		{
 			this.certifiedKeyPair = certifiedKeyPair;
 			return this;
 		}
 		
-		public override CertifiedKeyPair getCertifiedKeyPair()
+		public virtual CertifiedKeyPair getCertifiedKeyPair()
 		{
 			return this.certifiedKeyPair;
 		}
 		
-		public override bool hasCertifiedKeyPair()
+		public virtual bool hasCertifiedKeyPair()
 		{
 			bool b = (certifiedKeyPair != null) ? true : false;
 			return b;
 		}
 		
-		public override CertResponse removeCertifiedKeyPair()
+		public virtual CertResponse removeCertifiedKeyPair()
 		{
 			certifiedKeyPair = null;
 			return this;
 		}
 		
-		public override CertResponse setRspInfo(br.com.prinodor.asn1.ASN1OctetString rspInfo)
+		public virtual CertResponse setRspInfo(br.com.prinodor.asn1.ASN1OctetString rspInfo)
 		{
 			this.rspInfo = rspInfo;
 			return this;
@@ -233,44 +233,44 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// Unlike the CertStatus hash setters, these rspInfo overloads do not check for null. What
 		/// a null argument does depends on the ASN1OctetString constructor.
 		/// </summary>
-		public override CertResponse setRspInfo(sbyte[] bytes)
+		public virtual CertResponse setRspInfo(sbyte[] bytes)
 		{
 			this.rspInfo = new br.com.prinodor.asn1.ASN1OctetString(bytes);
 			return this;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public override CertResponse setRspInfo(br.com.prinodor.asn1.ASN1Object @object)
+		public virtual CertResponse setRspInfo(br.com.prinodor.asn1.ASN1Object @object)
 		{
 			this.rspInfo = new br.com.prinodor.asn1.ASN1OctetString(@object);
 			return this;
 		}
 		
-		public override CertResponse setRspInfo(br.com.prinodor.asn1.ByteSource byteSource)
+		public virtual CertResponse setRspInfo(br.com.prinodor.asn1.ByteSource byteSource)
 		{
 			this.rspInfo = new br.com.prinodor.asn1.ASN1OctetString(byteSource);
 			return this;
 		}
 		
-		public override br.com.prinodor.asn1.ASN1OctetString getRspInfo()
+		public virtual br.com.prinodor.asn1.ASN1OctetString getRspInfo()
 		{
 			return this.rspInfo;
 		}
 		
-		public override bool hasRspInfo()
+		public virtual bool hasRspInfo()
 		{
 			bool b = (rspInfo != null) ? true : false;
 			return b;
 		}
 		
-		public override CertResponse removeRspInfo()
+		public virtual CertResponse removeRspInfo()
 		{
 			rspInfo = null;
 			return this;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override  void  accept(PKIXCMPVisitor visitor)
+		public virtual  void  accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -120,7 +120,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 				sb.append(tab + "   statusInfo : null\n");
 		}
 		
-		public override CertStatus setCertHash(br.com.prinodor.asn1.ASN1OctetString certHash)
+		public virtual CertStatus setCertHash(br.com.prinodor.asn1.ASN1OctetString certHash)
 		{
 			if (certHash == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em certHash");
@@ -131,7 +131,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// <summary>
 		/// Every certHash overload rejects null, because the field is required for encoding.
 		/// </summary>
-		public override CertStatus setCertHash(sbyte[] bytes)
+		public virtual CertStatus setCertHash(sbyte[] bytes)
 		{
 			if (bytes == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em certHash");
@@ -140,7 +140,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public override CertStatus setCertHash(br.com.prinodor.asn1.ASN1Object @object)
+		public virtual CertStatus setCertHash(br.com.prinodor.asn1.ASN1Object @object)
 		{
 			if (@object == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em certHash");
@@ -148,7 +148,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 			return this;
 		}
 		
-		public override CertStatus setCertHash(br.com.prinodor.asn1.ByteSource byteSource)
+		public virtual CertStatus setCertHash(br.com.prinodor.asn1.ByteSource byteSource)
 		{
 			if (byteSource == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em certHash");
@@ -156,12 +156,12 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 			return this;
 		}
 		
-		public override br.com.prinodor.asn1.ASN1OctetString getCertHash()
+		public virtual br.com.prinodor.asn1.ASN1OctetString getCertHash()
 		{
 			return this.certHash;
 		}
 		
-		public override CertStatus setCertReqId(br.com.prinodor.asn1.ASN1Integer certReqId)
+		public virtual CertStatus setCertReqId(br.com.prinodor.asn1.ASN1Integer certReqId)
 		{
 			if (certReqId == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em certReqId");
@@ -171,7 +171,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 			return this;
 		}
 		
-		public override CertStatus setCertReqId(br.com.prinodor.math.BigInteger certReqId)
+		public virtual CertStatus setCertReqId(br.com.prinodor.math.BigInteger certReqId)
 		{
 			if ((object)certReqId == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em certReqId");
@@ -179,13 +179,13 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 			return this;
 		}
 		
-		public override CertStatus setCertReqId(long certReqId)
+		public virtual CertStatus setCertReqId(long certReqId)
 		{
 			this.certReqId = new br.com.prinodor.asn1.ASN1Integer(certReqId);
 			return this;
 		}
 		
-		public override br.com.prinodor.asn1.ASN1Integer getCertReqId()
+		public virtual br.com.prinodor.asn1.ASN1Integer getCertReqId()
 		{
 			return this.certReqId;
 		}
@@ -193,31 +193,31 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// <summary>
 		/// Null is allowed, because statusInfo is optional.
 		/// </summary>
-		public override CertStatus setStatusInfo(PKIStatusInfo statusInfo)
+		public virtual CertStatus setStatusInfo(PKIStatusInfo statusInfo)
 		{
 			this.statusInfo = statusInfo;
 			return this;
 		}
 		
-		public override PKIStatusInfo getStatusInfo()
+		public virtual PKIStatusInfo getStatusInfo()
 		{
 			return this.statusInfo;
 		}
 		
-		public override bool hasStatusInfo()
+		public virtual bool hasStatusInfo()
 		{
 			bool b = (statusInfo != null) ? true : false;
 			return b;
 		}
 		
-		public override CertStatus removeStatusInfo()
+		public virtual CertStatus removeStatusInfo()
 		{
 			statusInfo = null;
 			return this;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override  void  accept(PKIXCMPVisitor visitor)
+		public virtual  void  accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

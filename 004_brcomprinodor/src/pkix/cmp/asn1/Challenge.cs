@@ -115,30 +115,30 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// <summary>
 		/// Null is allowed here and is the same as removeOwf.
 		/// </summary>
-		public override Challenge setOwf(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier owf)
+		public virtual Challenge setOwf(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier owf)
 		{
 			this.owf = owf;
 			return this;
 		}
 		
-		public override br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier getOwf()
+		public virtual br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier getOwf()
 		{
 			return this.owf;
 		}
 		
-		public override bool hasOwf()
+		public virtual bool hasOwf()
 		{
 			bool b = (owf != null) ? true : false;
 			return b;
 		}
 		
-		public override Challenge removeOwf()
+		public virtual Challenge removeOwf()
 		{
 			owf = null;
 			return this;
 		}
 		
-		public override Challenge setWitness(br.com.prinodor.asn1.ASN1OctetString witness)
+		public virtual Challenge setWitness(br.com.prinodor.asn1.ASN1OctetString witness)
 		{
 			if (witness == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em witness");
@@ -150,7 +150,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// Each witness overload checks for null before wrapping its argument in a new
 		/// ASN1OctetString.
 		/// </summary>
-		public override Challenge setWitness(sbyte[] bytes)
+		public virtual Challenge setWitness(sbyte[] bytes)
 		{
 			if (bytes == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em witness");
@@ -159,7 +159,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public override Challenge setWitness(br.com.prinodor.asn1.ASN1Object @object)
+		public virtual Challenge setWitness(br.com.prinodor.asn1.ASN1Object @object)
 		{
 			if (@object == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em witness");
@@ -167,7 +167,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 			return this;
 		}
 		
-		public override Challenge setWitness(br.com.prinodor.asn1.ByteSource byteSource)
+		public virtual Challenge setWitness(br.com.prinodor.asn1.ByteSource byteSource)
 		{
 			if (byteSource == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em witness");
@@ -175,12 +175,12 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 			return this;
 		}
 		
-		public override br.com.prinodor.asn1.ASN1OctetString getWitness()
+		public virtual br.com.prinodor.asn1.ASN1OctetString getWitness()
 		{
 			return this.witness;
 		}
 		
-		public override Challenge setChallenge(br.com.prinodor.asn1.ASN1OctetString challenge)
+		public virtual Challenge setChallenge(br.com.prinodor.asn1.ASN1OctetString challenge)
 		{
 			if (challenge == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em challenge");
@@ -192,7 +192,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// The challenge overloads follow the same rules as the witness ones: null is rejected and
 		/// the input is wrapped.
 		/// </summary>
-		public override Challenge setChallenge(sbyte[] bytes)
+		public virtual Challenge setChallenge(sbyte[] bytes)
 		{
 			if (bytes == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em challenge");
@@ -201,7 +201,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public override Challenge setChallenge(br.com.prinodor.asn1.ASN1Object @object)
+		public virtual Challenge setChallenge(br.com.prinodor.asn1.ASN1Object @object)
 		{
 			if (@object == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em challenge");
@@ -209,7 +209,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 			return this;
 		}
 		
-		public override Challenge setChallenge(br.com.prinodor.asn1.ByteSource byteSource)
+		public virtual Challenge setChallenge(br.com.prinodor.asn1.ByteSource byteSource)
 		{
 			if (byteSource == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em challenge");
@@ -217,13 +217,13 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 			return this;
 		}
 		
-		public override br.com.prinodor.asn1.ASN1OctetString getChallenge()
+		public virtual br.com.prinodor.asn1.ASN1OctetString getChallenge()
 		{
 			return this.challenge;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override  void  accept(PKIXCMPVisitor visitor)
+		public virtual  void  accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

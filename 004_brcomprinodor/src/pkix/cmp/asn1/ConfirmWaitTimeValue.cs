@@ -26,7 +26,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// time overload.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override  void  accept(PKIXCMPVisitor visitor)
+		public virtual  void  accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -17,30 +17,30 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		/// The cast to CertificateList relies on elements being added only through these typed
 		/// methods.
 		/// </summary>
-		public override br.com.prinodor.pkix.x509.exp.asn1.CertificateList get(int pos)
+		public virtual br.com.prinodor.pkix.x509.exp.asn1.CertificateList get(int pos)
 		{
             return (br.com.prinodor.pkix.x509.exp.asn1.CertificateList) get_Object(pos);
 		}
 
-        public override Crls add(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+        public virtual Crls add(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
 			add_Object(value);
 			return this;
 		}
 
-        public override Crls insert(int pos, br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+        public virtual Crls insert(int pos, br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
 			insert_Object(pos, value);
 			return this;
 		}
 		
-		public override int indexOf(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+		public virtual int indexOf(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
 			int retorno = indexOf_Object(value);
 			return retorno;
 		}
 
-        public override Crls remove(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
+        public virtual Crls remove(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
 			remove_Object(value);
 			return this;
@@ -49,14 +49,14 @@ namespace br.com.prinodor.pkix.cmp.asn1{
         /// <summary>
         /// Removing by index shifts later positions down, so indexes taken earlier become stale.
         /// </summary>
-        public override Crls remove(int pos)
+        public virtual Crls remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override  void  accept(PKIXCMPVisitor visitor)
+		public virtual  void  accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

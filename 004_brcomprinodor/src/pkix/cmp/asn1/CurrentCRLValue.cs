@@ -8,7 +8,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
 	public class CurrentCRLValue : br.com.prinodor.pkix.x509.exp.asn1.CertificateList
 	{
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIXCMPVisitor visitor)
+		public virtual void accept(PKIXCMPVisitor visitor)
 		{
 			// The overload resolves on the static type, so this reaches the CurrentCRLValue visit
 			// rather than the CertificateList one.

@@ -84,7 +84,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
 				sb.append(new java.lang.StringBuffer().append(tab).append("   mac : null\n").ToString());
 		}
 
-		public override DHBMParameter setOwf(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier owf)
+		public virtual DHBMParameter setOwf(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier owf)
 		{
 			// Setters reject null so the required-field rule holds before encoding rather than
 			// failing later.
@@ -93,24 +93,24 @@ namespace br.com.prinodor.pkix.cmp.asn1
 			this.owf = owf;
 			return this;
 		}
-		public override br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier getOwf()
+		public virtual br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier getOwf()
 		{
 			return owf;
 		}
-		public override DHBMParameter setMac(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier mac)
+		public virtual DHBMParameter setMac(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier mac)
 		{
 			if (mac == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em mac");
 			this.mac = mac;
 			return this;
 		}
-		public override br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier getMac()
+		public virtual br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier getMac()
 		{
 			return mac;
 		}
 
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIXCMPVisitor visitor)
+		public virtual void accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -14,7 +14,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// The cast relies on only AlgorithmIdentifier values being stored through the typed add
 		/// and insert.
 		/// </summary>
-		public override br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier get(int pos)
+		public virtual br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier get(int pos)
 		{
 			return (br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier)(object)this.get_Object(pos);
 		}
@@ -22,30 +22,30 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// <summary>
 		/// Each mutator returns this so calls can be chained.
 		/// </summary>
-		public override EncKeyPairTypesValue add(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier value)
+		public virtual EncKeyPairTypesValue add(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier value)
 		{
 			add_Object(value);
 			return this;
 		}
 
-		public override EncKeyPairTypesValue insert(int pos, br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier value)
+		public virtual EncKeyPairTypesValue insert(int pos, br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier value)
 		{
 			insert_Object(pos, value);
 			return this;
 		}
 
-		public override int indexOf(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier value)
+		public virtual int indexOf(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier value)
 		{
 			return indexOf_Object(value);
 		}
 
-		public override EncKeyPairTypesValue remove(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier value)
+		public virtual EncKeyPairTypesValue remove(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier value)
 		{
 			remove_Object(value);
 			return this;
 		}
 
-		public override EncKeyPairTypesValue remove(int pos)
+		public virtual EncKeyPairTypesValue remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
@@ -55,7 +55,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// Visiting the list as a whole; elements are not visited here.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIXCMPVisitor visitor)
+		public virtual void accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -132,43 +132,43 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// <summary>
 		/// The status is required, so null is refused here just as encoding would refuse it.
 		/// </summary>
-		public override ErrorMsgContent setPKIStatusInfo(asn1.PKIStatusInfo pKIStatusInfo)
+		public virtual ErrorMsgContent setPKIStatusInfo(asn1.PKIStatusInfo pKIStatusInfo)
 		{
 			if (pKIStatusInfo == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em pKIStatusInfo");
 			this.pKIStatusInfo = pKIStatusInfo;
 			return this;
 		}
-		public override asn1.PKIStatusInfo getPKIStatusInfo()
+		public virtual asn1.PKIStatusInfo getPKIStatusInfo()
 		{
 			return pKIStatusInfo;
 		}
-		public override ErrorMsgContent setErrorCode(br.com.prinodor.asn1.ASN1Integer errorCode)
+		public virtual ErrorMsgContent setErrorCode(br.com.prinodor.asn1.ASN1Integer errorCode)
 		{
 			// A new ASN1Integer is built from the value, so later changes to the argument do not
 			// reach this object.
 			this.errorCode = new br.com.prinodor.asn1.ASN1Integer(errorCode.getValue());
 			return this;
 		}
-		public override ErrorMsgContent setErrorCode(br.com.prinodor.math.BigInteger errorCode)
+		public virtual ErrorMsgContent setErrorCode(br.com.prinodor.math.BigInteger errorCode)
 		{
 			this.errorCode = new br.com.prinodor.asn1.ASN1Integer(errorCode);
 			return this;
 		}
-		public override ErrorMsgContent setErrorCode(long errorCode)
+		public virtual ErrorMsgContent setErrorCode(long errorCode)
 		{
 			this.errorCode = new br.com.prinodor.asn1.ASN1Integer(errorCode);
 			return this;
 		}
-		public override br.com.prinodor.asn1.ASN1Integer getErrorCode()
+		public virtual br.com.prinodor.asn1.ASN1Integer getErrorCode()
 		{
 			return errorCode;
 		}
-		public override bool hasErrorCode()
+		public virtual bool hasErrorCode()
 		{
 			return errorCode != null;
 		}
-		public override ErrorMsgContent removeErrorCode()
+		public virtual ErrorMsgContent removeErrorCode()
 		{
 			errorCode = null;
 			return this;
@@ -177,27 +177,27 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// Null is accepted and means the optional details are absent, the same as
 		/// removeErrorDetails.
 		/// </summary>
-		public override ErrorMsgContent setErrorDetails(asn1.PKIFreeText errorDetails)
+		public virtual ErrorMsgContent setErrorDetails(asn1.PKIFreeText errorDetails)
 		{
 			this.errorDetails = errorDetails;
 			return this;
 		}
-		public override asn1.PKIFreeText getErrorDetails()
+		public virtual asn1.PKIFreeText getErrorDetails()
 		{
 			return errorDetails;
 		}
-		public override bool hasErrorDetails()
+		public virtual bool hasErrorDetails()
 		{
 			return errorDetails != null;
 		}
-		public override ErrorMsgContent removeErrorDetails()
+		public virtual ErrorMsgContent removeErrorDetails()
 		{
 			errorDetails = null;
 			return this;
 		}
 
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIXCMPVisitor visitor)
+		public virtual void accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

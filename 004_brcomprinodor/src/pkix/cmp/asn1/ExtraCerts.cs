@@ -11,44 +11,44 @@ namespace br.com.prinodor.pkix.cmp.asn1
 			: base(_map)
 		{
 		}
-		public override CMPCertificate get(int pos)
+		public virtual CMPCertificate get(int pos)
 		{
 			// The cast relies on only CMPCertificate values being stored through the typed add and
 			// insert.
 			return (CMPCertificate)(object)this.get_Object(pos);
 		}
 
-		public override ExtraCerts add(CMPCertificate value)
+		public virtual ExtraCerts add(CMPCertificate value)
 		{
 			add_Object(value);
 			return this;
 		}
 
-		public override ExtraCerts insert(int pos, CMPCertificate value)
+		public virtual ExtraCerts insert(int pos, CMPCertificate value)
 		{
 			insert_Object(pos, value);
 			return this;
 		}
 
-		public override int indexOf(CMPCertificate value)
+		public virtual int indexOf(CMPCertificate value)
 		{
 			return indexOf_Object(value);
 		}
 
-		public override ExtraCerts remove(CMPCertificate value)
+		public virtual ExtraCerts remove(CMPCertificate value)
 		{
 			remove_Object(value);
 			return this;
 		}
 
-		public override ExtraCerts remove(int pos)
+		public virtual ExtraCerts remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIXCMPVisitor visitor)
+		public virtual void accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -15,42 +15,42 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// The cast relies on only InfoTypeAndValue values being stored through the typed add and
 		/// insert.
 		/// </summary>
-		public override InfoTypeAndValue get(int pos)
+		public virtual InfoTypeAndValue get(int pos)
 		{
 			return (InfoTypeAndValue)(object)this.get_Object(pos);
 		}
 
-		public override GeneralInfo add(InfoTypeAndValue value)
+		public virtual GeneralInfo add(InfoTypeAndValue value)
 		{
 			add_Object(value);
 			return this;
 		}
 
-		public override GeneralInfo insert(int pos, InfoTypeAndValue value)
+		public virtual GeneralInfo insert(int pos, InfoTypeAndValue value)
 		{
 			insert_Object(pos, value);
 			return this;
 		}
 
-		public override int indexOf(InfoTypeAndValue value)
+		public virtual int indexOf(InfoTypeAndValue value)
 		{
 			return indexOf_Object(value);
 		}
 
-		public override GeneralInfo remove(InfoTypeAndValue value)
+		public virtual GeneralInfo remove(InfoTypeAndValue value)
 		{
 			remove_Object(value);
 			return this;
 		}
 
-		public override GeneralInfo remove(int pos)
+		public virtual GeneralInfo remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIXCMPVisitor visitor)
+		public virtual void accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

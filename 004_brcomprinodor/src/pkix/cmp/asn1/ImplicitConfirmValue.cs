@@ -7,7 +7,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
 	public class ImplicitConfirmValue : br.com.prinodor.asn1.ASN1Null
 	{
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIXCMPVisitor visitor)
+		public virtual void accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -81,7 +81,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
 				sb.append(new java.lang.StringBuffer().append(tab).append("   infoValue : null\n").ToString());
 		}
 
-		public override InfoTypeAndValue setInfoType(br.com.prinodor.asn1.ASN1ObjectIdentifier infoType)
+		public virtual InfoTypeAndValue setInfoType(br.com.prinodor.asn1.ASN1ObjectIdentifier infoType)
 		{
 			if (infoType == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em infoType");
@@ -89,14 +89,14 @@ namespace br.com.prinodor.pkix.cmp.asn1
 			this.infoType = new br.com.prinodor.asn1.ASN1ObjectIdentifier(infoType.getID());
 			return this;
 		}
-		public override InfoTypeAndValue setInfoType(System.Int32[] oid)
+		public virtual InfoTypeAndValue setInfoType(System.Int32[] oid)
 		{
 			if (oid == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em infoType");
 			this.infoType = new br.com.prinodor.asn1.ASN1ObjectIdentifier(oid);
 			return this;
 		}
-		public override InfoTypeAndValue setInfoType(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, System.Int32[] oid)
+		public virtual InfoTypeAndValue setInfoType(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, System.Int32[] oid)
 		{
 			if ((prefix == null) || (oid == null))
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em infoType");
@@ -107,7 +107,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// A string that is not a valid dotted identifier is rejected with NumberFormatException.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-		public override InfoTypeAndValue setInfoType(System.String oid)
+		public virtual InfoTypeAndValue setInfoType(System.String oid)
 		{
 			if (oid == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em infoType");
@@ -115,7 +115,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
 			return this;
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-		public override InfoTypeAndValue setInfoType(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, System.String oid)
+		public virtual InfoTypeAndValue setInfoType(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, System.String oid)
 		{
 			if ((prefix == null)
 				|| (oid == null))
@@ -123,11 +123,11 @@ namespace br.com.prinodor.pkix.cmp.asn1
 			this.infoType = new br.com.prinodor.asn1.ASN1ObjectIdentifier(prefix, oid);
 			return this;
 		}
-		public override br.com.prinodor.asn1.ASN1ObjectIdentifier getInfoType()
+		public virtual br.com.prinodor.asn1.ASN1ObjectIdentifier getInfoType()
 		{
 			return infoType;
 		}
-		public override InfoTypeAndValue setInfoValue(br.com.prinodor.asn1.ASN1Any infoValue)
+		public virtual InfoTypeAndValue setInfoValue(br.com.prinodor.asn1.ASN1Any infoValue)
 		{
 			// The value is wrapped in a new ASN1Any rather than stored by reference.
 			this.infoValue = new br.com.prinodor.asn1.ASN1Any(infoValue);
@@ -137,27 +137,27 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// Wrapping an arbitrary object encodes it and may throw EncodingException.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public override InfoTypeAndValue setInfoValue(br.com.prinodor.asn1.ASN1Object infoValue)
+		public virtual InfoTypeAndValue setInfoValue(br.com.prinodor.asn1.ASN1Object infoValue)
 		{
 			this.infoValue = new br.com.prinodor.asn1.ASN1Any(infoValue);
 			return this;
 		}
-		public override br.com.prinodor.asn1.ASN1Any getInfoValue()
+		public virtual br.com.prinodor.asn1.ASN1Any getInfoValue()
 		{
 			return infoValue;
 		}
-		public override bool hasInfoValue()
+		public virtual bool hasInfoValue()
 		{
 			return infoValue != null;
 		}
-		public override InfoTypeAndValue removeInfoValue()
+		public virtual InfoTypeAndValue removeInfoValue()
 		{
 			infoValue = null;
 			return this;
 		}
 
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIXCMPVisitor visitor)
+		public virtual void accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -12,42 +12,42 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// The cast relies on only CertifiedKeyPair values being stored through the typed add and
 		/// insert.
 		/// </summary>
-		public override CertifiedKeyPair get(int pos)
+		public virtual CertifiedKeyPair get(int pos)
 		{
 			return (CertifiedKeyPair)(object)this.get_Object(pos);
 		}
 
-		public override KeyPairHist add(CertifiedKeyPair value)
+		public virtual KeyPairHist add(CertifiedKeyPair value)
 		{
 			add_Object(value);
 			return this;
 		}
 
-		public override KeyPairHist insert(int pos, CertifiedKeyPair value)
+		public virtual KeyPairHist insert(int pos, CertifiedKeyPair value)
 		{
 			insert_Object(pos, value);
 			return this;
 		}
 
-		public override int indexOf(CertifiedKeyPair value)
+		public virtual int indexOf(CertifiedKeyPair value)
 		{
 			return indexOf_Object(value);
 		}
 
-		public override KeyPairHist remove(CertifiedKeyPair value)
+		public virtual KeyPairHist remove(CertifiedKeyPair value)
 		{
 			remove_Object(value);
 			return this;
 		}
 
-		public override KeyPairHist remove(int pos)
+		public virtual KeyPairHist remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIXCMPVisitor visitor)
+		public virtual void accept(PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

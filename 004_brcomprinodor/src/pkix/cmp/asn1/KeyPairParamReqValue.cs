@@ -67,7 +67,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// </summary>
 		/// <param name=""> is the marshall to visit this class.</param>
 		/// VisitorException Converted
-		public override void  accept(PKIXCMPVisitor visitor)
+		public virtual void  accept(PKIXCMPVisitor visitor)
 		{
 			// Passes this object to the visitor typed as KeyPairParamReqValue rather than as the
 			// base ASN1ObjectIdentifier, so overload resolution on the visitor picks the visit

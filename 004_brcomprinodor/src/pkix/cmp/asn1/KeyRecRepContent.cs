@@ -3,6 +3,8 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
     using System.Text;
     using java.lang;
     using br.com.prinodor.asn1;
+    using Encoder = br.com.prinodor.asn1.Encoder;
+    using Decoder = br.com.prinodor.asn1.Decoder;
 
     /// <summary> &nbsp;The KeyRecRepContent field is a SEQUENCE.<br>
     /// KeyRecRepContent ::= SEQUENCE {<br>
@@ -296,7 +298,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// Double dispatch: the visitor's overload for KeyRecRepContent is chosen at compile time
         /// through the static type of this.
         /// </summary>
-        public override void accept(PKIXCMPVisitor visitor) {
+        public virtual void accept(PKIXCMPVisitor visitor) {
             visitor.visit(this);
         }
     }

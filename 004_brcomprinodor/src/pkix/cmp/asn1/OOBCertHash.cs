@@ -2,6 +2,8 @@ using System;
 using System.Text;
 using java.lang;
 using br.com.prinodor.asn1;
+using Encoder = br.com.prinodor.asn1.Encoder;
+using Decoder = br.com.prinodor.asn1.Decoder;
 using br.com.prinodor.pkix.crmf.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
 
@@ -205,7 +207,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             return hashVal;
         }
 
-        public override void accept(PKIXCMPVisitor visitor) {
+        public virtual void accept(PKIXCMPVisitor visitor) {
             visitor.visit(this);
         }
     }

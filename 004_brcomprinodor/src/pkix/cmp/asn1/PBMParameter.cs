@@ -3,6 +3,8 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
     using System.Text;
     using java.lang;
     using br.com.prinodor.asn1;
+    using Encoder = br.com.prinodor.asn1.Encoder;
+    using Decoder = br.com.prinodor.asn1.Decoder;
     using br.com.prinodor.math;
     using br.com.prinodor.pkix.x509.exp.asn1;
 
@@ -274,7 +276,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// <summary>
         /// Routes the visitor to its PBMParameter overload.
         /// </summary>
-        public override void accept(PKIXCMPVisitor visitor) {
+        public virtual void accept(PKIXCMPVisitor visitor) {
             visitor.visit(this);
         }
     }

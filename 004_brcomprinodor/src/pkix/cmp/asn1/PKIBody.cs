@@ -18,7 +18,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a requisição de certificado inicial.
             /// </summary>
             /// <param name="">ir uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setIr(br.com.prinodor.pkix.crmf.asn1.CertReqMessages ir) 
+            public virtual PKIBody setIr(br.com.prinodor.pkix.crmf.asn1.CertReqMessages ir) 
             {
                 // Every setter rejects null before touching the choice, so a failed call leaves
                 // the previously chosen alternative and its value in place.
@@ -34,7 +34,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a requisição de certificado inicial.
             /// </summary>
-            public override br.com.prinodor.pkix.crmf.asn1.CertReqMessages getIr() 
+            public virtual br.com.prinodor.pkix.crmf.asn1.CertReqMessages getIr() 
             {
                 // The getter does not check which(); if another alternative is selected, the cast
                 // fails with an InvalidCastException instead of returning null, so callers should
@@ -45,7 +45,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe requisição de certificado inicial.
             /// </summary>
-            public override bool isIr() 
+            public virtual bool isIr() 
             {
                 // This index must stay equal to the one used in setIr, or the test and the setter
                 // would disagree about which alternative is present.
@@ -56,7 +56,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a resposta à requisição de certificado inicial.
             /// </summary>
             /// <param name="">ip uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setIp(br.com.prinodor.pkix.cmp.asn1.CertRepMessage ip) 
+            public virtual PKIBody setIp(br.com.prinodor.pkix.cmp.asn1.CertRepMessage ip) 
             {
                 if(ip == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em ip");
@@ -70,7 +70,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a resposta à requisição de certificado inicial.
             /// </summary>
-            public override br.com.prinodor.pkix.cmp.asn1.CertRepMessage getIp() 
+            public virtual br.com.prinodor.pkix.cmp.asn1.CertRepMessage getIp() 
             {
                 // Casting succeeds for any alternative that holds a CertRepMessage, so reading ip
                 // while cp or kup is selected returns that reply without error; check isIp() to be
@@ -81,7 +81,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a resposta à requisição de certificado inicial.
             /// </summary>
-            public override bool isIp() 
+            public virtual bool isIp() 
             {
                 return which() == 1;
             }
@@ -90,7 +90,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a requisição de certificado.
             /// </summary>
             /// <param name="">cr uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setCr(br.com.prinodor.pkix.crmf.asn1.CertReqMessages cr) 
+            public virtual PKIBody setCr(br.com.prinodor.pkix.crmf.asn1.CertReqMessages cr) 
             {
                 if(cr == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em cr");
@@ -104,7 +104,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a requisição de certificado.
             /// </summary>
-            public override br.com.prinodor.pkix.crmf.asn1.CertReqMessages getCr() 
+            public virtual br.com.prinodor.pkix.crmf.asn1.CertReqMessages getCr() 
             {
                 // As with the other CertReqMessages getters, this cast succeeds whenever any
                 // request alternative of that type is selected, so it does not prove the body is a
@@ -115,7 +115,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a requisição de certificado.
             /// </summary>
-            public override bool isCr() 
+            public virtual bool isCr() 
             {
                 return which() == 2;
             }
@@ -124,7 +124,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a resposta à requisição de certificado.
             /// </summary>
             /// <param name="">cp uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setCp(br.com.prinodor.pkix.cmp.asn1.CertRepMessage cp) 
+            public virtual PKIBody setCp(br.com.prinodor.pkix.cmp.asn1.CertRepMessage cp) 
             {
                 if(cp == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em cp");
@@ -136,7 +136,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a resposta à requisição de certificado.
             /// </summary>
-            public override br.com.prinodor.pkix.cmp.asn1.CertRepMessage getCp() 
+            public virtual br.com.prinodor.pkix.cmp.asn1.CertRepMessage getCp() 
             {
                 return (br.com.prinodor.pkix.cmp.asn1.CertRepMessage) get_Object();
             }
@@ -144,7 +144,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a resposta à requisição de certificado.
             /// </summary>
-            public override bool isCp() 
+            public virtual bool isCp() 
             {
                 return which() == 3;
             }
@@ -153,7 +153,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a requisição de certificado no formato PKCS#10.
             /// </summary>
             /// <param name="">p10cr uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setP10cr(br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequest p10cr) 
+            public virtual PKIBody setP10cr(br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequest p10cr) 
             {
                 if(p10cr == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em p10cr");
@@ -167,7 +167,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a requisição de certificado no formato PKCS#10.
             /// </summary>
-            public override br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequest getP10cr() 
+            public virtual br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequest getP10cr() 
             {
                 return (br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequest) get_Object();
             }
@@ -175,7 +175,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a requisição de certificado no formato PKCS#10.
             /// </summary>
-            public override bool isP10cr() 
+            public virtual bool isP10cr() 
             {
                 return which() == 4;
             }
@@ -184,7 +184,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define o desafio (challenge) da Prova de Posse de Chave (Proof of Possession).
             /// </summary>
             /// <param name="">popdecc uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setPopdecc(POPODecKeyChallContent popdecc) 
+            public virtual PKIBody setPopdecc(POPODecKeyChallContent popdecc) 
             {
                 if(popdecc == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em popdecc");
@@ -198,7 +198,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devole o desafio (challenge) da Prova de Posse de Chave (Proof of Possession).
             /// </summary>
-            public override POPODecKeyChallContent getPopdecc() 
+            public virtual POPODecKeyChallContent getPopdecc() 
             {
                 return (POPODecKeyChallContent) get_Object();
             }
@@ -206,7 +206,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe o desafio (challenge) da Prova de Posse de Chave (Proof of Possession).
             /// </summary>
-            public override bool isPopdecc() 
+            public virtual bool isPopdecc() 
             {
                 return which() == 5;
             }
@@ -215,7 +215,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a resposta ao desafio (challenge) da Prova de Posse da Chave.
             /// </summary>
             /// <param name="">popdecr uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setPopdecr(POPODecKeyRespContent popdecr) 
+            public virtual PKIBody setPopdecr(POPODecKeyRespContent popdecr) 
             {
                 if(popdecr == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em popdecr");
@@ -227,7 +227,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a resposta ao desafio (challenge) da Prova de Posse da Chave.
             /// </summary>
-            public override POPODecKeyRespContent getPopdecr() 
+            public virtual POPODecKeyRespContent getPopdecr() 
             {
                 return (POPODecKeyRespContent) get_Object();
             }
@@ -235,7 +235,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a resposta ao desafio (challenge) da Prova de Posse da Chave.
             /// </summary>
-            public override bool isPopdecr() 
+            public virtual bool isPopdecr() 
             {
                 return which() == 6;
             }
@@ -244,7 +244,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a requisição de atualização do par de chaves.
             /// </summary>
             /// <param name="">kur uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setKur(br.com.prinodor.pkix.crmf.asn1.CertReqMessages kur) 
+            public virtual PKIBody setKur(br.com.prinodor.pkix.crmf.asn1.CertReqMessages kur) 
             {
                 if(kur == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em kur");
@@ -258,7 +258,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a requisição de atualização do par de chaves.
             /// </summary>
-            public override br.com.prinodor.pkix.crmf.asn1.CertReqMessages getKur() 
+            public virtual br.com.prinodor.pkix.crmf.asn1.CertReqMessages getKur() 
             {
                 return (br.com.prinodor.pkix.crmf.asn1.CertReqMessages) get_Object();
             }
@@ -266,7 +266,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a requisição de atualização do par de chaves.
             /// </summary>
-            public override bool isKur() 
+            public virtual bool isKur() 
             {
                 return which() == 7;
             }
@@ -275,7 +275,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a resposta da requisição de atualização do par de chaves.
             /// </summary>
             /// <param name="">kup uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setKup(br.com.prinodor.pkix.cmp.asn1.CertRepMessage kup) 
+            public virtual PKIBody setKup(br.com.prinodor.pkix.cmp.asn1.CertRepMessage kup) 
             {
                 if(kup == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em kup");
@@ -287,7 +287,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a resposta da requisição de atualização do par de chaves.
             /// </summary>
-            public override br.com.prinodor.pkix.cmp.asn1.CertRepMessage getKup() 
+            public virtual br.com.prinodor.pkix.cmp.asn1.CertRepMessage getKup() 
             {
                 return (br.com.prinodor.pkix.cmp.asn1.CertRepMessage) get_Object();
             }
@@ -295,7 +295,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a resposta da requisição de atualização do par de chaves.
             /// </summary>
-            public override bool isKup() 
+            public virtual bool isKup() 
             {
                 return which() == 8;
             }
@@ -304,7 +304,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a requisição de recuperação de chaves.
             /// </summary>
             /// <param name="">krr uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setKrr(br.com.prinodor.pkix.crmf.asn1.CertReqMessages krr) 
+            public virtual PKIBody setKrr(br.com.prinodor.pkix.crmf.asn1.CertReqMessages krr) 
             {
                 if(krr == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em krr");
@@ -318,7 +318,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a requisição de recuperação de chaves.
             /// </summary>
-            public override br.com.prinodor.pkix.crmf.asn1.CertReqMessages getKrr() 
+            public virtual br.com.prinodor.pkix.crmf.asn1.CertReqMessages getKrr() 
             {
                 return (br.com.prinodor.pkix.crmf.asn1.CertReqMessages) get_Object();
             }
@@ -326,7 +326,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a requisição de recuperação de chaves.
             /// </summary>
-            public override bool isKrr() 
+            public virtual bool isKrr() 
             {
                 return which() == 9;
             }
@@ -335,7 +335,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a resposta da requisição de recuperação de chaves.
             /// </summary>
             /// <param name="">krp uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setKrp(KeyRecRepContent krp) 
+            public virtual PKIBody setKrp(KeyRecRepContent krp) 
             {
                 if(krp == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em krp");
@@ -349,7 +349,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a resposta da requisição de recuperação de chaves.
             /// </summary>
-            public override KeyRecRepContent getKrp() 
+            public virtual KeyRecRepContent getKrp() 
             {
                 return (KeyRecRepContent) get_Object();
             }
@@ -357,7 +357,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a resposta da requisição de recuperação de chaves.
             /// </summary>
-            public override bool isKrp() 
+            public virtual bool isKrp() 
             {
                 return which() == KRP_INDEX;
             }
@@ -366,7 +366,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a requisição de revogação do certificado.
             /// </summary>
             /// <param name="">rr uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setRr(RevReqContent rr) 
+            public virtual PKIBody setRr(RevReqContent rr) 
             {
                 if(rr == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em rr");
@@ -380,7 +380,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a requisição de revogação do certificado.
             /// </summary>
-            public override RevReqContent getRr() 
+            public virtual RevReqContent getRr() 
             {
                 return (RevReqContent) get_Object();
             }
@@ -388,7 +388,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a requisição de revogação do certificado.
             /// </summary>
-            public override bool isRr() 
+            public virtual bool isRr() 
             {
                 return which() == RR_INDEX;
             }
@@ -397,7 +397,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a resposta da requisição de revogação do certificado.
             /// </summary>
             /// <param name="">rp uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setRp(RevRepContent rp) 
+            public virtual PKIBody setRp(RevRepContent rp) 
             {
                 if(rp == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em rp");
@@ -409,7 +409,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a resposta da requisição de revogação do certificado.
             /// </summary>
-            public override RevRepContent getRp() 
+            public virtual RevRepContent getRp() 
             {
                 return (RevRepContent) get_Object();
             }
@@ -417,7 +417,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a resposta da requisição de revogação do certificado.
             /// </summary>
-            public override bool isRp() 
+            public virtual bool isRp() 
             {
                 return which() == RP_INDEX;
             }
@@ -426,7 +426,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a requisição cruzada de certificado.
             /// </summary>
             /// <param name="">ccr uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setCcr(br.com.prinodor.pkix.crmf.asn1.CertReqMessages ccr) 
+            public virtual PKIBody setCcr(br.com.prinodor.pkix.crmf.asn1.CertReqMessages ccr) 
             {
                 if(ccr == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em ccr");
@@ -440,7 +440,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a requisição cruzada de certificado.
             /// </summary>
-            public override br.com.prinodor.pkix.crmf.asn1.CertReqMessages getCcr() 
+            public virtual br.com.prinodor.pkix.crmf.asn1.CertReqMessages getCcr() 
             {
                 return (br.com.prinodor.pkix.crmf.asn1.CertReqMessages) get_Object();
             }
@@ -448,7 +448,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a requisição cruzada de certificado.
             /// </summary>
-            public override bool isCcr() 
+            public virtual bool isCcr() 
             {
                 return which() == CCR_INDEX;
             }
@@ -457,7 +457,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a resposta da requisição cruzada de certificado.
             /// </summary>
             /// <param name="">ccp uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setCcp(br.com.prinodor.pkix.cmp.asn1.CertRepMessage ccp) 
+            public virtual PKIBody setCcp(br.com.prinodor.pkix.cmp.asn1.CertRepMessage ccp) 
             {
                 if(ccp == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em ccp");
@@ -471,7 +471,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a resposta da requisição cruzada de certificado.
             /// </summary>
-            public override br.com.prinodor.pkix.cmp.asn1.CertRepMessage getCcp() 
+            public virtual br.com.prinodor.pkix.cmp.asn1.CertRepMessage getCcp() 
             {
                 // The cast here uses the short name while the return type is fully qualified; both
                 // name the same type in this namespace.
@@ -481,7 +481,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a resposta da requisição cruzada de certificado.
             /// </summary>
-            public override bool isCcp() 
+            public virtual bool isCcp() 
             {
                 return which() == CCP_INDEX;
             }
@@ -490,7 +490,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define o anúncio de atualização de chave da autoridade certificadora. 
             /// </summary>
             /// <param name="">ckuann uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setCkuann(CAKeyUpdAnnContent ckuann) 
+            public virtual PKIBody setCkuann(CAKeyUpdAnnContent ckuann) 
             {
                 if(ckuann == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em ckuann");
@@ -504,7 +504,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve o anúncio de atualização de chave da autoridade certificadora.
             /// </summary>
-            public override  CAKeyUpdAnnContent getCkuann() 
+            public virtual  CAKeyUpdAnnContent getCkuann() 
             {
                 return (CAKeyUpdAnnContent) get_Object();
             }
@@ -512,7 +512,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe o anúncio de atualização de chave da autoridade certificadora.
             /// </summary>
-            public override bool isCkuann() 
+            public virtual bool isCkuann() 
             {
                 return which() == CKUANN_INDEX;
             }
@@ -521,7 +521,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define o anúncio de certificado.
             /// </summary>
             /// <param name="">cann uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setCann(CertAnnContent cann) 
+            public virtual PKIBody setCann(CertAnnContent cann) 
             {
                 if(cann == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em cann");
@@ -533,7 +533,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve o anúncio de certificado.
             /// </summary>
-            public override CertAnnContent getCann() 
+            public virtual CertAnnContent getCann() 
             {
                 return (CertAnnContent) get_Object();
             }
@@ -541,7 +541,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe o anúncio de certificado.
             /// </summary>
-            public override bool isCann() 
+            public virtual bool isCann() 
             {
                 return which() == CANN_INDEX;
             }
@@ -550,7 +550,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define o anúncio de revogação de certificado.
             /// </summary>
             /// <param name="">rann uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setRann(RevAnnContent rann) 
+            public virtual PKIBody setRann(RevAnnContent rann) 
             {
                 if(rann == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em rann");
@@ -562,7 +562,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve o anúncio de revogação de certificado.
             /// </summary>
-            public override RevAnnContent getRann() 
+            public virtual RevAnnContent getRann() 
             {
                 return (RevAnnContent) get_Object();
             }
@@ -570,7 +570,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe o anúncio de revogação de certificado.
             /// </summary>
-            public override bool isRann() 
+            public virtual bool isRann() 
             {
                 return which() == RANN_INDEX;
             }
@@ -579,7 +579,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define o anúncio de geração de CRL.
             /// </summary>
             /// <param name="">crlann uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setCrlann(CRLAnnContent crlann) 
+            public virtual PKIBody setCrlann(CRLAnnContent crlann) 
             {
                 if(crlann == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em crlann");
@@ -591,7 +591,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve o anúncio de geração de CRL.
             /// </summary>
-            public override CRLAnnContent getCrlann() 
+            public virtual CRLAnnContent getCrlann() 
             {
                 return (CRLAnnContent) get_Object();
             }
@@ -599,7 +599,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe o anúncio de geração de CRL.
             /// </summary>
-            public override bool isCrlann() 
+            public virtual bool isCrlann() 
             {
                 return which() == CRLANN_INDEX;
             }
@@ -608,7 +608,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a confirmação de cliente final.
             /// </summary>
             /// <param name="">pkiconf uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setPkiconf(PKIConfirmContent pkiconf) 
+            public virtual PKIBody setPkiconf(PKIConfirmContent pkiconf) 
             {
                 if(pkiconf == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em pkiconf");
@@ -622,7 +622,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a confirmação de cliente final.
             /// </summary>
-            public override PKIConfirmContent getPkiconf() 
+            public virtual PKIConfirmContent getPkiconf() 
             {
                 return (PKIConfirmContent) get_Object();
             }
@@ -630,7 +630,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a confirmação de cliente final.
             /// </summary>
-            public override bool isPkiconf() 
+            public virtual bool isPkiconf() 
             {
                 return which() == PKICONF_INDEX;
             }
@@ -639,7 +639,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define uma mensagem embutida (aninhada).
             /// </summary>
             /// <param name="">nested uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setNested(NestedMessageContent nested) 
+            public virtual PKIBody setNested(NestedMessageContent nested) 
             {
                 if(nested == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em nested");
@@ -653,7 +653,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a mensagem embutida (aninhada).
             /// </summary>
-            public override NestedMessageContent getNested() 
+            public virtual NestedMessageContent getNested() 
             {
                 return (NestedMessageContent) get_Object();
             }
@@ -661,7 +661,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe a mensagem embutida (aninhada).
             /// </summary>
-            public override bool isNested() 
+            public virtual bool isNested() 
             {
                 return which() == NESTED_INDEX;
             }
@@ -670,7 +670,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define uma mensagem geral.
             /// </summary>
             /// <param name="">genm uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setGenm(GenMsgContent genm) 
+            public virtual PKIBody setGenm(GenMsgContent genm) 
             {
                 if(genm == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em genm");
@@ -682,7 +682,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a mensagem geral.
             /// </summary>
-            public override GenMsgContent getGenm() 
+            public virtual GenMsgContent getGenm() 
             {
                 return (GenMsgContent) get_Object();
             }
@@ -690,7 +690,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe uma mensagem geral.
             /// </summary>
-            public override bool isGenm() 
+            public virtual bool isGenm() 
             {
                 return which() == GENM_INDEX;
             }
@@ -699,7 +699,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a resposta de requisição geral.
             /// </summary>
             /// <param name="">genp uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setGenp(GenRepContent genp) 
+            public virtual PKIBody setGenp(GenRepContent genp) 
             {
                 if(genp == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em genp");
@@ -711,7 +711,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a resposta de requisição geral.
             /// </summary>
-            public override GenRepContent getGenp() 
+            public virtual GenRepContent getGenp() 
             {
                 return (GenRepContent) get_Object();
             }
@@ -719,7 +719,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe resposta de requisição geral.
             /// </summary>
-            public override bool isGenp() 
+            public virtual bool isGenp() 
             {
                 return which() == GENP_INDEX;
             }
@@ -728,7 +728,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a mensagem de erro.
             /// </summary>
             /// <param name="">error uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setError(ErrorMsgContent error) 
+            public virtual PKIBody setError(ErrorMsgContent error) 
             {
                 if(error == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em error");
@@ -742,7 +742,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a mensagem de erro.
             /// </summary>
-            public override ErrorMsgContent getError() 
+            public virtual ErrorMsgContent getError() 
             {
                 return (ErrorMsgContent) get_Object();
             }
@@ -750,7 +750,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe uma mensagem de erro.
             /// </summary>
-            public override bool isError() 
+            public virtual bool isError() 
             {
                 return which() == ERROR_INDEX;
             }
@@ -759,7 +759,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Define a mensagem de confirmação de certificado.
             /// </summary>
             /// <param name="">certConf uma estrutura ASN.1 (deve ser diferente de null).</param>
-            public override PKIBody setCertConf(CertConfirmContent certConf) 
+            public virtual PKIBody setCertConf(CertConfirmContent certConf) 
             {
                 if(certConf == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em certConf");
@@ -773,7 +773,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Devolve a mensagem de confirmação de certificado.
             /// </summary>
-            public override CertConfirmContent getCertConf() 
+            public virtual CertConfirmContent getCertConf() 
             {
                 return (CertConfirmContent) get_Object();
             }
@@ -781,7 +781,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica se existe uma mensagem de confirmação de certificado.
             /// </summary>
-            public override bool isCertConf() 
+            public virtual bool isCertConf() 
             {
                 return which() == CERT_CONF_INDEX;
             }
@@ -791,8 +791,8 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// Método accept da implementação do Padrão Visitor
             /// (para a análise sintática de mensagens)
             /// </summary>
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-            public override void accept(PKIXCMPVisitor visitor) 
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+            public virtual void accept(PKIXCMPVisitor visitor) 
             {
                 // Double dispatch: the visit overload that takes a PKIBody is chosen at compile
                 // time, so the visitor decides how to descend into the selected alternative. A

@@ -10,8 +10,8 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
 		/// <summary> 
 		/// Método de aceitação do Visitor (para a análise sintática de mensagens)
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(PKIXCMPVisitor visitor)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public virtual void  accept(PKIXCMPVisitor visitor)
 		{
 			// Calls the visit overload that takes a PKIConfirmContent; the NULL value has no
 			// content to walk.

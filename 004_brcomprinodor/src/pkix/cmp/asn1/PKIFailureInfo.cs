@@ -21,7 +21,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag BAD_ALG.
             /// </summary>
-            public override bool isBadAlg() 
+            public virtual bool isBadAlg() 
             {
                 // Bit positions are fixed by the encoding: bit 0 is the first bit of the string,
                 // so renumbering any flag changes the meaning of encoded failure info.
@@ -31,7 +31,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag BAD_ALG.
             /// </summary>
-            public override void setBadAlg(bool value) 
+            public virtual void setBadAlg(bool value) 
             {
                 // Setting a flag to false clears only that bit; the others keep their state.
                 setFlag(0, value);
@@ -40,7 +40,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag BAD_MESSAGE_CHECK.
             /// </summary>
-            public override bool isBadMessageCheck() 
+            public virtual bool isBadMessageCheck() 
             {
                 return isFlagEnabled(1);
             }
@@ -48,7 +48,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag BAD_MESSAGE_CHECK.
             /// </summary>
-            public override void setBadMessageCheck(bool value) 
+            public virtual void setBadMessageCheck(bool value) 
             {
                 setFlag(1, value);
             }
@@ -56,7 +56,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag BAD_REQUEST.
             /// </summary>
-            public override bool isBadRequest() 
+            public virtual bool isBadRequest() 
             {
                 return isFlagEnabled(2);
             }
@@ -64,7 +64,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag BAD_REQUEST.
             /// </summary>
-            public override void setBadRequest(bool value) 
+            public virtual void setBadRequest(bool value) 
             {
                 setFlag(2, value);
             }
@@ -72,7 +72,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag BAD_TIME.
             /// </summary>
-            public override bool isBadTime() 
+            public virtual bool isBadTime() 
             {
                 return isFlagEnabled(3);
             }
@@ -80,7 +80,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag BAD_TIME.
             /// </summary>
-            public override void setBadTime(bool value) 
+            public virtual void setBadTime(bool value) 
             {
                 setFlag(3, value);
             }
@@ -88,7 +88,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag BAD_CERT_ID.
             /// </summary>
-            public override bool isBadCertId() 
+            public virtual bool isBadCertId() 
             {
                 return isFlagEnabled(4);
             }
@@ -96,7 +96,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag BAD_CERT_ID.
             /// </summary>
-            public override void setBadCertId(bool value) 
+            public virtual void setBadCertId(bool value) 
             {
                 setFlag(4, value);
             }
@@ -104,7 +104,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag BAD_DATA_FORMAT.
             /// </summary>
-            public override bool isBadDataFormat() 
+            public virtual bool isBadDataFormat() 
             {
                 return isFlagEnabled(5);
             }
@@ -112,7 +112,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag BAD_DATA_FORMAT.
             /// </summary>
-            public override void setBadDataFormat(bool value) 
+            public virtual void setBadDataFormat(bool value) 
             {
                 setFlag(5, value);
             }
@@ -120,7 +120,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag WRONG_AUTHORITY.
             /// </summary>
-            public override bool isWrongAuthority() 
+            public virtual bool isWrongAuthority() 
             {
                 return isFlagEnabled(6);
             }
@@ -128,7 +128,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag WRONG_AUTHORITY.
             /// </summary>
-            public override void setWrongAuthority(bool value) 
+            public virtual void setWrongAuthority(bool value) 
             {
                 setFlag(6, value);
             }
@@ -136,7 +136,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag INCORRECT_DATA.
             /// </summary>
-            public override bool isIncorrectData() 
+            public virtual bool isIncorrectData() 
             {
                 return isFlagEnabled(7);
             }
@@ -144,7 +144,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag INCORRECT_DATA.
             /// </summary>
-            public override void setIncorrectData(bool value) 
+            public virtual void setIncorrectData(bool value) 
             {
                 setFlag(7, value);
             }
@@ -152,7 +152,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag MISSING_TIME_STAMP.
             /// </summary>
-            public override bool isMissingTimeStamp() 
+            public virtual bool isMissingTimeStamp() 
             {
                 return isFlagEnabled(8);
             }
@@ -160,7 +160,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag MISSING_TIME_STAMP.
             /// </summary>
-            public override void setMissingTimeStamp(bool value) 
+            public virtual void setMissingTimeStamp(bool value) 
             {
                 setFlag(8, value);
             }
@@ -168,7 +168,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag BAD_POP.
             /// </summary>
-            public override bool isBadPOP() 
+            public virtual bool isBadPOP() 
             {
                 return isFlagEnabled(9);
             }
@@ -176,7 +176,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag BAD_POP.
             /// </summary>
-            public override void setBadPOP(bool value) 
+            public virtual void setBadPOP(bool value) 
             {
                 // Bits 0 to 9 are written as literals, and from bit 10 on the code uses named
                 // constants; every position must stay below the 27 bits given to the base
@@ -187,7 +187,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag CERT_REVOKED.
             /// </summary>
-            public override bool isCertRevoked() 
+            public virtual bool isCertRevoked() 
             {
                 // CERT_REVOKED_FLAG must keep its bit position; isCertRevoked and setCertRevoked
                 // share it, so a change must be made in one place only.
@@ -197,7 +197,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag CERT_REVOKED.
             /// </summary>
-            public override void setCertRevoked(bool value) 
+            public virtual void setCertRevoked(bool value) 
             {
                 setFlag(CERT_REVOKED_FLAG, value);
             }
@@ -205,7 +205,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag CERT_CONFIRMED.
             /// </summary>
-            public  override bool isCertConfirmed() 
+            public  virtual bool isCertConfirmed() 
             {
                 return isFlagEnabled(CERT_CONFIRMED_FLAG);
             }
@@ -213,7 +213,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag CERT_CONFIRMED.
             /// </summary>
-            public override  void setCertConfirmed(bool value) 
+            public virtual  void setCertConfirmed(bool value) 
             {
                 setFlag(CERT_CONFIRMED_FLAG, value);
             }
@@ -221,7 +221,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag WRONG_INTEGRITY.
             /// </summary>
-            public override bool isWrongIntegrity() 
+            public virtual bool isWrongIntegrity() 
             {
                 return isFlagEnabled(WRONG_INTEGRITY_FLAG);
             }
@@ -229,7 +229,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag WRONG_INTEGRITY.
             /// </summary>
-            public override void setWrongIntegrity(bool value) 
+            public virtual void setWrongIntegrity(bool value) 
             {
                 // Each getter and setter pair uses the same constant, so a flag read back always
                 // reflects the last value written for it.
@@ -239,7 +239,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag BAD_RECIPIENT_NONCE.
             /// </summary>
-            public override bool isBadRecipientNonce() 
+            public virtual bool isBadRecipientNonce() 
             {
                 return isFlagEnabled(BAD_RECIPIENT_NONCE_FLAG);
             }
@@ -247,7 +247,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag BAD_RECIPIENT_NONCE.
             /// </summary>
-            public override void setBadRecipientNonce(bool value) 
+            public virtual void setBadRecipientNonce(bool value) 
             {
                 setFlag(BAD_RECIPIENT_NONCE_FLAG, value);
             }
@@ -255,7 +255,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag TIME_NOT_AVAILABLE.
             /// </summary>
-            public override bool isTimeNotAvailable() 
+            public virtual bool isTimeNotAvailable() 
             {
                 return isFlagEnabled(TIME_NOT_AVAILABLE_FLAG);
             }
@@ -263,7 +263,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag TIME_NOT_AVAILABLE.
             /// </summary>
-            public override void setTimeNotAvailable(bool value) 
+            public virtual void setTimeNotAvailable(bool value) 
             {
                 setFlag(TIME_NOT_AVAILABLE_FLAG, value);
             }
@@ -271,7 +271,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag UNACCEPTED_POLICY.
             /// </summary>
-            public override bool isUnacceptedPolicy() 
+            public virtual bool isUnacceptedPolicy() 
             {
                 return isFlagEnabled(UNACCEPTED_POLICY_FLAG);
             }
@@ -279,7 +279,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag UNACCEPTED_POLICY.
             /// </summary>
-            public override void setUnacceptedPolicy(bool value) 
+            public virtual void setUnacceptedPolicy(bool value) 
             {
                 setFlag(UNACCEPTED_POLICY_FLAG, value);
             }
@@ -287,7 +287,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag UNACCEPTED_EXTENSION.
             /// </summary>
-            public override bool isUnacceptedExtension() 
+            public virtual bool isUnacceptedExtension() 
             {
                 return isFlagEnabled(UNACCEPTED_EXTENSION_FLAG);
             }
@@ -295,7 +295,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag UNACCEPTED_EXTENSION.
             /// </summary>
-            public override void setUnacceptedExtension(bool value) 
+            public virtual void setUnacceptedExtension(bool value) 
             {
                 setFlag(UNACCEPTED_EXTENSION_FLAG, value);
             }
@@ -303,7 +303,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag ADD_INFO_NOT_AVAILABLE.
             /// </summary>
-            public override bool isAddInfoNotAvailable() 
+            public virtual bool isAddInfoNotAvailable() 
             {
                 return isFlagEnabled(ADD_INFO_NOT_AVAILABLE_FLAG);
             }
@@ -311,7 +311,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag ADD_INFO_NOT_AVAILABLE.
             /// </summary>
-            public override void setAddInfoNotAvailable(bool value) 
+            public virtual void setAddInfoNotAvailable(bool value) 
             {
                 setFlag(ADD_INFO_NOT_AVAILABLE_FLAG, value);
             }
@@ -319,7 +319,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag BAD_SENDER_NONCE.
             /// </summary>
-            public override bool isBadSenderNonce() 
+            public virtual bool isBadSenderNonce() 
             {
                 return isFlagEnabled(BAD_SENDER_NONCE_FLAG);
             }
@@ -327,7 +327,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag BAD_SENDER_NONCE.
             /// </summary>
-            public override void setBadSenderNonce(bool value) 
+            public virtual void setBadSenderNonce(bool value) 
             {
                 setFlag(BAD_SENDER_NONCE_FLAG, value);
             }
@@ -335,7 +335,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag BAD_CERT_TEMPLATE.
             /// </summary>
-            public override bool isBadCertTemplate() 
+            public virtual bool isBadCertTemplate() 
             {
                 return isFlagEnabled(BAD_CERT_TEMPLATE_FLAG);
             }
@@ -343,7 +343,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag BAD_CERT_TEMPLATE.
             /// </summary>
-            public override void setBadCertTemplate(bool value) 
+            public virtual void setBadCertTemplate(bool value) 
             {
                 setFlag(BAD_CERT_TEMPLATE_FLAG, value);
             }
@@ -351,7 +351,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag SIGNER_NOT_TRUSTED.
             /// </summary>
-            public override bool isSignerNotTrusted() 
+            public virtual bool isSignerNotTrusted() 
             {
                 return isFlagEnabled(SIGNER_NOT_TRUSTED_FLAG);
             }
@@ -359,7 +359,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag SIGNER_NOT_TRUSTED.
             /// </summary>
-            public override void setSignerNotTrusted(bool value) 
+            public virtual void setSignerNotTrusted(bool value) 
             {
                 setFlag(SIGNER_NOT_TRUSTED_FLAG, value);
             }
@@ -367,7 +367,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag TRANSACTION_ID_IN_USE.
             /// </summary>
-            public override bool isTransactionIdInUse() 
+            public virtual bool isTransactionIdInUse() 
             {
                 return isFlagEnabled(TRANSACTION_ID_IN_USE_FLAG);
             }
@@ -375,7 +375,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag TRANSACTION_ID_IN_USE.
             /// </summary>
-            public override void setTransactionIdInUse(bool value) 
+            public virtual void setTransactionIdInUse(bool value) 
             {
                 setFlag(TRANSACTION_ID_IN_USE_FLAG, value);
             }
@@ -383,7 +383,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag UNSUPPORTED_VERSION.
             /// </summary>
-            public override bool isUnsupportedVersion() 
+            public virtual bool isUnsupportedVersion() 
             {
                 return isFlagEnabled(UNSUPPORTED_VERSION_FLAG);
             }
@@ -391,7 +391,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag UNSUPPORTED_VERSION.
             /// </summary>
-            public override void setUnsupportedVersion(bool value) 
+            public virtual void setUnsupportedVersion(bool value) 
             {
                 setFlag(UNSUPPORTED_VERSION_FLAG, value);
             }
@@ -399,7 +399,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag NOT_AUTHORIZED.
             /// </summary>
-            public override bool isNotAuthorized() 
+            public virtual bool isNotAuthorized() 
             {
                 return isFlagEnabled(NOT_AUTHORIZED_FLAG);
             }
@@ -407,7 +407,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag NOT_AUTHORIZED.
             /// </summary>
-            public override void setNotAuthorized(bool value) 
+            public virtual void setNotAuthorized(bool value) 
             {
                 setFlag(NOT_AUTHORIZED_FLAG, value);
             }
@@ -415,7 +415,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag SYSTEM_UNAVAIL.
             /// </summary>
-            public override bool isSystemUnavail() 
+            public virtual bool isSystemUnavail() 
             {
                 return isFlagEnabled(SYSTEM_UNAVAIL_FLAG);
             }
@@ -423,7 +423,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag SYSTEM_UNAVAIL.
             /// </summary>
-            public override void setSystemUnavail(bool value) 
+            public virtual void setSystemUnavail(bool value) 
             {
                 setFlag(SYSTEM_UNAVAIL_FLAG, value);
             }
@@ -431,7 +431,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag SYSTEM_FAILURE.
             /// </summary>
-            public override bool isSystemFailure() 
+            public virtual bool isSystemFailure() 
             {
                 return isFlagEnabled(SYSTEM_FAILURE_FLAG);
             }
@@ -439,7 +439,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag SYSTEM_FAILURE.
             /// </summary>
-            public override void setSystemFailure(bool value) 
+            public virtual void setSystemFailure(bool value) 
             {
                 setFlag(SYSTEM_FAILURE_FLAG, value);
             }
@@ -447,7 +447,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Indica o estado do flag DUPLICATE_CERT_REQ.
             /// </summary>
-            public override bool isDuplicateCertReq() 
+            public virtual bool isDuplicateCertReq() 
             {
                 return isFlagEnabled(DUPLICATE_CERT_REQ_FLAG);
             }
@@ -455,7 +455,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary>
             /// Define o estado do flag DUPLICATE_CERT_REQ.
             /// </summary>
-            public override void setDuplicateCertReq(bool value) 
+            public virtual void setDuplicateCertReq(bool value) 
             {
                 // DUPLICATE_CERT_REQ_FLAG is the last flag; if it is set, the bit string must
                 // reach all 27 bits, which the size passed to the constructor guarantees.
@@ -466,8 +466,8 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// <summary> 
             /// Método de aceitação do Visitor (para a análise sintática de mensagens)
             /// </summary>
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-            public override void accept(PKIXCMPVisitor visitor)
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+            public virtual void accept(PKIXCMPVisitor visitor)
             {
                 // Calls the visit overload that takes a PKIFailureInfo; a VisitorException from
                 // the visitor propagates to the caller.

@@ -18,7 +18,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// Devolve a string na posição informada.
         /// </summary>
         /// <param name="">pos a posição no vetor.</param>
-        public override br.com.prinodor.asn1.ASN1UTF8String get(int pos) 
+        public virtual br.com.prinodor.asn1.ASN1UTF8String get(int pos) 
         {
             // Throws an InvalidCastException if the element at this position is not an
             // ASN1UTF8String.
@@ -29,7 +29,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// Insere uma string no final do array.
         /// </summary>
         /// <param name="">value string com o valor a ser inserido no array.</param>
-        public override PKIFreeText add(String value) 
+        public virtual PKIFreeText add(String value) 
         {
             // A null string is stored as a null element instead of being wrapped, so get may later
             // return null at that position.
@@ -42,7 +42,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// </summary>
         /// <param name="">pos a posição no array.</param>
         /// <param name="">value string com o valor a ser inserido no array</param>
-        public override PKIFreeText insert(int pos, String value) 
+        public virtual PKIFreeText insert(int pos, String value) 
         {
             // Inserting at a position shifts the later elements one place to the right.
             insert_Object(pos, (value==null)?null:new ASN1UTF8String(value));
@@ -53,7 +53,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// Devolve a posição da string especificada.
         /// </summary>
         /// <param name="">value a string</param>
-        public override int indexOf(ASN1UTF8String value) 
+        public virtual int indexOf(ASN1UTF8String value) 
         {
             // The search is done by the base class on the ASN1UTF8String object itself, not on the
             // text it holds.
@@ -64,7 +64,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// Remove a string do array especificada.
         /// </summary>
         /// <param name="">value a string a ser removida.</param>
-        public override PKIFreeText remove(ASN1UTF8String value) 
+        public virtual PKIFreeText remove(ASN1UTF8String value) 
         {
             // Removes by object, while remove(int) removes by position; with a literal int
             // argument the compiler picks the overload that takes the position.
@@ -76,7 +76,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// Remove a string do array
         /// </summary>
         /// <param name="">pos a posição no array.</param>
-        public override  PKIFreeText remove(int pos) 
+        public virtual  PKIFreeText remove(int pos) 
         {
             remove_Object(pos);
             return this;
@@ -86,8 +86,8 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// <summary> 
         /// Método de aceitação do Visitor (para a análise sintática de mensagens)
         /// </summary>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIXCMPVisitor visitor) 
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+        public virtual void accept(PKIXCMPVisitor visitor) 
         {
             // Calls the visit overload that takes a PKIFreeText; each UTF-8 entry is left to the
             // visitor.

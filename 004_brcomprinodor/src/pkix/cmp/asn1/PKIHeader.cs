@@ -465,7 +465,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// The incoming integer is copied into a new ASN1Integer through its value, so later
         /// changes to the argument object do not reach this header.
         /// </summary>
-        public override PKIHeader setPvno(br.com.prinodor.asn1.ASN1Integer asn1integer) {
+        public virtual PKIHeader setPvno(br.com.prinodor.asn1.ASN1Integer asn1integer) {
             if (asn1integer == null) throw new java.lang.IllegalArgumentException
                 ("Valor nulo nao aceito em pvno");
             pvno = new br.com.prinodor.asn1.ASN1Integer(asn1integer.getValue());
@@ -475,7 +475,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// <summary>
         /// Null is rejected because pvno is mandatory for encoding.
         /// </summary>
-        public override PKIHeader setPvno(br.com.prinodor.math.BigInteger biginteger) {
+        public virtual PKIHeader setPvno(br.com.prinodor.math.BigInteger biginteger) {
             if (biginteger == null) throw new java.lang.IllegalArgumentException
                 ("Valor nulo nao aceito em pvno");
             pvno = new br.com.prinodor.asn1.ASN1Integer(biginteger);
@@ -485,12 +485,12 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// <summary>
         /// A primitive long cannot be null, so no check is needed here.
         /// </summary>
-        public override PKIHeader setPvno(long l) {
+        public virtual PKIHeader setPvno(long l) {
             pvno = new br.com.prinodor.asn1.ASN1Integer(l);
             return this;
         }
 
-        public override br.com.prinodor.asn1.ASN1Integer getPvno() {
+        public virtual br.com.prinodor.asn1.ASN1Integer getPvno() {
             return pvno;
         }
 
@@ -498,7 +498,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// sender and recipient are stored by reference, not copied; null is refused because both
         /// are mandatory when sizing and encoding.
         /// </summary>
-        public override PKIHeader setSender(
+        public virtual PKIHeader setSender(
             br.com.prinodor.pkix.x509.imp.asn1.GeneralName generalName) {
             if (generalName == null) throw new java.lang.IllegalArgumentException
                 ("Valor nulo nao aceito em sender");
@@ -506,11 +506,11 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             return this;
         }
 
-        public override br.com.prinodor.pkix.x509.imp.asn1.GeneralName getSender() {
+        public virtual br.com.prinodor.pkix.x509.imp.asn1.GeneralName getSender() {
             return (sender);
         }
 
-        public override PKIHeader setRecipient(
+        public virtual PKIHeader setRecipient(
             br.com.prinodor.pkix.x509.imp.asn1.GeneralName generalName) {
             if (generalName == null) throw new java.lang.IllegalArgumentException
                 ("Valor nulo nao aceito em recipient");
@@ -518,7 +518,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             return this;
         }
 
-        public override br.com.prinodor.pkix.x509.imp.asn1.GeneralName getRecipient() {
+        public virtual br.com.prinodor.pkix.x509.imp.asn1.GeneralName getRecipient() {
             return recipient;
         }
 
@@ -526,26 +526,26 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// The optional setters accept null, which has the same effect as the matching remove
         /// method.
         /// </summary>
-        public override PKIHeader setMessageTime(
+        public virtual PKIHeader setMessageTime(
             br.com.prinodor.asn1.ASN1GeneralizedTime asn1generalizedtime) {
             messageTime = asn1generalizedtime;
             return this;
         }
 
-        public override br.com.prinodor.asn1.ASN1GeneralizedTime getMessageTime() {
+        public virtual br.com.prinodor.asn1.ASN1GeneralizedTime getMessageTime() {
             return messageTime;
         }
 
-        public override bool hasMessageTime() {
+        public virtual bool hasMessageTime() {
             return ((messageTime == null) ? 0 : 1) != 0;
         }
 
-        public override PKIHeader removeMessageTime() {
+        public virtual PKIHeader removeMessageTime() {
             messageTime = null;
             return this;
         }
 
-        public override PKIHeader setProtectionAlg(
+        public virtual PKIHeader setProtectionAlg(
             br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier algorithmidentifier) {
             protectionAlg = algorithmidentifier;
             return this;
@@ -556,16 +556,16 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             return protectionAlg;
         }
 
-        public override bool hasProtectionAlg() {
+        public virtual bool hasProtectionAlg() {
             return ((protectionAlg == null) ? 0 : 1) != 0;
         }
 
-        public override PKIHeader removeProtectionAlg() {
+        public virtual PKIHeader removeProtectionAlg() {
             protectionAlg = null;
             return this;
         }
 
-        public override PKIHeader setSenderKID(
+        public virtual PKIHeader setSenderKID(
             br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier keyidentifier) {
             senderKID = keyidentifier;
             return this;
@@ -575,7 +575,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// The byte-array, ASN1Object and ByteSource overloads wrap the input in a new
         /// KeyIdentifier; whether the data itself is copied depends on that constructor.
         /// </summary>
-        public override PKIHeader setSenderKID(sbyte[] bytes) {
+        public virtual PKIHeader setSenderKID(sbyte[] bytes) {
             senderKID = new br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier(bytes);
             return this;
         }
@@ -587,36 +587,36 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         [global::com.ms.vjsharp.cor.JavaThrownExceptions(
             "1;br/com/prinodor/asn1/EncodingException;"
         )]
-        public override PKIHeader setSenderKID(br.com.prinodor.asn1.ASN1Object asn1object) {
+        public virtual PKIHeader setSenderKID(br.com.prinodor.asn1.ASN1Object asn1object) {
             senderKID = new br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier(asn1object);
             return this;
         }
 
-        public override PKIHeader setSenderKID(br.com.prinodor.asn1.ByteSource bytesource) {
+        public virtual PKIHeader setSenderKID(br.com.prinodor.asn1.ByteSource bytesource) {
             senderKID = new br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier(bytesource);
             return this;
         }
 
-        public override br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier getSenderKID() {
+        public virtual br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier getSenderKID() {
             return senderKID;
         }
 
-        public override bool hasSenderKID() {
+        public virtual bool hasSenderKID() {
             return ((senderKID == null) ? 0 : 1) != 0;
         }
 
-        public override PKIHeader removeSenderKID() {
+        public virtual PKIHeader removeSenderKID() {
             senderKID = null;
             return this;
         }
 
-        public override PKIHeader setRecipKID(
+        public virtual PKIHeader setRecipKID(
             br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier keyidentifier) {
             recipKID = keyidentifier;
             return this;
         }
 
-        public override PKIHeader setRecipKID(sbyte[] bytes) {
+        public virtual PKIHeader setRecipKID(sbyte[] bytes) {
             recipKID = new br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier(bytes);
             return this;
         }
@@ -624,30 +624,30 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         [global::com.ms.vjsharp.cor.JavaThrownExceptions(
             "1;br/com/prinodor/asn1/EncodingException;"
         )]
-        public override PKIHeader setRecipKID(br.com.prinodor.asn1.ASN1Object asn1object) {
+        public virtual PKIHeader setRecipKID(br.com.prinodor.asn1.ASN1Object asn1object) {
             recipKID = new br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier(asn1object);
             return this;
         }
 
-        public override PKIHeader setRecipKID(br.com.prinodor.asn1.ByteSource bytesource) {
+        public virtual PKIHeader setRecipKID(br.com.prinodor.asn1.ByteSource bytesource) {
             recipKID = new br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier(bytesource);
             return this;
         }
 
-        public override br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier getRecipKID() {
+        public virtual br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier getRecipKID() {
             return recipKID;
         }
 
-        public override bool hasRecipKID() {
+        public virtual bool hasRecipKID() {
             return ((recipKID == null) ? 0 : 1) != 0;
         }
 
-        public override PKIHeader removeRecipKID() {
+        public virtual PKIHeader removeRecipKID() {
             recipKID = null;
             return this;
         }
 
-        public override PKIHeader setTransactionID(
+        public virtual PKIHeader setTransactionID(
             br.com.prinodor.asn1.ASN1OctetString asn1octetstring) {
             transactionID = asn1octetstring;
             return this;
@@ -657,7 +657,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         /// The byte-array overload wraps the bytes in a new ASN1OctetString without checking for
         /// null here.
         /// </summary>
-        public override PKIHeader setTransactionID(sbyte[] bytes) {
+        public virtual PKIHeader setTransactionID(sbyte[] bytes) {
             transactionID = new br.com.prinodor.asn1.ASN1OctetString(bytes);
             return this;
         }
@@ -665,38 +665,38 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         [global::com.ms.vjsharp.cor.JavaThrownExceptions(
             "1;br/com/prinodor/asn1/EncodingException;"
         )]
-        public override PKIHeader setTransactionID(
+        public virtual PKIHeader setTransactionID(
             br.com.prinodor.asn1.ASN1Object asn1object) {
             transactionID = new br.com.prinodor.asn1.ASN1OctetString(asn1object);
             return this;
         }
 
-        public override PKIHeader setTransactionID(
+        public virtual PKIHeader setTransactionID(
             br.com.prinodor.asn1.ByteSource bytesource) {
             transactionID = new br.com.prinodor.asn1.ASN1OctetString(bytesource);
             return this;
         }
 
-        public override br.com.prinodor.asn1.ASN1OctetString getTransactionID() {
+        public virtual br.com.prinodor.asn1.ASN1OctetString getTransactionID() {
             return transactionID;
         }
 
-        public override bool hasTransactionID() {
+        public virtual bool hasTransactionID() {
             return ((transactionID == null) ? 0 : 1) != 0;
         }
 
-        public override PKIHeader removeTransactionID() {
+        public virtual PKIHeader removeTransactionID() {
             transactionID = null;
             return this;
         }
 
-        public override PKIHeader setSenderNonce(
+        public virtual PKIHeader setSenderNonce(
             br.com.prinodor.asn1.ASN1OctetString asn1octetstring) {
             senderNonce = asn1octetstring;
             return this;
         }
 
-        public override PKIHeader setSenderNonce(sbyte[] bytes) {
+        public virtual PKIHeader setSenderNonce(sbyte[] bytes) {
             senderNonce = new br.com.prinodor.asn1.ASN1OctetString(bytes);
             return this;
         }
@@ -704,36 +704,36 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         [global::com.ms.vjsharp.cor.JavaThrownExceptions(
             "1;br/com/prinodor/asn1/EncodingException;"
         )]
-        public override PKIHeader setSenderNonce(br.com.prinodor.asn1.ASN1Object asn1object) {
+        public virtual PKIHeader setSenderNonce(br.com.prinodor.asn1.ASN1Object asn1object) {
             senderNonce = new br.com.prinodor.asn1.ASN1OctetString(asn1object);
             return this;
         }
 
-        public override PKIHeader setSenderNonce(br.com.prinodor.asn1.ByteSource bytesource) {
+        public virtual PKIHeader setSenderNonce(br.com.prinodor.asn1.ByteSource bytesource) {
             senderNonce = new br.com.prinodor.asn1.ASN1OctetString(bytesource);
             return this;
         }
 
-        public override br.com.prinodor.asn1.ASN1OctetString getSenderNonce() {
+        public virtual br.com.prinodor.asn1.ASN1OctetString getSenderNonce() {
             return senderNonce;
         }
 
-        public override bool hasSenderNonce() {
+        public virtual bool hasSenderNonce() {
             return ((senderNonce == null) ? 0 : 1) != 0;
         }
 
-        public override PKIHeader removeSenderNonce() {
+        public virtual PKIHeader removeSenderNonce() {
             senderNonce = null;
             return this;
         }
 
-        public override PKIHeader setRecipNonce(
+        public virtual PKIHeader setRecipNonce(
             br.com.prinodor.asn1.ASN1OctetString asn1octetstring) {
             recipNonce = asn1octetstring;
             return this;
         }
 
-        public override PKIHeader setRecipNonce(sbyte[] bytes) {
+        public virtual PKIHeader setRecipNonce(sbyte[] bytes) {
             recipNonce = new br.com.prinodor.asn1.ASN1OctetString(bytes);
             return this;
         }
@@ -741,61 +741,61 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         [global::com.ms.vjsharp.cor.JavaThrownExceptions(
             "1;br/com/prinodor/asn1/EncodingException;"
         )]
-        public override PKIHeader setRecipNonce(br.com.prinodor.asn1.ASN1Object asn1object) {
+        public virtual PKIHeader setRecipNonce(br.com.prinodor.asn1.ASN1Object asn1object) {
             recipNonce = new br.com.prinodor.asn1.ASN1OctetString(asn1object);
             return this;
         }
 
-        public override PKIHeader setRecipNonce(br.com.prinodor.asn1.ByteSource bytesource) {
+        public virtual PKIHeader setRecipNonce(br.com.prinodor.asn1.ByteSource bytesource) {
             recipNonce = new br.com.prinodor.asn1.ASN1OctetString(bytesource);
             return this;
         }
 
-        public override br.com.prinodor.asn1.ASN1OctetString getRecipNonce() {
+        public virtual br.com.prinodor.asn1.ASN1OctetString getRecipNonce() {
             return recipNonce;
         }
 
-        public override bool hasRecipNonce() {
+        public virtual bool hasRecipNonce() {
             return ((recipNonce == null) ? 0 : 1) != 0;
         }
 
-        public override PKIHeader removeRecipNonce() {
+        public virtual PKIHeader removeRecipNonce() {
             recipNonce = null;
             return this;
         }
 
-        public override PKIHeader setFreeText(PKIFreeText pkifreetext) {
+        public virtual PKIHeader setFreeText(PKIFreeText pkifreetext) {
             freeText = pkifreetext;
             return this;
         }
 
-        public override PKIFreeText getFreeText() {
+        public virtual PKIFreeText getFreeText() {
             return (freeText);
         }
 
-        public override bool hasFreeText() {
+        public virtual bool hasFreeText() {
             return ((freeText == null) ? 0 : 1) != 0;
         }
 
-        public override PKIHeader removeFreeText() {
+        public virtual PKIHeader removeFreeText() {
             freeText = null;
             return this;
         }
 
-        public override PKIHeader setGeneralInfo(GeneralInfo generalinfo) {
+        public virtual PKIHeader setGeneralInfo(GeneralInfo generalinfo) {
             generalInfo = generalinfo;
             return this;
         }
 
-        public override GeneralInfo getGeneralInfo() {
+        public virtual GeneralInfo getGeneralInfo() {
             return (generalInfo);
         }
 
-        public override bool hasGeneralInfo() {
+        public virtual bool hasGeneralInfo() {
             return ((generalInfo == null) ? 0 : 1) != 0;
         }
 
-        public override PKIHeader removeGeneralInfo() {
+        public virtual PKIHeader removeGeneralInfo() {
             generalInfo = null;
             return this;
         }
@@ -807,7 +807,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
         [global::com.ms.vjsharp.cor.JavaThrownExceptions(
             "1;br/com/prinodor/asn1/VisitorException;"
         )]
-        public override void accept(PKIXCMPVisitor pkixcmpvisitor) {
+        public virtual void accept(PKIXCMPVisitor pkixcmpvisitor) {
             pkixcmpvisitor.visit(this);
         }
 

@@ -8,15 +8,8 @@ using java.util;
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
 using br.com.prinodor.pkix.asn1;
-using br.com.prinodor.pkix.crypto;
-using br.com.prinodor.pkix.etsi;
-using br.com.prinodor.pkix.rmi;
-using br.com.prinodor.pkix.util;
 using br.com.prinodor.pkix.x509;
-using br.com.prinodor.pkix.x509.attrcert;
 using br.com.prinodor.pkix.x509.imp.asn1;
-using br.com.prinodor.pkix.x509.imp.encoder;
-using br.com.prinodor.pkix.ssl.certificate;
 
 namespace br.com.prinodor.pkix.cmp.asn1
 {
@@ -147,76 +140,76 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// <summary>
 		/// Header is required for encoding, so null is rejected here rather than at encode time.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.PKIMessage setHeader(br.com.prinodor.pkix.cmp.asn1.PKIHeader header)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIMessage setHeader(br.com.prinodor.pkix.cmp.asn1.PKIHeader header)
 		{
 			if (header == null) throw new IllegalArgumentException("Valor nulo nao aceito em header");
 			this.header = header;
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIHeader getHeader()
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIHeader getHeader()
 		{
 			return header;
 		}
 		/// <summary>
 		/// Body is required for encoding, so null is rejected here.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.PKIMessage setBody(br.com.prinodor.pkix.cmp.asn1.PKIBody body)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIMessage setBody(br.com.prinodor.pkix.cmp.asn1.PKIBody body)
 		{
 			if (body == null) throw new IllegalArgumentException("Valor nulo nao aceito em body");
 			this.body = body;
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIBody getBody()
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIBody getBody()
 		{
 			return body;
 		}
 		/// <summary>
 		/// Null is accepted and means the message goes out without protection.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.PKIMessage setProtection(br.com.prinodor.pkix.cmp.asn1.PKIProtection protection)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIMessage setProtection(br.com.prinodor.pkix.cmp.asn1.PKIProtection protection)
 		{
 			this.protection = protection;
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIProtection getProtection()
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIProtection getProtection()
 		{
 			return protection;
 		}
-		public override bool hasProtection()
+		public virtual bool hasProtection()
 		{
 			int a;
 			if (protection == null) a = 0;
 			else a = 1;
 			return a != 0;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIMessage removeProtection()
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIMessage removeProtection()
 		{
 			protection = null;
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIMessage setExtraCerts(br.com.prinodor.pkix.cmp.asn1.ExtraCerts extraCerts)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIMessage setExtraCerts(br.com.prinodor.pkix.cmp.asn1.ExtraCerts extraCerts)
 		{
 			this.extraCerts = extraCerts;
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.ExtraCerts getExtraCerts()
+		public virtual br.com.prinodor.pkix.cmp.asn1.ExtraCerts getExtraCerts()
 		{
 			return extraCerts;
 		}
-		public override bool hasExtraCerts()
+		public virtual bool hasExtraCerts()
 		{
 			int a;
 			if (extraCerts == null) a = 0;
 			else a = 1;
 			return a != 0;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIMessage removeExtraCerts()
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIMessage removeExtraCerts()
 		{
 			extraCerts = null;
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
+		public virtual void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -6,15 +6,8 @@ using java.util;
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
 using br.com.prinodor.pkix.asn1;
-using br.com.prinodor.pkix.crypto;
-using br.com.prinodor.pkix.etsi;
-using br.com.prinodor.pkix.rmi;
-using br.com.prinodor.pkix.util;
 using br.com.prinodor.pkix.x509;
-using br.com.prinodor.pkix.x509.attrcert;
 using br.com.prinodor.pkix.x509.imp.asn1;
-using br.com.prinodor.pkix.x509.imp.encoder;
-using br.com.prinodor.pkix.ssl.certificate;
 
 namespace br.com.prinodor.pkix.cmp.asn1
 {
@@ -27,38 +20,38 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		public PKIMessages() : base(_map)
 		{
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIMessage get(int pos)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIMessage get(int pos)
 		{
 			// The cast fails if an element of another type was stored through the base class.
 			return (br.com.prinodor.pkix.cmp.asn1.PKIMessage) ((ASN1SequenceOf) this).get_Object(pos);
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIMessages add(br.com.prinodor.pkix.cmp.asn1.PKIMessage value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIMessages add(br.com.prinodor.pkix.cmp.asn1.PKIMessage value)
 		{
 			((ASN1SequenceOf) this).add_Object((ASN1Object) value);
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIMessages insert(int pos, br.com.prinodor.pkix.cmp.asn1.PKIMessage value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIMessages insert(int pos, br.com.prinodor.pkix.cmp.asn1.PKIMessage value)
 		{
 			((ASN1SequenceOf) this).insert_Object(pos, (ASN1Object) value);
 			return this;
 		}
-		public override int indexOf(br.com.prinodor.pkix.cmp.asn1.PKIMessage value)
+		public virtual int indexOf(br.com.prinodor.pkix.cmp.asn1.PKIMessage value)
 		{
 			// Returns whatever the base indexOf_Object reports when the value is absent.
 			return ((ASN1SequenceOf) this).indexOf_Object((ASN1Object) value);
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIMessages remove(br.com.prinodor.pkix.cmp.asn1.PKIMessage value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIMessages remove(br.com.prinodor.pkix.cmp.asn1.PKIMessage value)
 		{
 			((ASN1SequenceOf) this).remove_Object((ASN1Object) value);
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIMessages remove(int pos)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIMessages remove(int pos)
 		{
 			((ASN1SequenceOf) this).remove_Object(pos);
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
+		public virtual void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

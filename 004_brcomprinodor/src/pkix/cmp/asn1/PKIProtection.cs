@@ -6,15 +6,8 @@ using java.util;
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
 using br.com.prinodor.pkix.asn1;
-using br.com.prinodor.pkix.crypto;
-using br.com.prinodor.pkix.etsi;
-using br.com.prinodor.pkix.rmi;
-using br.com.prinodor.pkix.util;
 using br.com.prinodor.pkix.x509;
-using br.com.prinodor.pkix.x509.attrcert;
 using br.com.prinodor.pkix.x509.imp.asn1;
-using br.com.prinodor.pkix.x509.imp.encoder;
-using br.com.prinodor.pkix.ssl.certificate;
 
 namespace br.com.prinodor.pkix.cmp.asn1
 {
@@ -34,7 +27,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		{
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
+		public virtual void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -8,15 +8,8 @@ using java.util;
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
 using br.com.prinodor.pkix.asn1;
-using br.com.prinodor.pkix.crypto;
-using br.com.prinodor.pkix.etsi;
-using br.com.prinodor.pkix.rmi;
-using br.com.prinodor.pkix.util;
 using br.com.prinodor.pkix.x509;
-using br.com.prinodor.pkix.x509.attrcert;
 using br.com.prinodor.pkix.x509.imp.asn1;
-using br.com.prinodor.pkix.x509.imp.encoder;
-using br.com.prinodor.pkix.ssl.certificate;
 
 namespace br.com.prinodor.pkix.cmp.asn1
 {
@@ -126,13 +119,13 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// A new PKIStatus is built from the value, so later changes to the argument object do not
 		/// reach this field.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo setStatus(br.com.prinodor.asn1.ASN1Integer status)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo setStatus(br.com.prinodor.asn1.ASN1Integer status)
 		{
 			if (status == null) throw new IllegalArgumentException("Valor nulo nao aceito em status");
 			this.status = new br.com.prinodor.pkix.cmp.asn1.PKIStatus(status.getValue());
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo setStatus(br.com.prinodor.math.BigInteger status)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo setStatus(br.com.prinodor.math.BigInteger status)
 		{
 			if ((object) status == null) throw new IllegalArgumentException("Valor nulo nao aceito em status");
 			this.status = new br.com.prinodor.pkix.cmp.asn1.PKIStatus(status);
@@ -141,62 +134,62 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// <summary>
 		/// The long overload needs no null check because a value type cannot be null.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo setStatus(long status)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo setStatus(long status)
 		{
 			this.status = new br.com.prinodor.pkix.cmp.asn1.PKIStatus(status);
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIStatus getStatus()
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIStatus getStatus()
 		{
 			return status;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo setStatusString(br.com.prinodor.pkix.cmp.asn1.PKIFreeText statusString)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo setStatusString(br.com.prinodor.pkix.cmp.asn1.PKIFreeText statusString)
 		{
 			this.statusString = statusString;
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIFreeText getStatusString()
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIFreeText getStatusString()
 		{
 			return statusString;
 		}
 		/// <summary>
 		/// Returns true only when statusString is set.
 		/// </summary>
-		public override bool hasStatusString()
+		public virtual bool hasStatusString()
 		{
 			int a;
 			if (statusString == null) a = 0;
 			else a = 1;
 			return a != 0;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo removeStatusString()
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo removeStatusString()
 		{
 			statusString = null;
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo setFailInfo(br.com.prinodor.pkix.cmp.asn1.PKIFailureInfo failInfo)
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo setFailInfo(br.com.prinodor.pkix.cmp.asn1.PKIFailureInfo failInfo)
 		{
 			this.failInfo = failInfo;
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIFailureInfo getFailInfo()
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIFailureInfo getFailInfo()
 		{
 			return failInfo;
 		}
-		public override bool hasFailInfo()
+		public virtual bool hasFailInfo()
 		{
 			int a;
 			if (failInfo == null) a = 0;
 			else a = 1;
 			return a != 0;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo removeFailInfo()
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIStatusInfo removeFailInfo()
 		{
 			failInfo = null;
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
+		public virtual void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -6,15 +6,8 @@ using java.util;
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
 using br.com.prinodor.pkix.asn1;
-using br.com.prinodor.pkix.crypto;
-using br.com.prinodor.pkix.etsi;
-using br.com.prinodor.pkix.rmi;
-using br.com.prinodor.pkix.util;
 using br.com.prinodor.pkix.x509;
-using br.com.prinodor.pkix.x509.attrcert;
 using br.com.prinodor.pkix.x509.imp.asn1;
-using br.com.prinodor.pkix.x509.imp.encoder;
-using br.com.prinodor.pkix.ssl.certificate;
 
 namespace br.com.prinodor.pkix.cmp.asn1
 {
@@ -27,39 +20,39 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		public POPODecKeyChallContent() : base(_map)
 		{
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.Challenge get(int pos)
+		public virtual br.com.prinodor.pkix.cmp.asn1.Challenge get(int pos)
 		{
 			return (br.com.prinodor.pkix.cmp.asn1.Challenge) ((ASN1SequenceOf) this).get_Object(pos);
 		}
 		/// <summary>
 		/// The same Challenge instance is added, so later changes to it show up in this list.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.POPODecKeyChallContent add(br.com.prinodor.pkix.cmp.asn1.Challenge value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.POPODecKeyChallContent add(br.com.prinodor.pkix.cmp.asn1.Challenge value)
 		{
 			((ASN1SequenceOf) this).add_Object((ASN1Object) value);
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.POPODecKeyChallContent insert(int pos, br.com.prinodor.pkix.cmp.asn1.Challenge value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.POPODecKeyChallContent insert(int pos, br.com.prinodor.pkix.cmp.asn1.Challenge value)
 		{
 			((ASN1SequenceOf) this).insert_Object(pos, (ASN1Object) value);
 			return this;
 		}
-		public override int indexOf(br.com.prinodor.pkix.cmp.asn1.Challenge value)
+		public virtual int indexOf(br.com.prinodor.pkix.cmp.asn1.Challenge value)
 		{
 			return ((ASN1SequenceOf) this).indexOf_Object((ASN1Object) value);
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.POPODecKeyChallContent remove(br.com.prinodor.pkix.cmp.asn1.Challenge value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.POPODecKeyChallContent remove(br.com.prinodor.pkix.cmp.asn1.Challenge value)
 		{
 			((ASN1SequenceOf) this).remove_Object((ASN1Object) value);
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.POPODecKeyChallContent remove(int pos)
+		public virtual br.com.prinodor.pkix.cmp.asn1.POPODecKeyChallContent remove(int pos)
 		{
 			((ASN1SequenceOf) this).remove_Object(pos);
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
+		public virtual void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

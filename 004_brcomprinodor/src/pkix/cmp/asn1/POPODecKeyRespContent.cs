@@ -6,15 +6,8 @@ using java.util;
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
 using br.com.prinodor.pkix.asn1;
-using br.com.prinodor.pkix.crypto;
-using br.com.prinodor.pkix.etsi;
-using br.com.prinodor.pkix.rmi;
-using br.com.prinodor.pkix.util;
 using br.com.prinodor.pkix.x509;
-using br.com.prinodor.pkix.x509.attrcert;
 using br.com.prinodor.pkix.x509.imp.asn1;
-using br.com.prinodor.pkix.x509.imp.encoder;
-using br.com.prinodor.pkix.ssl.certificate;
 
 namespace br.com.prinodor.pkix.cmp.asn1
 {
@@ -27,39 +20,39 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		public POPODecKeyRespContent() : base(_map)
 		{
 		}
-		public override br.com.prinodor.asn1.ASN1Integer get(int pos)
+		public virtual br.com.prinodor.asn1.ASN1Integer get(int pos)
 		{
 			return (ASN1Integer) ((ASN1SequenceOf) this).get_Object(pos);
 		}
 		/// <summary>
 		/// The value is copied into a new ASN1Integer. A null argument fails on getValue.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent add(br.com.prinodor.asn1.ASN1Integer value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent add(br.com.prinodor.asn1.ASN1Integer value)
 		{
 			((ASN1SequenceOf) this).add_Object((ASN1Object) new ASN1Integer(value.getValue()));
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent insert(int pos, br.com.prinodor.asn1.ASN1Integer value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent insert(int pos, br.com.prinodor.asn1.ASN1Integer value)
 		{
 			((ASN1SequenceOf) this).insert_Object(pos, (ASN1Object) new ASN1Integer(value.getValue()));
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent add(br.com.prinodor.math.BigInteger value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent add(br.com.prinodor.math.BigInteger value)
 		{
 			((ASN1SequenceOf) this).add_Object((ASN1Object) new ASN1Integer(value));
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent insert(int pos, br.com.prinodor.math.BigInteger value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent insert(int pos, br.com.prinodor.math.BigInteger value)
 		{
 			((ASN1SequenceOf) this).insert_Object(pos, (ASN1Object) new ASN1Integer(value));
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent add(long value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent add(long value)
 		{
 			((ASN1SequenceOf) this).add_Object((ASN1Object) new ASN1Integer(value));
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent insert(int pos, long value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent insert(int pos, long value)
 		{
 			((ASN1SequenceOf) this).insert_Object(pos, (ASN1Object) new ASN1Integer(value));
 			return this;
@@ -68,22 +61,22 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// The search is done by the stored element, which for copied entries is not the caller's
 		/// object, so equality depends on indexOf_Object.
 		/// </summary>
-		public override int indexOf(br.com.prinodor.asn1.ASN1Integer value)
+		public virtual int indexOf(br.com.prinodor.asn1.ASN1Integer value)
 		{
 			return ((ASN1SequenceOf) this).indexOf_Object((ASN1Object) value);
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent remove(br.com.prinodor.asn1.ASN1Integer value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent remove(br.com.prinodor.asn1.ASN1Integer value)
 		{
 			((ASN1SequenceOf) this).remove_Object((ASN1Object) value);
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent remove(int pos)
+		public virtual br.com.prinodor.pkix.cmp.asn1.POPODecKeyRespContent remove(int pos)
 		{
 			((ASN1SequenceOf) this).remove_Object(pos);
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
+		public virtual void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -6,15 +6,8 @@ using java.util;
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
 using br.com.prinodor.pkix.asn1;
-using br.com.prinodor.pkix.crypto;
-using br.com.prinodor.pkix.etsi;
-using br.com.prinodor.pkix.rmi;
-using br.com.prinodor.pkix.util;
 using br.com.prinodor.pkix.x509;
-using br.com.prinodor.pkix.x509.attrcert;
 using br.com.prinodor.pkix.x509.imp.asn1;
-using br.com.prinodor.pkix.x509.imp.encoder;
-using br.com.prinodor.pkix.ssl.certificate;
 
 namespace br.com.prinodor.pkix.cmp.asn1
 {
@@ -81,31 +74,31 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// <summary>
 		/// Null is rejected because encoding requires a header.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.ProtectedPart setHeader(br.com.prinodor.pkix.cmp.asn1.PKIHeader header)
+		public virtual br.com.prinodor.pkix.cmp.asn1.ProtectedPart setHeader(br.com.prinodor.pkix.cmp.asn1.PKIHeader header)
 		{
 			if (header == null) throw new IllegalArgumentException("Valor nulo nao aceito em header");
 			this.header = header;
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIHeader getHeader()
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIHeader getHeader()
 		{
 			return header;
 		}
 		/// <summary>
 		/// Null is rejected because encoding requires a body.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.ProtectedPart setBody(br.com.prinodor.pkix.cmp.asn1.PKIBody body)
+		public virtual br.com.prinodor.pkix.cmp.asn1.ProtectedPart setBody(br.com.prinodor.pkix.cmp.asn1.PKIBody body)
 		{
 			if (body == null) throw new IllegalArgumentException("Valor nulo nao aceito em body");
 			this.body = body;
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.PKIBody getBody()
+		public virtual br.com.prinodor.pkix.cmp.asn1.PKIBody getBody()
 		{
 			return body;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
+		public virtual void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

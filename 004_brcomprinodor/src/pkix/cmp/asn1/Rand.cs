@@ -6,15 +6,8 @@ using java.util;
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
 using br.com.prinodor.pkix.asn1;
-using br.com.prinodor.pkix.crypto;
-using br.com.prinodor.pkix.etsi;
-using br.com.prinodor.pkix.rmi;
-using br.com.prinodor.pkix.util;
 using br.com.prinodor.pkix.x509;
-using br.com.prinodor.pkix.x509.attrcert;
 using br.com.prinodor.pkix.x509.imp.asn1;
-using br.com.prinodor.pkix.x509.imp.encoder;
-using br.com.prinodor.pkix.ssl.certificate;
 
 namespace br.com.prinodor.pkix.cmp.asn1
 {
@@ -82,7 +75,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// <summary>
 		/// The integer is copied, so the caller's ASN1Integer stays independent of this field.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.Rand setRandomNumber(br.com.prinodor.asn1.ASN1Integer randomNumber)
+		public virtual br.com.prinodor.pkix.cmp.asn1.Rand setRandomNumber(br.com.prinodor.asn1.ASN1Integer randomNumber)
 		{
 			if (randomNumber == null) throw new IllegalArgumentException("Valor nulo nao aceito em randomNumber");
 			this.randomNumber = new ASN1Integer(randomNumber.getValue());
@@ -91,7 +84,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// <summary>
 		/// Wraps the big integer in a new ASN1Integer.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.Rand setRandomNumber(br.com.prinodor.math.BigInteger randomNumber)
+		public virtual br.com.prinodor.pkix.cmp.asn1.Rand setRandomNumber(br.com.prinodor.math.BigInteger randomNumber)
 		{
 			if ((object) randomNumber == null) throw new IllegalArgumentException("Valor nulo nao aceito em randomNumber");
 			this.randomNumber = new ASN1Integer(randomNumber);
@@ -100,12 +93,12 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// <summary>
 		/// No null check is needed for a long.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.Rand setRandomNumber(long randomNumber)
+		public virtual br.com.prinodor.pkix.cmp.asn1.Rand setRandomNumber(long randomNumber)
 		{
 			this.randomNumber = new ASN1Integer(randomNumber);
 			return this;
 		}
-		public override br.com.prinodor.asn1.ASN1Integer getRandomNumber()
+		public virtual br.com.prinodor.asn1.ASN1Integer getRandomNumber()
 		{
 			return randomNumber;
 		}
@@ -113,18 +106,18 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// Stored by reference without copying. Null is rejected because encoding requires a
 		/// sender.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.Rand setSender(br.com.prinodor.pkix.x509.imp.asn1.GeneralName sender)
+		public virtual br.com.prinodor.pkix.cmp.asn1.Rand setSender(br.com.prinodor.pkix.x509.imp.asn1.GeneralName sender)
 		{
 			if (sender == null) throw new IllegalArgumentException("Valor nulo nao aceito em sender");
 			this.sender = sender;
 			return this;
 		}
-		public override br.com.prinodor.pkix.x509.imp.asn1.GeneralName getSender()
+		public virtual br.com.prinodor.pkix.x509.imp.asn1.GeneralName getSender()
 		{
 			return sender;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
+		public virtual void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

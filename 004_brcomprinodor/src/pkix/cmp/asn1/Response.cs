@@ -6,15 +6,8 @@ using java.util;
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
 using br.com.prinodor.pkix.asn1;
-using br.com.prinodor.pkix.crypto;
-using br.com.prinodor.pkix.etsi;
-using br.com.prinodor.pkix.rmi;
-using br.com.prinodor.pkix.util;
 using br.com.prinodor.pkix.x509;
-using br.com.prinodor.pkix.x509.attrcert;
 using br.com.prinodor.pkix.x509.imp.asn1;
-using br.com.prinodor.pkix.x509.imp.encoder;
-using br.com.prinodor.pkix.ssl.certificate;
 
 namespace br.com.prinodor.pkix.cmp.asn1
 {
@@ -26,28 +19,28 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		public Response() : base(_map)
 		{
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.CertResponse get(int pos)
+		public virtual br.com.prinodor.pkix.cmp.asn1.CertResponse get(int pos)
 		{
 			return (br.com.prinodor.pkix.cmp.asn1.CertResponse) ((ASN1SequenceOf) this).get_Object(pos);
 		}
 		/// <summary>
 		/// Stores the same instance with no copy.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.Response add(br.com.prinodor.pkix.cmp.asn1.CertResponse value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.Response add(br.com.prinodor.pkix.cmp.asn1.CertResponse value)
 		{
 			((ASN1SequenceOf) this).add_Object((ASN1Object) value);
 			return this;
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.Response insert(int pos, br.com.prinodor.pkix.cmp.asn1.CertResponse value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.Response insert(int pos, br.com.prinodor.pkix.cmp.asn1.CertResponse value)
 		{
 			((ASN1SequenceOf) this).insert_Object(pos, (ASN1Object) value);
 			return this;
 		}
-		public override int indexOf(br.com.prinodor.pkix.cmp.asn1.CertResponse value)
+		public virtual int indexOf(br.com.prinodor.pkix.cmp.asn1.CertResponse value)
 		{
 			return ((ASN1SequenceOf) this).indexOf_Object((ASN1Object) value);
 		}
-		public override br.com.prinodor.pkix.cmp.asn1.Response remove(br.com.prinodor.pkix.cmp.asn1.CertResponse value)
+		public virtual br.com.prinodor.pkix.cmp.asn1.Response remove(br.com.prinodor.pkix.cmp.asn1.CertResponse value)
 		{
 			((ASN1SequenceOf) this).remove_Object((ASN1Object) value);
 			return this;
@@ -55,13 +48,13 @@ namespace br.com.prinodor.pkix.cmp.asn1
 		/// <summary>
 		/// Removes by position, and any bounds check is left to the base class.
 		/// </summary>
-		public override br.com.prinodor.pkix.cmp.asn1.Response remove(int pos)
+		public virtual br.com.prinodor.pkix.cmp.asn1.Response remove(int pos)
 		{
 			((ASN1SequenceOf) this).remove_Object(pos);
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
+		public virtual void accept(br.com.prinodor.pkix.cmp.asn1.PKIXCMPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -58,7 +58,7 @@ public partial class RevCerts : ASN1SequenceOf {
 	//                          Visitor
 	//------------------------------------------------------------
 	/// <include file="RevCerts.doc.xml" path="//method[@name='accept']/doc/*" />
-	public override void accept(PKIXCMPVisitor visitor) {
+	public virtual void accept(PKIXCMPVisitor visitor) {
 		visitor.visit(this);
 		return ;
 	}

@@ -164,7 +164,7 @@ public partial class RevDetails : ASN1Sequence {
 	//                          Visitor
 	//------------------------------------------------------------
 	/// <include file="PKIXCMPVisitor.doc.xml" path="//method[@name='accept']/doc/*" />
-	public override void accept(PKIXCMPVisitor visitor) {
+	public virtual void accept(PKIXCMPVisitor visitor) {
 		visitor.visit(this);
 		return ;
 	}

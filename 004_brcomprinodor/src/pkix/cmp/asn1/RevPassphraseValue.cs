@@ -11,7 +11,7 @@ public class RevPassphraseValue : EncryptedValue {
 	//                          Visitor
 	//------------------------------------------------------------
 	/// <include file="RevPassphraseValue.doc.xml" path="//method[@name='accept']/doc/*" />
-	public override void accept(PKIXCMPVisitor visitor) {
+	public virtual void accept(PKIXCMPVisitor visitor) {
 		// All encoding comes from EncryptedValue; this subclass only routes visitors to its own
 		// visit overload.
 		visitor.visit(this);

@@ -221,7 +221,7 @@ public partial class RevRepContent : ASN1Sequence {
 	//                          Visitor
 	//------------------------------------------------------------
 	/// <include file="PKIXCMPVisitor.doc.xml" path="//method[@name='accept']/doc/*" />
-	public override void accept(PKIXCMPVisitor visitor) {
+	public virtual void accept(PKIXCMPVisitor visitor) {
 		visitor.visit(this);
 		return ;
 	}

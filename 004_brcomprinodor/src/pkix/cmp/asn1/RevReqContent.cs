@@ -57,7 +57,7 @@ public partial class RevReqContent : ASN1SequenceOf {
 	//                          Visitor
 	//------------------------------------------------------------
 	/// <include file="RevReqContent.doc.xml" path="//method[@name='accept']/doc/*" />
-	public override void accept(PKIXCMPVisitor visitor) {
+	public virtual void accept(PKIXCMPVisitor visitor) {
 		visitor.visit(this);
 		return ;
 	}

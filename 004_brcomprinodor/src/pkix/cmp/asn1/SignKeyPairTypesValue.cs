@@ -58,7 +58,7 @@ public partial class SignKeyPairTypesValue : ASN1SequenceOf {
 	//                          Visitor
 	//------------------------------------------------------------
 	/// <include file="SignKeyPairTypesValue.doc.xml" path="//method[@name='accept']/doc/*" />
-	public override void accept(PKIXCMPVisitor visitor) {
+	public virtual void accept(PKIXCMPVisitor visitor) {
 		visitor.visit(this);
 		return ;
 	}

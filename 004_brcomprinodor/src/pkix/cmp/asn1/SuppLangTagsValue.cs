@@ -61,7 +61,7 @@ public partial class SuppLangTagsValue : ASN1SequenceOf {
 	//                          Visitor
 	//------------------------------------------------------------
 	/// <include file="SuppLangTagsValue.doc.xml" path="//method[@name='accept']/doc/*" />
-	public override void accept(PKIXCMPVisitor visitor) {
+	public virtual void accept(PKIXCMPVisitor visitor) {
 		visitor.visit(this);
 		return ;
 	}

@@ -1,6 +1,7 @@
 using com.ms.vjsharp.cor;
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
+using java.lang;
 
 namespace br.com.prinodor.pkix.cms.asn1
 {
@@ -68,7 +69,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 	{
 		"1;br/com/prinodor/asn1/VisitorException;"
 	})]
-		public override void accept(CryptographicMessageSyntaxVisitor visitor)
+		public virtual void accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -20,7 +20,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 		/// </version>
 		/// <see> CryptographicMessageSyntaxVisitor#visit(ContentEncryptionAlgorithmIdentifier)
 		/// </see>
-		public override void  accept(CryptographicMessageSyntaxVisitor visitor)
+		public virtual void  accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			// Dispatches to the ContentEncryptionAlgorithmIdentifier overload rather than the base
 			// AlgorithmIdentifier one.

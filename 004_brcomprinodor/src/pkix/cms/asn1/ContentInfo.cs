@@ -49,7 +49,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 			
 			((ASN1Object) contentType)._recalculateSize(encoder);
 			// Size must be read after _recalculateSize, which refreshes it from the current value.
-			total += ((ASN1Object) contentType).Size;
+			total += ((ASN1Object) contentType).get_Size();
 			
 			// content is sized with the explicit CONTENT_TAG wrapper, so its Size already includes
 			// the outer tag and length bytes.
@@ -57,11 +57,11 @@ namespace br.com.prinodor.pkix.cms.asn1
 				throw new java.lang.RuntimeException("Campo content nao pode ser nulo");
 			
 			((ASN1Object) content).recalculateSize(encoder, true, CONTENT_TAG);
-			total += ((ASN1Object) content).Size;
+			total += ((ASN1Object) content).get_Size();
 			
 			// The content length is the sum of the field sizes in encoding order; it must match
 			// exactly what encodeContent writes.
-			ContentSize = total;
+			set_ContentSize(total);
 		}
 
 		/// <summary>
@@ -322,7 +322,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 		/// </version>
 		/// <see> CryptographicMessageSyntaxVisitor#visit(ContentInfo)
 		/// </see>
-		public override void  accept(CryptographicMessageSyntaxVisitor visitor)
+		public virtual void  accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			// Dispatches to the ContentInfo overload of the visitor.
 			visitor.visit(this);

@@ -74,7 +74,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 		/// </version>
 		/// <see> CryptographicMessageSyntaxVisitor#visit(Digest)
 		/// </see>
-		public override void  accept(CryptographicMessageSyntaxVisitor visitor)
+		public virtual void  accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			// Digest is an OCTET STRING that carries a digest value; this override makes visitors
 			// see it as Digest rather than as a plain octet string, which is the only behaviour it

@@ -20,7 +20,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 		/// </version>
 		/// <see> CryptographicMessageSyntaxVisitor#visit(DigestAlgorithmIdentifier)
 		/// </see>
-		public override void  accept(CryptographicMessageSyntaxVisitor visitor)
+		public virtual void  accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			// Dispatches to the DigestAlgorithmIdentifier overload of the visitor.
 			visitor.visit(this);

@@ -128,7 +128,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 		/// </version>
 		/// <see> CryptographicMessageSyntaxVisitor#visit(DigestAlgorithmIdentifiers)
 		/// </see>
-		public override void  accept(CryptographicMessageSyntaxVisitor visitor)
+		public virtual void  accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			// Dispatches to the DigestAlgorithmIdentifiers overload of the visitor.
 			visitor.visit(this);

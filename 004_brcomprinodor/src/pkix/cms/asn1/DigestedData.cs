@@ -48,29 +48,29 @@ namespace br.com.prinodor.pkix.cms.asn1
 			
 			((ASN1Object) version)._recalculateSize(encoder);
 			// Size is read only after _recalculateSize has refreshed it for the current value.
-			total += ((ASN1Object) version).Size;
+			total += ((ASN1Object) version).get_Size();
 			
 			if (digestAlgorithm == null)
 				throw new java.lang.RuntimeException("Campo digestAlgorithm nao pode ser nulo");
 			
 			((ASN1Object) digestAlgorithm)._recalculateSize(encoder);
-			total += ((ASN1Object) digestAlgorithm).Size;
+			total += ((ASN1Object) digestAlgorithm).get_Size();
 			
 			if (encapContentInfo == null)
 				throw new java.lang.RuntimeException("Campo encapContentInfo nao pode ser nulo");
 			
 			((ASN1Object) encapContentInfo)._recalculateSize(encoder);
-			total += ((ASN1Object) encapContentInfo).Size;
+			total += ((ASN1Object) encapContentInfo).get_Size();
 			
 			if (digest == null)
 				throw new java.lang.RuntimeException("Campo digest nao pode ser nulo");
 			
 			((ASN1Object) digest)._recalculateSize(encoder);
-			total += ((ASN1Object) digest).Size;
+			total += ((ASN1Object) digest).get_Size();
 			
 			// The sum covers version, digestAlgorithm, encapContentInfo and digest in that order
 			// and must equal the bytes encodeContent writes.
-			ContentSize = total;
+			set_ContentSize(total);
 		}
 		
 		/// <summary>
@@ -412,7 +412,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 		/// </version>
 		/// <see> CryptographicMessageSyntaxVisitor#visit(DigestedData)
 		/// </see>
-		public override void  accept(CryptographicMessageSyntaxVisitor visitor)
+		public virtual void  accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -46,17 +46,17 @@ namespace br.com.prinodor.pkix.cms.asn1
 				throw new java.lang.RuntimeException("Campo eContentType nao pode ser nulo");
 			
 			((ASN1Object) eContentType)._recalculateSize(encoder);
-			total += ((ASN1Object) eContentType).Size;
+			total += ((ASN1Object) eContentType).get_Size();
 			
 			// An absent eContent adds nothing, not even the explicit tag, so the sequence holds
 			// only eContentType.
 			if (eContent != null)
 			{
 				((ASN1Object) eContent).recalculateSize(encoder, true, ECONTENT_TAG);
-				total += ((ASN1Object) eContent).Size;
+				total += ((ASN1Object) eContent).get_Size();
 			}
 			
-			ContentSize = total;
+			set_ContentSize(total);
 		}
 
 
@@ -353,7 +353,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 		/// </version>
 		/// <see> CryptographicMessageSyntaxVisitor#visit(EncapsulatedContentInfo)
 		/// </see>
-		public override void  accept(CryptographicMessageSyntaxVisitor visitor)
+		public virtual void  accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			// Dispatches to the EncapsulatedContentInfo overload of the visitor.
 			visitor.visit(this);

@@ -77,7 +77,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 		/// </version>
 		/// <see> CryptographicMessageSyntaxVisitor#visit(EncryptedContent)
 		/// </see>
-		public override void  accept(CryptographicMessageSyntaxVisitor visitor)
+		public virtual void  accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			// EncryptedContent is an OCTET STRING with no behaviour of its own; this override
 			// exists only so a visitor receives it as EncryptedContent, separate from Digest and

@@ -20,12 +20,12 @@ namespace br.com.prinodor.pkix.cms.asn1
             if (contentType == null)
                 throw new RuntimeException("Campo contentType nao pode ser nulo");
             contentType._recalculateSize(encoder);
-            size += contentType.Size;
+            size += contentType.get_Size();
 
             if (contentEncryptionAlgorithm == null)
                 throw new RuntimeException("Campo contentEncryptionAlgorithm nao pode ser nulo");
             contentEncryptionAlgorithm._recalculateSize(encoder);
-            size += contentEncryptionAlgorithm.Size;
+            size += contentEncryptionAlgorithm.get_Size();
 
             // encryptedContent is optional; when it is null it adds nothing to the size and is
             // left out of the encoding.
@@ -34,10 +34,10 @@ namespace br.com.prinodor.pkix.cms.asn1
                 // It is sized with the same implicit context tag that encodeContent uses, so the
                 // size and the written bytes agree.
                 encryptedContent.recalculateSize(encoder, false, ENCRYPTED_CONTENT_TAG);
-                size += encryptedContent.Size;
+                size += encryptedContent.get_Size();
             }
 
-            ContentSize = size;
+            set_ContentSize(size);
         }
 
 
@@ -274,7 +274,7 @@ namespace br.com.prinodor.pkix.cms.asn1
         }
 
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(CryptographicMessageSyntaxVisitor visitor)
+        public virtual void accept(CryptographicMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

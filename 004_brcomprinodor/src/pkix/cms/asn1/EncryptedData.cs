@@ -19,22 +19,22 @@ namespace br.com.prinodor.pkix.cms.asn1
             if (version == null)
                 throw new RuntimeException("Campo version nao pode ser nulo");
             version._recalculateSize(encoder);
-            size += version.Size;
+            size += version.get_Size();
 
             if (encryptedContentInfo == null)
                 throw new RuntimeException("Campo encryptedContentInfo nao pode ser nulo");
             encryptedContentInfo._recalculateSize(encoder);
-            size += encryptedContentInfo.Size;
+            size += encryptedContentInfo.get_Size();
 
             // unprotectedAttrs adds to the size only when it is present, using the same implicit
             // tag as encodeContent.
             if (unprotectedAttrs != null)
             {
                 unprotectedAttrs.recalculateSize(encoder, false, UNPROTECTED_ATTRS_TAG);
-                size += unprotectedAttrs.Size;
+                size += unprotectedAttrs.get_Size();
             }
 
-            ContentSize = size;
+            set_ContentSize(size);
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace br.com.prinodor.pkix.cms.asn1
         }
 
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(CryptographicMessageSyntaxVisitor visitor)
+        public virtual void accept(CryptographicMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

@@ -19,14 +19,14 @@ namespace br.com.prinodor.pkix.cms.asn1
             if (version == null)
                 throw new RuntimeException("Campo version nao pode ser nulo");
             version._recalculateSize(encoder);
-            size += version.Size;
+            size += version.get_Size();
 
             // originatorInfo sits between version and recipientInfos and adds to the size only
             // when present.
             if (originatorInfo != null)
             {
                 originatorInfo.recalculateSize(encoder, false, ORIGINATOR_INFO_TAG);
-                size += originatorInfo.Size;
+                size += originatorInfo.get_Size();
             }
 
             // recipientInfos and encryptedContentInfo are required and throw when null, even after
@@ -34,20 +34,20 @@ namespace br.com.prinodor.pkix.cms.asn1
             if (recipientInfos == null)
                 throw new RuntimeException("Campo recipientInfos nao pode ser nulo");
             recipientInfos._recalculateSize(encoder);
-            size += recipientInfos.Size;
+            size += recipientInfos.get_Size();
 
             if (encryptedContentInfo == null)
                 throw new RuntimeException("Campo encryptedContentInfo nao pode ser nulo");
             encryptedContentInfo._recalculateSize(encoder);
-            size += encryptedContentInfo.Size;
+            size += encryptedContentInfo.get_Size();
 
             if (unprotectedAttrs != null)
             {
                 unprotectedAttrs.recalculateSize(encoder, false, UNPROTECTED_ATTRS_TAG);
-                size += unprotectedAttrs.Size;
+                size += unprotectedAttrs.get_Size();
             }
 
-            ContentSize = size;
+            set_ContentSize(size);
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace br.com.prinodor.pkix.cms.asn1
         }
 
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(CryptographicMessageSyntaxVisitor visitor)
+        public virtual void accept(CryptographicMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

@@ -18,20 +18,20 @@ namespace br.com.prinodor.pkix.cms.asn1
                 throw new RuntimeException
                     ("Campo extendedCertificateInfo nao pode ser nulo");
             extendedCertificateInfo._recalculateSize(encoder);
-            size += extendedCertificateInfo.Size;
+            size += extendedCertificateInfo.get_Size();
 
             if (signatureAlgorithm == null)
                 throw new RuntimeException
                     ("Campo signatureAlgorithm nao pode ser nulo");
             signatureAlgorithm._recalculateSize(encoder);
-            size += signatureAlgorithm.Size;
+            size += signatureAlgorithm.get_Size();
 
             if (signature == null)
                 throw new RuntimeException("Campo signature nao pode ser nulo");
             signature._recalculateSize(encoder);
-            size += signature.Size;
+            size += signature.get_Size();
 
-            ContentSize = size;
+            set_ContentSize(size);
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(CryptographicMessageSyntaxVisitor visitor)
+        public virtual void accept(CryptographicMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

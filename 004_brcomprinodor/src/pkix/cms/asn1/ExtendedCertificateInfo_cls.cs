@@ -6,7 +6,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 	using java.io;
 	using java.lang;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	using System.Runtime.CompilerServices;
 
 	public partial class ExtendedCertificateInfo : ASN1Sequence

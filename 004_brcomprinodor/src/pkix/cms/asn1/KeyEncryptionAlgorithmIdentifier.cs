@@ -8,8 +8,8 @@ namespace br.com.prinodor.pkix.cms.asn1
 	/// </summary>
 	public class KeyEncryptionAlgorithmIdentifier : AlgorithmIdentifier
 	{
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(CryptographicMessageSyntaxVisitor visitor)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public virtual void accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			visitor.visit(this);
 		}

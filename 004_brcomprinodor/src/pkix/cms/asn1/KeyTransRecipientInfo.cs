@@ -253,7 +253,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 		public virtual EncryptedKey getEncryptedKey() { return encryptedKey; }
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(CryptographicMessageSyntaxVisitor visitor)
+		public virtual void accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			visitor.visit(this);
 		}

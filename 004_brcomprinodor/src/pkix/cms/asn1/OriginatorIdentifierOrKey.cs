@@ -56,7 +56,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 			return this;
 		}
 
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
 		public virtual OriginatorIdentifierOrKey setSubjectKeyIdentifier(ASN1Object @object)
 		{
 			if (@object == null)
@@ -96,8 +96,8 @@ namespace br.com.prinodor.pkix.cms.asn1
 		public virtual OriginatorPublicKey getOriginatorKey() { return (OriginatorPublicKey)get_Object(); }
 
         public virtual bool isOriginatorKey() { return 2 == this.which() ? true : false; }
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(CryptographicMessageSyntaxVisitor visitor)
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public virtual void accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			visitor.visit(this);
 		}

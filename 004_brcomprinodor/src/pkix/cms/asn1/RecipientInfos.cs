@@ -1,8 +1,8 @@
 namespace br.com.prinodor.pkix.cms.asn1;
 
 using br.com.prinodor.asn1;
-using com.ms.vjsharp.cor;
-using com.ms.vjsharp.lang;
+using global::com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.lang;
 
 public partial class RecipientInfos : ASN1SetOf
 {

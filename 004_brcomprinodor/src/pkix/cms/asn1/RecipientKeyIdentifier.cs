@@ -2,7 +2,7 @@ namespace br.com.prinodor.pkix.cms.asn1;
 
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix.x509.imp.asn1;
-using com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.cor;
 using java.lang;
 
 public partial class RecipientKeyIdentifier : ASN1Sequence

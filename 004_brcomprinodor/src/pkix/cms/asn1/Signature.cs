@@ -1,7 +1,7 @@
 namespace br.com.prinodor.pkix.cms.asn1;
 
 using br.com.prinodor.asn1;
-using com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.cor;
 
 /// <summary>
 /// Bit-string holder for a signature, open to a visitor.

@@ -1,7 +1,7 @@
 namespace br.com.prinodor.pkix.cms.asn1;
 
 using br.com.prinodor.pkix.x509.exp.asn1;
-using com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.cor;
 
 /// <summary>
 /// Algorithm identifier typed for the signature slot so a visitor can tell it apart.

@@ -253,7 +253,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 		/// Only the integer value is copied into a new CMSVersion, so later changes to the argument
 		/// do not reach this object.
 		/// </summary>
-		public override SignerInfo setVersion(ASN1Integer version) {
+		public virtual SignerInfo setVersion(ASN1Integer version) {
 			if (version == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em version");
 			
@@ -262,7 +262,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 			return this;
 		}
 
-		public override SignerInfo setVersion(br.com.prinodor.math.BigInteger version) {
+		public virtual SignerInfo setVersion(br.com.prinodor.math.BigInteger version) {
 			if (version == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em version");
 			
@@ -271,19 +271,19 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 			return this;
 		}
 
-		public override SignerInfo setVersion(long version) {
+		public virtual SignerInfo setVersion(long version) {
 			
 			this.version = new CMSVersion(version);
 
 			return this;
 		}
 
-		public override CMSVersion getVersion() {
+		public virtual CMSVersion getVersion() {
 			return version;
 			
 		}
 
-		public override SignerInfo setSid(SignerIdentifier sid) {
+		public virtual SignerInfo setSid(SignerIdentifier sid) {
 			if (sid == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em sid");
 			
@@ -292,12 +292,12 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 			return this;
 		}
 
-		public override SignerIdentifier getSid() {
+		public virtual SignerIdentifier getSid() {
 			return sid;
 			
 		}
 
-		public override SignerInfo setDigestAlgorithm(DigestAlgorithmIdentifier digestAlgorithm) {
+		public virtual SignerInfo setDigestAlgorithm(DigestAlgorithmIdentifier digestAlgorithm) {
 			if (digestAlgorithm == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em digestAlgorithm");
 			
@@ -306,7 +306,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 			return this;
 		}
 
-		public override DigestAlgorithmIdentifier getDigestAlgorithm() {
+		public virtual DigestAlgorithmIdentifier getDigestAlgorithm() {
 			return digestAlgorithm;
 			
 		}
@@ -314,28 +314,28 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 		/// <summary>
 		/// Null is accepted here and clears the optional field, the same as removeSignedAttrs.
 		/// </summary>
-		public override SignerInfo setSignedAttrs(SignedAttributes signedAttrs) {
+		public virtual SignerInfo setSignedAttrs(SignedAttributes signedAttrs) {
 			
 			this.signedAttrs = signedAttrs;
 
 			return this;
 		}
 
-		public override SignedAttributes getSignedAttrs() {
+		public virtual SignedAttributes getSignedAttrs() {
 			return signedAttrs;
 			
 		}
 
-		public override bool hasSignedAttrs() {
+		public virtual bool hasSignedAttrs() {
 			return signedAttrs != null ? true : false;
 		}
 
-		public override SignerInfo removeSignedAttrs() {
+		public virtual SignerInfo removeSignedAttrs() {
 			signedAttrs = null;
 			return this;
 		}
 
-		public override SignerInfo setSignatureAlgorithm(SignatureAlgorithmIdentifier signatureAlgorithm) {
+		public virtual SignerInfo setSignatureAlgorithm(SignatureAlgorithmIdentifier signatureAlgorithm) {
 			if (signatureAlgorithm == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em signatureAlgorithm");
 			
@@ -344,12 +344,12 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 			return this;
 		}
 
-		public override SignatureAlgorithmIdentifier getSignatureAlgorithm() {
+		public virtual SignatureAlgorithmIdentifier getSignatureAlgorithm() {
 			return signatureAlgorithm;
 			
 		}
 
-		public override SignerInfo setSignature(SignatureValue signature) {
+		public virtual SignerInfo setSignature(SignatureValue signature) {
 			if (signature == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em signature");
 			
@@ -358,7 +358,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 			return this;
 		}
 
-		public override SignerInfo setSignature(sbyte[] bytes) {
+		public virtual SignerInfo setSignature(sbyte[] bytes) {
 			if (bytes == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em signature");
 			
@@ -368,7 +368,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 		}
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public override SignerInfo setSignature(ASN1Object @object) {
+		public virtual SignerInfo setSignature(ASN1Object @object) {
 			if (@object == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em signature");
 			
@@ -378,7 +378,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 			return this;
 		}
 
-		public override SignerInfo setSignature(ByteSource byteSource) {
+		public virtual SignerInfo setSignature(ByteSource byteSource) {
 			if (byteSource == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em signature");
 			
@@ -387,7 +387,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 			return this;
 		}
 		
-		public override SignatureValue getSignature() {
+		public virtual SignatureValue getSignature() {
 			return signature;
 			
 		}
@@ -395,23 +395,23 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 		/// <summary>
 		/// Null is accepted and makes the optional field absent when encoding.
 		/// </summary>
-		public override SignerInfo setUnsignedAttrs(UnsignedAttributes unsignedAttrs) {
+		public virtual SignerInfo setUnsignedAttrs(UnsignedAttributes unsignedAttrs) {
 			
 			this.unsignedAttrs = unsignedAttrs;
 
 			return this;
 		}
 
-		public override UnsignedAttributes getUnsignedAttrs() {
+		public virtual UnsignedAttributes getUnsignedAttrs() {
 			return unsignedAttrs;
 			
 		}
 
-		public override bool hasUnsignedAttrs() {
+		public virtual bool hasUnsignedAttrs() {
 			return unsignedAttrs != null ? true : false;
 		}
 
-		public override SignerInfo removeUnsignedAttrs() {
+		public virtual SignerInfo removeUnsignedAttrs() {
 			unsignedAttrs = null;
 			return this;
 		}
@@ -420,7 +420,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 		/// Double dispatch: the visitor's overload for SignerInfo is chosen at compile time here.
 		/// </summary>
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(CryptographicMessageSyntaxVisitor visitor)
+        public virtual void accept(CryptographicMessageSyntaxVisitor visitor)
         {
 			visitor.visit(this);
 		}

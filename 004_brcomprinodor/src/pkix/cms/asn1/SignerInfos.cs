@@ -20,31 +20,31 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 		/// <summary>
 		/// The cast throws if a non-SignerInfo member was stored through the untyped base API.
 		/// </summary>
-		public  override SignerInfo get(int pos) {
+		public  virtual SignerInfo get(int pos) {
 			return (SignerInfo) get_Object(pos);
 		}
 
-		public  override SignerInfos add(SignerInfo value) {
+		public  virtual SignerInfos add(SignerInfo value) {
 			add_Object(value);
 			return this;
 		}
 
-		public  override SignerInfos remove(SignerInfo value) {
+		public  virtual SignerInfos remove(SignerInfo value) {
 			remove_Object(value);
 			return this;
 		}
 
-		public  override SignerInfos remove(int pos) {
+		public  virtual SignerInfos remove(int pos) {
 			remove_Object(pos);
 			return this;
 		}
 
-		public  override int indexOf(SignerInfo value) {
+		public  virtual int indexOf(SignerInfo value) {
 			return indexOf_Object(value);
 		}
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(CryptographicMessageSyntaxVisitor visitor) {
+		public virtual void  accept(CryptographicMessageSyntaxVisitor visitor) {
 			visitor.visit(this);
 		}
 

@@ -22,31 +22,31 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 		/// <summary>
 		/// The cast throws if a non-Attribute member was stored through the untyped base API.
 		/// </summary>
-		public override Attribute get(int pos) {
+		public virtual Attribute get(int pos) {
 			return (Attribute) get_Object(pos);
 		}
 
-		public  override UnauthAttributes add(Attribute value) {
+		public  virtual UnauthAttributes add(Attribute value) {
 			add_Object(value);
 			return this;
 		}
 
-		public  override UnauthAttributes remove(Attribute value) {
+		public  virtual UnauthAttributes remove(Attribute value) {
 			remove_Object(value);
 			return this;
 		}
 
-		public  override UnauthAttributes remove(int pos) {
+		public  virtual UnauthAttributes remove(int pos) {
 			remove_Object(pos);
 			return this;
 		}
 
-		public  override int indexOf(Attribute value) {
+		public  virtual int indexOf(Attribute value) {
 			return indexOf_Object(value);
 		}
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(CryptographicMessageSyntaxVisitor visitor) {
+		public virtual void accept(CryptographicMessageSyntaxVisitor visitor) {
 			visitor.visit(this);
 		}
 

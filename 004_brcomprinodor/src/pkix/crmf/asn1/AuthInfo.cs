@@ -12,7 +12,7 @@ namespace br.com.prinodor.pkix.crmf.asn1 {
 			: base(_map, _info) {
 		}
 
-		public override AuthInfo setSender(GeneralName sender) {
+		public virtual AuthInfo setSender(GeneralName sender) {
 			if (sender == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em sender");
 
@@ -26,16 +26,16 @@ namespace br.com.prinodor.pkix.crmf.asn1 {
 		/// This returns whichever alternative is held, so the cast throws unless isSender() is
 		/// true.
 		/// </summary>
-		public override GeneralName getSender() {
+		public virtual GeneralName getSender() {
 			return (GeneralName) get_Object();
 			
 		}
 
-		public override bool isSender() {
+		public virtual bool isSender() {
 			return which() == 0 ? true : false;
 		}
 
-		public override AuthInfo setPublicKeyMAC(PKMACValue publicKeyMAC) {
+		public virtual AuthInfo setPublicKeyMAC(PKMACValue publicKeyMAC) {
 			if (publicKeyMAC == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em publicKeyMAC");
 
@@ -47,17 +47,17 @@ namespace br.com.prinodor.pkix.crmf.asn1 {
 		/// <summary>
 		/// The cast throws unless isPublicKeyMAC() is true.
 		/// </summary>
-		public override PKMACValue getPublicKeyMAC() {
+		public virtual PKMACValue getPublicKeyMAC() {
 			return (PKMACValue) get_Object();
 			
 		}
 
-		public override bool isPublicKeyMAC() {
+		public virtual bool isPublicKeyMAC() {
 			return which() == 1 ? true : false;
 		}
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIXCRMFVisitor visitor) {
+		public virtual void accept(PKIXCRMFVisitor visitor) {
 			visitor.visit(this);
 		}
 	}

@@ -15,7 +15,7 @@ namespace br.com.prinodor.pkix.crmf.asn1 {
 		}
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIXCRMFVisitor visitor) {
+		public virtual void accept(PKIXCRMFVisitor visitor) {
 			visitor.visit(this);
 		}
 	}

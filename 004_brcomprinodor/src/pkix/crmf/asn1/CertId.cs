@@ -98,7 +98,7 @@ namespace br.com.prinodor.pkix.crmf.asn1 {
 				sb.append(tab + "   serialNumber : null\n");
 		}
 
-		public override CertId setIssuer(GeneralName issuer) {
+		public virtual CertId setIssuer(GeneralName issuer) {
 			if (issuer == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em issuer");
 			
@@ -108,12 +108,12 @@ namespace br.com.prinodor.pkix.crmf.asn1 {
 		}
 
 
-		public override GeneralName getIssuer() {
+		public virtual GeneralName getIssuer() {
 			return issuer;
 			
 		}
 
-		public override CertId setSerialNumber(ASN1Integer serialNumber) {
+		public virtual CertId setSerialNumber(ASN1Integer serialNumber) {
 			if (serialNumber == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em serialNumber");
 			
@@ -124,7 +124,7 @@ namespace br.com.prinodor.pkix.crmf.asn1 {
 			return this;
 		}
 
-		public override CertId setSerialNumber(BigInteger serialNumber) {
+		public virtual CertId setSerialNumber(BigInteger serialNumber) {
 			if (serialNumber == null)
 				throw new IllegalArgumentException("Valor nulo nao aceito em serialNumber");
 			
@@ -136,7 +136,7 @@ namespace br.com.prinodor.pkix.crmf.asn1 {
 		/// <summary>
 		/// A long cannot be null, so there is no check here, unlike the other overloads.
 		/// </summary>
-		public override CertId setSerialNumber(long serialNumber) {
+		public virtual CertId setSerialNumber(long serialNumber) {
 			
 			this.serialNumber = new ASN1Integer(serialNumber);
 
@@ -144,13 +144,13 @@ namespace br.com.prinodor.pkix.crmf.asn1 {
 		}
 
 
-		public override ASN1Integer getSerialNumber() {
+		public virtual ASN1Integer getSerialNumber() {
 			return serialNumber;
 			
 		}
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIXCRMFVisitor visitor) {
+		public virtual void accept(PKIXCRMFVisitor visitor) {
 			visitor.visit(this);
 		}
 

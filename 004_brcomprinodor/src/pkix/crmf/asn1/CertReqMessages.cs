@@ -14,7 +14,7 @@ public partial class CertReqMessages : ASN1SequenceOf {
     }
 
     /// <returns><see cref="CertReqMsg"/></returns>
-    public override CertReqMsg get(int pos) {
+    public virtual CertReqMsg get(int pos) {
         // Each element is cast to CertReqMsg, so an element of any other type makes this throw
         // InvalidCastException.
         return (CertReqMsg)base.get_Object(pos);
@@ -23,21 +23,21 @@ public partial class CertReqMessages : ASN1SequenceOf {
     /// <summary>
     /// Each mutator returns this, so calls can be chained, as in msgs.add(a).add(b).
     /// </summary>
-    public override CertReqMessages add(CertReqMsg value) {
+    public virtual CertReqMessages add(CertReqMsg value) {
         base.add_Object(value);
         return this;
     }
 
-    public override CertReqMessages insert(int pos, CertReqMsg value) {
+    public virtual CertReqMessages insert(int pos, CertReqMsg value) {
         base.insert_Object(pos, value);
         return this;
     }
 
-    public override int indexOf(CertReqMsg value) {
+    public virtual int indexOf(CertReqMsg value) {
         return base.indexOf_Object(value);
     }
 
-    public override CertReqMessages remove(CertReqMsg value) {
+    public virtual CertReqMessages remove(CertReqMsg value) {
         base.remove_Object(value);
         return this;
     }
@@ -45,14 +45,14 @@ public partial class CertReqMessages : ASN1SequenceOf {
     /// <summary>
     /// Removes by index; the overload above removes by value and uses indexOf to find it.
     /// </summary>
-    public override CertReqMessages remove(int pos) {
+    public virtual CertReqMessages remove(int pos) {
         base.remove_Object(pos);
         return this;
     }
 
     /// <summary> [Visitor] Aceita visita</summary>
     [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-    public override void accept(PKIXCRMFVisitor visitor) {
+    public virtual void accept(PKIXCRMFVisitor visitor) {
         visitor.visit(this);
     }
         } // end public class CertReqMessages

@@ -123,7 +123,7 @@ public partial class CertReqMsg : ASN1Sequence {
         }
     }
 
-    public override CertReqMsg setCertReq(CertRequest certReq) {
+    public virtual CertReqMsg setCertReq(CertRequest certReq) {
         // Only the required certReq rejects null. The optional setters accept null, which has the
         // same effect as remove.
         if (certReq == null) {
@@ -133,48 +133,48 @@ public partial class CertReqMsg : ASN1Sequence {
         return this;
     }
 
-    public override CertRequest getCertReq() {
+    public virtual CertRequest getCertReq() {
         return this.certReq;
     }
 
-    public override CertReqMsg setPop(ProofOfPossession pop) {
+    public virtual CertReqMsg setPop(ProofOfPossession pop) {
         this.pop = pop;
         return this;
     }
 
-    public override ProofOfPossession getPop() {
+    public virtual ProofOfPossession getPop() {
         return this.pop;
     }
 
-    public override bool hasPop() {
+    public virtual bool hasPop() {
         return pop != null;
     }
 
-    public override CertReqMsg removePop() {
+    public virtual CertReqMsg removePop() {
         pop = null;
         return this;
     }
 
-    public override CertReqMsg setRegInfo(RegInfo regInfo) {
+    public virtual CertReqMsg setRegInfo(RegInfo regInfo) {
         this.regInfo = regInfo;
         return this;
     }
 
-    public override RegInfo getRegInfo() {
+    public virtual RegInfo getRegInfo() {
         return this.regInfo;
     }
 
-    public override bool hasRegInfo() {
+    public virtual bool hasRegInfo() {
         return regInfo != null;
     }
 
-    public override CertReqMsg removeRegInfo() {
+    public virtual CertReqMsg removeRegInfo() {
         regInfo = null;
         return this;
     }
 
     [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-    public override void accept(PKIXCRMFVisitor visitor) {
+    public virtual void accept(PKIXCRMFVisitor visitor) {
         visitor.visit(this);
     }
 

@@ -106,7 +106,7 @@ public partial class CertRequest : ASN1Sequence {
         }
     }
 
-    public override CertRequest setCertReqId(ASN1Integer certReqId) {
+    public virtual CertRequest setCertReqId(ASN1Integer certReqId) {
         if (certReqId == null) {
             throw new IllegalArgumentException("Valor nulo nao aceito em certReqId");
         }
@@ -116,7 +116,7 @@ public partial class CertRequest : ASN1Sequence {
         return this;
     }
 
-    public override CertRequest setCertReqId(BigInteger certReqId) {
+    public virtual CertRequest setCertReqId(BigInteger certReqId) {
         // The cast to object makes this a reference null test, so no equality operator defined on
         // BigInteger is used.
         if ((object)certReqId == null) {
@@ -129,16 +129,16 @@ public partial class CertRequest : ASN1Sequence {
     /// <summary>
     /// The long overload needs no null check, and every long value is accepted.
     /// </summary>
-    public override CertRequest setCertReqId(long certReqId) {
+    public virtual CertRequest setCertReqId(long certReqId) {
         this.certReqId = new ASN1Integer(certReqId);
         return this;
     }
 
-    public override ASN1Integer getCertReqId() {
+    public virtual ASN1Integer getCertReqId() {
         return this.certReqId;
     }
 
-    public override CertRequest setCertTemplate(CertTemplate certTemplate) {
+    public virtual CertRequest setCertTemplate(CertTemplate certTemplate) {
         if (certTemplate == null) {
             throw new IllegalArgumentException("Valor nulo nao aceito em certTemplate");
         }
@@ -148,30 +148,30 @@ public partial class CertRequest : ASN1Sequence {
         return this;
     }
 
-    public override CertTemplate getCertTemplate() {
+    public virtual CertTemplate getCertTemplate() {
         return this.certTemplate;
     }
 
-    public override CertRequest setControls(Controls controls) {
+    public virtual CertRequest setControls(Controls controls) {
         this.controls = controls;
         return this;
     }
 
-    public override Controls getControls() {
+    public virtual Controls getControls() {
         return this.controls;
     }
 
-    public override bool hasControls() {
+    public virtual bool hasControls() {
         return controls != null;
     }
 
-    public override CertRequest removeControls() {
+    public virtual CertRequest removeControls() {
         controls = null;
         return this;
     }
 
     [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-    public override void accept(PKIXCRMFVisitor visitor) {
+    public virtual void accept(PKIXCRMFVisitor visitor) {
         visitor.visit(this);
     }
 

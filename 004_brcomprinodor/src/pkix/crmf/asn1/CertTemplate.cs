@@ -423,70 +423,70 @@ namespace br.com.prinodor.pkix.crmf.asn1
 		/// Only the integer value is copied into a new Version object, so later changes to the
 		/// argument do not affect the template. Passing null throws when getValue is called.
 		/// </summary>
-		override public CertTemplate setVersion(br.com.prinodor.asn1.ASN1Integer version)
+		virtual public CertTemplate setVersion(br.com.prinodor.asn1.ASN1Integer version)
 		{
 			this.version = new br.com.prinodor.pkix.x509.exp.asn1.Version(version.getValue());
 			return this;
 		}
 		
-		override public CertTemplate setVersion(br.com.prinodor.math.BigInteger version)
+		virtual public CertTemplate setVersion(br.com.prinodor.math.BigInteger version)
 		{
 			this.version = new br.com.prinodor.pkix.x509.exp.asn1.Version(version);
 			return this;
 		}
 		
-		override public CertTemplate setVersion(long version)
+		virtual public CertTemplate setVersion(long version)
 		{
 			this.version = new br.com.prinodor.pkix.x509.exp.asn1.Version(version);
 			return this;
 		}
 		
-		override public br.com.prinodor.pkix.x509.exp.asn1.Version getVersion()
+		virtual public br.com.prinodor.pkix.x509.exp.asn1.Version getVersion()
 		{
 			return version;
 		}
 		
-		override public bool hasVersion()
+		virtual public bool hasVersion()
 		{
 			return (version != null)?true:false;
 		}
 		
-		override public CertTemplate removeVersion()
+		virtual public CertTemplate removeVersion()
 		{
 			version = null;
 			return this;
 		}
 		
-		override public CertTemplate setSerialNumber(br.com.prinodor.asn1.ASN1Integer serialNumber)
+		virtual public CertTemplate setSerialNumber(br.com.prinodor.asn1.ASN1Integer serialNumber)
 		{
 			// Copies the value into a new ASN1Integer rather than keeping the caller's object.
 			this.serialNumber = new br.com.prinodor.asn1.ASN1Integer(serialNumber.getValue());
 			return this;
 		}
 		
-		override public CertTemplate setSerialNumber(br.com.prinodor.math.BigInteger serialNumber)
+		virtual public CertTemplate setSerialNumber(br.com.prinodor.math.BigInteger serialNumber)
 		{
 			this.serialNumber = new br.com.prinodor.asn1.ASN1Integer(serialNumber);
 			return this;
 		}
 		
-		override public CertTemplate setSerialNumber(long serialNumber)
+		virtual public CertTemplate setSerialNumber(long serialNumber)
 		{
 			this.serialNumber = new br.com.prinodor.asn1.ASN1Integer(serialNumber);
 			return this;
 		}
 		
-		override public br.com.prinodor.asn1.ASN1Integer getSerialNumber()
+		virtual public br.com.prinodor.asn1.ASN1Integer getSerialNumber()
 		{
 			return serialNumber;
 		}
 		
-		override public bool hasSerialNumber()
+		virtual public bool hasSerialNumber()
 		{
 			return (serialNumber != null)?true:false;
 		}
 		
-		override public CertTemplate removeSerialNumber()
+		virtual public CertTemplate removeSerialNumber()
 		{
 			serialNumber = null;
 			return this;
@@ -497,177 +497,177 @@ namespace br.com.prinodor.pkix.crmf.asn1
 		/// the caller's reference, so later changes to the argument show up here. Passing null acts
 		/// like the matching remove method.
 		/// </summary>
-		override public CertTemplate setSigningAlg(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier signingAlg)
+		virtual public CertTemplate setSigningAlg(br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier signingAlg)
 		{
 			this.signingAlg = signingAlg;
 			return this;
 		}
 		
-		override public br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier getSigningAlg()
+		virtual public br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier getSigningAlg()
 		{
 			return signingAlg;
 		}
 		
-		override public bool hasSigningAlg()
+		virtual public bool hasSigningAlg()
 		{
 			return (signingAlg != null)?true:false;
 		}
 		
-		override public CertTemplate removeSigningAlg()
+		virtual public CertTemplate removeSigningAlg()
 		{
 			signingAlg = null;
 			return this;
 		}
 		
-		override public CertTemplate setIssuer(br.com.prinodor.pkix.x509.exp.asn1.Name issuer)
+		virtual public CertTemplate setIssuer(br.com.prinodor.pkix.x509.exp.asn1.Name issuer)
 		{
 			this.issuer = issuer;
 			return this;
 		}
 		
-		override public br.com.prinodor.pkix.x509.exp.asn1.Name getIssuer()
+		virtual public br.com.prinodor.pkix.x509.exp.asn1.Name getIssuer()
 		{
 			return issuer;
 		}
 		
-		override public bool hasIssuer()
+		virtual public bool hasIssuer()
 		{
 			return (issuer != null)?true:false;
 		}
 		
-		override public CertTemplate removeIssuer()
+		virtual public CertTemplate removeIssuer()
 		{
 			issuer = null;
 			return this;
 		}
 		
-		override public CertTemplate setValidity(br.com.prinodor.pkix.crmf.asn1.OptionalValidity validity)
+		virtual public CertTemplate setValidity(br.com.prinodor.pkix.crmf.asn1.OptionalValidity validity)
 		{
 			this.validity = validity;
 			return this;
 		}
 		
-		override public br.com.prinodor.pkix.crmf.asn1.OptionalValidity getValidity()
+		virtual public br.com.prinodor.pkix.crmf.asn1.OptionalValidity getValidity()
 		{
 			return validity;
 		}
 		
-		override public bool hasValidity()
+		virtual public bool hasValidity()
 		{
 			return (validity != null)?true:false;
 		}
 		
-		override public CertTemplate removeValidity()
+		virtual public CertTemplate removeValidity()
 		{
 			validity = null;
 			return this;
 		}
 		
-		override public CertTemplate setSubject(br.com.prinodor.pkix.x509.exp.asn1.Name subject)
+		virtual public CertTemplate setSubject(br.com.prinodor.pkix.x509.exp.asn1.Name subject)
 		{
 			this.subject = subject;
 			return this;
 		}
 		
-		override public br.com.prinodor.pkix.x509.exp.asn1.Name getSubject()
+		virtual public br.com.prinodor.pkix.x509.exp.asn1.Name getSubject()
 		{
 			return subject;
 		}
 		
-		override public bool hasSubject()
+		virtual public bool hasSubject()
 		{
 			return (subject != null)?true:false;
 		}
 		
-		override public CertTemplate removeSubject()
+		virtual public CertTemplate removeSubject()
 		{
 			subject = null;
 			return this;
 		}
 		
-		override public CertTemplate setPublicKey(br.com.prinodor.pkix.x509.exp.asn1.SubjectPublicKeyInfo publicKey)
+		virtual public CertTemplate setPublicKey(br.com.prinodor.pkix.x509.exp.asn1.SubjectPublicKeyInfo publicKey)
 		{
 			this.publicKey = publicKey;
 			return this;
 		}
 		
-		override public br.com.prinodor.pkix.x509.exp.asn1.SubjectPublicKeyInfo getPublicKey()
+		virtual public br.com.prinodor.pkix.x509.exp.asn1.SubjectPublicKeyInfo getPublicKey()
 		{
 			return publicKey;
 		}
 		
-		override public bool hasPublicKey()
+		virtual public bool hasPublicKey()
 		{
 			return (publicKey != null)?true:false;
 		}
 		
-		override public CertTemplate removePublicKey()
+		virtual public CertTemplate removePublicKey()
 		{
 			publicKey = null;
 			return this;
 		}
 		
-		override public CertTemplate setIssuerUID(br.com.prinodor.pkix.x509.exp.asn1.UniqueIdentifier issuerUID)
+		virtual public CertTemplate setIssuerUID(br.com.prinodor.pkix.x509.exp.asn1.UniqueIdentifier issuerUID)
 		{
 			this.issuerUID = issuerUID;
 			return this;
 		}
 		
-		override public br.com.prinodor.pkix.x509.exp.asn1.UniqueIdentifier getIssuerUID()
+		virtual public br.com.prinodor.pkix.x509.exp.asn1.UniqueIdentifier getIssuerUID()
 		{
 			return issuerUID;
 		}
 		
-		override public bool hasIssuerUID()
+		virtual public bool hasIssuerUID()
 		{
 			return (issuerUID != null)?true:false;
 		}
 		
-		override public CertTemplate removeIssuerUID()
+		virtual public CertTemplate removeIssuerUID()
 		{
 			issuerUID = null;
 			return this;
 		}
 		
-		override public CertTemplate setSubjectUID(br.com.prinodor.pkix.x509.exp.asn1.UniqueIdentifier subjectUID)
+		virtual public CertTemplate setSubjectUID(br.com.prinodor.pkix.x509.exp.asn1.UniqueIdentifier subjectUID)
 		{
 			this.subjectUID = subjectUID;
 			return this;
 		}
 		
-		override public br.com.prinodor.pkix.x509.exp.asn1.UniqueIdentifier getSubjectUID()
+		virtual public br.com.prinodor.pkix.x509.exp.asn1.UniqueIdentifier getSubjectUID()
 		{
 			return subjectUID;
 		}
 		
-		override public bool hasSubjectUID()
+		virtual public bool hasSubjectUID()
 		{
 			return (subjectUID != null)?true:false;
 		}
 		
-		override public CertTemplate removeSubjectUID()
+		virtual public CertTemplate removeSubjectUID()
 		{
 			subjectUID = null;
 			return this;
 		}
 		
-		override public CertTemplate setExtensions(br.com.prinodor.pkix.x509.exp.asn1.Extensions extensions)
+		virtual public CertTemplate setExtensions(br.com.prinodor.pkix.x509.exp.asn1.Extensions extensions)
 		{
 			this.extensions = extensions;
 			return this;
 		}
 		
-		override public br.com.prinodor.pkix.x509.exp.asn1.Extensions getExtensions()
+		virtual public br.com.prinodor.pkix.x509.exp.asn1.Extensions getExtensions()
 		{
 			return extensions;
 		}
 		
-		override public bool hasExtensions()
+		virtual public bool hasExtensions()
 		{
 			return (extensions != null)?true:false;
 		}
 		
-		override public CertTemplate removeExtensions()
+		virtual public CertTemplate removeExtensions()
 		{
 			extensions = null;
 			return this;
@@ -675,7 +675,7 @@ namespace br.com.prinodor.pkix.crmf.asn1
 		
 		/// <exception cref="VisitorException"/>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		override public void  accept(PKIXCRMFVisitor visitor)
+		virtual public void  accept(PKIXCRMFVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -9,24 +9,24 @@ namespace br.com.prinodor.pkix.crmf.asn1
 		{
 		}
 		
-		override public AttributeTypeAndValue get(int pos)
+		virtual public AttributeTypeAndValue get(int pos)
 		{
 			return (AttributeTypeAndValue) get_Object(pos);
 		}
 		
-		override public Controls add(AttributeTypeAndValue value)
+		virtual public Controls add(AttributeTypeAndValue value)
 		{
 			add_Object(value);
 			return this;
 		}
 		
-		override public Controls insert(int pos, AttributeTypeAndValue value)
+		virtual public Controls insert(int pos, AttributeTypeAndValue value)
 		{
 			insert_Object(pos, value);
 			return this;
 		}
 		
-		override public int indexOf(AttributeTypeAndValue value)
+		virtual public int indexOf(AttributeTypeAndValue value)
 		{
 			return indexOf_Object(value);
 		}
@@ -35,13 +35,13 @@ namespace br.com.prinodor.pkix.crmf.asn1
 		/// Removes by value, using the same matching as indexOf; the int overload removes by
 		/// position.
 		/// </summary>
-		override public Controls remove(AttributeTypeAndValue value)
+		virtual public Controls remove(AttributeTypeAndValue value)
 		{
 			remove_Object(value);
 			return this;
 		}
 		
-		override public Controls remove(int pos)
+		virtual public Controls remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
@@ -49,7 +49,7 @@ namespace br.com.prinodor.pkix.crmf.asn1
 		
 		/// <exception cref="VisitorException"/>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		override public void  accept(PKIXCRMFVisitor visitor)
+		virtual public void  accept(PKIXCRMFVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -10,7 +10,7 @@ namespace br.com.prinodor.pkix.crmf.asn1
 		}
 		
 		/// <exception cref="java.lang.IllegalArgumentException"/>
-		override public EncryptedKey setEncryptedValue(br.com.prinodor.pkix.crmf.asn1.EncryptedValue encryptedValue)
+		virtual public EncryptedKey setEncryptedValue(br.com.prinodor.pkix.crmf.asn1.EncryptedValue encryptedValue)
 		{
 			// Null is rejected because a choice must always hold a value; clearing is not possible
 			// through these setters.
@@ -21,20 +21,20 @@ namespace br.com.prinodor.pkix.crmf.asn1
 			return this;
 		}
 		
-		override public br.com.prinodor.pkix.crmf.asn1.EncryptedValue getEncryptedValue()
+		virtual public br.com.prinodor.pkix.crmf.asn1.EncryptedValue getEncryptedValue()
 		{
 			// The cast fails if the envelopedData alternative is selected; check isEncryptedValue
 			// first.
 			return (br.com.prinodor.pkix.crmf.asn1.EncryptedValue) get_Object();
 		}
 		
-		override public bool isEncryptedValue()
+		virtual public bool isEncryptedValue()
 		{
 			return (which() == 0)?true:false;
 		}
 		
 		/// <exception cref="java.lang.IllegalArgumentException"/>
-		override public EncryptedKey setEnvelopedData(br.com.prinodor.pkix.cms.asn1.EnvelopedData envelopedData)
+		virtual public EncryptedKey setEnvelopedData(br.com.prinodor.pkix.cms.asn1.EnvelopedData envelopedData)
 		{
 			if (envelopedData == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em envelopedData");
@@ -43,21 +43,21 @@ namespace br.com.prinodor.pkix.crmf.asn1
 			return this;
 		}
 		
-		override public br.com.prinodor.pkix.cms.asn1.EnvelopedData getEnvelopedData()
+		virtual public br.com.prinodor.pkix.cms.asn1.EnvelopedData getEnvelopedData()
 		{
 			// The cast fails if the encryptedValue alternative is selected; check isEnvelopedData
 			// first.
 			return (br.com.prinodor.pkix.cms.asn1.EnvelopedData) get_Object();
 		}
 		
-		override public bool isEnvelopedData()
+		virtual public bool isEnvelopedData()
 		{
 			return (which() == 1)?true:false;
 		}
 		
 		/// <exception cref="VisitorException"/>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		override public void  accept(PKIXCRMFVisitor visitor)
+		virtual public void  accept(PKIXCRMFVisitor visitor)
 		{
 			visitor.visit(this);
 		}

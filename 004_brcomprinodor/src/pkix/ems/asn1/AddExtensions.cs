@@ -216,7 +216,7 @@ namespace br.com.prinodor.pkix.ems.asn1
             return extensions;
         }
 
-        public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+        public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

@@ -60,7 +60,7 @@ namespace br.com.prinodor.pkix.ems.asn1
             return this.indexOf_Object(value);
         }
 
-        public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+        public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

@@ -17,7 +17,7 @@ namespace br.com.prinodor.pkix.ems.asn1
         /// <summary>
         /// Encoding is inherited from IssuerSerial; only visitor dispatch is specific to this type.
         /// </summary>
-        public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+        public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

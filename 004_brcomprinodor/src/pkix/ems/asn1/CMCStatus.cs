@@ -39,7 +39,7 @@ namespace br.com.prinodor.pkix.ems.asn1
         {
         }
 
-        public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+        public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

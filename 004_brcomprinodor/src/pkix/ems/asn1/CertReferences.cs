@@ -85,7 +85,7 @@ namespace br.com.prinodor.pkix.ems.asn1
             return this;
         }
 
-        public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+        public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

@@ -151,7 +151,7 @@ namespace br.com.prinodor.pkix.ems.asn1
 		}
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+		public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -158,7 +158,7 @@ namespace br.com.prinodor.pkix.ems.asn1
         {
             return bodyIds;
         }
-        public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+        public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

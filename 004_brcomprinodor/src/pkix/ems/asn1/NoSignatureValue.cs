@@ -30,7 +30,7 @@ namespace br.com.prinodor.pkix.ems.asn1
         /// <summary>
         /// Dispatches to the overload of visit for this exact type.
         /// </summary>
-        public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+        public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

@@ -70,7 +70,7 @@ namespace br.com.prinodor.pkix.ems.asn1
         {
             return (which() == 1) ? true : false;
         }
-        public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+        public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

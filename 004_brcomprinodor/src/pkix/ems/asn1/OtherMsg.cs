@@ -269,7 +269,7 @@ namespace br.com.prinodor.pkix.ems.asn1
         {
             return otherMsgValue;
         }
-        public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+        public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

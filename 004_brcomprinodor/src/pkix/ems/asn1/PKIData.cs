@@ -225,7 +225,7 @@ namespace br.com.prinodor.pkix.ems.asn1
         {
             return otherMsgSequence;
         }
-        public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+        public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

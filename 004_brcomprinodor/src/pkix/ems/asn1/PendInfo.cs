@@ -149,7 +149,7 @@ namespace br.com.prinodor.pkix.ems.asn1
         {
             return pendTime;
         }
-        public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+        public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

@@ -44,7 +44,7 @@ namespace br.com.prinodor.pkix.ems.asn1
             remove_Object(pos);
             return this;
         }
-        public override void accept(EnrollmentMessageSyntaxVisitor visitor)
+        public virtual void accept(EnrollmentMessageSyntaxVisitor visitor)
         {
             visitor.visit(this);
         }

@@ -164,7 +164,7 @@ namespace br.com.prinodor.pkix.ess.asn1 {
       this.issuerSerial = null;
       return this;
     }
-    public override void  accept (ExtendedSecurityServicesVisitor visitor) {
+    public virtual void  accept (ExtendedSecurityServicesVisitor visitor) {
       visitor.visit (this);
     }
 

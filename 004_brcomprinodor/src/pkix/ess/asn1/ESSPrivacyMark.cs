@@ -45,7 +45,7 @@ namespace br.com.prinodor.pkix.ess.asn1 {
     public new System.Boolean isUtf8String () {
       return (base .which () == 1?true:false);
     }
-    public override void  accept (ExtendedSecurityServicesVisitor visitor) {
+    public virtual void  accept (ExtendedSecurityServicesVisitor visitor) {
       visitor.visit (this);
     }
 

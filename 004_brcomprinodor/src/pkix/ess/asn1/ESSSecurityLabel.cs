@@ -125,7 +125,7 @@ namespace br.com.prinodor.pkix.ess.asn1 {
     public new void  removeSecurityCategories () {
       base .set_Object (3, null);
     }
-    public override void  accept (ExtendedSecurityServicesVisitor visitor) {
+    public virtual void  accept (ExtendedSecurityServicesVisitor visitor) {
       visitor.visit (this);
     }
 

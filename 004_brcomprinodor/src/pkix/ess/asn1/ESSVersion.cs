@@ -12,7 +12,7 @@ namespace br.com.prinodor.pkix.ess.asn1 {
     public ESSVersion () { }
     public ESSVersion (System.Int64 value) : base (value) { }
     public ESSVersion (BigInteger value) : base (value) { }
-    public override void  accept (ExtendedSecurityServicesVisitor visitor) {
+    public virtual void  accept (ExtendedSecurityServicesVisitor visitor) {
       visitor.visit (this);
     }
   }

@@ -9,7 +9,7 @@ namespace br.com.prinodor.pkix.ess.asn1 {
     public Hash (sbyte[] value) : base (value) { }
     public Hash (ByteSource value) : base (value) { }
     public Hash (ASN1Object @object) : base (@object) { }
-    public override void  accept (ExtendedSecurityServicesVisitor visitor){
+    public virtual void  accept (ExtendedSecurityServicesVisitor visitor){
       visitor.visit (this);
     }
   }

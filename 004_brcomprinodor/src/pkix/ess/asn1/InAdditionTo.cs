@@ -41,7 +41,7 @@ namespace br.com.prinodor.pkix.ess.asn1 {
       base .remove_Object (pos);
       return this;
     }
-    public override void  accept (ExtendedSecurityServicesVisitor visitor){
+    public virtual void  accept (ExtendedSecurityServicesVisitor visitor){
       visitor.visit (this);
     }
 

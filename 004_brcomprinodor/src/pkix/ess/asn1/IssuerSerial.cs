@@ -126,7 +126,7 @@ namespace br.com.prinodor.pkix.ess.asn1 {
     public new CertificateSerialNumber getSerialNumber () {
       return (this.serialNumber);
     }
-    public override void  accept (ExtendedSecurityServicesVisitor visitor){
+    public virtual void  accept (ExtendedSecurityServicesVisitor visitor){
       visitor.visit (this);
     }
 

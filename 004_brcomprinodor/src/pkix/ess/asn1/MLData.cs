@@ -166,7 +166,7 @@ namespace br.com.prinodor.pkix.ess.asn1 {
       this.mlReceiptPolicy = null;
       return this;
     }
-    public override void  accept (ExtendedSecurityServicesVisitor visitor) {
+    public virtual void  accept (ExtendedSecurityServicesVisitor visitor) {
       visitor.visit (this);
     }
 

@@ -69,7 +69,7 @@ namespace br.com.prinodor.pkix.ess.asn1 {
       return (base .which () == 2?true:false);
     }
     
-    public override void  accept (ExtendedSecurityServicesVisitor visitor) {
+    public virtual void  accept (ExtendedSecurityServicesVisitor visitor) {
       visitor.visit (this);
     }
 

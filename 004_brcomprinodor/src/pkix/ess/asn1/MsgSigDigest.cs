@@ -47,7 +47,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @throws VisitorException if an internal error occurs in <tt>visitor</tt>.
 		*/
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(ExtendedSecurityServicesVisitor visitor)
+		public virtual void  accept(ExtendedSecurityServicesVisitor visitor)
 		{
 			// Double dispatch: the overload chosen is the one taking MsgSigDigest, so the visitor
 			// sees this octet string as a message signature digest rather than as a plain

@@ -18,7 +18,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param pos posicao da sequencia.
 		* @return o elemento presente na posicao <tt>pos</tt> da sequencia.
 		*/
-		public  override br.com.prinodor.pkix.x509.imp.asn1.PolicyInformation get(int pos)
+		public  virtual br.com.prinodor.pkix.x509.imp.asn1.PolicyInformation get(int pos)
 		{
 			// The cast relies on the element map given to the base constructor producing
 			// PolicyInformation; an element of any other type added through the base class would
@@ -33,7 +33,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param value PolicyInformation a ser adicionado.
 		* @return a propria instancia de <tt>Policies</tt>.
 		*/
-		public override Policies add(br.com.prinodor.pkix.x509.imp.asn1.PolicyInformation value)
+		public virtual Policies add(br.com.prinodor.pkix.x509.imp.asn1.PolicyInformation value)
 		{
 			// Returns this so calls can be chained, for example policies.add(a).add(b), which
 			// appends a then b in that order.
@@ -49,7 +49,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param pos posicao onde o elemento sera adicionado.
 		* @return a propria instancia de <tt>Policies</tt>.
 		*/
-		public override Policies insert(int pos, br.com.prinodor.pkix.x509.imp.asn1.PolicyInformation value)
+		public virtual Policies insert(int pos, br.com.prinodor.pkix.x509.imp.asn1.PolicyInformation value)
 		{
 			// Elements at pos and after shift one place to the right; inserting at size() behaves
 			// like add.
@@ -64,7 +64,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param value o elemento sobre a qual sera localizado a posicao.
 		* @return a posicao do elemento, -1 caso contrario.
 		*/
-		public override int indexOf(br.com.prinodor.pkix.x509.imp.asn1.PolicyInformation value)
+		public virtual int indexOf(br.com.prinodor.pkix.x509.imp.asn1.PolicyInformation value)
 		{
 			// Only the first match is reported when the same PolicyInformation appears more than
 			// once; the result is -1 when it is absent.
@@ -79,7 +79,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param value o elemento que sera retirado.
 		* @return a propria instancia de <tt>Policies</tt>.
 		*/
-		public override Policies remove(br.com.prinodor.pkix.x509.imp.asn1.PolicyInformation value)
+		public virtual Policies remove(br.com.prinodor.pkix.x509.imp.asn1.PolicyInformation value)
 		{
 			// Removes a single occurrence when it exists; nothing changes when the value is
 			// absent, and the instance is still returned.
@@ -95,7 +95,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @return a propria instancia de <tt>Policies</tt>.
 		* @throws IndexOutOfBoundsException caso <tt>pos < 0 || pos >= size()</tt>.
 		*/
-		public override Policies remove(int pos)
+		public virtual Policies remove(int pos)
 		{
 			// Later elements shift one place to the left, so indexes already obtained for them
 			// become off by one.
@@ -110,7 +110,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @throws VisitorException caso ocorra um erro interno em <tt>visitor</tt>.
 		*/
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(ExtendedSecurityServicesVisitor visitor)
+		public virtual void  accept(ExtendedSecurityServicesVisitor visitor)
 		{
 			// Dispatches to the visitor overload for Policies, so visitors can tell this list
 			// apart from other sequence-of types.

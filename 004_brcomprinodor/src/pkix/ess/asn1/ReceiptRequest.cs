@@ -239,7 +239,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @throws VisitorException if an internal error occurs in <tt>visitor</tt>.
 		*/
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(ExtendedSecurityServicesVisitor visitor)
+		public virtual void  accept(ExtendedSecurityServicesVisitor visitor)
 		{
 			// Dispatches to the ReceiptRequest overload of visit.
 			visitor.visit(this);

@@ -124,7 +124,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @throws VisitorException if an internal error occurs in <tt>visitor</tt>.
 		*/
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(ExtendedSecurityServicesVisitor visitor)
+		public virtual void  accept(ExtendedSecurityServicesVisitor visitor)
 		{
 			// Dispatches to the ReceiptsFrom overload of visit.
 			visitor.visit(this);

@@ -18,7 +18,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param pos posicao da sequencia.
 		* @return o elemento presente na posicao <tt>pos</tt> da sequencia.
 		*/
-		public  override br.com.prinodor.pkix.x509.imp.asn1.GeneralNames get(int pos)
+		public  virtual br.com.prinodor.pkix.x509.imp.asn1.GeneralNames get(int pos)
 		{
 			// Each entry is one GeneralNames; the cast relies on the element map supplying that
 			// type.
@@ -32,7 +32,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param value GeneralNames a ser adicionado.
 		* @return a propria instancia de <tt>ReceiptsTo</tt>.
 		*/
-		public override ReceiptsTo add(br.com.prinodor.pkix.x509.imp.asn1.GeneralNames value)
+		public virtual ReceiptsTo add(br.com.prinodor.pkix.x509.imp.asn1.GeneralNames value)
 		{
 			// Returns this so calls can be chained.
 			add_Object(value);
@@ -47,7 +47,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param pos posicao onde o elemento sera adicionado.
 		* @return a propria instancia de <tt>ReceiptsTo</tt>.
 		*/
-		public override ReceiptsTo insert(int pos, br.com.prinodor.pkix.x509.imp.asn1.GeneralNames value)
+		public virtual ReceiptsTo insert(int pos, br.com.prinodor.pkix.x509.imp.asn1.GeneralNames value)
 		{
 			// Elements from pos onward shift one place to the right.
 			insert_Object(pos, value);
@@ -61,7 +61,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param value o elemento sobre a qual sera localizado a posicao.
 		* @return a posicao do elemento, -1 caso contrario.
 		*/
-		public override int indexOf(br.com.prinodor.pkix.x509.imp.asn1.GeneralNames value)
+		public virtual int indexOf(br.com.prinodor.pkix.x509.imp.asn1.GeneralNames value)
 		{
 			// Returns the first matching position, or -1 when the value is absent.
 			return indexOf_Object(value);
@@ -75,7 +75,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param value o elemento que sera retirado.
 		* @return a propria instancia de <tt>ReceiptsTo</tt>.
 		*/
-		public override ReceiptsTo remove(br.com.prinodor.pkix.x509.imp.asn1.GeneralNames value)
+		public virtual ReceiptsTo remove(br.com.prinodor.pkix.x509.imp.asn1.GeneralNames value)
 		{
 			// Removes the first occurrence; an absent value leaves the list unchanged.
 			remove_Object(value);
@@ -90,7 +90,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @return a propria instancia de <tt>ReceiptsTo</tt>.
 		* @throws IndexOutOfBoundsException caso <tt>pos < 0 || pos >= size()</tt>.
 		*/
-		public override ReceiptsTo remove(int pos)
+		public virtual ReceiptsTo remove(int pos)
 		{
 			// Later positions shift one place down.
 			remove_Object(pos);
@@ -104,7 +104,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @throws VisitorException caso ocorra um erro interno em <tt>visitor</tt>.
 		*/
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(ExtendedSecurityServicesVisitor visitor)
+		public virtual void  accept(ExtendedSecurityServicesVisitor visitor)
 		{
 			// Dispatches to the ReceiptsTo overload, which keeps it distinct from ReceiptList.
 			visitor.visit(this);

@@ -18,7 +18,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param pos position of the sequence.
 		* @return the item placed in the position 'pos' of the sequence.
 		*/
-		public  override SecurityCategory get(int pos)
+		public  virtual SecurityCategory get(int pos)
 		{
 			// The elements are SecurityCategory objects, and the cast relies on that.
 			return (SecurityCategory) get_Object(pos);
@@ -30,7 +30,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param value element to be added.
 		* @return this <tt>SecurityCategories</tt> with the new add item.
 		*/
-		public override SecurityCategories add(SecurityCategory value)
+		public virtual SecurityCategories add(SecurityCategory value)
 		{
 			// A set-of is unordered, so the positions used by get, indexOf and remove(int) are
 			// only the storage order, not an order fixed by the encoding.
@@ -45,7 +45,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param value the value that will remove.
 		* @return this <tt>SecurityCategories</tt> with the item already removed.
 		*/
-		public override SecurityCategories remove(SecurityCategory value)
+		public virtual SecurityCategories remove(SecurityCategory value)
 		{
 			// Removes the matching element when it is present; an absent value leaves the set
 			// unchanged.
@@ -60,7 +60,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @return this <tt>SecurityCategories</tt> with the item already removed.
 		* @throws IndexOutOfBoundsException caso <tt>pos < 0 || pos >= size()</tt>.
 		*/
-		public override SecurityCategories remove(int pos)
+		public virtual SecurityCategories remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
@@ -72,7 +72,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @param value element that will be retrieved.
 		* @return the index of an element, -1 otherwise.
 		*/
-		public override int indexOf(SecurityCategory value)
+		public virtual int indexOf(SecurityCategory value)
 		{
 			// Returns -1 when the element is absent; with duplicates, only the first position is
 			// reported.
@@ -87,7 +87,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		* @throws VisitorException if an internal error occurs in <tt>visitor</tt>.
 		*/
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(ExtendedSecurityServicesVisitor visitor)
+		public virtual void  accept(ExtendedSecurityServicesVisitor visitor)
 		{
 			// Dispatches to the SecurityCategories overload of visit.
 			visitor.visit(this);

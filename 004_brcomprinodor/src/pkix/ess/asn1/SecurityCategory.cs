@@ -1,18 +1,14 @@
 using System;
 using System.Text;
 using br.com.prinodor.asn1;
-using br.com.prinodor.cipher;
-using br.com.prinodor.exception;
+using Encoder = br.com.prinodor.asn1.Encoder;
+using Decoder = br.com.prinodor.asn1.Decoder;
 using br.com.prinodor.misc;
 using br.com.prinodor.pkix.ocsp.asn1;
-using br.com.prinodor.pkix.x509.crl.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
-using br.com.prinodor.pkix.x509.lcp.asn1;
 using br.com.prinodor.pkix.x509.pkcs10;
 using br.com.prinodor.pkix.x509.pkcs7;
 using br.com.prinodor.pkix.x509.pkcs8;
-using br.com.prinodor.pkix.x509.tsp.asn1;
-using br.com.prinodor.security;
 
 namespace br.com.prinodor.pkix.ess.asn1
 {
@@ -108,7 +104,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		}
 		
 		
-		public override SecurityCategory setType(ASN1ObjectIdentifier type)
+		public virtual SecurityCategory setType(ASN1ObjectIdentifier type)
 		{
 			if (type == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em type");
@@ -117,14 +113,14 @@ namespace br.com.prinodor.pkix.ess.asn1
 			this.type = new ASN1ObjectIdentifier(type.getID());
 			return this;
 		}
-		public override SecurityCategory setType(System.Int32[] oid)
+		public virtual SecurityCategory setType(System.Int32[] oid)
 		{
 			if (oid == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em type");
 			this.type = new ASN1ObjectIdentifier(oid);
 			return this;
 		}
-		public override SecurityCategory setType(ASN1ObjectIdentifier prefix, System.Int32[] oid)
+		public virtual SecurityCategory setType(ASN1ObjectIdentifier prefix, System.Int32[] oid)
 		{
 			if (prefix == null || oid == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em type");
@@ -132,14 +128,14 @@ namespace br.com.prinodor.pkix.ess.asn1
 			return this;
 		}
 		
-		public override SecurityCategory setType(System.String oid)
+		public virtual SecurityCategory setType(System.String oid)
 		{
 			if (oid == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em type");
 			this.type = new ASN1ObjectIdentifier(oid);
 			return this;
 		}
-		public override SecurityCategory setType(ASN1ObjectIdentifier prefix, System.String oid)
+		public virtual SecurityCategory setType(ASN1ObjectIdentifier prefix, System.String oid)
 		{
 			if (prefix == null || oid == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em type");
@@ -148,14 +144,14 @@ namespace br.com.prinodor.pkix.ess.asn1
 		}
 		
 		
-		public override ASN1ObjectIdentifier getType()
+		public virtual ASN1ObjectIdentifier getType()
 		{
 			return type;
 		}
 		
 		
 		
-		public override SecurityCategory setValue(ASN1Any value)
+		public virtual SecurityCategory setValue(ASN1Any value)
 		{
 			if (value == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em value");
@@ -164,7 +160,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 			return this;
 		}
 		
-		public override SecurityCategory setValue(ASN1Object value)
+		public virtual SecurityCategory setValue(ASN1Object value)
 		{
 			if (value == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em value");
@@ -174,13 +170,13 @@ namespace br.com.prinodor.pkix.ess.asn1
 		
 		
 		
-		public override ASN1Any getValue()
+		public virtual ASN1Any getValue()
 		{
 			return value;
 		}
 		
 		
-		public override void  accept(ExtendedSecurityServicesVisitor visitor)
+		public virtual void  accept(ExtendedSecurityServicesVisitor visitor)
 		{
 			visitor.visit(this);
 		}

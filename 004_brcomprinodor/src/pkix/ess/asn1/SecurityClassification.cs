@@ -1,18 +1,12 @@
 using System;
 using br.com.prinodor.asn1;
-using br.com.prinodor.cipher;
-using br.com.prinodor.exception;
 using br.com.prinodor.math;
 using br.com.prinodor.misc;
 using br.com.prinodor.pkix.ocsp.asn1;
-using br.com.prinodor.pkix.x509.crl.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
-using br.com.prinodor.pkix.x509.lcp.asn1;
 using br.com.prinodor.pkix.x509.pkcs10;
 using br.com.prinodor.pkix.x509.pkcs7;
 using br.com.prinodor.pkix.x509.pkcs8;
-using br.com.prinodor.pkix.x509.tsp.asn1;
-using br.com.prinodor.security;
 
 namespace br.com.prinodor.pkix.ess.asn1
 {
@@ -36,7 +30,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		/// Dispatches to the SecurityClassification overload so visitors can tell it apart from a
 		/// plain integer.
 		/// </summary>
-		public override void  accept(ExtendedSecurityServicesVisitor visitor)
+		public virtual void  accept(ExtendedSecurityServicesVisitor visitor)
 		{
 			visitor.visit(this);
 		}

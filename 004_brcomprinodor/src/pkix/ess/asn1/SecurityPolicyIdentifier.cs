@@ -14,7 +14,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		/// </param>
 		/// <exception cref="VisitorException">if the algorithm finds a fatal error at processing.
 		/// </exception>
-		public override void  accept(ExtendedSecurityServicesVisitor visitor)
+		public virtual void  accept(ExtendedSecurityServicesVisitor visitor)
 		{
 			// Passing this, whose static type here is SecurityPolicyIdentifier, makes overload
 			// resolution at compile time pick the visitor's overload for this type rather than the

@@ -1,18 +1,14 @@
 using System;
 using System.Text;
 using br.com.prinodor.asn1;
-using br.com.prinodor.cipher;
-using br.com.prinodor.exception;
+using Encoder = br.com.prinodor.asn1.Encoder;
+using Decoder = br.com.prinodor.asn1.Decoder;
 using br.com.prinodor.misc;
 using br.com.prinodor.pkix.ocsp.asn1;
-using br.com.prinodor.pkix.x509.crl.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
-using br.com.prinodor.pkix.x509.lcp.asn1;
 using br.com.prinodor.pkix.x509.pkcs10;
 using br.com.prinodor.pkix.x509.pkcs7;
 using br.com.prinodor.pkix.x509.pkcs8;
-using br.com.prinodor.pkix.x509.tsp.asn1;
-using br.com.prinodor.security;
 
 namespace br.com.prinodor.pkix.ess.asn1
 {
@@ -104,7 +100,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		}
 		
 		
-		public override SigningCertificate setCerts(Certs certs)
+		public virtual SigningCertificate setCerts(Certs certs)
 		{
 			if (certs == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em certs");
@@ -114,34 +110,34 @@ namespace br.com.prinodor.pkix.ess.asn1
 			return this;
 		}
 		
-		public override Certs getCerts()
+		public virtual Certs getCerts()
 		{
 			return certs;
 		}
 		
 		
-		public override SigningCertificate setPolicies(Policies policies)
+		public virtual SigningCertificate setPolicies(Policies policies)
 		{
 			// Null is accepted and means the optional policies are omitted on encode.
 			this.policies = policies;
 			return this;
 		}
-		public override Policies getPolicies()
+		public virtual Policies getPolicies()
 		{
 			return policies;
 		}
-		public override bool hasPolicies()
+		public virtual bool hasPolicies()
 		{
 			return ((policies) != null)?true:false;
 		}
-		public override SigningCertificate removePolicies()
+		public virtual SigningCertificate removePolicies()
 		{
 			this.policies = null;
 			return this;
 		}
 		
 		
-		public override void  accept(ExtendedSecurityServicesVisitor visitor)
+		public virtual void  accept(ExtendedSecurityServicesVisitor visitor)
 		{
 			visitor.visit(this);
 		}

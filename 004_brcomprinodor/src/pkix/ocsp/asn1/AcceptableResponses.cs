@@ -1,17 +1,11 @@
 using System;
 using br.com.prinodor.asn1;
-using br.com.prinodor.cipher;
-using br.com.prinodor.exception;
 using br.com.prinodor.misc;
 using br.com.prinodor.pkix.ess.asn1;
-using br.com.prinodor.pkix.x509.crl.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
-using br.com.prinodor.pkix.x509.lcp.asn1;
 using br.com.prinodor.pkix.x509.pkcs10;
 using br.com.prinodor.pkix.x509.pkcs7;
 using br.com.prinodor.pkix.x509.pkcs8;
-using br.com.prinodor.pkix.x509.tsp.asn1;
-using br.com.prinodor.security;
 
 namespace br.com.prinodor.pkix.ocsp.asn1
 {
@@ -25,62 +19,62 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 		{
 		}
 		
-		public override ASN1ObjectIdentifier get(int pos)
+		public virtual ASN1ObjectIdentifier get(int pos)
 		{
 			return (ASN1ObjectIdentifier) get_Object(pos);
 		}
-		public override AcceptableResponses add(ASN1ObjectIdentifier value)
+		public virtual AcceptableResponses add(ASN1ObjectIdentifier value)
 		{
 			// Every add and insert stores a new identifier instead of the caller's object, so
 			// later edits to the argument do not affect the list; a null value fails on getID().
 			add_Object(new ASN1ObjectIdentifier(value.getID()));
 			return this;
 		}
-		public override AcceptableResponses insert(int pos, ASN1ObjectIdentifier value)
+		public virtual AcceptableResponses insert(int pos, ASN1ObjectIdentifier value)
 		{
 			insert_Object(pos, new ASN1ObjectIdentifier(value.getID()));
 			return this;
 		}
 		
-		public override AcceptableResponses add(System.Int32[] oid)
+		public virtual AcceptableResponses add(System.Int32[] oid)
 		{
 			add_Object(new ASN1ObjectIdentifier(oid));
 			return this;
 		}
-		public override AcceptableResponses insert(int pos, System.Int32[] oid)
+		public virtual AcceptableResponses insert(int pos, System.Int32[] oid)
 		{
 			insert_Object(pos, new ASN1ObjectIdentifier(oid));
 			return this;
 		}
 		
-		public override AcceptableResponses add(ASN1ObjectIdentifier prefix, System.Int32[] oid)
+		public virtual AcceptableResponses add(ASN1ObjectIdentifier prefix, System.Int32[] oid)
 		{
 			add_Object(new ASN1ObjectIdentifier(prefix, oid));
 			return this;
 		}
-		public override AcceptableResponses insert(int pos, ASN1ObjectIdentifier prefix, System.Int32[] oid)
+		public virtual AcceptableResponses insert(int pos, ASN1ObjectIdentifier prefix, System.Int32[] oid)
 		{
 			insert_Object(pos, new ASN1ObjectIdentifier(prefix, oid));
 			return this;
 		}
 		
-		public override AcceptableResponses add(System.String oid)
+		public virtual AcceptableResponses add(System.String oid)
 		{
 			add_Object(new ASN1ObjectIdentifier(oid));
 			return this;
 		}
-		public override AcceptableResponses insert(int pos, System.String oid)
+		public virtual AcceptableResponses insert(int pos, System.String oid)
 		{
 			insert_Object(pos, new ASN1ObjectIdentifier(oid));
 			return this;
 		}
 		
-		public override AcceptableResponses add(ASN1ObjectIdentifier prefix, System.String oid)
+		public virtual AcceptableResponses add(ASN1ObjectIdentifier prefix, System.String oid)
 		{
 			add_Object(new ASN1ObjectIdentifier(prefix, oid));
 			return this;
 		}
-		public override AcceptableResponses insert(int pos, ASN1ObjectIdentifier prefix, System.String oid)
+		public virtual AcceptableResponses insert(int pos, ASN1ObjectIdentifier prefix, System.String oid)
 		{
 			insert_Object(pos, new ASN1ObjectIdentifier(prefix, oid));
 			return this;
@@ -90,22 +84,22 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 		/// Lookup and removal by value depend on how indexOf_Object compares objects, since stored
 		/// elements are never the caller's instances.
 		/// </summary>
-		public override int indexOf(ASN1ObjectIdentifier value)
+		public virtual int indexOf(ASN1ObjectIdentifier value)
 		{
 			return indexOf_Object(value);
 		}
-		public override AcceptableResponses remove(ASN1ObjectIdentifier value)
+		public virtual AcceptableResponses remove(ASN1ObjectIdentifier value)
 		{
 			remove_Object(value);
 			return this;
 		}
-		public override AcceptableResponses remove(int pos)
+		public virtual AcceptableResponses remove(int pos)
 		{
 			remove_Object(pos);
 			return this;
 		}
 		
-		public override void  accept(OCSPVisitor visitor)
+		public virtual void  accept(OCSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

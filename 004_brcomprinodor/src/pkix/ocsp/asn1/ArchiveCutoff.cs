@@ -1,16 +1,10 @@
 using br.com.prinodor.asn1;
-using br.com.prinodor.cipher;
-using br.com.prinodor.exception;
 using br.com.prinodor.misc;
 using br.com.prinodor.pkix.ess.asn1;
-using br.com.prinodor.pkix.x509.crl.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
-using br.com.prinodor.pkix.x509.lcp.asn1;
 using br.com.prinodor.pkix.x509.pkcs10;
 using br.com.prinodor.pkix.x509.pkcs7;
 using br.com.prinodor.pkix.x509.pkcs8;
-using br.com.prinodor.pkix.x509.tsp.asn1;
-using br.com.prinodor.security;
 
 namespace br.com.prinodor.pkix.ocsp.asn1
 {
@@ -21,7 +15,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 		/// Only adds OCSP visitor dispatch; the time value and its encoding come from
 		/// ASN1GeneralizedTime.
 		/// </summary>
-		public override void  accept(OCSPVisitor visitor)
+		public virtual void  accept(OCSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

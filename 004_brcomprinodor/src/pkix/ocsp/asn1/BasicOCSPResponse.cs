@@ -1,18 +1,14 @@
 using System;
 using System.Text;
 using br.com.prinodor.asn1;
-using br.com.prinodor.cipher;
-using br.com.prinodor.exception;
+using Encoder = br.com.prinodor.asn1.Encoder;
+using Decoder = br.com.prinodor.asn1.Decoder;
 using br.com.prinodor.misc;
 using br.com.prinodor.pkix.ess.asn1;
-using br.com.prinodor.pkix.x509.crl.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
-using br.com.prinodor.pkix.x509.lcp.asn1;
 using br.com.prinodor.pkix.x509.pkcs10;
 using br.com.prinodor.pkix.x509.pkcs7;
 using br.com.prinodor.pkix.x509.pkcs8;
-using br.com.prinodor.pkix.x509.tsp.asn1;
-using br.com.prinodor.security;
 
 namespace br.com.prinodor.pkix.ocsp.asn1
 {
@@ -168,7 +164,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 		}
 		
 		
-		public override BasicOCSPResponse setTbsResponseData(ResponseData tbsResponseData)
+		public virtual BasicOCSPResponse setTbsResponseData(ResponseData tbsResponseData)
 		{
 			if (tbsResponseData == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em tbsResponseData");
@@ -178,13 +174,13 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			return this;
 		}
 		
-		public override ResponseData getTbsResponseData()
+		public virtual ResponseData getTbsResponseData()
 		{
 			return tbsResponseData;
 		}
 		
 		
-		public override BasicOCSPResponse setSignatureAlgorithm(AlgorithmIdentifier signatureAlgorithm)
+		public virtual BasicOCSPResponse setSignatureAlgorithm(AlgorithmIdentifier signatureAlgorithm)
 		{
 			if (signatureAlgorithm == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em signatureAlgorithm");
@@ -192,13 +188,13 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			return this;
 		}
 		
-		public override AlgorithmIdentifier getSignatureAlgorithm()
+		public virtual AlgorithmIdentifier getSignatureAlgorithm()
 		{
 			return signatureAlgorithm;
 		}
 		
 		
-		public override BasicOCSPResponse setSignature(CommomBitString signature)
+		public virtual BasicOCSPResponse setSignature(CommomBitString signature)
 		{
 			if (signature == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em signature");
@@ -206,33 +202,33 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			return this;
 		}
 		
-		public override CommomBitString getSignature()
+		public virtual CommomBitString getSignature()
 		{
 			return signature;
 		}
 		
 		
-		public override BasicOCSPResponse setCerts(Certs certs)
+		public virtual BasicOCSPResponse setCerts(Certs certs)
 		{
 			// Null is allowed and means the certs field is left out of the encoding.
 			this.certs = certs;
 			return this;
 		}
-		public override Certs getCerts()
+		public virtual Certs getCerts()
 		{
 			return certs;
 		}
-		public override bool hasCerts()
+		public virtual bool hasCerts()
 		{
 			return ((certs) != null)?true:false;
 		}
-		public override BasicOCSPResponse removeCerts()
+		public virtual BasicOCSPResponse removeCerts()
 		{
 			this.certs = null;
 			return this;
 		}
 
-		public override void  accept(OCSPVisitor visitor)
+		public virtual void  accept(OCSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -1,3 +1,4 @@
+using com.ms.vjsharp.cor;
 using br.com.prinodor.asn1;
 using br.com.prinodor.math;
 using br.com.prinodor.pkix.x509.exp.asn1;
@@ -287,7 +288,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 /// <exception cref="br.com.prinodor.asn1.VisitorException"></exception>
 [System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
 		[Modifiers(Modifiers.Public)]
-		public override void accept(OCSPVisitor visitor)
+		public virtual void accept(OCSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}	}

@@ -1,3 +1,4 @@
+using com.ms.vjsharp.cor;
 using br.com.prinodor.asn1;
 
 namespace br.com.prinodor.pkix.ocsp.asn1
@@ -31,7 +32,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 /// <exception cref="br.com.prinodor.asn1.VisitorException"></exception>
 [System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
 		[Modifiers(Modifiers.Public)]
-		public override void accept(OCSPVisitor visitor)
+		public virtual void accept(OCSPVisitor visitor)
 		{
 			// Dispatches to the visitor overload for KeyHash rather than the one for a plain octet
 			// string.

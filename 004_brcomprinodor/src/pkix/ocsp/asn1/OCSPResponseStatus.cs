@@ -1,3 +1,4 @@
+using com.ms.vjsharp.cor;
 using br.com.prinodor.asn1;
 using br.com.prinodor.math;
 
@@ -28,7 +29,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never
 			)]
 		[Modifiers(Modifiers.Public)]
-		public override void accept(OCSPVisitor visitor)
+		public virtual void accept(OCSPVisitor visitor)
 		{
 			// Dispatches to the visitor overload for response status rather than the one for a
 			// plain enumerated value.

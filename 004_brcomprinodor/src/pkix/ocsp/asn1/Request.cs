@@ -18,15 +18,15 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			if (reqCert == null)
 				throw new java.lang.RuntimeException("Campo reqCert nao pode ser nulo");
 			reqCert._recalculateSize(encoder);
-			contentSize += reqCert.Size;
+			contentSize += reqCert.get_Size();
 			if (singleRequestExtensions != null)
 			{
 				// Extensions are encoded with an explicit context tag, so the size includes that
 				// outer tag and length.
 				singleRequestExtensions.recalculateSize(encoder, true, SINGLE_REQUEST_EXTENSIONS_TAG);
-				contentSize += singleRequestExtensions.Size;
+				contentSize += singleRequestExtensions.get_Size();
 			}
-			this.ContentSize = contentSize;
+			this.set_ContentSize(contentSize);
 		}
 		/// <summary>
 		/// Field order must match recalculateContentSize, and the null check repeats it because
@@ -119,7 +119,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override   void  accept(OCSPVisitor visitor)
+		public virtual   void  accept(OCSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}
@@ -158,7 +158,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override   void  accept(OCSPVisitor visitor)
+		public virtual   void  accept(OCSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}
@@ -230,7 +230,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			return ((which() == 1)?true:false);
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override   void  accept(OCSPVisitor visitor)
+		public virtual   void  accept(OCSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}
@@ -247,12 +247,12 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			if (responseType == null)
 				throw new java.lang.RuntimeException("Campo responseType nao pode ser nulo");
 			responseType._recalculateSize(encoder);
-			contentSize += responseType.Size;
+			contentSize += responseType.get_Size();
 			if (response == null)
 				throw new java.lang.RuntimeException("Campo response nao pode ser nulo");
 			response._recalculateSize(encoder);
-			contentSize += response.Size;
-			this.ContentSize = contentSize;
+			contentSize += response.get_Size();
+			this.set_ContentSize(contentSize);
 		}
 		[JavaFlags(4)]
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
@@ -379,7 +379,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			return this.response;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override   void  accept(OCSPVisitor visitor)
+		public virtual   void  accept(OCSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}
@@ -403,26 +403,26 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			if (!version.Equals((System.Object) (VERSION_DEFAULT)) || _version != null && _version.Equals((System.Object) (VERSION_DEFAULT)))
 			{
 				version.recalculateSize(encoder, true, VERSION_TAG);
-				contentSize += version.Size;
+				contentSize += version.get_Size();
 			}
 			if (responderID == null)
 				throw new java.lang.RuntimeException("Campo responderID nao pode ser nulo");
 			responderID._recalculateSize(encoder);
-			contentSize += responderID.Size;
+			contentSize += responderID.get_Size();
 			if (producedAt == null)
 				throw new java.lang.RuntimeException("Campo producedAt nao pode ser nulo");
 			producedAt._recalculateSize(encoder);
-			contentSize += producedAt.Size;
+			contentSize += producedAt.get_Size();
 			if (responses == null)
 				throw new java.lang.RuntimeException("Campo responses nao pode ser nulo");
 			responses._recalculateSize(encoder);
-			contentSize += responses.Size;
+			contentSize += responses.get_Size();
 			if (responseExtensions != null)
 			{
 				responseExtensions.recalculateSize(encoder, true, RESPONSE_EXTENSIONS_TAG);
-				contentSize += responseExtensions.Size;
+				contentSize += responseExtensions.get_Size();
 			}
-			this.ContentSize = contentSize;
+			this.set_ContentSize(contentSize);
 		}
 		[JavaFlags(4)]
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
@@ -608,7 +608,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override   void  accept(OCSPVisitor visitor)
+		public virtual   void  accept(OCSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}
@@ -655,7 +655,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override   void  accept(OCSPVisitor visitor)
+		public virtual   void  accept(OCSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}
@@ -673,15 +673,15 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			if (revocationTime == null)
 				throw new java.lang.RuntimeException("Campo revocationTime nao pode ser nulo");
 			revocationTime._recalculateSize(encoder);
-			contentSize += revocationTime.Size;
+			contentSize += revocationTime.get_Size();
 			if (revocationReason != null)
 			{
 				// The reason is wrapped in an explicit REVOCATION_REASON_TAG, and its size
 				// includes that wrapper.
 				revocationReason.recalculateSize(encoder, true, REVOCATION_REASON_TAG);
-				contentSize += revocationReason.Size;
+				contentSize += revocationReason.get_Size();
 			}
-			this.ContentSize = contentSize;
+			this.set_ContentSize(contentSize);
 		}
 		[JavaFlags(4)]
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
@@ -780,7 +780,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override   void  accept(OCSPVisitor visitor)
+		public virtual   void  accept(OCSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

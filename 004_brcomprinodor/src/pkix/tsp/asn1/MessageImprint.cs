@@ -167,7 +167,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
         }
 
         [JavaThrownExceptions(new[] { "1;br/com/prinodor/asn1/VisitorException;" })]
-        public override void accept(PKIXTSPVisitor visitor)
+        public virtual void accept(PKIXTSPVisitor visitor)
         {
             visitor.visit(this);
         }

@@ -60,7 +60,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
         /// type still reach the overload for TSAPolicyId, because the static type of this here
         /// picks that overload.
         /// </summary>
-        public override void accept(PKIXTSPVisitor visitor)
+        public virtual void accept(PKIXTSPVisitor visitor)
         {
             // Only the visitor's handling runs; nothing in this class is changed, and no base
             // implementation is called first, so any behaviour the base type adds in accept is

@@ -6,7 +6,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
 	using br.com.prinodor.asn1;
 	using br.com.prinodor.math;
 	using br.com.prinodor.pkix.x509.exp.asn1;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	
 	public partial class TimeStampReq : br.com.prinodor.asn1.ASN1Sequence
 	{
@@ -239,7 +239,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
 		//------------------------------------------------------------------------------------
 		//    Acessores, modificadores, etc.
 
-		override public TimeStampReq setVersion(ASN1Integer version)
+		virtual public TimeStampReq setVersion(ASN1Integer version)
 		{
 			if (version == null)
 				throw new java.lang.IllegalArgumentException(
@@ -249,7 +249,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
 			return this;
 		}
 		
-		override public TimeStampReq setVersion(BigInteger version)
+		virtual public TimeStampReq setVersion(BigInteger version)
 		{
 			if ((System.Object) version == null)
 				throw new java.lang.IllegalArgumentException(
@@ -258,18 +258,18 @@ namespace br.com.prinodor.pkix.tsp.asn1
 			return this;
 		}
 		
-		override public TimeStampReq setVersion(long version)
+		virtual public TimeStampReq setVersion(long version)
 		{
 			this.version = new ASN1Integer(version);
 			return this;
 		}
 		
-		override public ASN1Integer getVersion()
+		virtual public ASN1Integer getVersion()
 		{
 			return this.version;
 		}
 		//------------------------------------------------------------------------------------
-		override public TimeStampReq setMessageImprint(MessageImprint messageImprint)
+		virtual public TimeStampReq setMessageImprint(MessageImprint messageImprint)
 		{
 			if (messageImprint == null)
 				throw new java.lang.IllegalArgumentException(
@@ -278,12 +278,12 @@ namespace br.com.prinodor.pkix.tsp.asn1
 			return this;
 		}
 		
-		override public MessageImprint getMessageImprint()
+		virtual public MessageImprint getMessageImprint()
 		{
 			return this.messageImprint;
 		}
 		//------------------------------------------------------------------------------------
-		override public TimeStampReq setReqPolicy(ASN1ObjectIdentifier reqPolicy)
+		virtual public TimeStampReq setReqPolicy(ASN1ObjectIdentifier reqPolicy)
 		{
 			// Builds a new TSAPolicyId from the identifier's ID; a null argument is not checked
 			// before getID is called.
@@ -291,38 +291,38 @@ namespace br.com.prinodor.pkix.tsp.asn1
 			return this;
 		}
 		
-		override public TimeStampReq setReqPolicy(System.Int32[] oid)
+		virtual public TimeStampReq setReqPolicy(System.Int32[] oid)
 		{
 			this.reqPolicy = new TSAPolicyId(oid);
 			return this;
 		}
 		
-		override public TimeStampReq setReqPolicy(ASN1ObjectIdentifier prefix, System.Int32[] oid)
+		virtual public TimeStampReq setReqPolicy(ASN1ObjectIdentifier prefix, System.Int32[] oid)
 		{
 			this.reqPolicy = new TSAPolicyId(prefix, oid);
 			return this;
 		}
 		
 		[JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-		override public TimeStampReq setReqPolicy(System.String oid)
+		virtual public TimeStampReq setReqPolicy(System.String oid)
 		{
 			this.reqPolicy = new TSAPolicyId(oid);
 			return this;
 		}
 		
 		[JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-		override public TimeStampReq setReqPolicy(ASN1ObjectIdentifier prefix, System.String oid)
+		virtual public TimeStampReq setReqPolicy(ASN1ObjectIdentifier prefix, System.String oid)
 		{
 			this.reqPolicy = new TSAPolicyId(prefix, oid);
 			return this;
 		}
 		
-		override public TSAPolicyId getReqPolicy()
+		virtual public TSAPolicyId getReqPolicy()
 		{
 			return this.reqPolicy;
 		}
 		
-		override public bool hasReqPolicy()
+		virtual public bool hasReqPolicy()
 		{
 			int isSet;
 			if (this.reqPolicy == null)
@@ -332,37 +332,37 @@ namespace br.com.prinodor.pkix.tsp.asn1
 			return (isSet != 0);
 		}
 		
-		override public TimeStampReq removeReqPolicy()
+		virtual public TimeStampReq removeReqPolicy()
 		{
 			this.reqPolicy = null;
 			return this;
 		}
 		//------------------------------------------------------------------------------------
-		override public TimeStampReq setNonce(ASN1Integer nonce)
+		virtual public TimeStampReq setNonce(ASN1Integer nonce)
 		{
 			// A null nonce is not checked here; removeNonce is the way to clear the field.
 			this.nonce = new ASN1Integer(nonce.getValue());
 			return this;
 		}
 		
-		override public TimeStampReq setNonce(BigInteger nonce)
+		virtual public TimeStampReq setNonce(BigInteger nonce)
 		{
 			this.nonce = new ASN1Integer(nonce);
 			return this;
 		}
 		
-		override public TimeStampReq setNonce(long nonce)
+		virtual public TimeStampReq setNonce(long nonce)
 		{
 			this.nonce = new ASN1Integer(nonce);
 			return this;
 		}
 		
-		override public ASN1Integer getNonce()
+		virtual public ASN1Integer getNonce()
 		{
 			return this.nonce;
 		}
 		
-		override public bool hasNonce()
+		virtual public bool hasNonce()
 		{
 			int isSet;
 			if (this.nonce == null)
@@ -372,13 +372,13 @@ namespace br.com.prinodor.pkix.tsp.asn1
 			return (isSet != 0);
 		}
 		
-		override public TimeStampReq removeNonce()
+		virtual public TimeStampReq removeNonce()
 		{
 			this.nonce = null;
 			return this;
 		}
 		//------------------------------------------------------------------------------------
-		override public TimeStampReq setCertReq(bool certReq)
+		virtual public TimeStampReq setCertReq(bool certReq)
 		{
 			// Replaces the shared-default copy with a new object; passing the default's value
 			// makes it count as default again, so it is still not encoded.
@@ -386,24 +386,24 @@ namespace br.com.prinodor.pkix.tsp.asn1
 			return this;
 		}
 		
-		override public ASN1Boolean getCertReq()
+		virtual public ASN1Boolean getCertReq()
 		{
 			return this.certReq;
 		}
 		//------------------------------------------------------------------------------------
-		override public TimeStampReq setExtensions(Extensions extensions)
+		virtual public TimeStampReq setExtensions(Extensions extensions)
 		{
 			// A null argument clears the extensions, which is the same as removeExtensions.
 			this.extensions = extensions;
 			return this;
 		}
 		
-		override public Extensions getExtensions()
+		virtual public Extensions getExtensions()
 		{
 			return this.extensions;
 		}
 		
-		override public bool hasExtensions()
+		virtual public bool hasExtensions()
 		{
 			int isSet;
 			if (this.extensions == null)
@@ -413,13 +413,13 @@ namespace br.com.prinodor.pkix.tsp.asn1
 			return (isSet != 0);
 		}
 		
-		override public TimeStampReq removeExtensions()
+		virtual public TimeStampReq removeExtensions()
 		{
 			this.extensions = null;
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]		
-		override public void accept(PKIXTSPVisitor visitor)
+		virtual public void accept(PKIXTSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -4,7 +4,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
 	using System.Runtime;
 	using br.com.prinodor.asn1;
 	using br.com.prinodor.pkcs.pkcs7.asn1;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 
 	public partial class TimeStampResp : br.com.prinodor.asn1.ASN1Sequence
 	{
@@ -96,7 +96,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
 		}
 		//------------------------------------------------------------------------------------
 		//    Acessores, modificadores, etc.
-		override public TimeStampResp setStatus(PKIStatusInfo status)
+		virtual public TimeStampResp setStatus(PKIStatusInfo status)
 		{
 			if ((System.Object) status == null)
 				throw new java.lang.IllegalArgumentException(
@@ -105,24 +105,24 @@ namespace br.com.prinodor.pkix.tsp.asn1
 			return this;
 		}
 		
-		override public PKIStatusInfo getStatus()
+		virtual public PKIStatusInfo getStatus()
 		{
 			return this.status;
 		}
 		//------------------------------------------------------------------------------------
-		override public TimeStampResp setTimeStampToken(TimeStampToken timeStampToken)
+		virtual public TimeStampResp setTimeStampToken(TimeStampToken timeStampToken)
 		{
 			// null is accepted and clears the token.
 			this.timeStampToken = timeStampToken;
 			return this;
 		}
 		
-		override public TimeStampToken getTimeStampToken()
+		virtual public TimeStampToken getTimeStampToken()
 		{
 			return this.timeStampToken;
 		}
 		
-		override public bool hasTimeStampToken()
+		virtual public bool hasTimeStampToken()
 		{
 			int isSet;
 			if (this.timeStampToken == null)
@@ -132,13 +132,13 @@ namespace br.com.prinodor.pkix.tsp.asn1
 			return (isSet != 0);
 		}
 		
-		override public TimeStampResp removeTimeStampToken()
+		virtual public TimeStampResp removeTimeStampToken()
 		{
 			this.timeStampToken = null;
 			return this;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]		
-		override public void accept(PKIXTSPVisitor visitor)
+		virtual public void accept(PKIXTSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

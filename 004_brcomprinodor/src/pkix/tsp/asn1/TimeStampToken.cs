@@ -4,7 +4,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
 	using br.com.prinodor.asn1;
 	using br.com.prinodor.pkix.x509.exp.asn1;
 	using br.com.prinodor.pkcs.pkcs7.asn1;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 
 	/// <summary>
 	/// A ContentInfo that visitors can tell apart as a time-stamp token.
@@ -12,7 +12,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
 	public class TimeStampToken : ContentInfo
 	{
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		override public void accept(PKIXTSPVisitor visitor)
+		virtual public void accept(PKIXTSPVisitor visitor)
 		{
 			visitor.visit(this);
 		}

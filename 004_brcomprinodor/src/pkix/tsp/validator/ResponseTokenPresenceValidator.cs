@@ -14,7 +14,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 	/// <seealso cref="ResponseTokenPresenceException">
 	/// 
 	/// </seealso>
-    [com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/pkix/tsp/validator/ResponseValidator;")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/pkix/tsp/validator/ResponseValidator;")]
 	public class ResponseTokenPresenceValidator:ResponseValidator
 	{
 		/// <summary> Validates a response according to the status concerning to
@@ -33,7 +33,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 		/// </summary>
 		/// <throws>ResponseTokenPresenceException if the token presence does not match the
 		/// response status. </throws>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/tsp/validator/ResponseTokenPresenceException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/tsp/validator/ResponseTokenPresenceException;")]
 		public virtual void validateResponse(TSPResponse response)
 		{
 			// The response must have status info, because it is read here without a null check.
@@ -52,11 +52,11 @@ namespace br.com.prinodor.pkix.tsp.validator
 		}
 
         #region Java compatibility methods
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-        [com.ms.vjsharp.cor.JavaFlags(0x00408004)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x00408004)]
         public virtual System.Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this); // well... just a check to throw a CloneNotSupportedException if the object is not cloneable
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this); // well... just a check to throw a CloneNotSupportedException if the object is not cloneable
             return base.MemberwiseClone();
         }
         #endregion

@@ -16,7 +16,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 	/// <seealso cref="TokenValidator">
 	/// 
 	/// </seealso>
-    [com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/pkix/tsp/validator/TokenValidator;")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/pkix/tsp/validator/TokenValidator;")]
 	public abstract class TokenCertRelatedValidator : TokenValidator
 	{
 		/// <summary> Performs the validation with the given certificate.
@@ -25,12 +25,12 @@ namespace br.com.prinodor.pkix.tsp.validator
 		/// <param name="usedCert">the certificate to be used for validation.
 		///
 		/// </param>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/tsp/validator/ValidatorException;")]
-		[com.ms.vjsharp.cor.JavaFlags(0x404)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/tsp/validator/ValidatorException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x404)]
         public abstract void performValidation(TSPToken token, TokenValidatorParams @params, X509Certificate usedCert);                                                                  
 
-        [com.ms.vjsharp.cor.JavaThrownExceptions("2;br/com/prinodor/pkix/tsp/validator/CertificateNotAvailableException;br/com/prinodor/pkix/tsp/validator/ValidatorException;")]
-        [com.ms.vjsharp.cor.JavaFlags(0x11)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("2;br/com/prinodor/pkix/tsp/validator/CertificateNotAvailableException;br/com/prinodor/pkix/tsp/validator/ValidatorException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x11)]
         public void validateToken(TSPToken token, TokenValidatorParams @params)
         {
             // A certificate embedded in the token takes priority. The one supplied by the caller
@@ -54,11 +54,11 @@ namespace br.com.prinodor.pkix.tsp.validator
         }
 	
         #region Java compatibility methods
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-        [com.ms.vjsharp.cor.JavaFlags(0x00408004)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x00408004)]
         public virtual System.Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this); // well... just a check to throw a CloneNotSupportedException if the object is not cloneable
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this); // well... just a check to throw a CloneNotSupportedException if the object is not cloneable
             return base.MemberwiseClone();
         }
         #endregion

@@ -5,7 +5,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 	using CertChain = br.com.prinodor.pkix.x509.certstore.CertChain;
 	using CertChainSet = br.com.prinodor.pkix.x509.certstore.CertChainSet;
 	using CertStore = br.com.prinodor.pkix.x509.certstore.CertStore;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	using java.security.cert;
 	
 	

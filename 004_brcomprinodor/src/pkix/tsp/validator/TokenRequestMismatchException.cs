@@ -2,7 +2,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 {
 	using System;
 	using TSPException = br.com.prinodor.pkix.tsp.TSPException;
-	using ObjectImpl = com.ms.vjsharp.lang.ObjectImpl;
+	using ObjectImpl = global::com.ms.vjsharp.lang.ObjectImpl;
 	
 	
 	

@@ -2,7 +2,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 {
 	using System;
 	using TSPException = br.com.prinodor.pkix.tsp.TSPException;
-	using ObjectImpl = com.ms.vjsharp.lang.ObjectImpl;
+	using ObjectImpl = global::com.ms.vjsharp.lang.ObjectImpl;
 	
 	
 	/// <summary> Thrown when the signature within the token could not be validated.

@@ -1,9 +1,6 @@
 using System;
 using safepki = br.com.prinodor.pkix.ocsp;
-using br.com.prinodor.pkix.cert;
 using br.com.prinodor.pkix.tsp;
-using br.com.prinodor.pkix.util;
-using br.com.prinodor.pkix.crl;
 
 namespace br.com.prinodor.pkix.tsp.validator
 {

@@ -37,12 +37,12 @@ namespace br.com.prinodor.pkix.x509.certstore{
 			trustedCerts = new br.com.prinodor.pkix.x509.certstore.CertSet();
 		}
 		
-		public virtual bool add(br.com.prinodor.pkix.x509.certstore.X509CertificateImpl cert)
+		public virtual bool add(br.com.prinodor.pkix.x509.X509CertificateImpl cert)
 		{
 			return add(new br.com.prinodor.pkix.x509.certstore.CertEntry(cert));
 		}
 		
-		public virtual bool add(br.com.prinodor.pkix.x509.certstore.X509CertificateImpl cert, bool trusted)
+		public virtual bool add(br.com.prinodor.pkix.x509.X509CertificateImpl cert, bool trusted)
 		{
 			return add(new br.com.prinodor.pkix.x509.certstore.CertEntry(cert, trusted));
 		}
@@ -205,7 +205,7 @@ namespace br.com.prinodor.pkix.x509.certstore{
 			return chains;
 		}
 		
-		public virtual br.com.prinodor.pkix.x509.certstore.CertChainSet getCertChains(br.com.prinodor.pkix.x509.certstore.X509CertificateImpl cert)
+		public virtual br.com.prinodor.pkix.x509.certstore.CertChainSet getCertChains(br.com.prinodor.pkix.x509.X509CertificateImpl cert)
 		{
 			return getCertChains(new br.com.prinodor.pkix.x509.certstore.CertEntry(cert));
 		}

@@ -49,8 +49,8 @@ namespace br.com.prinodor.pkix.x509.certstore
 				// Strings use the Java string hash so that a string key hashes the same as its
 				// Java form. The part hashes are XORed, so swapping two keys gives the same hash,
 				// and two equal parts cancel to 0.
-				this.hashCode ^= (this.keys[i] is System.String?global::com.ms.vjsharp.lang.StringImpl.hashCode((System.String) this.keys[i]):this.keys[i].GetHashCode());
-				colHex.Append(" " + (this.keys[i] is System.String?global::com.ms.vjsharp.lang.StringImpl.hashCode((System.String) this.keys[i]):this.keys[i].GetHashCode()));
+				this.hashCode ^= (this.keys[i] is System.String?global::com.ms.vjsharp.lang.StringImpl.hashCode((System.String)(object) this.keys[i]):this.keys[i].GetHashCode());
+				colHex.Append(" " + (this.keys[i] is System.String?global::com.ms.vjsharp.lang.StringImpl.hashCode((System.String)(object) this.keys[i]):this.keys[i].GetHashCode()));
 			}
 			colHex.Append(" res:" + this.hashCode);
 			cat.debug("calcHashCode:" + colHex);

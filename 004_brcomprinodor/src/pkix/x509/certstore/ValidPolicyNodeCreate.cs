@@ -1,8 +1,8 @@
 namespace br.com.prinodor.pkix.x509.certstore
 {
     
-    using com.ms.vjsharp.cor;
-    using com.ms.vjsharp.lang;
+    using global::com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.lang;
     
     /// <summary>  Visitor for the policy three that creates a new valid policy node
     /// for a given policy and adds it to the specific parent node
@@ -13,7 +13,7 @@ namespace br.com.prinodor.pkix.x509.certstore
     public class ValidPolicyNodeCreate:PolicyTreeVisitor
     {
         /// <summary> the logging category</summary>
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(ValidPolicyNodeCreate));
     
         /// <summary> the policy information</summary>
         private readonly br.com.prinodor.pkix.x509.imp.X509PolicyInformation info;

@@ -1,8 +1,8 @@
 namespace br.com.prinodor.pkix.x509.exp
 {
     
-    using com.ms.vjsharp.cor;
-    using com.ms.vjsharp.lang;
+    using global::com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.lang;
     
     using ASN1Any = br.com.prinodor.asn1.ASN1Any;
     using ASN1ObjectIdentifier = br.com.prinodor.asn1.ASN1ObjectIdentifier;

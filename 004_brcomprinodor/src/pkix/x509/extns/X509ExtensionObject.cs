@@ -8,14 +8,14 @@ namespace br.com.prinodor.pkix.x509.extns
 	using EncodingException = br.com.prinodor.asn1.EncodingException;
 	using X509Exception = br.com.prinodor.pkix.x509.X509Exception;
 	using Extension = br.com.prinodor.pkix.x509.exp.asn1.Extension;
-	using Category = br.com.prinodor.pkix.x509.log.Category;
+	using Category = org.apache.log4j.Category;
 	/// <summary>
 	/// Base of every extension handler; maps extension OIDs to handler classes and turns decoded
 	/// extensions into handler instances.
 	/// </summary>
 	public abstract class X509ExtensionObject
 	{
-		private static readonly org.apache.log4j.Category cat=br.com.prinodor.pkix.x509.log.Category.getInstance(typeof(br.com.prinodor.pkix.x509.extns.X509ExtensionObject).FullName);
+		private static readonly org.apache.log4j.Category cat=org.apache.log4j.Category.getInstance(typeof(br.com.prinodor.pkix.x509.extns.X509ExtensionObject).FullName);
 		/// <summary>
 		/// Shared across all callers and filled by register; lookups in getInstance depend on
 		/// register() having been called first.

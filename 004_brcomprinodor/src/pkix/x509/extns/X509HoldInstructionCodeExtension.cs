@@ -167,7 +167,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		static X509HoldInstructionCodeExtension()
 		{
 			OID = getDefOID();
-			codeOids = new String[]{(br.com.prinodor.pkix.x509.imp.asn1.PKIX1Explicit88Constants.ID_HOLDINSTRUCTION_NONE).ToString(), (br.com.prinodor.pkix.x509.imp.asn1.PKIX1Explicit88Constants.ID_HOLDINSTRUCTION_CALLISSUER).ToString(), (br.com.prinodor.pkix.x509.imp.asn1.PKIX1Explicit88Constants.ID_HOLDINSTRUCTION_REJECT).ToString(), (br.com.prinodor.pkix.x509.imp.asn1.PKIX1Explicit88Constants.ID_HOLDINSTRUCTION_NONE).ToString()};
+			codeOids = new String[]{(br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Constants.ID_HOLDINSTRUCTION_NONE).ToString(), (br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Constants.ID_HOLDINSTRUCTION_CALLISSUER).ToString(), (br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Constants.ID_HOLDINSTRUCTION_REJECT).ToString(), (br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Constants.ID_HOLDINSTRUCTION_NONE).ToString()};
 			codeMap = new Hashtable();
 			codeMap[codeOids[NONE]] = NONE;
 			codeMap[codeOids[CALL_ISSUER]] = CALL_ISSUER;

@@ -1,6 +1,5 @@
 using System;
 using br.com.prinodor.asn1;
-using br.com.prinodor.crypto.util;
 using br.com.prinodor.jca;
 using br.com.prinodor.misc;
 using br.com.prinodor.pkix.x509.exp.asn1;

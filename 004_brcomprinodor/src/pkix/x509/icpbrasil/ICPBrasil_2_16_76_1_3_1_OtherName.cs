@@ -13,7 +13,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 	/// orgão emissor do RG.
 	/// 
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
 	public partial class ICPBrasil_2_16_76_1_3_1_OtherName:br.com.prinodor.pkix.x509.imp.X509OtherName, System.ICloneable
 	{
 		/// <summary>
@@ -24,7 +24,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		{
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
 		public ICPBrasil_2_16_76_1_3_1_OtherName(sbyte[] encoded):base("2.16.76.1.3.1")
 		{
 			// The fields are filled from the encoded bytes; decoding failures surface as
@@ -195,7 +195,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// <param name="cpf">  O cpf, caso seja armazenado formatado, os separadores serão removidos.
 		/// 
 		/// </param>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/IllegalArgumentException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/IllegalArgumentException;")]
 		public virtual void  setCPF(System.String cpf)
 		{
 		    // Validation runs on the raw input, and separators are removed only after it passes;
@@ -225,7 +225,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// removidos.
 		/// 
 		/// </param>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/IllegalArgumentException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/IllegalArgumentException;")]
 		public virtual void  setPisPasep(System.String pisPasep)
 		{
 		    if (pisPasep != null && !Validadores.validaPIS(pisPasep))
@@ -326,7 +326,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// </returns>
 		/// <seealso cref="hashCode()">
 		/// </seealso>
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
         public override bool equalsOtherName(br.com.prinodor.pkix.x509.imp.X509OtherName otherName)
 		{
 			// Equality compares the encoded values, so two objects whose fields differ only in
@@ -348,7 +348,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 			return assertion;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
         public override int otherNameValueHashCode()
 		{
 			int result = 0;
@@ -373,7 +373,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 			return result;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
         public override void otherNameValueToString(java.lang.StringBuffer sb, System.String tab)
 		{
 			// A date of birth is required before this text can be produced; the other fields are

@@ -4,7 +4,7 @@ using org.apache.log4j;
 using DumpASN1Util=br.com.prinodor.asn1.DumpASN1Util;
 namespace br.com.prinodor.pkix.x509.icpbrasil
 {
-	[com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
 	public partial class ICPBrasil_2_16_76_1_3_2_OtherName:br.com.prinodor.pkix.x509.imp.X509OtherName, System.ICloneable
 	{
 		/// <summary>
@@ -14,7 +14,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		{
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
 		public ICPBrasil_2_16_76_1_3_2_OtherName(sbyte[] encoded):base("2.16.76.1.3.2")
 		{
 			decode(encoded);
@@ -54,7 +54,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// </returns>
 		/// <seealso cref="hashCode()">
 		/// </seealso>
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
         public override bool equalsOtherName(br.com.prinodor.pkix.x509.imp.X509OtherName otherName)
 		{
 			bool assertion = false;
@@ -69,14 +69,14 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 			return assertion;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public  override int otherNameValueHashCode()
 		{
 			// Throws if responsavel was never set.
 			return responsavel.GetHashCode();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public  override void  otherNameValueToString(java.lang.StringBuffer sb, System.String tab)
 		{
 			// The value must be set before the text form can be produced.

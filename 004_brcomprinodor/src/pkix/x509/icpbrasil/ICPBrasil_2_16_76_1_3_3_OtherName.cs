@@ -9,14 +9,14 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 	/// que é armazenado como uma string.
 	/// 
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
 	public partial class ICPBrasil_2_16_76_1_3_3_OtherName:br.com.prinodor.pkix.x509.imp.X509OtherName, System.ICloneable
 	{
 		public ICPBrasil_2_16_76_1_3_3_OtherName():base("2.16.76.1.3.3")
 		{
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
 		public ICPBrasil_2_16_76_1_3_3_OtherName(sbyte[] encoded):base("2.16.76.1.3.3")
 		{
 			decode(encoded);
@@ -65,7 +65,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// </returns>
 		/// <seealso cref="hashCode()">
 		/// </seealso>
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
         public override bool equalsOtherName(br.com.prinodor.pkix.x509.imp.X509OtherName otherName)
 		{
 			bool assertion = false;
@@ -80,14 +80,14 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 			return assertion;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public  override int otherNameValueHashCode()
 		{
 			// Throws if the CNPJ was never set.
 			return cnpj.GetHashCode();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public  override void  otherNameValueToString(java.lang.StringBuffer sb, System.String tab)
 		{
 			if (cnpj == null)

@@ -1,6 +1,5 @@
 using System;
 using com.ms.vjsharp.cor;
-using br.com.prinodor.math.jacob;
 using br.com.prinodor.misc;
 using org.apache.log4j;
 using DumpASN1Util=br.com.prinodor.asn1.DumpASN1Util;
@@ -11,7 +10,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 	/// Classe que descreve o campo que contém informações específicas de responsáveis 
 	/// legais por pessoas jurídicas, descrito na RFC ICP-Brasil. 
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
 	public partial class ICPBrasil_2_16_76_1_3_4_OtherName:br.com.prinodor.pkix.x509.imp.X509OtherName, System.ICloneable
 	{
 		/// <summary>
@@ -20,7 +19,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		public ICPBrasil_2_16_76_1_3_4_OtherName() : base("2.16.76.1.3.4")
 		{
 		}
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
 		public ICPBrasil_2_16_76_1_3_4_OtherName(sbyte[] encoded) : base("2.16.76.1.3.4")
 		{
 			decode(encoded);
@@ -68,7 +67,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// <param name="cpf">  O cpf, caso seja armazenado formatado, os separadores serão removidos.
 		/// 
 		/// </param>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/IllegalArgumentException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/IllegalArgumentException;")]
 		public virtual void  setCPF(System.String cpf)
 		{
             // Validation runs on the raw input, and separators are removed only after it passes.
@@ -97,7 +96,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// removidos.
 		/// 
 		/// </param>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/IllegalArgumentException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/IllegalArgumentException;")]
 		public virtual void  setPisPasep(System.String pisPasep)
 		{
 			if (pisPasep != null && !Validadores.validaPIS(pisPasep))
@@ -196,7 +195,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// </returns>
 		/// <seealso cref="hashCode()">
 		/// </seealso>
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
         public override bool equalsOtherName(br.com.prinodor.pkix.x509.imp.X509OtherName otherName)
 		{
 			// Equality is decided by the encoded bytes alone, not by comparing fields.
@@ -217,7 +216,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 			return assertion;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
         public override int otherNameValueHashCode()
 		{
 			int result = 0;
@@ -243,7 +242,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 			return result;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
         public override void  otherNameValueToString(java.lang.StringBuffer sb, System.String tab)
 		{
 			// A date of birth is required for the text form; the other fields are optional.

@@ -7,7 +7,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 {
 	using DateGeneralizedTime = br.com.prinodor.pkix.x509.exp.asn1.DateGeneralizedTime;
 	using BigInteger = br.com.prinodor.math.BigInteger;
-	using Validadores = br.com.prinodor.misc.Validadores;
+	using Validadores = br.com.prinodor.pkix.x509.icpbrasil.Validadores;
 	using ASN1OctetString = br.com.prinodor.asn1.ASN1OctetString;
 	using BERIODecoder = br.com.prinodor.asn1.BERIODecoder;
 	using DERIOEncoder = br.com.prinodor.asn1.DERIOEncoder;

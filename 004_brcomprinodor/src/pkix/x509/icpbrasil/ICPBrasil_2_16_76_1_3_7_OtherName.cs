@@ -3,7 +3,7 @@ using System;
 namespace br.com.prinodor.pkix.x509.icpbrasil
 {
 	using DateGeneralizedTime = br.com.prinodor.pkix.x509.exp.asn1.DateGeneralizedTime;
-	using Validadores = br.com.prinodor.misc.Validadores;
+	using Validadores = br.com.prinodor.pkix.x509.icpbrasil.Validadores;
 	using ASN1OctetString = br.com.prinodor.asn1.ASN1OctetString;
 	using BERIODecoder = br.com.prinodor.asn1.BERIODecoder;
 	using DERIOEncoder = br.com.prinodor.asn1.DERIOEncoder;

@@ -19,7 +19,7 @@ namespace br.com.prinodor.pkix.x509.imp
 
 		static X509OtherName()
 		{
-			defaultOtherName = java.lang.Class.FromType(typeof(DefaultOtherName));
+			defaultOtherName = java.lang.Class.FromType(typeof(X509DefaultOtherName));
 		}
 
 		public abstract sbyte[] getValue();

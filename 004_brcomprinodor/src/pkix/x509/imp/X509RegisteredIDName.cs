@@ -7,18 +7,18 @@ namespace br.com.prinodor.pkix.x509.imp {
 	/// </summary>
 	public class X509RegisteredIDName : X509GeneralName {
 		
-		private System.String oid;
+		private global::System.String oid;
 		
-		public X509RegisteredIDName(System.String oid)
+		public X509RegisteredIDName(global::System.String oid)
 			: base(8) {
 			this.oid = oid;
 		}
 		
-		public virtual void  setOid(System.String oid) {
+		public virtual void  setOid(global::System.String oid) {
 			this.oid = oid;
 		}
 		
-		public virtual System.String getOid() {
+		public virtual global::System.String getOid() {
 			return oid;
 		}
 		
@@ -39,7 +39,7 @@ namespace br.com.prinodor.pkix.x509.imp {
 			return n.oid.Equals(oid);
 		}
 		
-		public override void valueToString(java.lang.StringBuffer sb, System.String tab) {
+		public override void valueToString(java.lang.StringBuffer sb, global::System.String tab) {
 			sb.append("oid: ").append(oid);
 		}
 		

@@ -9,11 +9,11 @@ namespace br.com.prinodor.pkix.x509.imp {
 	/// through a static registry.
 	/// </summary>
 	public class X509StringGeneralName:X509GeneralName {
-		private static readonly Category cat;
+		private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(X509StringGeneralName));
 		
 		private static readonly Map classes;
 		
-		private System.String text;
+		private global::System.String text;
 		
 		/// <summary>
 		/// Later registration for the same type replaces the earlier class.
@@ -45,7 +45,7 @@ namespace br.com.prinodor.pkix.x509.imp {
 			java.lang.Class clazz = getClassFor(type);
 			// A type with no registered class is logged and raised as X509Exception.
 			if (clazz == null) {
-				System.String msg = "Could not find class from X509StringGeneralName";
+				global::System.String msg = "Could not find class from X509StringGeneralName";
 				cat.error(msg);
 				throw new X509Exception(msg);
 			}
@@ -55,12 +55,12 @@ namespace br.com.prinodor.pkix.x509.imp {
 				return name;
 			}
 			catch (java.lang.InstantiationException e) {
-				System.String msg = "Could not crete X509StringGeneralName instance ";
+				global::System.String msg = "Could not crete X509StringGeneralName instance ";
 				cat.error(msg, e);
 				throw new X509Exception(msg, e);
 			}
 			catch (java.lang.IllegalAccessException e) {
-				System.String msg = "Could not crete X509StringGeneralName instance ";
+				global::System.String msg = "Could not crete X509StringGeneralName instance ";
 				cat.error(msg, e);
 				throw new X509Exception(msg, e);
 			}
@@ -74,16 +74,16 @@ namespace br.com.prinodor.pkix.x509.imp {
 			text = "";
 		}
 		
-		public X509StringGeneralName(int type, System.String text)
+		public X509StringGeneralName(int type, global::System.String text)
 			: base(type) {
 			this.text = text;
 		}
 		
-		public virtual void  setText(System.String text) {
+		public virtual void  setText(global::System.String text) {
 			this.text = text;
 		}
 		
-		public virtual System.String getText() {
+		public virtual global::System.String getText() {
 			return text;
 		}
 		
@@ -102,7 +102,7 @@ namespace br.com.prinodor.pkix.x509.imp {
 			return global::com.ms.vjsharp.lang.StringImpl.hashCode(text);
 		}
 		
-		public override void valueToString(java.lang.StringBuffer sb, System.String tab) {
+		public override void valueToString(java.lang.StringBuffer sb, global::System.String tab) {
 			sb.append("text:\"").append(text).append("\"");
 		}
 	}

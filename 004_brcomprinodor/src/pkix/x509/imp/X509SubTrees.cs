@@ -23,7 +23,7 @@ namespace br.com.prinodor.pkix.x509.imp {
 		}
 		
 		public virtual void  addSubTree(X509SubTree subTree) {
-			subTrees.add((System.Object) subTree);
+			subTrees.add((global::System.Object) subTree);
 		}
 		
 		/// <summary>
@@ -37,11 +37,11 @@ namespace br.com.prinodor.pkix.x509.imp {
 		/// Removes only the first entry that compares equal.
 		/// </summary>
 		public virtual void  removeSubTree(X509SubTree subTree) {
-			subTrees.remove((System.Object) subTree);
+			subTrees.remove((global::System.Object) subTree);
 		}
 		
 		public virtual bool contains(X509SubTree subTree) {
-			return subTrees.contains((System.Object) subTree);
+			return subTrees.contains((global::System.Object) subTree);
 		}
 		
 		public virtual int size() {
@@ -63,11 +63,11 @@ namespace br.com.prinodor.pkix.x509.imp {
 			if (length < 0)
 				throw new java.lang.NegativeArraySizeException();
 			ret = new X509SubTree[length];
-			subTrees.toArray((System.Object[]) ret);
+			subTrees.toArray((global::System.Object[]) ret);
 			return ret;
 		}
 		
-		public virtual void  toString(java.lang.StringBuffer sb, System.String tab) {
+		public virtual void  toString(java.lang.StringBuffer sb, global::System.String tab) {
 			sb.append("\n" + tab + "[X509SubTrees\n");
 			java.util.Iterator it = subTrees.iterator();
 			while (it.hasNext()) {
@@ -78,7 +78,7 @@ namespace br.com.prinodor.pkix.x509.imp {
 			sb.append(tab + "]");
 		}
 		
-		public override System.String ToString() {
+		public override global::System.String ToString() {
 			java.lang.StringBuffer sb = new java.lang.StringBuffer();
 			toString(sb, "");
 			return sb.ToString();

@@ -10,13 +10,13 @@ namespace br.com.prinodor.pkix.x509.imp {
 	/// an optional explicit text.
 	/// </summary>
 	public class X509UNoticeQualifierInfo:X509PolicyQualifierInfo {
-		public static readonly System.String OID;
+		public static readonly global::System.String OID;
 		
-		private System.String organization;
+		private global::System.String organization;
 		
 		private java.util.Set noticeNumbers;
 		
-		private System.String explicitText;
+		private global::System.String explicitText;
 		
 		public X509UNoticeQualifierInfo()
 			: base(1) {
@@ -25,7 +25,7 @@ namespace br.com.prinodor.pkix.x509.imp {
 			noticeNumbers = new java.util.TreeSet();
 		}
 		
-		public virtual System.String getOrganization() {
+		public virtual global::System.String getOrganization() {
 			return organization;
 		}
 		
@@ -42,13 +42,13 @@ namespace br.com.prinodor.pkix.x509.imp {
 		/// Setting the organization to null also drops the notice numbers, because they are only
 		/// meaningful alongside an organization.
 		/// </summary>
-		public virtual void  setOrganization(System.String organization) {
+		public virtual void  setOrganization(global::System.String organization) {
 			this.organization = organization;
 			if (organization == null)
 				clearNoticeNumbers();
 		}
 		
-		public virtual System.String getExplicitText() {
+		public virtual global::System.String getExplicitText() {
 			return explicitText;
 		}
 		
@@ -65,7 +65,7 @@ namespace br.com.prinodor.pkix.x509.imp {
 		/// Texts over 200 characters are rejected, and a null argument throws. An explicit text,
 		/// once set, cannot be cleared through this method.
 		/// </summary>
-		public virtual void  setExplicitText(System.String explicitText) {
+		public virtual void  setExplicitText(global::System.String explicitText) {
 			if (explicitText.Length > 200)
 				throw new java.lang.IllegalArgumentException("ExplicitText MUST HAVE 200 characteres at most");
 			this.explicitText = explicitText;
@@ -89,7 +89,7 @@ namespace br.com.prinodor.pkix.x509.imp {
 			if (length < 0)
 				throw new java.lang.NegativeArraySizeException();
 			ret = new BigInteger[length];
-			noticeNumbers.toArray((System.Object[]) ret);
+			noticeNumbers.toArray((global::System.Object[]) ret);
 			return ret;
 		}
 		
@@ -97,7 +97,7 @@ namespace br.com.prinodor.pkix.x509.imp {
 			noticeNumbers.clear();
 		}
 		
-		public override System.String getOid() {
+		public override global::System.String getOid() {
 			return OID;
 		}
 		
@@ -144,7 +144,7 @@ namespace br.com.prinodor.pkix.x509.imp {
 				organization = orgString.ToString();
 				NoticeNumbers numbers = refToNotice.getNoticeNumbers();
 				for (int i = 0; i < numbers.size(); i++)
-					noticeNumbers.add((System.Object) numbers.get(i).getValue());
+					noticeNumbers.add((global::System.Object) numbers.get(i).getValue());
 			}
 			if (notice.hasExplicitText()) {
 				ASN1GenericString explicitGenericString = ((ASN1GenericString) ((ASN1Choice) notice.getExplicitText()).get_Object());
@@ -152,7 +152,7 @@ namespace br.com.prinodor.pkix.x509.imp {
 			}
 		}
 		
-		public override void toString(java.lang.StringBuffer sb, System.String tab) {
+		public override void toString(java.lang.StringBuffer sb, global::System.String tab) {
 			sb.append("\n" + tab + "[UserNoticeQualifierInfo\n");
 			if (organization != null)
 				sb.append(tab + "\torganization:" + organization + "\n");

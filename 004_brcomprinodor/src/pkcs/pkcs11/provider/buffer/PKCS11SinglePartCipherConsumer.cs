@@ -2,12 +2,12 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer;
 
 #region Using Directives
 
-using com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.cor;
 using org.apache.log4j;
 
 using Params = br.com.prinodor.pkcs.pkcs11.provider.buffer.PKCS11CipherParams;
-using Functions = br.com.prinodor.pkcs.pkcs11.provider.CryptokiFunctions;
-using Result = br.com.prinodor.pkcs.pkcs11.provider.CipherResult;
+using Functions = br.com.prinodor.pkcs.pkcs11.CryptokiFunctions;
+using Result = br.com.prinodor.pkcs.pkcs11.CipherResult;
 
 #endregion
 
@@ -17,7 +17,7 @@ using Result = br.com.prinodor.pkcs.pkcs11.provider.CipherResult;
 /// </summary>
 public class PKCS11SinglePartCipherConsumer : PKCS11CipherConsumer
 {
-    static readonly Category cat;
+    static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(PKCS11SinglePartCipherConsumer));
     public PKCS11SinglePartCipherConsumer(DataConsumer nextConsumer, Params @params):base(nextConsumer, @params)
     {
     }

@@ -2,12 +2,12 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer;
 
 #region Using Directives
 
-using com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.cor;
 using java.lang;
 
 using Params = br.com.prinodor.pkcs.pkcs11.provider.buffer.PKCS11SignParams;
-using CipherResult = br.com.prinodor.pkcs.pkcs11.provider.CipherResult;
-using Functions = br.com.prinodor.pkcs.pkcs11.provider.CryptokiFunctions;
+using CipherResult = br.com.prinodor.pkcs.pkcs11.CipherResult;
+using Functions = br.com.prinodor.pkcs.pkcs11.CryptokiFunctions;
 using Result = br.com.prinodor.pkcs.pkcs11.provider.SignResult;
 
 #endregion

@@ -2,7 +2,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 {
 	using ReturnValue = br.com.prinodor.pkcs.pkcs11.wrap.ReturnValue;
 
-	using CipherResult = br.com.prinodor.pkcs.pkcs11.wrap.CipherResult;
+	using CipherResult = br.com.prinodor.pkcs.pkcs11.CipherResult;
 
 	using CryptokiFunctions = br.com.prinodor.pkcs.pkcs11.CryptokiFunctions;
 	/// <summary>

@@ -63,7 +63,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
 		{
 			// Adds the attribute a matching object would carry, letting a caller build a template
 			// from the chain.
-			set.add(new br.com.prinodor.pkcs.pkcs11.provider.query.TemplateAttribute(AttributeType.KEY_TYPE
+			set.add(new br.com.prinodor.pkcs.pkcs11.TemplateAttribute(AttributeType.KEY_TYPE
 				, new Long(keyAlgType.getCode())));
 			return;
 		}

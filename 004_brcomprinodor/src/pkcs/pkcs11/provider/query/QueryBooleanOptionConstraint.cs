@@ -82,7 +82,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
 
 		public override void getFilledAttributes(Set set)
 		{
-			set.add(new br.com.prinodor.pkcs.pkcs11.provider.query.TemplateAttribute(type, new Boolean
+			set.add(new br.com.prinodor.pkcs.pkcs11.TemplateAttribute(type, new Boolean
 				(value)));
 		}
 

@@ -6,7 +6,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
 {
     public class QueryConstraintChain
     {
-        private static readonly org.apache.log4j.Category cat;
+        private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(QueryConstraintChain));
 
         private int choiceIndex;
         private List constraints;

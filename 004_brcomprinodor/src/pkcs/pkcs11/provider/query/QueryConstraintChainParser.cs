@@ -8,7 +8,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
 {
 	public class QueryConstraintChainParser
 	{
-		private static readonly org.apache.log4j.Category cat;
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(QueryConstraintChainParser));
 
 		/// <summary>
 		/// Synchronized on the type, so only one parse runs at a time even across instances.
@@ -40,7 +40,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
 			{
 				expression.accept(visitor);
 			}
-			catch (br.com.prinodor.pkcs.pkcs11.provider.query.parser.visitor.QueryParseException
+			catch (br.com.prinodor.pkcs.pkcs11.provider.query.parser.QueryParseException
 				 pe)
 			{
 				throw new br.com.prinodor.pkcs.pkcs11.provider.query.QueryConstraintChainParserException

@@ -1,6 +1,5 @@
 using System;
 using br.com.prinodor.j128.provider;
-using br.com.prinodor.javax.security;
 using br.com.prinodor.pkcs.pkcs11.jcryptoki;
 using br.com.prinodor.pkcs.pkcs11.provider;
 using br.com.prinodor.pkcs.pkcs11.provider.query;

@@ -5,10 +5,6 @@
 using System ;
 
 using com.ms.vjsharp.lang ;
-using com.ms.vjsharp.util ;
-using com.ms.vjsharp.io ;
-using com.ms.vjsharp.security ;
-using com.ms.win32 ;
 
 namespace br.com.prinodor.pkcs.pkcs11.provider.strategies
 {

@@ -46,7 +46,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies {
 				throw new ParamsTranslatorException("parameter spec must be non-null");
 			}
 			if (!(paramSpec is IvParameterSpec)) {
-				throw new ParamsTranslatorException("parameter spec must be subclass of " + Class.FromType(typeof(IvParameterSpec)).getName() + " but " + "is " + com.ms.vjsharp.lang.ObjectImpl.getClass(paramSpec).getName());
+				throw new ParamsTranslatorException("parameter spec must be subclass of " + Class.FromType(typeof(IvParameterSpec)).getName() + " but " + "is " + global::com.ms.vjsharp.lang.ObjectImpl.getClass(paramSpec).getName());
 			}
 			IvParameterSpec ivSpec = (IvParameterSpec) paramSpec;
 			return new ByteBufferRef(ivSpec.getIV());
@@ -62,7 +62,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies {
 				throw new ParamsTranslatorException("parameter spec must be non-null");
 			}
 			if (!(paramSpec is IvParameterSpec)) {
-				throw new ParamsTranslatorException("parameter spec must be subclass of " + Class.FromType(typeof(IvParameterSpec)).getName() + " but " + "is " + com.ms.vjsharp.lang.ObjectImpl.getClass(paramSpec).getName());
+				throw new ParamsTranslatorException("parameter spec must be subclass of " + Class.FromType(typeof(IvParameterSpec)).getName() + " but " + "is " + global::com.ms.vjsharp.lang.ObjectImpl.getClass(paramSpec).getName());
 			}
 			
 			IvParameterSpec ivSpec = (IvParameterSpec) paramSpec;
@@ -76,13 +76,13 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies {
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		[JavaFlags(4227076)]
 		public virtual System.Object MemberwiseClone() {
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
 		[JavaFlags(4227073)]
 		public override System.String ToString() {
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

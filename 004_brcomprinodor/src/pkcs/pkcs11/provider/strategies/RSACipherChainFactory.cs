@@ -144,7 +144,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies {
 		/// Writes only the simple class name, dropping the package; the tab argument is ignored.
 		/// </summary>
 		public virtual void  toString(java.lang.StringBuffer sb, System.String tab) {
-			System.String name = com.ms.vjsharp.lang.ObjectImpl.getClass(this).getName();
+			System.String name = global::com.ms.vjsharp.lang.ObjectImpl.getClass(this).getName();
 			int n = name.LastIndexOf((System.Char) '.');
 			// n > 0 leaves a name that has no package, or that starts with a dot, unchanged.
 			if (n > 0)
@@ -161,7 +161,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies {
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		[JavaFlags(4227076)]
 		public virtual System.Object MemberwiseClone() {
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 	}

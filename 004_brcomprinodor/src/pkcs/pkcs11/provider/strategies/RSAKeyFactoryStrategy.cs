@@ -6,7 +6,6 @@ using java.security.spec;
 using br.com.prinodor.math;
 using br.com.prinodor.pkcs.pkcs11.provider;
 using br.com.prinodor.pkcs.pkcs11.jcryptoki;
-using br.com.prinodor.pkcs.pkcs11.provider.utils;
 
 namespace br.com.prinodor.pkcs.pkcs11.provider.strategies {
 	/// <summary>
@@ -115,13 +114,13 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies {
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		[JavaFlags(4227076)]
 		public virtual System.Object MemberwiseClone() {
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
 		[JavaFlags(4227073)]
 		public override System.String ToString() {
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -3,7 +3,6 @@ using com.ms.vjsharp.cor;
 using java.security.spec;
 using br.com.prinodor.math;
 using br.com.prinodor.pkcs.pkcs11.provider;
-using br.com.prinodor.pkcs.pkcs11.provider.utils;
 
 namespace br.com.prinodor.pkcs.pkcs11.provider.strategies {
 	/// <summary>
@@ -74,7 +73,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies {
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		[JavaFlags(4227076)]
 		public virtual System.Object MemberwiseClone() {
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 	}

@@ -1,7 +1,6 @@
 using java.security;
 using j = java.lang;
 using br.com.prinodor.pkcs.pkcs11.jcryptoki;
-using br.com.prinodor.pkcs.pkcs11.jcryptoki.iface;
 using br.com.prinodor.pkcs.pkcs11.provider.buffer;
 using java.security.spec;
 using br.com.prinodor.math;

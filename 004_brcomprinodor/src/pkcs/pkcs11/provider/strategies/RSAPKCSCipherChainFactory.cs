@@ -3,7 +3,6 @@ using br.com.prinodor.pkcs.pkcs11.provider.buffer;
 using com.ms.vjsharp.cor;
 using br.com.prinodor.pkcs.pkcs11.provider;
 using br.com.prinodor.pkcs.pkcs11.jcryptoki;
-using br.com.prinodor.pkcs.pkcs11.jcryptoki.iface;
 using java.security;
 
 namespace br.com.prinodor.pkcs.pkcs11.provider.strategies
@@ -14,7 +13,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies
     /// </summary>
     public class RSAPKCSCipherChainFactory : RSACipherChainFactory
     {
-        private static readonly Category cat;
+        private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(RSAPKCSCipherChainFactory));
 
         [JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/provider/ChainFactoryException;")]
         [JavaFlags(4)]

@@ -5,7 +5,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies
 	[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/pkcs/pkcs11/provider/SignatureStrategyFactory;")]
 	public class RSASignatureStrategyFactory : SignatureStrategyFactory
 	{
-		private static readonly org.apache.log4j.Category cat;
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(RSASignatureStrategyFactory));
 
 		public RSASignatureStrategyFactory(MechanismType rsaDigestMec, MechanismType digestMec, string digestAlg, string hashOid)
 		{
@@ -271,7 +271,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies
 	/// </summary>
 	public class RSAX509CipherChainFactory : RSACipherChainFactory
 	{
-		private static readonly org.apache.log4j.Category cat;
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(RSAX509CipherChainFactory));
 
 		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/provider/ChainFactoryException;")]

@@ -164,7 +164,7 @@ namespace br.com.prinodor.pkix.tsp.validator.profile
         {
             // This call raises CloneNotSupportedException for a type that does not allow cloning,
             // before the shallow copy is made.
-            com.ms.vjsharp.lang.ObjectImpl.clone(this); // well... just a check to throw a CloneNotSupportedException if the object is not cloneable
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this); // well... just a check to throw a CloneNotSupportedException if the object is not cloneable
             return base.MemberwiseClone();
         }
         #endregion

@@ -109,7 +109,7 @@ namespace br.com.prinodor.pkix.tsp.validator.profile
         [JavaFlags(0x00408004)]
         public virtual System.Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this); // well... just a check to throw a CloneNotSupportedException if the object is not cloneable
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this); // well... just a check to throw a CloneNotSupportedException if the object is not cloneable
             return base.MemberwiseClone();
         }
         #endregion

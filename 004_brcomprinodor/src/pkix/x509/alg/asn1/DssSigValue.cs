@@ -236,7 +236,7 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
         /// </summary>
         /// <param name="visitor">visitante que ira visitar.</param>
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Algorithms88Visitor visitor)
+        public virtual void accept(PKIX1Algorithms88Visitor visitor)
         {
             // Dispatches to the visitor overload for DssSigValue.
             visitor.visit(this);

@@ -3,7 +3,7 @@
 namespace br.com.prinodor.pkix.x509.alg.asn1
 {
 	using global::System.Collections;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 
 	using br.com.prinodor.asn1;
 	using br.com.prinodor.math;
@@ -29,7 +29,7 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 		#pragma warning restore 809
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		override public void accept(PKIX1Algorithms88Visitor visitor)
+		virtual public void accept(PKIX1Algorithms88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

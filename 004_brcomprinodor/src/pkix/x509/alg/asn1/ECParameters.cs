@@ -5,12 +5,14 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 	using System;
 	using global::System.Collections;
 	using System.Text;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	using java.lang;
 	using @string = System.String;
 
 
 	using br.com.prinodor.asn1;
+	using Encoder = br.com.prinodor.asn1.Encoder;
+	using Decoder = br.com.prinodor.asn1.Decoder;
 	using br.com.prinodor.math;
 	using ASN1Constants = br.com.prinodor.asn1.ASN1Constants;
 
@@ -413,7 +415,7 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 		}
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		override public void accept(PKIX1Algorithms88Visitor visitor)
+		virtual public void accept(PKIX1Algorithms88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -4,7 +4,7 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 {
 	using System;
 	using global::System.Collections;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	using java.lang;
 	using @string = System.String;
 
@@ -139,7 +139,7 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 		}
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		override public void accept(PKIX1Algorithms88Visitor visitor)
+		virtual public void accept(PKIX1Algorithms88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

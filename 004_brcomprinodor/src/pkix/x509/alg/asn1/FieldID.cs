@@ -5,12 +5,14 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 	using System;
 	using global::System.Collections;
 	using System.Text;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	using java.lang;
 	using @string = System.String;
 
 
 	using br.com.prinodor.asn1;
+	using Encoder = br.com.prinodor.asn1.Encoder;
+	using Decoder = br.com.prinodor.asn1.Decoder;
 
 	public partial class FieldID : ASN1Sequence
 	{
@@ -194,7 +196,7 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 		}
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIX1Algorithms88Visitor visitor)
+		public virtual void accept(PKIX1Algorithms88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -27,7 +27,7 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
         /// <exception cref="">br.com.prinodor.asn1.VisitorException
         /// </exception>
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void  accept(PKIX1Algorithms88Visitor visitor)
+        public virtual void  accept(PKIX1Algorithms88Visitor visitor)
         {
             // This dispatches to the PrimeP overload rather than the plain ASN1Integer one.
             visitor.visit(this);

@@ -3,7 +3,6 @@ using java.lang;
 using com.ms.vjsharp.cor;
 using br.com.prinodor.asn1;
 using br.com.prinodor.math;
-using br.com.prinodor.@internal.asn1;
 namespace br.com.prinodor.pkix.x509.alg.asn1
 {
     public partial class RSAPublicKey:ASN1Sequence
@@ -302,7 +301,7 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
         ///
         /// </exception>
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Algorithms88Visitor visitor)
+        public virtual void accept(PKIX1Algorithms88Visitor visitor)
         {
             // Double dispatch to the RSAPublicKey overload of the visitor.
             visitor.visit(this);

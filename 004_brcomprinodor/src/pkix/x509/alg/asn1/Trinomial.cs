@@ -27,7 +27,7 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
         /// <exception cref="">br.com.prinodor.asn1.VisitorException
         /// </exception>
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void  accept(PKIX1Algorithms88Visitor visitor)
+        public virtual void  accept(PKIX1Algorithms88Visitor visitor)
         {
             // This dispatches to the Trinomial overload of the visitor rather than the ASN1Integer
             // one.

@@ -2,7 +2,6 @@ using System;
 using com.ms.vjsharp.cor;
 using br.com.prinodor.asn1;
 using br.com.prinodor.math;
-using br.com.prinodor.@internal.asn1;
 namespace br.com.prinodor.pkix.x509.exp.asn1
 {
     /// <summary> Classe que implementa o modelo ASN.1:<BR>
@@ -137,7 +136,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
         /// <exception cref="">br.com.prinodor.asn1.VisitorException
         /// </exception>
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Explicit88Visitor visitor)
+        public virtual void accept(PKIX1Explicit88Visitor visitor)
         {
             visitor.visit(this);
         }

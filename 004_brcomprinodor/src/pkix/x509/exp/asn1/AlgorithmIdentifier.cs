@@ -10,6 +10,11 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
     /// </summary>
     public partial class AlgorithmIdentifier:ASN1Sequence
     {
+        /// <summary>Prototype of parameters; an ANY takes whatever element follows.</summary>
+        private static readonly ASN1Any PARAMETERS_PROTO = new ASN1Any();
+        private ASN1ObjectIdentifier algorithm;
+        /// <summary>ANY DEFINED BY algorithm; null when absent.</summary>
+        private ASN1Any parameters;
         /// <summary> Recalculates content size of this instant for determined encoder.<p>
         ///
         /// This method will define content size which can be encoded using this
@@ -382,7 +387,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
         /// <exception cref="">br.com.prinodor.asn1.VisitorException
         /// </exception>
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Explicit88Visitor visitor)
+        public virtual void accept(PKIX1Explicit88Visitor visitor)
         {
             visitor.visit(this);
         }

@@ -3,7 +3,6 @@ using java.lang;
 using com.ms.vjsharp.cor;
 using br.com.prinodor.asn1;
 using br.com.prinodor.math;
-using br.com.prinodor.@internal.asn1;
 namespace br.com.prinodor.pkix.x509.exp.asn1
 {
     /// <summary> Classe que implementa o modelo ASN.1:<BR>
@@ -324,7 +323,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
         /// <exception cref="">br.com.prinodor.asn1.VisitorException
         /// </exception>
         [JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Explicit88Visitor visitor)
+        public virtual void accept(PKIX1Explicit88Visitor visitor)
         {
             // Double dispatch to the Attribute overload of the visitor.
             visitor.visit(this);

@@ -61,7 +61,7 @@ public class AttributeType:br.com.prinodor.asn1.ASN1ObjectIdentifier
     /// Params: visitor - the visitor.
     /// Throws: VisitorException - if a visitor exception occurs.
     /// </summary>
-    public override void accept(PKIX1Explicit88Visitor visitor)
+    public virtual void accept(PKIX1Explicit88Visitor visitor)
     {
         // Overriding accept and passing this typed as AttributeType makes overload resolution pick
         // the visitor's AttributeType-specific visit at compile time, so a walker can tell an

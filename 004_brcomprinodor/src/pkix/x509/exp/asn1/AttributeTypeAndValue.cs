@@ -36,14 +36,14 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			if (type==null)
 				throw new java.lang.RuntimeException("Campo type nao pode ser nulo");
 			type._recalculateSize(encoder);
-			size += type.Size;
+			size += type.get_Size();
 			if (value==null)
 			    throw new java.lang.RuntimeException("Campo value nao pode ser nulo");
 			value._recalculateSize(encoder);
-			size += value.Size;
+			size += value.get_Size();
 			// ContentSize is only assigned after both fields succeed, so a failure leaves the
 			// previous value unchanged.
-			ContentSize = size;
+			set_ContentSize(size);
 		}  
 		
 		
@@ -110,7 +110,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 				sb.append(tab + "   value : null\n");
 		}
 		
-		public override AttributeTypeAndValue setType(br.com.prinodor.asn1.ASN1ObjectIdentifier type) 
+		public virtual AttributeTypeAndValue setType(br.com.prinodor.asn1.ASN1ObjectIdentifier type) 
 		{
 			if (type==null) throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em type");
 			// A new AttributeType is built from the identifier's ID rather than keeping the
@@ -119,41 +119,41 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 
-		public override AttributeTypeAndValue setType(System.Int32[] oid) 
+		public virtual AttributeTypeAndValue setType(System.Int32[] oid) 
 		{
 			if (oid==null) throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em type");
 			this.type = new AttributeType(oid);
 			return this;
 		}
 
-		public override AttributeTypeAndValue setType(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix,System.Int32[] oid) 
+		public virtual AttributeTypeAndValue setType(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix,System.Int32[] oid) 
 		{
 			if (prefix==null || oid==null) throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em type");
 			this.type = new AttributeType(prefix,oid);
 			return this;
 		}
 
-		public override AttributeTypeAndValue setType(System.String oid) 
+		public virtual AttributeTypeAndValue setType(System.String oid) 
 		{
 			if (oid==null) throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em type");
 			this.type = new AttributeType(oid);
 			return this;
 		}
 
-		public override AttributeTypeAndValue setType(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix,System.String oid) 
+		public virtual AttributeTypeAndValue setType(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix,System.String oid) 
 		{
 			if (prefix==null || oid==null) throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em type");
 			this.type = new AttributeType(prefix,oid);
 			return this;
 		}
 
-		public override AttributeType getType() 
+		public virtual AttributeType getType() 
 		{
 			// The cast holds because every setter and decodeContent store an AttributeType.
 			return (AttributeType)this.type;
 		}
 
-		public override AttributeTypeAndValue setValue(br.com.prinodor.asn1.ASN1Any value) 
+		public virtual AttributeTypeAndValue setValue(br.com.prinodor.asn1.ASN1Any value) 
 		{
 			if (value==null) throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em value");
 			// The value is wrapped in a new AttributeValue, so later replacing the argument does
@@ -162,14 +162,14 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 
-		public override AttributeTypeAndValue setValue(br.com.prinodor.asn1.ASN1Object value) 
+		public virtual AttributeTypeAndValue setValue(br.com.prinodor.asn1.ASN1Object value) 
 		{
 			if (value==null) throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em value");
 			this.value = new AttributeValue(value);
 			return this;
 		}
 
-		public override AttributeValue getValue() 
+		public virtual AttributeValue getValue() 
 		{
 			return (AttributeValue)this.value;
 		}
@@ -178,7 +178,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		///Metodo usado no visitor
 		///<summary>
-		public override void accept(PKIX1Explicit88Visitor visitor) 
+		public virtual void accept(PKIX1Explicit88Visitor visitor) 
 		{
 			visitor.visit(this);
 		}

@@ -26,7 +26,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		///Metodo usado no visitor
 		///<summary>
-		public override void accept(PKIX1Explicit88Visitor visitor) 
+		public virtual void accept(PKIX1Explicit88Visitor visitor) 
 		{
 			// Overrides the base visit so visitors can treat this attribute value apart from other
 			// ANY values.

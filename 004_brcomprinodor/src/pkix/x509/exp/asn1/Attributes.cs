@@ -44,32 +44,32 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		///Metodos de acesso
 		///<summary>
-		public override Attribute get(int pos)
+		public virtual Attribute get(int pos)
 		{
 			// The cast assumes that only Attribute elements were stored, which add guarantees for
 			// this class.
 			return (Attribute)get_Object(pos);
 		}
 
-		public override Attributes add(Attribute value) 
+		public virtual Attributes add(Attribute value) 
 		{
 			add_Object(value);
 			return this;
 		}
 		
-		public override Attributes remove(Attribute value) 
+		public virtual Attributes remove(Attribute value) 
 		{
 			remove_Object(value);
 			return this;
 		}
 		
-		public override Attributes remove(int pos) 
+		public virtual Attributes remove(int pos) 
 		{
 			remove_Object(pos);
 			return this;
 		}
 		
-		public override int indexOf(Attribute value) 
+		public virtual int indexOf(Attribute value) 
 		{
 			return indexOf_Object(value);
 		}
@@ -78,7 +78,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		///Metodo usado no visitor
 		///<summary>
-		public override void accept(PKIX1Explicit88Visitor visitor) 
+		public virtual void accept(PKIX1Explicit88Visitor visitor) 
 		{
 			visitor.visit(this);
 		}

@@ -37,11 +37,11 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			// ContentSize changes.
 			if (type==null) throw new java.lang.RuntimeException("Campo type nao pode ser nulo");
 			type._recalculateSize(encoder);
-			size += type.Size;
+			size += type.get_Size();
 			if (value==null) throw new java.lang.RuntimeException("Campo value nao pode ser nulo");
 			value._recalculateSize(encoder);
-			size += value.Size;
-			ContentSize = size;
+			size += value.get_Size();
+			set_ContentSize(size);
 		}  
 		
 		
@@ -104,7 +104,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 				sb.append(tab + "   value : null\n");
 		}
 		
-		public override BuiltInDomainDefinedAttribute setType(System.String type) 
+		public virtual BuiltInDomainDefinedAttribute setType(System.String type) 
 		{
 			// A null argument is rejected here, so the conditional on the following line always
 			// builds a new PrintableString.
@@ -115,19 +115,19 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 
-		public override br.com.prinodor.asn1.ASN1PrintableString getType() 
+		public virtual br.com.prinodor.asn1.ASN1PrintableString getType() 
 		{
 			return (br.com.prinodor.asn1.ASN1PrintableString)this.type;
 		}
 
-		public override BuiltInDomainDefinedAttribute setValue(System.String value) 
+		public virtual BuiltInDomainDefinedAttribute setValue(System.String value) 
 		{
 			if (value==null) throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em value");
 			this.value = (value == null) ? null : new br.com.prinodor.asn1.ASN1PrintableString(value);
 			return this;
 		}
 
-		public override br.com.prinodor.asn1.ASN1PrintableString getValue() 
+		public virtual br.com.prinodor.asn1.ASN1PrintableString getValue() 
 		{
 			return (br.com.prinodor.asn1.ASN1PrintableString)this.value;
 		}
@@ -136,7 +136,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		///Metodo usado no visitor
 		///<summary>
-		public override void accept(PKIX1Explicit88Visitor visitor) 
+		public virtual void accept(PKIX1Explicit88Visitor visitor) 
 		{
 			visitor.visit(this);
 		}

@@ -22,20 +22,20 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		///Metodos de acesso
 		///<summary>
-		public override BuiltInDomainDefinedAttribute get(int pos)
+		public virtual BuiltInDomainDefinedAttribute get(int pos)
 		{
 			// The cast assumes every stored element is a BuiltInDomainDefinedAttribute, which add
 			// and insert ensure.
 			return (BuiltInDomainDefinedAttribute)get_Object(pos);
 		}
 
-		public override BuiltInDomainDefinedAttributes add(BuiltInDomainDefinedAttribute value) 
+		public virtual BuiltInDomainDefinedAttributes add(BuiltInDomainDefinedAttribute value) 
 		{
 			add_Object(value);
 			return this;
 		}
 		
-		public override BuiltInDomainDefinedAttributes insert(int pos, BuiltInDomainDefinedAttribute value) 
+		public virtual BuiltInDomainDefinedAttributes insert(int pos, BuiltInDomainDefinedAttribute value) 
 		{
 			// Unlike the set of Attributes, this is an ordered SEQUENCE OF, so insertion position
 			// is kept in the encoding.
@@ -43,18 +43,18 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 
-		public override int indexOf(BuiltInDomainDefinedAttribute value) 
+		public virtual int indexOf(BuiltInDomainDefinedAttribute value) 
 		{
 			return indexOf_Object(value);
 		}
 		
-		public override BuiltInDomainDefinedAttributes remove(BuiltInDomainDefinedAttribute value) 
+		public virtual BuiltInDomainDefinedAttributes remove(BuiltInDomainDefinedAttribute value) 
 		{
 			remove_Object(value);
 			return this;
 		}
 		
-		public override BuiltInDomainDefinedAttributes remove(int pos) 
+		public virtual BuiltInDomainDefinedAttributes remove(int pos) 
 		{
 			// Removal can drop the count to zero, below the minimum of one in the definition;
 			// nothing here checks that bound.
@@ -66,7 +66,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		///Metodo usado no visitor
 		///<summary>
-		public override void accept(PKIX1Explicit88Visitor visitor) 
+		public virtual void accept(PKIX1Explicit88Visitor visitor) 
 		{
 			visitor.visit(this);
 		}

@@ -215,7 +215,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			organizationalUnitNames = null;
 			return this;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(0x0004)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
 		override protected internal void  recalculateContentSize(Encoder encoder)
 		{
 			// The content size is the plain sum of the present fields' full encoded sizes; absent
@@ -272,8 +272,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
             }
 			set_ContentSize(size);
 		}
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		[com.ms.vjsharp.cor.JavaFlags(0x0004)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
 		override protected internal void  encodeContent(Encoder encoder)
 		{
             // Fields are written in definition order, which is also the order decodeContent
@@ -298,8 +298,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
                 organizationalUnitNames.encode(encoder, false, ORGANIZATIONAL_UNIT_NAMES_TAG);
 		}
 
-		[com.ms.vjsharp.cor.JavaFlags(0x0004)]
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
 		override protected internal void  decodeContent(Decoder decoder, int length)
 		{
 		    // The end position is only meaningful for definite lengths; a negative length marks
@@ -588,8 +588,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			else
 				sb.append(tab + "   organizationalUnitNames : null\n");
 		}
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		override public void  accept(PKIX1Explicit88Visitor visitor)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		virtual public void  accept(PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

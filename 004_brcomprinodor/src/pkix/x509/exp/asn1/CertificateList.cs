@@ -58,7 +58,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		{
 			return signature;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(0x0004)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
 		override protected internal void  recalculateContentSize(Encoder encoder)
 		{
 			int size = 0;
@@ -78,8 +78,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			size += signature.get_Size();
 			set_ContentSize(size);
 		}
-		[com.ms.vjsharp.cor.JavaFlags(0x0004)]
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
 		override protected internal void  encodeContent(Encoder encoder)
 		{
 			// A missing field is reported as an EncodingException here, but as a runtime exception
@@ -94,8 +94,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			throw new EncodingException("Campo signature nao pode ser nulo");
 			signature._encode(encoder);
 		}
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
-		[com.ms.vjsharp.cor.JavaFlags(0x0004)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
 		override protected internal void  decodeContent(Decoder decoder, int length)
 		{
 			// Every field is required and decoded in order with no presence check; existing
@@ -138,8 +138,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			else
 				sb.append(tab + "   signature : null\n");
 		}
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		override public void  accept(PKIX1Explicit88Visitor visitor)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		virtual public void  accept(PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

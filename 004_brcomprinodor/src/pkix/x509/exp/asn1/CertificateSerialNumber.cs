@@ -24,8 +24,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		public CertificateSerialNumber(br.com.prinodor.math.BigInteger value):base(value)
 		{
 		}
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		override public void  accept(PKIX1Explicit88Visitor visitor)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		virtual public void  accept(PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

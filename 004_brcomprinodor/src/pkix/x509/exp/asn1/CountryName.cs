@@ -20,7 +20,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// Alternative 0 holds the numeric X.121 code; setting it replaces any alpha-2 code held
 		/// before, because a choice keeps one value.
 		/// </summary>
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.CountryName setX121DccCode(global::br.com.prinodor.math.BigInteger x121DccCode)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.CountryName setX121DccCode(global::br.com.prinodor.math.BigInteger x121DccCode)
 		{
 			if (((object) x121DccCode == null))
 			{
@@ -34,7 +34,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		/// No null check is needed here, since a long can never be null.
 		/// </summary>
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.CountryName setX121DccCode(long x121DccCode)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.CountryName setX121DccCode(long x121DccCode)
 		{
 			base.set_Object(0, new global::br.com.prinodor.asn1.ASN1NumericString(x121DccCode));
 			return this;
@@ -43,17 +43,17 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		/// The cast succeeds only while alternative 0 is chosen; check isX121DccCode first.
 		/// </summary>
-		public override global::br.com.prinodor.asn1.ASN1NumericString getX121DccCode()
+		public virtual global::br.com.prinodor.asn1.ASN1NumericString getX121DccCode()
 		{
 			return (global::br.com.prinodor.asn1.ASN1NumericString) base.get_Object();
 		}
 		
-		public override bool isX121DccCode()
+		public virtual bool isX121DccCode()
 		{
 			return base.which() == 0;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.CountryName setIso3166Alpha2Code(global::System.String iso3166Alpha2Code)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.CountryName setIso3166Alpha2Code(global::System.String iso3166Alpha2Code)
 		{
 			if (((object) iso3166Alpha2Code == null))
 			{
@@ -69,18 +69,18 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		/// The cast succeeds only while alternative 1 is chosen; check isIso3166Alpha2Code first.
 		/// </summary>
-		public override global::br.com.prinodor.asn1.ASN1PrintableString getIso3166Alpha2Code()
+		public virtual global::br.com.prinodor.asn1.ASN1PrintableString getIso3166Alpha2Code()
 		{
 			return (global::br.com.prinodor.asn1.ASN1PrintableString) base.get_Object();
 		}
 		
-		public override bool isIso3166Alpha2Code()
+		public virtual bool isIso3166Alpha2Code()
 		{
 			return base.which() == 1;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
+		public virtual void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -15,7 +15,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		/// Alternative 0. Each setter replaces whatever alternative was held before.
 		/// </summary>
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setTeletexString(global::System.String teletexString)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setTeletexString(global::System.String teletexString)
 		{
 			if (((object) teletexString == null))
 			{
@@ -32,12 +32,12 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// Each getter casts the single stored object, so it fails unless its own alternative is
 		/// the current one; test with the matching is method first.
 		/// </summary>
-		public override global::br.com.prinodor.asn1.ASN1TeletexString getTeletexString()
+		public virtual global::br.com.prinodor.asn1.ASN1TeletexString getTeletexString()
 		{
 			return (global::br.com.prinodor.asn1.ASN1TeletexString) base.get_Object();
 		}
 		
-		public override bool isTeletexString()
+		public virtual bool isTeletexString()
 		{
 			return base.which() == 0;
 		}
@@ -45,7 +45,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		/// Alternative 1, wrapped as a PrintableString.
 		/// </summary>
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setPrintableString(global::System.String printableString)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setPrintableString(global::System.String printableString)
 		{
 			if (((object) printableString == null))
 			{
@@ -56,12 +56,12 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.asn1.ASN1PrintableString getPrintableString()
+		public virtual global::br.com.prinodor.asn1.ASN1PrintableString getPrintableString()
 		{
 			return (global::br.com.prinodor.asn1.ASN1PrintableString) base.get_Object();
 		}
 		
-		public override bool isPrintableString()
+		public virtual bool isPrintableString()
 		{
 			return base.which() == 1;
 		}
@@ -70,7 +70,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// Alternative 2. This overload stores the caller's UniversalString instance itself, so
 		/// later changes to it show up here; the other overloads build a new one.
 		/// </summary>
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setUniversalString(global::br.com.prinodor.pkix.x509.exp.asn1.UniversalString universalString)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setUniversalString(global::br.com.prinodor.pkix.x509.exp.asn1.UniversalString universalString)
 		{
 			if (((object) universalString == null))
 			{
@@ -81,7 +81,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setUniversalString(sbyte[] bytes)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setUniversalString(sbyte[] bytes)
 		{
 			if (((object) bytes == null))
 			{
@@ -97,7 +97,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// which this method passes on.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setUniversalString(global::br.com.prinodor.asn1.ASN1Object asn1Object)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setUniversalString(global::br.com.prinodor.asn1.ASN1Object asn1Object)
 		{
 			if (((object) asn1Object == null))
 			{
@@ -108,7 +108,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setUniversalString(global::br.com.prinodor.asn1.ByteSource byteSource)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setUniversalString(global::br.com.prinodor.asn1.ByteSource byteSource)
 		{
 			if (((object) byteSource == null))
 			{
@@ -119,12 +119,12 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.UniversalString getUniversalString()
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.UniversalString getUniversalString()
 		{
 			return (global::br.com.prinodor.pkix.x509.exp.asn1.UniversalString) base.get_Object();
 		}
 		
-		public override bool isUniversalString()
+		public virtual bool isUniversalString()
 		{
 			return base.which() == 2;
 		}
@@ -132,7 +132,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		/// Alternative 3, wrapped as a UTF8String.
 		/// </summary>
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setUtf8String(global::System.String utf8String)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setUtf8String(global::System.String utf8String)
 		{
 			if (((object) utf8String == null))
 			{
@@ -143,12 +143,12 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.asn1.ASN1UTF8String getUtf8String()
+		public virtual global::br.com.prinodor.asn1.ASN1UTF8String getUtf8String()
 		{
 			return (global::br.com.prinodor.asn1.ASN1UTF8String) base.get_Object();
 		}
 		
-		public override bool isUtf8String()
+		public virtual bool isUtf8String()
 		{
 			return base.which() == 3;
 		}
@@ -156,7 +156,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		/// Alternative 4, wrapped as a BMPString.
 		/// </summary>
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setBmpString(global::System.String bmpString)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.DirectoryString setBmpString(global::System.String bmpString)
 		{
 			if (((object) bmpString == null))
 			{
@@ -167,18 +167,18 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.asn1.ASN1BMPString getBmpString()
+		public virtual global::br.com.prinodor.asn1.ASN1BMPString getBmpString()
 		{
 			return (global::br.com.prinodor.asn1.ASN1BMPString) base.get_Object();
 		}
 		
-		public override bool isBmpString()
+		public virtual bool isBmpString()
 		{
 			return base.which() == 4;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
+		public virtual void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

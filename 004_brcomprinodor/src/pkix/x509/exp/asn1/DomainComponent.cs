@@ -15,7 +15,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		public DomainComponent(global::System.String text) : base(text) { }
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
+		public virtual void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

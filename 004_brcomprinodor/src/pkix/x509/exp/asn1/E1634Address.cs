@@ -116,7 +116,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		/// A new numeric string is built from the value, so the caller's object is never stored.
 		/// </summary>
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address setNumber(global::br.com.prinodor.math.BigInteger number)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address setNumber(global::br.com.prinodor.math.BigInteger number)
 		{
 			if (((object) number == null))
 			{
@@ -127,13 +127,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address setNumber(long number)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address setNumber(long number)
 		{
 			this.number = new global::br.com.prinodor.asn1.ASN1NumericString(number);
 			return this;
 		}
 		
-		public override global::br.com.prinodor.asn1.ASN1NumericString getNumber()
+		public virtual global::br.com.prinodor.asn1.ASN1NumericString getNumber()
 		{
 			return number;
 		}
@@ -141,36 +141,36 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		/// There is no null check, unlike setNumber; to clear the field, use removeSubAddress.
 		/// </summary>
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address setSubAddress(global::br.com.prinodor.math.BigInteger subAddress)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address setSubAddress(global::br.com.prinodor.math.BigInteger subAddress)
 		{
 			this.subAddress = new global::br.com.prinodor.asn1.ASN1NumericString(subAddress);
 			return this;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address setSubAddress(long subAddress)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address setSubAddress(long subAddress)
 		{
 			this.subAddress = new global::br.com.prinodor.asn1.ASN1NumericString(subAddress);
 			return this;
 		}
 		
-		public override global::br.com.prinodor.asn1.ASN1NumericString getSubAddress()
+		public virtual global::br.com.prinodor.asn1.ASN1NumericString getSubAddress()
 		{
 			return subAddress;
 		}
 		
-		public override bool hasSubAddress()
+		public virtual bool hasSubAddress()
 		{
 			return subAddress != null;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address removeSubAddress()
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address removeSubAddress()
 		{
 			subAddress = null;
 			return this;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
+		public virtual void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

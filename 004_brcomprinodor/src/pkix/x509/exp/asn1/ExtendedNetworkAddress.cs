@@ -12,7 +12,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// address. Each setter replaces the other one.
 		/// </summary>
 		public ExtendedNetworkAddress() : base(_map, _info) { }
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.ExtendedNetworkAddress setE1634Address(global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address e1634Address)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.ExtendedNetworkAddress setE1634Address(global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address e1634Address)
 		{
 			if (((object) e1634Address == null))
 			{
@@ -27,17 +27,17 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		/// The cast fails unless alternative 0 is the current one.
 		/// </summary>
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address getE1634Address()
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address getE1634Address()
 		{
 			return (global::br.com.prinodor.pkix.x509.exp.asn1.E1634Address) base.get_Object();
 		}
 		
-		public override bool isE1634Address()
+		public virtual bool isE1634Address()
 		{
 			return base.which() == 0;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.ExtendedNetworkAddress setPsapAddress(global::br.com.prinodor.pkix.x509.exp.asn1.PresentationAddress psapAddress)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.ExtendedNetworkAddress setPsapAddress(global::br.com.prinodor.pkix.x509.exp.asn1.PresentationAddress psapAddress)
 		{
 			if (((object) psapAddress == null))
 			{
@@ -51,18 +51,18 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// <summary>
 		/// The cast fails unless alternative 1 is the current one.
 		/// </summary>
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.PresentationAddress getPsapAddress()
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.PresentationAddress getPsapAddress()
 		{
 			return (global::br.com.prinodor.pkix.x509.exp.asn1.PresentationAddress) base.get_Object();
 		}
 		
-		public override bool isPsapAddress()
+		public virtual bool isPsapAddress()
 		{
 			return base.which() == 1;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
+		public virtual void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

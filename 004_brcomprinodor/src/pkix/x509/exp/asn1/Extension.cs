@@ -93,7 +93,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 					critical = new global::br.com.prinodor.asn1.ASN1Boolean();
 				}
 				critical._decode(decoder);
-				_critical = (global::br.com.prinodor.asn1.ASN1Boolean) global::java.lang.ObjectImpl.clone(critical);
+				_critical = (global::br.com.prinodor.asn1.ASN1Boolean) global::com.ms.vjsharp.lang.ObjectImpl.clone(critical);
 			}
 			else
 			{
@@ -142,7 +142,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			}
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnID(global::br.com.prinodor.asn1.ASN1ObjectIdentifier extnID)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnID(global::br.com.prinodor.asn1.ASN1ObjectIdentifier extnID)
 		{
 			if (((object) extnID == null))
 			{
@@ -155,7 +155,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnID(int[] oid)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnID(int[] oid)
 		{
 			if (((object) oid == null))
 			{
@@ -166,7 +166,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnID(global::br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, int[] oid)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnID(global::br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, int[] oid)
 		{
 			if (((((object) prefix == null) || ((object) oid == null))))
 			{
@@ -181,7 +181,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// Parsing the text OID can throw NumberFormatException when the text is malformed.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnID(global::System.String oid)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnID(global::System.String oid)
 		{
 			if (((object) oid == null))
 			{
@@ -193,7 +193,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnID(global::br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, global::System.String oid)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnID(global::br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, global::System.String oid)
 		{
 			if (((((object) prefix == null) || ((object) oid == null))))
 			{
@@ -204,7 +204,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.asn1.ASN1ObjectIdentifier getExtnID()
+		public virtual global::br.com.prinodor.asn1.ASN1ObjectIdentifier getExtnID()
 		{
 			return extnID;
 		}
@@ -213,18 +213,18 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// An explicit false equals the default and is left out on encode unless it came from
 		/// decoding.
 		/// </summary>
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.Extension setCritical(bool critical)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.Extension setCritical(bool critical)
 		{
 			this.critical = new global::br.com.prinodor.asn1.ASN1Boolean(critical);
 			return this;
 		}
 		
-		public override global::br.com.prinodor.asn1.ASN1Boolean getCritical()
+		public virtual global::br.com.prinodor.asn1.ASN1Boolean getCritical()
 		{
 			return critical;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnValue(global::br.com.prinodor.asn1.ASN1OctetString extnValue)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnValue(global::br.com.prinodor.asn1.ASN1OctetString extnValue)
 		{
 			if (((object) extnValue == null))
 			{
@@ -237,7 +237,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnValue(sbyte[] bytes)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnValue(sbyte[] bytes)
 		{
 			if (((object) bytes == null))
 			{
@@ -249,7 +249,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnValue(global::br.com.prinodor.asn1.ASN1Object asn1Object)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnValue(global::br.com.prinodor.asn1.ASN1Object asn1Object)
 		{
 			if (((object) asn1Object == null))
 			{
@@ -260,7 +260,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnValue(global::br.com.prinodor.asn1.ByteSource byteSource)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.Extension setExtnValue(global::br.com.prinodor.asn1.ByteSource byteSource)
 		{
 			if (((object) byteSource == null))
 			{
@@ -271,13 +271,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.asn1.ASN1OctetString getExtnValue()
+		public virtual global::br.com.prinodor.asn1.ASN1OctetString getExtnValue()
 		{
 			return extnValue;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
+		public virtual void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}
@@ -288,7 +288,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// </summary>
 		public Extension()
 		{
-			critical = (global::br.com.prinodor.asn1.ASN1Boolean) global::java.lang.ObjectImpl.clone(CRITICAL_DEFAULT);
+			critical = (global::br.com.prinodor.asn1.ASN1Boolean) global::com.ms.vjsharp.lang.ObjectImpl.clone(CRITICAL_DEFAULT);
 		}
 	}
 }

@@ -94,7 +94,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			}
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.ExtensionAttribute setExtensionAttributeType(global::br.com.prinodor.asn1.ASN1Integer extensionAttributeType)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.ExtensionAttribute setExtensionAttributeType(global::br.com.prinodor.asn1.ASN1Integer extensionAttributeType)
 		{
 			if (((object) extensionAttributeType == null))
 			{
@@ -106,7 +106,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.ExtensionAttribute setExtensionAttributeType(global::br.com.prinodor.math.BigInteger extensionAttributeType)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.ExtensionAttribute setExtensionAttributeType(global::br.com.prinodor.math.BigInteger extensionAttributeType)
 		{
 			if (((object) extensionAttributeType == null))
 			{
@@ -117,18 +117,18 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.ExtensionAttribute setExtensionAttributeType(long extensionAttributeType)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.ExtensionAttribute setExtensionAttributeType(long extensionAttributeType)
 		{
 			this.extensionAttributeType = new global::br.com.prinodor.asn1.ASN1Integer(extensionAttributeType);
 			return this;
 		}
 		
-		public override global::br.com.prinodor.asn1.ASN1Integer getExtensionAttributeType()
+		public virtual global::br.com.prinodor.asn1.ASN1Integer getExtensionAttributeType()
 		{
 			return extensionAttributeType;
 		}
 		
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.ExtensionAttribute setExtensionAttributeValue(global::br.com.prinodor.asn1.ASN1Any extensionAttributeValue)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.ExtensionAttribute setExtensionAttributeValue(global::br.com.prinodor.asn1.ASN1Any extensionAttributeValue)
 		{
 			if (((object) extensionAttributeValue == null))
 			{
@@ -144,7 +144,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// Wrapping an arbitrary ASN.1 object in ASN1Any can throw EncodingException.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public override global::br.com.prinodor.pkix.x509.exp.asn1.ExtensionAttribute setExtensionAttributeValue(global::br.com.prinodor.asn1.ASN1Object extensionAttributeValue)
+		public virtual global::br.com.prinodor.pkix.x509.exp.asn1.ExtensionAttribute setExtensionAttributeValue(global::br.com.prinodor.asn1.ASN1Object extensionAttributeValue)
 		{
 			if (((object) extensionAttributeValue == null))
 			{
@@ -155,13 +155,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public override global::br.com.prinodor.asn1.ASN1Any getExtensionAttributeValue()
+		public virtual global::br.com.prinodor.asn1.ASN1Any getExtensionAttributeValue()
 		{
 			return extensionAttributeValue;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
+		public virtual void accept(global::br.com.prinodor.pkix.x509.exp.asn1.PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -4,6 +4,7 @@ using br.com.prinodor.asn1;
 using java.io;
 using java.lang;
 using java.util;
+using com.ms.vjsharp.cor;
 
 namespace br.com.prinodor.pkix.x509.exp.asn1
 {
@@ -209,7 +210,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		}
 		
 		/// <exception cref="br.com.prinodor.asn1.VisitorException"/>
-		public override void accept(PKIX1Explicit88Visitor visitor)
+		public virtual void accept(PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -1,8 +1,8 @@
 namespace br.com.prinodor.pkix.x509.exp.asn1
 {
     
-    using com.ms.vjsharp.cor;
-    using com.ms.vjsharp.lang;
+    using global::com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.lang;
     
     /// <summary>
     /// This base class walks the structure of every shown SEQUENCE, SET and CHOICE, and its leaf

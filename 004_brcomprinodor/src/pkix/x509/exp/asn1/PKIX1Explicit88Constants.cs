@@ -1,8 +1,8 @@
 namespace br.com.prinodor.pkix.x509.exp.asn1
 {
     
-    using com.ms.vjsharp.cor;
-    using com.ms.vjsharp.lang;
+    using global::com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.lang;
     
     using Tag = br.com.prinodor.asn1.Tag;
     

@@ -34,19 +34,19 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
                 // Each selector is recalculated under its own tag (the true flag) so its size
                 // counts the same tag that encodeContent writes for it.
                 pSelector.recalculateSize(encoder, true, PSELECTOR_TAG);
-                size += pSelector.Size;
+                size += pSelector.get_Size();
             }
 
             if (sSelector != null)
             {
                 sSelector.recalculateSize(encoder, true, SSELECTOR_TAG);
-                size += sSelector.Size;
+                size += sSelector.get_Size();
             }
 
             if (tSelector != null)
             {
                 tSelector.recalculateSize(encoder, true, TSELECTOR_TAG);
-                size += tSelector.Size;
+                size += tSelector.get_Size();
             }
 
             // nAddresses is the only mandatory field here. A missing value fails at size time,
@@ -55,11 +55,11 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
                 throw new java.lang.RuntimeException("Campo nAddresses nao pode ser nulo");
 
             nAddresses.recalculateSize(encoder, true, NADDRESSES_TAG);
-            size += nAddresses.Size;
+            size += nAddresses.get_Size();
 
             // With no selectors and, for example, an nAddresses of 20 encoded bytes, ContentSize
             // is 20.
-            base.ContentSize = size;
+            base.set_ContentSize(size);
         }
 
         /// <summary>
@@ -481,7 +481,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
         /// Metodo para aceitar um visitor.
         /// </remarks>
         [JavaThrownExceptions(new string[] {"br/com/prinodor/asn1/VisitorException;"})]
-        public override void  accept(PKIX1Explicit88Visitor visitor)
+        public virtual void  accept(PKIX1Explicit88Visitor visitor)
         {
             visitor.visit(this);
         }

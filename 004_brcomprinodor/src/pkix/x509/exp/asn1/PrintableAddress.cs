@@ -23,7 +23,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
         /// </summary><remarks>
         /// Obtem o item na dada posicao da lista
         /// </remarks>
-        public override ASN1PrintableString get(int pos)
+        public virtual ASN1PrintableString get(int pos)
         {
             return (ASN1PrintableString) (this.get_Object(pos));
         }
@@ -93,7 +93,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
         /// Metodo para aceitar um visitor.
         /// </remarks>
         [JavaThrownExceptions(new string[] {"br/com/prinodor/asn1/VisitorException;"})]
-        public override void  accept(PKIX1Explicit88Visitor visitor)
+        public virtual void  accept(PKIX1Explicit88Visitor visitor)
         {
             visitor.visit(this);
         }

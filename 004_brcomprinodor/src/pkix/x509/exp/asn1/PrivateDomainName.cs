@@ -117,7 +117,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
         /// Metodo para aceitar um visitor.
         /// </remarks>
         [JavaThrownExceptions(new string[] {"br/com/prinodor/asn1/VisitorException;"})]
-        public override void  accept(PKIX1Explicit88Visitor visitor)
+        public virtual void  accept(PKIX1Explicit88Visitor visitor)
         {
             visitor.visit(this);
         }

@@ -25,7 +25,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
         /// </summary><remarks>
         /// Obtem o item na dada posicao da lista
         /// </remarks>
-        public override AttributeTypeAndValue get(int pos)
+        public virtual AttributeTypeAndValue get(int pos)
         {
             // The cast assumes every element is an AttributeTypeAndValue.
             return (AttributeTypeAndValue) (this.get_Object(pos));
@@ -81,7 +81,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
         /// Metodo para aceitar um visitor.
         /// </remarks>
         [JavaThrownExceptions(new string[] {"br/com/prinodor/asn1/VisitorException;"})]
-        public override void  accept(PKIX1Explicit88Visitor visitor)
+        public virtual void  accept(PKIX1Explicit88Visitor visitor)
         {
             visitor.visit(this);
         }

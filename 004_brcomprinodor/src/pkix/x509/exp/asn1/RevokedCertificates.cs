@@ -21,7 +21,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
         /// </summary><remarks>
         /// Obtem o item na dada posicao da lista
         /// </remarks>
-        public override RevokedCertificatesElement get(int pos)
+        public virtual RevokedCertificatesElement get(int pos)
         {
             // The cast assumes every element is a RevokedCertificatesElement.
             return (RevokedCertificatesElement) (this.get_Object(pos));
@@ -90,7 +90,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
         /// Metodo para aceitar um visitor.
         /// </remarks>
         [JavaThrownExceptions(new string[] {"br/com/prinodor/asn1/VisitorException;"})]
-        public override void  accept(PKIX1Explicit88Visitor visitor)
+        public virtual void  accept(PKIX1Explicit88Visitor visitor)
         {
             visitor.visit(this);
         }

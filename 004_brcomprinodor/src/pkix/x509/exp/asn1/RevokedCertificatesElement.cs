@@ -32,23 +32,23 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
 
             // These fields carry no context tag and are sized with their own universal tag.
             userCertificate._recalculateSize(encoder);
-            size += userCertificate.Size;
+            size += userCertificate.get_Size();
 
             if (revocationDate == null)
                 throw new java.lang.RuntimeException("Campo revocationDate nao pode ser nulo");
 
             revocationDate._recalculateSize(encoder);
-            size += revocationDate.Size;
+            size += revocationDate.get_Size();
 
             if (crlEntryExtensions != null)
             {
                 crlEntryExtensions._recalculateSize(encoder);
-                size += crlEntryExtensions.Size;
+                size += crlEntryExtensions.get_Size();
             }
 
             // For example, a serial number of 3 bytes, a time of 15 bytes and no extensions give a
             // ContentSize of 18.
-            base.ContentSize = size;
+            base.set_ContentSize(size);
         }
 
         /// <summary>
@@ -280,7 +280,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
         /// Metodo para aceitar um visitor.
         /// </remarks>
         [JavaThrownExceptions(new string[] {"br/com/prinodor/asn1/VisitorException;"})]
-        public override void  accept(PKIX1Explicit88Visitor visitor)
+        public virtual void  accept(PKIX1Explicit88Visitor visitor)
         {
             visitor.visit(this);
         }

@@ -13,6 +13,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
     /// </remarks>
     public partial class SubjectPublicKeyInfo : JavaASN1Sequence
     {
+        private AlgorithmIdentifier algorithm;
+        private CommomBitString subjectPublicKey;
         /// <summary>
         /// Metodo necessario par aque o Encode ocorra satisfatoriamente
         /// </summary><remarks>
@@ -30,15 +32,15 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
             // Each field is sized with its own tag. For example, an algorithm of 13 bytes and a
             // key of 270 bytes give a ContentSize of 283.
             algorithm._recalculateSize(encoder);
-            size += algorithm.Size;
+            size += algorithm.get_Size();
 
             if (subjectPublicKey == null)
                 throw new java.lang.RuntimeException("Campo subjectPublicKey nao pode ser nulo");
 
             subjectPublicKey._recalculateSize(encoder);
-            size += subjectPublicKey.Size;
+            size += subjectPublicKey.get_Size();
 
-            base.ContentSize = size;
+            base.set_ContentSize(size);
         }
 
         /// <summary>
@@ -169,7 +171,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
         /// Metodo para aceitar um visitor.
         /// </remarks>
         [JavaThrownExceptions(new string[] {"br/com/prinodor/asn1/VisitorException;"})]
-        public override void  accept(PKIX1Explicit88Visitor visitor)
+        public virtual void  accept(PKIX1Explicit88Visitor visitor)
         {
             visitor.visit(this);
         }

@@ -228,7 +228,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override TBSCertList setVersion(ASN1Integer version)
+		public virtual TBSCertList setVersion(ASN1Integer version)
 		{
 			// There is no null check, unlike the other setters; a null argument fails at
 			// getValue(). To clear the version, use removeVersion.
@@ -240,7 +240,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override TBSCertList setVersion(BigInteger version)
+		public virtual TBSCertList setVersion(BigInteger version)
 		{
 			// There is no null check here; the null is passed straight to the Version constructor.
 			this.version = new Version(version);
@@ -251,7 +251,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override TBSCertList setVersion(long version)
+		public virtual TBSCertList setVersion(long version)
 		{
 			this.version = new Version(version);
 			return this;
@@ -261,13 +261,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override Version getVersion()
+		public virtual Version getVersion()
 		{ return version;
 		}
 
 		/// <summary>Retorna true se campo "version" nao eh nulo.
 		/// </summary>
-		public override bool hasVersion()
+		public virtual bool hasVersion()
 		{
 			int result;
 			if (version == null) result = 0;
@@ -277,7 +277,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Atribui "version" com o valor "null" e retorna o objeto.
 		/// </summary>
-		public override TBSCertList removeVersion()
+		public virtual TBSCertList removeVersion()
 		{
 			version = null;
 			return this;
@@ -285,7 +285,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Atribui "signature" e retorna o objeto.
 		/// </summary>
-		public override TBSCertList setSignature(AlgorithmIdentifier signature)
+		public virtual TBSCertList setSignature(AlgorithmIdentifier signature)
 		{
 			if (signature == null) throw new IllegalArgumentException("Valor nulo nao aceito em signature");
 			this.signature = signature;
@@ -294,13 +294,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Retorna campo "signature".
 		/// </summary>
-		public override AlgorithmIdentifier getSignature()
+		public virtual AlgorithmIdentifier getSignature()
 		{ return signature;
 		}
 
 		/// <summary>Atribui "issuer" e retorna o objeto.
 		/// </summary>
-		public override TBSCertList setIssuer(Name issuer)
+		public virtual TBSCertList setIssuer(Name issuer)
 		{
 			if (issuer == null) throw new IllegalArgumentException("Valor nulo nao aceito em issuer");
 			this.issuer = issuer;
@@ -309,13 +309,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Retorna campo "issuer".
 		/// </summary>
-		public override Name getIssuer()
+		public virtual Name getIssuer()
 		{ return issuer;
 		}
 
 		/// <summary>Atribui "thisUpdate" e retorna o objeto.
 		/// </summary>
-		public override TBSCertList setThisUpdate(Time thisUpdate)
+		public virtual TBSCertList setThisUpdate(Time thisUpdate)
 		{
 			if (thisUpdate == null) throw new IllegalArgumentException("Valor nulo nao aceito em thisUpdate");
 			this.thisUpdate = thisUpdate;
@@ -324,7 +324,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Retorna campo "thisUpdate".
 		/// </summary>
-		public override Time getThisUpdate()
+		public virtual Time getThisUpdate()
 		{ return thisUpdate;
 		}
 
@@ -332,7 +332,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override TBSCertList setNextUpdate(Time nextUpdate)
+		public virtual TBSCertList setNextUpdate(Time nextUpdate)
 		{
 			// Null is accepted and means nextUpdate is absent; it is then skipped in both size and
 			// encoding.
@@ -344,13 +344,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override Time getNextUpdate()
+		public virtual Time getNextUpdate()
 		{ return nextUpdate;
 		}
 
 		/// <summary>Retorna true se campo "nextUpdate" nao eh nulo.
 		/// </summary>
-		public override bool hasNextUpdate()
+		public virtual bool hasNextUpdate()
 		{
 			int result;
 			if (nextUpdate == null) result = 0;
@@ -360,7 +360,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Atribui "nextUpdate" com o valor "null" e retorna o objeto.
 		/// </summary>
-		public override TBSCertList removeNextUpdate()
+		public virtual TBSCertList removeNextUpdate()
 		{
 			nextUpdate = null;
 			return this;
@@ -370,7 +370,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override TBSCertList setRevokedCertificates(RevokedCertificates revokedCertificates)
+		public virtual TBSCertList setRevokedCertificates(RevokedCertificates revokedCertificates)
 		{
 			this.revokedCertificates = revokedCertificates;
 			return this;
@@ -380,13 +380,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override RevokedCertificates getRevokedCertificates()
+		public virtual RevokedCertificates getRevokedCertificates()
 		{ return revokedCertificates;
 		}
 
 		/// <summary>Retorna true se campo "revokedCertificates" nao eh nulo.
 		/// </summary>
-		public override bool hasRevokedCertificates()
+		public virtual bool hasRevokedCertificates()
 		{
 			int result;
 			if (revokedCertificates == null) result = 0;
@@ -396,7 +396,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Atribui "revokedCertificates" com o valor "null" e retorna o objeto.
 		/// </summary>
-		public override TBSCertList removeRevokedCertificates()
+		public virtual TBSCertList removeRevokedCertificates()
 		{
 			revokedCertificates = null;
 			return this;
@@ -406,7 +406,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override TBSCertList setCrlExtensions(Extensions crlExtensions)
+		public virtual TBSCertList setCrlExtensions(Extensions crlExtensions)
 		{
 			this.crlExtensions = crlExtensions;
 			return this;
@@ -416,13 +416,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override Extensions getCrlExtensions()
+		public virtual Extensions getCrlExtensions()
 		{ return crlExtensions;
 		}
 
 		/// <summary>Retorna true se campo "crlExtensions" nao eh nulo.
 		/// </summary>
-		public override bool hasCrlExtensions()
+		public virtual bool hasCrlExtensions()
 		{
 			int result;
 			if (crlExtensions == null) result = 0;
@@ -432,7 +432,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Atribui "crlExtensions" com o valor "null" e retorna o objeto.
 		/// </summary>
-		public override TBSCertList removeCrlExtensions()
+		public virtual TBSCertList removeCrlExtensions()
 		{
 			crlExtensions = null;
 			return this;
@@ -442,6 +442,6 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// This is double dispatch: the visitor overload for TBSCertList is the one called.
 		/// </summary>
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIX1Explicit88Visitor visitor) { visitor.visit(this); }
+		public virtual void accept(PKIX1Explicit88Visitor visitor) { visitor.visit(this); }
 	}
 }

@@ -314,7 +314,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "version v1"
 		/// eh atribuido automaticamente conforme definido em ASN.1.
 		/// </summary>
-		public override TBSCertificate setVersion(ASN1Integer version)
+		public virtual TBSCertificate setVersion(ASN1Integer version)
 		{
 			// The value is copied into a new Version, so later changes to the argument do not
 			// reach this record.
@@ -329,7 +329,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "version v1"
 		/// eh atribuido automaticamente conforme definido em ASN.1.
 		/// </summary>
-		public override TBSCertificate setVersion(BigInteger version)
+		public virtual TBSCertificate setVersion(BigInteger version)
 		{
 			if ((object)version == null) throw new IllegalArgumentException("Valor nulo nao aceito em version");
 			this.version = new Version(version);
@@ -340,7 +340,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "version v1"
 		/// eh atribuido automaticamente conforme definido em ASN.1.
 		/// </summary>
-		public override TBSCertificate setVersion(long version)
+		public virtual TBSCertificate setVersion(long version)
 		{
 			// This overload cannot receive null, so it has no check.
 			this.version = new Version(version);
@@ -351,13 +351,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "version v1"
 		/// eh atribuido automaticamente conforme definido em ASN.1.
 		/// </summary>
-		public override Version getVersion()
+		public virtual Version getVersion()
 		{ return version;
 		}
 
 		/// <summary>Atribui "serialNumber" e retorna o objeto.
 		/// </summary>
-		public override TBSCertificate setSerialNumber(ASN1Integer serialNumber)
+		public virtual TBSCertificate setSerialNumber(ASN1Integer serialNumber)
 		{
 			if (serialNumber == null) throw new IllegalArgumentException("Valor nulo nao aceito em serialNumber");
 			// The value is wrapped in a new CertificateSerialNumber, even when the argument is
@@ -368,7 +368,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Atribui "serialNumber" e retorna o objeto.
 		/// </summary>
-		public override TBSCertificate setSerialNumber(BigInteger serialNumber)
+		public virtual TBSCertificate setSerialNumber(BigInteger serialNumber)
 		{
 			if ((object)serialNumber == null) throw new IllegalArgumentException("Valor nulo nao aceito em serialNumber");
 			this.serialNumber = new CertificateSerialNumber(serialNumber);
@@ -377,7 +377,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Atribui "serialNumber" e retorna o objeto.
 		/// </summary>
-		public override TBSCertificate setSerialNumber(long serialNumber)
+		public virtual TBSCertificate setSerialNumber(long serialNumber)
 		{
 			this.serialNumber = new CertificateSerialNumber(serialNumber);
 			return this;
@@ -385,13 +385,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Retorna campo "serialNumber".
 		/// </summary>
-		public override CertificateSerialNumber getSerialNumber()
+		public virtual CertificateSerialNumber getSerialNumber()
 		{ return serialNumber;
 		}
 
 		/// <summary>Atribui "signature" e retorna o objeto.
 		/// </summary>
-		public override TBSCertificate setSignature(AlgorithmIdentifier signature)
+		public virtual TBSCertificate setSignature(AlgorithmIdentifier signature)
 		{
 			if (signature == null) throw new IllegalArgumentException("Valor nulo nao aceito em signature");
 			// This stores the caller's reference without copying it, so changes made to it
@@ -402,13 +402,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Retorna campo "signature".
 		/// </summary>
-		public override AlgorithmIdentifier getSignature()
+		public virtual AlgorithmIdentifier getSignature()
 		{ return signature;
 		}
 
 		/// <summary>Atribui "issuer" e retorna o objeto.
 		/// </summary>
-		public override TBSCertificate setIssuer(Name issuer)
+		public virtual TBSCertificate setIssuer(Name issuer)
 		{
 			if (issuer == null) throw new IllegalArgumentException("Valor nulo nao aceito em issuer");
 			this.issuer = issuer;
@@ -417,13 +417,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Retorna campo "issuer".
 		/// </summary>
-		public override Name getIssuer()
+		public virtual Name getIssuer()
 		{ return issuer;
 		}
 
 		/// <summary>Atribui "validity" e retorna o objeto.
 		/// </summary>
-		public override TBSCertificate setValidity(Validity validity)
+		public virtual TBSCertificate setValidity(Validity validity)
 		{
 			if (validity == null) throw new IllegalArgumentException("Valor nulo nao aceito em validity");
 			this.validity = validity;
@@ -432,13 +432,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Retorna campo "validity".
 		/// </summary>
-		public override Validity getValidity()
+		public virtual Validity getValidity()
 		{ return validity;
 		}
 
 		/// <summary>Atribui "subject" e retorna o objeto.
 		/// </summary>
-		public override TBSCertificate setSubject(Name subject)
+		public virtual TBSCertificate setSubject(Name subject)
 		{
 			if (subject == null) throw new IllegalArgumentException("Valor nulo nao aceito em subject");
 			this.subject = subject;
@@ -447,13 +447,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Retorna campo "subject".
 		/// </summary>
-		public override Name getSubject()
+		public virtual Name getSubject()
 		{ return subject;
 		}
 
 		/// <summary>Atribui "subjectPublicKeyInfo" e retorna o objeto.
 		/// </summary>
-		public override TBSCertificate setSubjectPublicKeyInfo(SubjectPublicKeyInfo subjectPublicKeyInfo)
+		public virtual TBSCertificate setSubjectPublicKeyInfo(SubjectPublicKeyInfo subjectPublicKeyInfo)
 		{
 			if (subjectPublicKeyInfo == null) throw new IllegalArgumentException("Valor nulo nao aceito em subjectPublicKeyInfo");
 			this.subjectPublicKeyInfo = subjectPublicKeyInfo;
@@ -462,7 +462,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Retorna campo "subjectPublicKeyInfo".
 		/// </summary>
-		public override SubjectPublicKeyInfo getSubjectPublicKeyInfo()
+		public virtual SubjectPublicKeyInfo getSubjectPublicKeyInfo()
 		{ return subjectPublicKeyInfo;
 		}
 
@@ -470,7 +470,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override TBSCertificate setIssuerUniqueID(UniqueIdentifier issuerUniqueID)
+		public virtual TBSCertificate setIssuerUniqueID(UniqueIdentifier issuerUniqueID)
 		{
 			// Null is accepted and means the field is absent. It is then skipped in both the size
 			// and the encoding.
@@ -482,13 +482,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override UniqueIdentifier getIssuerUniqueID()
+		public virtual UniqueIdentifier getIssuerUniqueID()
 		{ return issuerUniqueID;
 		}
 
 		/// <summary>Retorna true se campo "issuerUniqueID" nao eh nulo.
 		/// </summary>
-		public override bool hasIssuerUniqueID()
+		public virtual bool hasIssuerUniqueID()
 		{
 			int result;
 			if (issuerUniqueID == null) result = 0;
@@ -498,7 +498,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Atribui "issuerUniqueID" com o valor "null" e retorna o objeto.
 		/// </summary>
-		public override TBSCertificate removeIssuerUniqueID()
+		public virtual TBSCertificate removeIssuerUniqueID()
 		{
 			issuerUniqueID = null;
 			return this;
@@ -508,7 +508,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override TBSCertificate setSubjectUniqueID(UniqueIdentifier subjectUniqueID)
+		public virtual TBSCertificate setSubjectUniqueID(UniqueIdentifier subjectUniqueID)
 		{
 			this.subjectUniqueID = subjectUniqueID;
 			return this;
@@ -518,13 +518,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override UniqueIdentifier getSubjectUniqueID()
+		public virtual UniqueIdentifier getSubjectUniqueID()
 		{ return subjectUniqueID;
 		}
 
 		/// <summary>Retorna true se campo "subjectUniqueID" nao eh nulo.
 		/// </summary>
-		public override bool hasSubjectUniqueID()
+		public virtual bool hasSubjectUniqueID()
 		{
 			int result;
 			if (subjectUniqueID == null) result = 0;
@@ -534,7 +534,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Atribui "subjectUniqueID" com o valor "null" e retorna o objeto.
 		/// </summary>
-		public override TBSCertificate removeSubjectUniqueID()
+		public virtual TBSCertificate removeSubjectUniqueID()
 		{
 			subjectUniqueID = null;
 			return this;
@@ -544,7 +544,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override TBSCertificate setExtensions(Extensions extensions)
+		public virtual TBSCertificate setExtensions(Extensions extensions)
 		{
 			this.extensions = extensions;
 			return this;
@@ -554,13 +554,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// OPCIONAL: Quando nao especificado o valor "null" eh atribuido
 		/// automaticamente.
 		/// </summary>
-		public override Extensions getExtensions()
+		public virtual Extensions getExtensions()
 		{ return extensions;
 		}
 
 		/// <summary>Retorna true se campo "extensions" nao eh nulo.
 		/// </summary>
-		public override bool hasExtensions()
+		public virtual bool hasExtensions()
 		{
 			int result;
 			if (extensions == null) result = 0;
@@ -570,7 +570,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		/// <summary>Atribui "extensions" com o valor "null" e retorna o objeto.
 		/// </summary>
-		public override TBSCertificate removeExtensions()
+		public virtual TBSCertificate removeExtensions()
 		{
 			extensions = null;
 			return this;
@@ -580,6 +580,6 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// This is double dispatch: the visitor overload for this concrete type is the one called.
 		/// </summary>
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIX1Explicit88Visitor visitor) { visitor.visit(this); }
+		public virtual void accept(PKIX1Explicit88Visitor visitor) { visitor.visit(this); }
 	}
 }

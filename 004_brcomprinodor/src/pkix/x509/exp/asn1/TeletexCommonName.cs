@@ -26,6 +26,6 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// limit given in the summary is not checked in this class.
 		/// </summary>
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIX1Explicit88Visitor visitor) { visitor.visit(this); }
+		public virtual void accept(PKIX1Explicit88Visitor visitor) { visitor.visit(this); }
 	}
 }

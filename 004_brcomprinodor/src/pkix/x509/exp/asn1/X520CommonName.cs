@@ -138,7 +138,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		}
 		
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIX1Explicit88Visitor visitor)
+		public virtual void accept(PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -1,5 +1,4 @@
 using System;
-using br.com.prinodor.util;
 using br.com.prinodor.asn1;
 using t = br.com.prinodor.asn1;
 
@@ -21,7 +20,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		}
 
 		/// <exception cref="IllegalArgumentException">Se null</exception>
-		public override X520LocalityName setTeletexString(String teletexString)
+		public virtual X520LocalityName setTeletexString(String teletexString)
 		{
 			// Null is rejected before anything is stored, so a failed call leaves the previous
 			// alternative in place.
@@ -32,34 +31,34 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			set_Object(0, teletexString == null ? null : new ASN1TeletexString(teletexString));
 			return this;
 		}
-		public override ASN1TeletexString getTeletexString()
+		public virtual ASN1TeletexString getTeletexString()
 		{
 			// The cast assumes alternative 0 is held. Call isTeletexString first, because any
 			// other choice makes this cast throw.
 			return (ASN1TeletexString)get_Object();
 		}
-		public override bool isTeletexString()
+		public virtual bool isTeletexString()
 		{
 			return which() == 0;
 		}
 		/// <exception cref="IllegalArgumentException">Se null</exception>
-		public override X520LocalityName setPrintableString(String printableString)
+		public virtual X520LocalityName setPrintableString(String printableString)
 		{
 			if (printableString == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em printableString");
 			set_Object(1, printableString == null ? null : new ASN1PrintableString(printableString));
 			return this;
 		}
-		public override ASN1PrintableString getPrintableString()
+		public virtual ASN1PrintableString getPrintableString()
 		{
 			return (ASN1PrintableString)get_Object();
 		}
-		public override bool isPrintableString()
+		public virtual bool isPrintableString()
 		{
 			return which() == 1;
 		}
 		/// <exception cref="IllegalArgumentException">Se null</exception>
-		public override X520LocalityName setUniversalString(UniversalString universalString)
+		public virtual X520LocalityName setUniversalString(UniversalString universalString)
 		{
 			if (universalString == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em universalString");
@@ -68,7 +67,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		/// <exception cref="IllegalArgumentException">Se null</exception>
-		public override X520LocalityName setUniversalString(sbyte[] bytes)
+		public virtual X520LocalityName setUniversalString(sbyte[] bytes)
 		{
 			if (bytes == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em universalString");
@@ -77,7 +76,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		}
 		/// <exception cref="IllegalArgumentException">Se null</exception>
 		/// <exception cref="EncodingException"></exception>
-		public override X520LocalityName setUniversalString(ASN1Object @object)
+		public virtual X520LocalityName setUniversalString(ASN1Object @object)
 		{
 			if (@object == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em universalString");
@@ -87,57 +86,57 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		/// <exception cref="IllegalArgumentException">Se null</exception>
-		public override X520LocalityName setUniversalString(ByteSource byteSource)
+		public virtual X520LocalityName setUniversalString(ByteSource byteSource)
 		{
 			if (byteSource == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em universalString");
 			set_Object(2, new UniversalString(byteSource));
 			return this;
 		}
-		public override UniversalString getUniversalString()
+		public virtual UniversalString getUniversalString()
 		{
 			// This cast is valid only when which() is 2.
 			return (UniversalString)get_Object();
 		}
-		public override bool isUniversalString()
+		public virtual bool isUniversalString()
 		{
 			return which() == 2;
 		}
 		/// <exception cref="IllegalArgumentException">Se null</exception>
-		public override X520LocalityName setUtf8String(String utf8String)
+		public virtual X520LocalityName setUtf8String(String utf8String)
 		{
 			if (utf8String == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em utf8String");
 			set_Object(3, utf8String == null ? null : new ASN1UTF8String(utf8String));
 			return this;
 		}
-		public override ASN1UTF8String getUtf8String()
+		public virtual ASN1UTF8String getUtf8String()
 		{
 			return (ASN1UTF8String)get_Object();
 		}
-		public override bool isUtf8String()
+		public virtual bool isUtf8String()
 		{
 			return which() == 3;
 		}
 
 		/// <exception cref="IllegalArgumentException">Se null</exception>
-		public override X520LocalityName setBmpString(String bmpString)
+		public virtual X520LocalityName setBmpString(String bmpString)
 		{
 			if (bmpString == null)
 				throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em bmpString");
 			set_Object(4, bmpString == null ? null : new ASN1BMPString(bmpString));
 			return this;
 		}
-		public override ASN1BMPString getBmpString()
+		public virtual ASN1BMPString getBmpString()
 		{
 			return (ASN1BMPString)get_Object();
 		}
-		public override bool isBmpString()
+		public virtual bool isBmpString()
 		{
 			return which() == 4;
 		}
 		/// <exception cref="VisitorException"></exception>
-		public override void accept(PKIX1Explicit88Visitor visitor)
+		public virtual void accept(PKIX1Explicit88Visitor visitor)
 		{
 			// Double dispatch: the visitor's overload for this exact type is the one that runs.
 			visitor.visit(this);

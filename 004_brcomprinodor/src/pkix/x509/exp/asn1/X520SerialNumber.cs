@@ -1,5 +1,4 @@
 using System;
-using br.com.prinodor.util;
 using br.com.prinodor.asn1;
 using t = br.com.prinodor.asn1;
 
@@ -19,7 +18,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		public X520SerialNumber(String text) : base(text)
 		{}
 		/// <exception cref="VisitorException"></exception>
-		public override void accept(PKIX1Explicit88Visitor visitor)
+		public virtual void accept(PKIX1Explicit88Visitor visitor)
 		{
 			// Routes to the visitor's overload for this type rather than to the plain
 			// printable-string one.

@@ -13,7 +13,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	    public X520Title() : base(_map, _info)  {}
 	    
 		
-		public override X520Title setTeletexString(System.String teletexString)
+		public virtual X520Title setTeletexString(System.String teletexString)
 		{
 			// Null is rejected up front, so the null branch of the conditional below is never
 			// reached.
@@ -22,38 +22,38 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		
-		public  override ASN1TeletexString getTeletexString()
+		public  virtual ASN1TeletexString getTeletexString()
 		{
 			// The cast fails unless the teletex alternative is the one currently set; check
 			// isTeletexString first.
 			return (ASN1TeletexString) getObject();
 		}
 		
-		public  override bool isTeletexString()
+		public  virtual bool isTeletexString()
 		{
             return ((which() == 0) ? true : false);
 		}
 		
-		public override X520Title setPrintableString(System.String printableString)
+		public virtual X520Title setPrintableString(System.String printableString)
 		{
 			if (printableString == null)throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em printableString");
 			setObject(1, (printableString == null) ? null:  new ASN1PrintableString(printableString));
 			return this;
 		}
 		
-		public  override ASN1PrintableString getPrintableString()
+		public  virtual ASN1PrintableString getPrintableString()
 		{
 			// Throws on the cast when another alternative is selected; check isPrintableString
 			// first.
 			return (ASN1PrintableString) getObject();
 		}
 		
-		public  override bool isPrintableString()
+		public  virtual bool isPrintableString()
 		{
             return ((which() == 1) ? true : false);
 		}
 		
-		public override X520Title setUniversalString(UniversalString universalString)
+		public virtual X520Title setUniversalString(UniversalString universalString)
 		{
 			if (universalString == null)throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em universalString");
 			setObject(2, universalString);
@@ -64,77 +64,77 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		/// All four setUniversalString overloads store under index 2, so whichever one is called
 		/// last replaces the others.
 		/// </summary>
-		public override X520Title setUniversalString(sbyte[] bytes)
+		public virtual X520Title setUniversalString(sbyte[] bytes)
 		{
 			if (bytes == null)throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em universalString");
 			setObject(2, new UniversalString(bytes));
 			return this;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		public override X520Title setUniversalString(ASN1Object @object)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
+		public virtual X520Title setUniversalString(ASN1Object @object)
 		{
 			if (@object == null)throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em universalString");
 			setObject(2, new UniversalString(@object));
 			return this;
 		}
 		
-		public override X520Title setUniversalString(ByteSource byteSource)
+		public virtual X520Title setUniversalString(ByteSource byteSource)
 		{
 			if (byteSource == null)throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em universalString");
 			setObject(2, new UniversalString(byteSource));
 			return this;
 		}
 		
-		public  override UniversalString getUniversalString()
+		public  virtual UniversalString getUniversalString()
 		{
 			// Valid only while alternative 2 is selected; otherwise the cast fails.
 			return (UniversalString) getObject();
 		}
 		
-		public  override bool isUniversalString()
+		public  virtual bool isUniversalString()
 		{
             return ((which() == 2) ? true : false);
 		}
 		
-		public override X520Title setUtf8String(System.String utf8String)
+		public virtual X520Title setUtf8String(System.String utf8String)
 		{
 			if (utf8String == null)throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em utf8String");
 			setObject(3, (utf8String == null) ? null:  new ASN1UTF8String(utf8String));
 			return this;
 		}
 		
-		public  override ASN1UTF8String getUtf8String()
+		public  virtual ASN1UTF8String getUtf8String()
 		{
 			// Valid only while alternative 3 is selected; otherwise the cast fails.
 			return (ASN1UTF8String) getObject();
 		}
 		
-		public  override bool isUtf8String()
+		public  virtual bool isUtf8String()
 		{
             return ((which() == 3) ? true : false);
 		}
 		
-		public override X520Title setBmpString(System.String bmpString)
+		public virtual X520Title setBmpString(System.String bmpString)
 		{
 			if (bmpString == null)throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em bmpString");
 			setObject(4, (bmpString == null) ? null:  new ASN1BMPString(bmpString));
 			return this;
 		}
 		
-		public  override ASN1BMPString getBmpString()
+		public  virtual ASN1BMPString getBmpString()
 		{
 			// Valid only while alternative 4 is selected; otherwise the cast fails.
 			return (ASN1BMPString) getObject();
 		}
 		
-		public  override bool isBmpString()
+		public  virtual bool isBmpString()
 		{
             return ((which() == 4) ? true : false);
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void  accept(PKIX1Explicit88Visitor visitor)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public  virtual void  accept(PKIX1Explicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -280,7 +280,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
         /// <summary>
         /// Dispatches to the visitor overload for AnotherName.
         /// </summary>
-        public override void accept(PKIX1Implicit88Visitor visitor)
+        public virtual void accept(PKIX1Implicit88Visitor visitor)
         {
             visitor.visit(this);
         }

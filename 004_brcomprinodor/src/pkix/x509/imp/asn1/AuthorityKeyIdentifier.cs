@@ -385,7 +385,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 		/// <summary>
 		/// Dispatches to the visitor overload for AuthorityKeyIdentifier.
 		/// </summary>
-		public override void accept(PKIX1Implicit88Visitor visitor)
+		public virtual void accept(PKIX1Implicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

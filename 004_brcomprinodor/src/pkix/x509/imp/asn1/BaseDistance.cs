@@ -31,7 +31,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 		/// <summary>
 		/// Dispatches to the BaseDistance overload instead of the generic integer one.
 		/// </summary>
-		public override void accept(PKIX1Implicit88Visitor visitor)
+		public virtual void accept(PKIX1Implicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

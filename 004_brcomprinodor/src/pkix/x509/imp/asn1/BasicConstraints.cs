@@ -10,7 +10,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 		/// Sums only the fields encodeContent will write, so the size and the encoding must use the
 		/// same rules for skipping cA.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void  recalculateContentSize(Encoder encoder)
 		{
 			int contentSize = 0;
@@ -32,8 +32,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 			set_ContentSize(contentSize);
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void  encodeContent(Encoder encoder)
 		{
 			if (cA == null)
@@ -46,8 +46,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 				pathLenConstraint._encode(encoder);
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void  decodeContent(Decoder decoder, int length)
 		{
 			// A negative length marks indefinite-length content, so the end is found only by the
@@ -159,8 +159,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 			return this;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(PKIX1Implicit88Visitor visitor)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public virtual void  accept(PKIX1Implicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

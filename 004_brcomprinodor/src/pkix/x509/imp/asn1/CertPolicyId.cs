@@ -25,7 +25,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
 		}
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIX1Implicit88Visitor visitor) {
+		public virtual void accept(PKIX1Implicit88Visitor visitor) {
 			// The override makes overload resolution pick the CertPolicyId-specific visit, so
 			// visitors can tell policy identifiers apart from plain object identifiers.
 			visitor.visit(this);

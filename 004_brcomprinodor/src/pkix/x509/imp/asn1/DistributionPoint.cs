@@ -10,7 +10,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 		/// Each optional field adds its tagged size only when present, in the same order as
 		/// encodeContent.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void  recalculateContentSize(Encoder encoder)
 		{
 			int contentSize = 0;
@@ -34,8 +34,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 			set_ContentSize(contentSize);
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void  encodeContent(Encoder encoder)
 		{
 			if (distributionPoint != null)
@@ -46,8 +46,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 				cRLIssuer.encode(encoder, false, CRLISSUER_TAG);
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void  decodeContent(Decoder decoder, int length)
 		{
 			// A negative length means indefinite-length content, where only the end-of-content tag
@@ -206,8 +206,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 			return this;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(PKIX1Implicit88Visitor visitor)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public virtual void  accept(PKIX1Implicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -57,8 +57,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
             return which() == 1;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(PKIX1Implicit88Visitor visitor)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public virtual void  accept(PKIX1Implicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

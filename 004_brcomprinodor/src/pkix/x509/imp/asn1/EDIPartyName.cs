@@ -9,7 +9,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 		/// <summary>
 		/// partyName is required and nameAssigner is optional; both are tagged in explicit form.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void  recalculateContentSize(Encoder encoder)
 		{
 			int contentSize = 0;
@@ -26,8 +26,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 			set_ContentSize(contentSize);
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void  encodeContent(Encoder encoder)
 		{
 			if (nameAssigner != null)
@@ -39,8 +39,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 			partyName.encode(encoder, true, PARTY_NAME_TAG);
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void  decodeContent(Decoder decoder, int length)
 		{
 			// The length and the end-of-content marker are never checked, so the content must
@@ -119,8 +119,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 			return partyName;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(PKIX1Implicit88Visitor visitor)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public virtual void  accept(PKIX1Implicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -22,82 +22,82 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
                 base(_map) {
         }
         
-        public override KeyPurposeId get(int pos) {
+        public virtual KeyPurposeId get(int pos) {
             return ((KeyPurposeId)(this.get_Object(pos)));
         }
         
-        public override ExtKeyUsageSyntax add(br.com.prinodor.asn1.ASN1ObjectIdentifier value) {
+        public virtual ExtKeyUsageSyntax add(br.com.prinodor.asn1.ASN1ObjectIdentifier value) {
             // Only the identifier numbers are taken from the value, so the stored element is a new
             // KeyPurposeId and not the object passed in.
             this.add_Object(new KeyPurposeId(value.getID()));
             return this;
         }
         
-        public override ExtKeyUsageSyntax insert(int pos, br.com.prinodor.asn1.ASN1ObjectIdentifier value) {
+        public virtual ExtKeyUsageSyntax insert(int pos, br.com.prinodor.asn1.ASN1ObjectIdentifier value) {
             // As with add, a new KeyPurposeId is built from the identifier numbers; pos follows
             // the base sequence's insert rules.
             this.insert_Object(pos, new KeyPurposeId(value.getID()));
             return this;
         }
         
-        public override ExtKeyUsageSyntax add(int[] oid) {
+        public virtual ExtKeyUsageSyntax add(int[] oid) {
             this.add_Object(new KeyPurposeId(oid));
             return this;
         }
         
-        public override ExtKeyUsageSyntax insert(int pos, int[] oid) {
+        public virtual ExtKeyUsageSyntax insert(int pos, int[] oid) {
             this.insert_Object(pos, new KeyPurposeId(oid));
             return this;
         }
         
-        public override ExtKeyUsageSyntax add(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, int[] oid) {
+        public virtual ExtKeyUsageSyntax add(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, int[] oid) {
             // The prefix identifier and the relative numbers are combined by the KeyPurposeId
             // constructor into one identifier.
             this.add_Object(new KeyPurposeId(prefix, oid));
             return this;
         }
         
-        public override ExtKeyUsageSyntax insert(int pos, br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, int[] oid) {
+        public virtual ExtKeyUsageSyntax insert(int pos, br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, int[] oid) {
             this.insert_Object(pos, new KeyPurposeId(prefix, oid));
             return this;
         }
         
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-        public override ExtKeyUsageSyntax add(System.String oid) {
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
+        public virtual ExtKeyUsageSyntax add(System.String oid) {
             // A malformed dotted string makes the KeyPurposeId constructor throw
             // NumberFormatException before anything is added, so the list stays unchanged.
             this.add_Object(new KeyPurposeId(oid));
             return this;
         }
         
-        public override ExtKeyUsageSyntax insert(int pos, System.String oid) {
+        public virtual ExtKeyUsageSyntax insert(int pos, System.String oid) {
             this.insert_Object(pos, new KeyPurposeId(oid));
             return this;
         }
         
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-        public override ExtKeyUsageSyntax add(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, System.String oid) {
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
+        public virtual ExtKeyUsageSyntax add(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, System.String oid) {
             this.add_Object(new KeyPurposeId(prefix, oid));
             return this;
         }
         
-        public override ExtKeyUsageSyntax insert(int pos, br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, System.String oid) {
+        public virtual ExtKeyUsageSyntax insert(int pos, br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, System.String oid) {
             this.insert_Object(pos, new KeyPurposeId(prefix, oid));
             return this;
         }
         
-        public override int indexOf(KeyPurposeId value) {
+        public virtual int indexOf(KeyPurposeId value) {
             // Lookup relies on the element equality of the base sequence, so a different instance
             // with the same identifier may match.
             return this.indexOf_Object(value);
         }
         
-        public override ExtKeyUsageSyntax remove(KeyPurposeId value) {
+        public virtual ExtKeyUsageSyntax remove(KeyPurposeId value) {
             this.remove_Object(value);
             return this;
         }
         
-        public override ExtKeyUsageSyntax remove(int pos) {
+        public virtual ExtKeyUsageSyntax remove(int pos) {
             this.remove_Object(pos);
             return this;
         }
@@ -106,8 +106,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
         ///  Accepts a VISITOR (Visitor design pattern), calling the visit method that
         ///  characterize it.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Implicit88Visitor visitor) {
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+        public virtual void accept(PKIX1Implicit88Visitor visitor) {
             // Double dispatch: the visitor overload chosen is the one for ExtKeyUsageSyntax, so
             // subclasses must override accept to get their own visit.
             visitor.visit(this);

@@ -24,7 +24,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
                 base(_map, _info) {
         }
         
-        public override GeneralName setOtherName(AnotherName otherName) {
+        public virtual GeneralName setOtherName(AnotherName otherName) {
             // Every setter rejects null, so a chosen alternative never holds a null value.
             if ((otherName == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em otherName");
@@ -35,17 +35,17 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override AnotherName getOtherName() {
+        public virtual AnotherName getOtherName() {
             // The cast assumes the current choice is otherName; call isOtherName first, because
             // another active alternative makes the cast fail.
             return ((AnotherName)(this.get_Object()));
         }
         
-        public override bool isOtherName() {
+        public virtual bool isOtherName() {
             return (this.which() == 0);
         }
         
-        public override GeneralName setRfc822Name(System.String rfc822Name) {
+        public virtual GeneralName setRfc822Name(System.String rfc822Name) {
             if ((rfc822Name == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em rfc822Name");
             }
@@ -55,17 +55,17 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override br.com.prinodor.asn1.ASN1IA5String getRfc822Name() {
+        public virtual br.com.prinodor.asn1.ASN1IA5String getRfc822Name() {
             // Returns whatever alternative is active, so dNSName and uniformResourceIdentifier
             // values would also pass this cast; check isRfc822Name first.
             return ((br.com.prinodor.asn1.ASN1IA5String)(this.get_Object()));
         }
         
-        public override bool isRfc822Name() {
+        public virtual bool isRfc822Name() {
             return (this.which() == 1);
         }
         
-        public override GeneralName setDNSName(System.String dNSName) {
+        public virtual GeneralName setDNSName(System.String dNSName) {
             if ((dNSName == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em dNSName");
             }
@@ -73,17 +73,17 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override br.com.prinodor.asn1.ASN1IA5String getDNSName() {
+        public virtual br.com.prinodor.asn1.ASN1IA5String getDNSName() {
             // The cast also succeeds for the rfc822Name and uniformResourceIdentifier choices,
             // which share the IA5String type; check isDNSName.
             return ((br.com.prinodor.asn1.ASN1IA5String)(this.get_Object()));
         }
         
-        public override bool isDNSName() {
+        public virtual bool isDNSName() {
             return (this.which() == 2);
         }
         
-        public override GeneralName setX400Address(br.com.prinodor.pkix.x509.exp.asn1.ORAddress x400Address) {
+        public virtual GeneralName setX400Address(br.com.prinodor.pkix.x509.exp.asn1.ORAddress x400Address) {
             if ((x400Address == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em x400Address");
             }
@@ -91,15 +91,15 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override br.com.prinodor.pkix.x509.exp.asn1.ORAddress getX400Address() {
+        public virtual br.com.prinodor.pkix.x509.exp.asn1.ORAddress getX400Address() {
             return ((br.com.prinodor.pkix.x509.exp.asn1.ORAddress)(this.get_Object()));
         }
         
-        public override bool isX400Address() {
+        public virtual bool isX400Address() {
             return (this.which() == 3);
         }
         
-        public override GeneralName setDirectoryName(br.com.prinodor.pkix.x509.exp.asn1.Name directoryName) {
+        public virtual GeneralName setDirectoryName(br.com.prinodor.pkix.x509.exp.asn1.Name directoryName) {
             if ((directoryName == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em directoryName");
             }
@@ -107,15 +107,15 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override br.com.prinodor.pkix.x509.exp.asn1.Name getDirectoryName() {
+        public virtual br.com.prinodor.pkix.x509.exp.asn1.Name getDirectoryName() {
             return ((br.com.prinodor.pkix.x509.exp.asn1.Name)(this.get_Object()));
         }
         
-        public override bool isDirectoryName() {
+        public virtual bool isDirectoryName() {
             return (this.which() == 4);
         }
         
-        public override GeneralName setEdiPartyName(EDIPartyName ediPartyName) {
+        public virtual GeneralName setEdiPartyName(EDIPartyName ediPartyName) {
             if ((ediPartyName == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em ediPartyName");
             }
@@ -123,15 +123,15 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override EDIPartyName getEdiPartyName() {
+        public virtual EDIPartyName getEdiPartyName() {
             return ((EDIPartyName)(this.get_Object()));
         }
         
-        public override bool isEdiPartyName() {
+        public virtual bool isEdiPartyName() {
             return (this.which() == 5);
         }
         
-        public override GeneralName setUniformResourceIdentifier(System.String uniformResourceIdentifier) {
+        public virtual GeneralName setUniformResourceIdentifier(System.String uniformResourceIdentifier) {
             if ((uniformResourceIdentifier == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em uniformResourceIdentifier");
             }
@@ -139,13 +139,13 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override br.com.prinodor.asn1.ASN1IA5String getUniformResourceIdentifier() {
+        public virtual br.com.prinodor.asn1.ASN1IA5String getUniformResourceIdentifier() {
             // Shares the IA5String type with alternatives 1 and 2, so only which() tells them
             // apart.
             return ((br.com.prinodor.asn1.ASN1IA5String)(this.get_Object()));
         }
         
-        public override bool isUniformResourceIdentifier() {
+        public virtual bool isUniformResourceIdentifier() {
             return (this.which() == 6);
         }
         
@@ -153,7 +153,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
         /// All four IP address setters select alternative 7 and differ only in how the octet string
         /// is built.
         /// </summary>
-        public override GeneralName setIPAddress(br.com.prinodor.asn1.ASN1OctetString iPAddress) {
+        public virtual GeneralName setIPAddress(br.com.prinodor.asn1.ASN1OctetString iPAddress) {
             if ((iPAddress == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em iPAddress");
             }
@@ -161,7 +161,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override GeneralName setIPAddress(sbyte[] bytes) {
+        public virtual GeneralName setIPAddress(sbyte[] bytes) {
             if ((bytes == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em iPAddress");
             }
@@ -169,8 +169,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-        public override GeneralName setIPAddress(br.com.prinodor.asn1.ASN1Object @object) {
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
+        public virtual GeneralName setIPAddress(br.com.prinodor.asn1.ASN1Object @object) {
             if ((@object == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em iPAddress");
             }
@@ -180,7 +180,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override GeneralName setIPAddress(br.com.prinodor.asn1.ByteSource byteSource) {
+        public virtual GeneralName setIPAddress(br.com.prinodor.asn1.ByteSource byteSource) {
             if ((byteSource == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em iPAddress");
             }
@@ -188,16 +188,16 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override br.com.prinodor.asn1.ASN1OctetString getIPAddress() {
+        public virtual br.com.prinodor.asn1.ASN1OctetString getIPAddress() {
             // Holds raw address bytes with no length or format check here.
             return ((br.com.prinodor.asn1.ASN1OctetString)(this.get_Object()));
         }
         
-        public override bool isIPAddress() {
+        public virtual bool isIPAddress() {
             return (this.which() == 7);
         }
         
-        public override GeneralName setRegisteredID(br.com.prinodor.asn1.ASN1ObjectIdentifier registeredID) {
+        public virtual GeneralName setRegisteredID(br.com.prinodor.asn1.ASN1ObjectIdentifier registeredID) {
             if ((registeredID == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em registeredID");
             }
@@ -207,7 +207,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override GeneralName setRegisteredID(int[] oid) {
+        public virtual GeneralName setRegisteredID(int[] oid) {
             if ((oid == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em registeredID");
             }
@@ -215,7 +215,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override GeneralName setRegisteredID(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, int[] oid) {
+        public virtual GeneralName setRegisteredID(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, int[] oid) {
             // Both parts are required because the identifier is composed from the prefix followed
             // by oid.
             if (((prefix == null) 
@@ -226,8 +226,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-        public override GeneralName setRegisteredID(System.String oid) {
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
+        public virtual GeneralName setRegisteredID(System.String oid) {
             if ((oid == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em registeredID");
             }
@@ -235,8 +235,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-        public override GeneralName setRegisteredID(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, System.String oid) {
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
+        public virtual GeneralName setRegisteredID(br.com.prinodor.asn1.ASN1ObjectIdentifier prefix, System.String oid) {
             if (((prefix == null) 
                         || (oid == null))) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em registeredID");
@@ -245,11 +245,11 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override br.com.prinodor.asn1.ASN1ObjectIdentifier getRegisteredID() {
+        public virtual br.com.prinodor.asn1.ASN1ObjectIdentifier getRegisteredID() {
             return ((br.com.prinodor.asn1.ASN1ObjectIdentifier)(this.get_Object()));
         }
         
-        public override bool isRegisteredID() {
+        public virtual bool isRegisteredID() {
             return (this.which() == 8);
         }
         
@@ -257,8 +257,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
         ///  Accepts a VISITOR (Visitor design pattern), calling the visit method that
         ///  characterize it.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Implicit88Visitor visitor) {
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+        public virtual void accept(PKIX1Implicit88Visitor visitor) {
             // Dispatches to the GeneralName overload of the visitor.
             visitor.visit(this);
         }

@@ -23,33 +23,33 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
                 base(_map) {
         }
         
-        public override GeneralName get(int pos) {
+        public virtual GeneralName get(int pos) {
             return ((GeneralName)(this.get_Object(pos)));
         }
         
-        public override GeneralNames add(GeneralName value) {
+        public virtual GeneralNames add(GeneralName value) {
             // Null values are not checked here; whether they are accepted depends on the base
             // sequence.
             this.add_Object(value);
             return this;
         }
         
-        public override GeneralNames insert(int pos, GeneralName value) {
+        public virtual GeneralNames insert(int pos, GeneralName value) {
             this.insert_Object(pos, value);
             return this;
         }
         
-        public override int indexOf(GeneralName value) {
+        public virtual int indexOf(GeneralName value) {
             // Returns the position found by the base sequence's equality test.
             return this.indexOf_Object(value);
         }
         
-        public override GeneralNames remove(GeneralName value) {
+        public virtual GeneralNames remove(GeneralName value) {
             this.remove_Object(value);
             return this;
         }
         
-        public override GeneralNames remove(int pos) {
+        public virtual GeneralNames remove(int pos) {
             this.remove_Object(pos);
             return this;
         }
@@ -58,8 +58,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
         ///  Accepts a VISITOR (Visitor design pattern), calling the visit method that
         ///  characterize it.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Implicit88Visitor visitor) {
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+        public virtual void accept(PKIX1Implicit88Visitor visitor) {
             // Subclasses such as IssuerAltName override this so the visitor sees the specific
             // extension.
             visitor.visit(this);

@@ -11,7 +11,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
     /// </remarks>
     public partial class GeneralSubtree : br.com.prinodor.asn1.ASN1Sequence {
         
-        [com.ms.vjsharp.cor.JavaFlags(4)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4)]
         public override void recalculateContentSize(br.com.prinodor.asn1.Encoder encoder) {
             // Content size is the sum of the encoded sizes of the fields that are actually
             // written, and must agree with encodeContent.
@@ -41,8 +41,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             this.set_ContentSize(__size);
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4)]
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
         public override void encodeContent(br.com.prinodor.asn1.Encoder encoder) {
             // base is mandatory; encoding stops with EncodingException instead of writing an
             // incomplete sequence.
@@ -64,8 +64,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             }
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4)]
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
         public override void decodeContent(br.com.prinodor.asn1.Decoder decoder, int length) {
             // endPos is meaningful only for a definite length; a negative length means the end is
             // found by the end-of-content tag.
@@ -144,7 +144,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             }
         }
         
-        public override GeneralSubtree setBase(GeneralName @base) {
+        public virtual GeneralSubtree setBase(GeneralName @base) {
             if ((@base == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em base");
             }
@@ -152,11 +152,11 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override GeneralName getBase() {
+        public virtual GeneralName getBase() {
             return this.@base;
         }
         
-        public override GeneralSubtree setMinimum(br.com.prinodor.asn1.ASN1Integer minimum) {
+        public virtual GeneralSubtree setMinimum(br.com.prinodor.asn1.ASN1Integer minimum) {
             if ((minimum == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em minimum");
             }
@@ -165,7 +165,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
             return this;
         }
         
-        public override GeneralSubtree setMinimum(br.com.prinodor.math.BigInteger minimum) {
+        public virtual GeneralSubtree setMinimum(br.com.prinodor.math.BigInteger minimum) {
             if ((minimum == null)) {
                 throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em minimum");
             }
@@ -176,40 +176,40 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
         /// <summary>
         /// A long needs no null check; a negative value is not rejected here.
         /// </summary>
-        public override GeneralSubtree setMinimum(long minimum) {
+        public virtual GeneralSubtree setMinimum(long minimum) {
             this.@minimum = new BaseDistance(minimum);
             return this;
         }
         
-        public override BaseDistance getMinimum() {
+        public virtual BaseDistance getMinimum() {
             return this.@minimum;
         }
         
-        public override GeneralSubtree setMaximum(br.com.prinodor.asn1.ASN1Integer maximum) {
+        public virtual GeneralSubtree setMaximum(br.com.prinodor.asn1.ASN1Integer maximum) {
             // No null check, unlike setMinimum; maximum is cleared with removeMaximum instead.
             this.@maximum = new BaseDistance(maximum.getValue());
             return this;
         }
         
-        public override GeneralSubtree setMaximum(br.com.prinodor.math.BigInteger maximum) {
+        public virtual GeneralSubtree setMaximum(br.com.prinodor.math.BigInteger maximum) {
             this.@maximum = new BaseDistance(maximum);
             return this;
         }
         
-        public override GeneralSubtree setMaximum(long maximum) {
+        public virtual GeneralSubtree setMaximum(long maximum) {
             this.@maximum = new BaseDistance(maximum);
             return this;
         }
         
-        public override BaseDistance getMaximum() {
+        public virtual BaseDistance getMaximum() {
             return this.@maximum;
         }
         
-        public override bool hasMaximum() {
+        public virtual bool hasMaximum() {
             return (this.@maximum != null);
         }
         
-        public override GeneralSubtree removeMaximum() {
+        public virtual GeneralSubtree removeMaximum() {
             this.@maximum = null;
             return this;
         }
@@ -218,8 +218,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
         ///  Accepts a VISITOR (Visitor design pattern), calling the visit method that
         ///  characterize it.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Implicit88Visitor visitor) {
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+        public virtual void accept(PKIX1Implicit88Visitor visitor) {
             visitor.visit(this);
         }
         

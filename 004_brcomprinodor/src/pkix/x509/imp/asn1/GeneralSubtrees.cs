@@ -18,32 +18,32 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
                 base(_map) {
         }
         
-        public override GeneralSubtree get(int pos) {
+        public virtual GeneralSubtree get(int pos) {
             return ((GeneralSubtree)(this.get_Object(pos)));
         }
         
-        public override GeneralSubtrees add(GeneralSubtree value) {
+        public virtual GeneralSubtrees add(GeneralSubtree value) {
             // Subtrees are stored as given; the order of elements is kept in the encoding.
             this.add_Object(value);
             return this;
         }
         
-        public override GeneralSubtrees insert(int pos, GeneralSubtree value) {
+        public virtual GeneralSubtrees insert(int pos, GeneralSubtree value) {
             this.insert_Object(pos, value);
             return this;
         }
         
-        public override int indexOf(GeneralSubtree value) {
+        public virtual int indexOf(GeneralSubtree value) {
             // Uses the equality of the base sequence to find a matching subtree.
             return this.indexOf_Object(value);
         }
         
-        public override GeneralSubtrees remove(GeneralSubtree value) {
+        public virtual GeneralSubtrees remove(GeneralSubtree value) {
             this.remove_Object(value);
             return this;
         }
         
-        public override GeneralSubtrees remove(int pos) {
+        public virtual GeneralSubtrees remove(int pos) {
             this.remove_Object(pos);
             return this;
         }
@@ -52,8 +52,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
         ///  Accepts a VISITOR (Visitor design pattern), calling the visit method that
         ///  characterize it.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Implicit88Visitor visitor) {
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+        public virtual void accept(PKIX1Implicit88Visitor visitor) {
             // Dispatches to the GeneralSubtrees overload of the visitor.
             visitor.visit(this);
         }

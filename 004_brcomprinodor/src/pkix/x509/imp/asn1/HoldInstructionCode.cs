@@ -1,7 +1,7 @@
 using System;
 using br.com.prinodor.pkix.x509;
 using br.com.prinodor.asn1;
-using PKIX1Implicit88Visitor = br.com.prinodor.pkix.x509.imp.PKIX1Implicit88Visitor;
+using PKIX1Implicit88Visitor = br.com.prinodor.pkix.x509.imp.asn1.PKIX1Implicit88Visitor;
 
 namespace br.com.prinodor.pkix.x509.imp.asn1
 {
@@ -14,7 +14,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 		/// <summary>
 		/// The override makes visitors call the HoldInstructionCode overload of visit.
 		/// </summary>
-		override public void  accept(PKIX1Implicit88Visitor visitor)
+		virtual public void  accept(PKIX1Implicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -21,32 +21,32 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
                 base(_map) {
         }
         
-        public override AccessDescription get(int pos) {
+        public virtual AccessDescription get(int pos) {
             return ((AccessDescription)(this.get_Object(pos)));
         }
         
-        public override InfoAccessSyntax add(AccessDescription value) {
+        public virtual InfoAccessSyntax add(AccessDescription value) {
             // Each element describes an access method and location; order is kept as added.
             this.add_Object(value);
             return this;
         }
         
-        public override InfoAccessSyntax insert(int pos, AccessDescription value) {
+        public virtual InfoAccessSyntax insert(int pos, AccessDescription value) {
             this.insert_Object(pos, value);
             return this;
         }
         
-        public override int indexOf(AccessDescription value) {
+        public virtual int indexOf(AccessDescription value) {
             // Returns the position found by the base sequence's equality test.
             return this.indexOf_Object(value);
         }
         
-        public override InfoAccessSyntax remove(AccessDescription value) {
+        public virtual InfoAccessSyntax remove(AccessDescription value) {
             this.remove_Object(value);
             return this;
         }
         
-        public override InfoAccessSyntax remove(int pos) {
+        public virtual InfoAccessSyntax remove(int pos) {
             this.remove_Object(pos);
             return this;
         }
@@ -55,8 +55,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
         ///  Accepts a VISITOR (Visitor design pattern), calling the visit method that
         ///  characterize it.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Implicit88Visitor visitor) {
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+        public virtual void accept(PKIX1Implicit88Visitor visitor) {
             // Dispatches to the InfoAccessSyntax overload of the visitor.
             visitor.visit(this);
         }

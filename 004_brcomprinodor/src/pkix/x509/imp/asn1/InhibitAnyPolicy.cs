@@ -43,7 +43,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
         ///  Accepts a VISITOR (Visitor design pattern), calling the visit method that
         ///  characterize it.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
         public override void accept(PKIX1Implicit88Visitor visitor) {
             // Overridden so visitors can tell this extension from a plain SkipCerts.
             visitor.visit(this);

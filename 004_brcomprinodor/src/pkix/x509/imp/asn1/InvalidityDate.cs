@@ -14,8 +14,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
     /// </remarks>
     public class InvalidityDate : br.com.prinodor.asn1.ASN1GeneralizedTime {
         
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Implicit88Visitor visitor) {
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+        public virtual void accept(PKIX1Implicit88Visitor visitor) {
             // Overridden so visitors can tell this extension from a plain GeneralizedTime.
             visitor.visit(this);
         }

@@ -442,7 +442,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 		/// <seealso cref="ASN1Sequence.accept">
 		/// </seealso>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIX1Implicit88Visitor visitor)
+		public virtual void accept(PKIX1Implicit88Visitor visitor)
 		{
 			// The visitor overload is chosen by this static type, so each subclass must override
 			// accept itself.

@@ -46,7 +46,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 		/// <seealso cref="ASN1OctetString.accept">
 		/// </seealso>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIX1Implicit88Visitor visitor)
+		public virtual void accept(PKIX1Implicit88Visitor visitor)
 		{
 			// Overriding accept makes the visitor receive this value as a KeyIdentifier rather
 			// than as a plain octet string.

@@ -61,7 +61,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 		/// <summary> Accept.
 		/// </summary>
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void  accept(PKIX1Implicit88Visitor visitor)
+		public virtual void  accept(PKIX1Implicit88Visitor visitor)
 		{
 			// Overloads of visit are chosen at compile time from the static type of the argument.
 			// Here "this" is typed KeyPurposeId, so the most specific overload the visitor offers

@@ -200,7 +200,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 		/// <seealso cref="br.com.prinodor.asn1.FlagBitString.accept">
 		/// </seealso>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIX1Implicit88Visitor visitor)
+		public virtual void accept(PKIX1Implicit88Visitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -144,7 +144,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 		/// <seealso cref="ASN1SequenceOf.accept">
 		/// </seealso>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public override void accept(PKIX1Implicit88Visitor visitor)
+		public virtual void accept(PKIX1Implicit88Visitor visitor)
 		{
 			// Overriding accept makes the visitor receive this collection as NoticeNumbers rather
 			// than as a generic SEQUENCE OF.

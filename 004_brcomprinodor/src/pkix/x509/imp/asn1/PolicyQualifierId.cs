@@ -36,6 +36,6 @@ namespace br.com.prinodor.pkix.x509.imp.asn1 {
         /// visitor propagates to the caller.
         /// </summary>
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-        public override void accept(PKIX1Implicit88Visitor visitor) => visitor.visit(this);
+        public virtual void accept(PKIX1Implicit88Visitor visitor) => visitor.visit(this);
     }
 }

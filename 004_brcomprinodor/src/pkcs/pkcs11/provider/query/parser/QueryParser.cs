@@ -9,7 +9,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query.parser {
         /// <summary>
         /// Logger category shared by all instances.
         /// </summary>
-        private static readonly global::org.apache.log4j.Category cat;
+        private static readonly global::org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(QueryParser));
         public global::br.com.prinodor.pkcs.pkcs11.provider.query.parser.QueryParserTokenManager token_source;
         [JavaFlags(0)]
         public global::br.com.prinodor.pkcs.pkcs11.provider.query.parser.SimpleCharStream jj_input_stream;

@@ -17,8 +17,8 @@ namespace br.com.prinodor.pkix.x509.extns.netscape.asn1
 		{
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void  accept(NetscapeExtensionsVisitor visitor)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public  virtual void  accept(NetscapeExtensionsVisitor visitor)
 		{
 			visitor.visit(this);
 		}

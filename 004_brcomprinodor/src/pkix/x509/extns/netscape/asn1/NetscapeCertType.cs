@@ -12,42 +12,42 @@ namespace br.com.prinodor.pkix.x509.extns.netscape.asn1
 		{
 		}
 		
-		public  override bool isSSLClient()
+		public  virtual bool isSSLClient()
 		{
 			return isFlagEnabled(0);
 		}
 		
-		public  override void  setSSLClient(bool value)
+		public  virtual void  setSSLClient(bool value)
 		{
 			setFlag(0, value);
 		}
 		
-		public  override bool isSSLServer()
+		public  virtual bool isSSLServer()
 		{
 			return isFlagEnabled(1);
 		}
 		
-		public  override void  setSSLServer(bool value)
+		public  virtual void  setSSLServer(bool value)
 		{
 			setFlag(1,value);
 		}
 		
-		public  override bool isSMime()
+		public  virtual bool isSMime()
 		{
 			return isFlagEnabled(2);
 		}
 		
-		public  override void  setSMime(bool value)
+		public  virtual void  setSMime(bool value)
 		{
 			setFlag(2,value);
 		}
 		
-		public  override bool isObjectSigning()
+		public  virtual bool isObjectSigning()
 		{
 			return isFlagEnabled(3);
 		}
 		
-		public  override void  setObjectSigning(bool value)
+		public  virtual void  setObjectSigning(bool value)
 		{
 			setFlag(3,value);
 		}
@@ -55,48 +55,48 @@ namespace br.com.prinodor.pkix.x509.extns.netscape.asn1
 		/// <summary>
 		/// Bit 4 has its own accessors so that it survives a decode and re-encode unchanged.
 		/// </summary>
-		public  override bool isReserved()
+		public  virtual bool isReserved()
 		{
 			return isFlagEnabled(4);
 		}
 		
-		public  override void  setReserved(bool value)
+		public  virtual void  setReserved(bool value)
 		{
 			setFlag(4,value);
 		}
 		
-		public  override bool isSSLCA()
+		public  virtual bool isSSLCA()
 		{
 			return isFlagEnabled(5);
 		}
 		
-		public  override void  setSSLCA(bool value)
+		public  virtual void  setSSLCA(bool value)
 		{
 		    setFlag(5,value);
 		}
 		
-		public  override bool isSMimeCA()
+		public  virtual bool isSMimeCA()
 		{
 		    return isFlagEnabled(6);
 		}
 		
-		public  override void  setSMimeCA(bool value)
+		public  virtual void  setSMimeCA(bool value)
 		{
 		    setFlag(6,value);
 		}
 		
-		public  override bool isObjectSigningCA()
+		public  virtual bool isObjectSigningCA()
 		{
 		    return isFlagEnabled(7);
 		}
 		
-		public  override void  setObjectSigningCA(bool value)
+		public  virtual void  setObjectSigningCA(bool value)
 		{
 		    setFlag(7,value);
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public  override void  accept(NetscapeExtensionsVisitor visitor)
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
+		public  virtual void  accept(NetscapeExtensionsVisitor visitor)
 		{
 			visitor.visit(this);
 		}

@@ -1,5 +1,4 @@
 using br.com.prinodor.asn1;
-using br.com.prinodor.asn1.oid;
 using br.com.prinodor.misc;
 
 namespace br.com.prinodor.pkix.x509.extns.netscape.asn1
