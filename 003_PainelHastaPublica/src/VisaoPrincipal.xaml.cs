@@ -5,9 +5,8 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using TALNOBEX.Apolo.Core.Biz;
-using TALNOBEX.Apolo.Core.Data.DataSetHastaPublica;
+using static TALNOBEX.Apolo.Core.Data.DataSetHastaPublica;
 using TALNOBEX.Apolo.Data.SqlServer;
-using TALNOBEX.Apolo.Paineis.PainelHastaPublica;
 using System.ComponentModel;
 using System.Windows.Input;
 using System.Windows.Media;
@@ -142,7 +141,7 @@ namespace PainelHastaPublica
                 return null;
             }
 
-            // At startup only EmitirBem or RetomarInterrupcao are accepted. Any other action
+            // At startup only IniciarSistema or RetomarAcaoAnterior are accepted. Any other action
             // counts as a healthy read but keeps ultima_atualizacao at -1, so the next poll takes
             // this path again.
             if (ultima_atualizacao == -1)
@@ -150,10 +149,10 @@ namespace PainelHastaPublica
                 //Primeira chamada do programa LOAD
 
                 //Emitir bem
-                if (ultima_acao.cod_acao != (int)TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.EmitirBem)
+                if (ultima_acao.cod_acao != (int)TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.IniciarSistema)
                 {
                     //está vendendo ou retomando a venda
-                    if (ultima_acao.cod_acao == (int)TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.RetomarInterrupcao)
+                    if (ultima_acao.cod_acao == (int)TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.RetomarAcaoAnterior)
                     {
                         try
                         {
@@ -224,12 +223,12 @@ namespace PainelHastaPublica
                 // block always re-enables polling.
                 switch ((TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao)acao.cod_acao)
                 {
-                    case TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.EmitirBem:
+                    case TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.IniciarSistema:
                         {
                             IniciarSistema();
                             break;
                         }
-                    case TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.IniciarVenda:
+                    case TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.IniciarVendaLote:
                         {
                             IniciarVenda(acao);
                             break;
@@ -239,17 +238,17 @@ namespace PainelHastaPublica
                             RegistrarLance(acao);
                             break;
                         }
-                    case TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.Finalizar:
+                    case TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.FinalizarSistema:
                         {
                             FinalizarSistema();
                             break;
                         }
-                    case TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.Venda:
+                    case TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.RegistrarVenda:
                         {
                             Vendido(acao);
                             break;
                         }
-                    case TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.Mensagem:
+                    case TALNOBEX.Apolo.Lib.Enum.EnumHastaPublicaControleAcao.EnviarMensagem:
                         {
                             MostrarMensagem(acao);
                             break;

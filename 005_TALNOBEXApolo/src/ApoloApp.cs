@@ -11,25 +11,19 @@ using TALNOBEX.Apolo.Core.Helper;
 using TALNOBEX.Apolo.Interface;
 using TALNOBEX.Apolo.Interface.Partes;
 using TALNOBEX.Apolo.Interface.PracaLeilao;
-using TALNOBEX.Apolo.Interface.Relatorios;
-using TALNOBEX.Apolo.Interface.Traducao;
 using TALNOBEX.Apolo.Lib.Helper;
 using TALNOBEX.Apolo.Interface.Navegacao;
 using TALNOBEX.Apolo.Interface.Processos;
 using TALNOBEX.Apolo.Interface.Usuario;
 using TALNOBEX.Apolo.Interface.MetaCNJ;
-using TALNOBEX.Apolo.Interface.CIN;
 using TALNOBEX.Apolo.Interface.Interfaces;
 using TALNOBEX.Apolo.Modulos;
 using TALNOBEX.Apolo.Modulos.Expedicao.Enum;
 using TALNOBEX.Apolo.Model;
-using TALNOBEX.Apolo.Core.Model;
 using System.Data.SqlClient;
-using TALNOBEX.Apolo.Correio;
 using System.Threading;
 using System.Data.OleDb;
 using Dapper;
-using TALNOBEX.Apolo.Core.BancoDados;
 
 namespace TALNOBEX.Apolo
 {
@@ -341,7 +335,7 @@ namespace TALNOBEX.Apolo
             {
                 ApoloApp.GetConnection = () => { return connectionStringHastaPublica; };
                 Apolo.Interface.PracaLeilao.FormControleLeilao formControleLeilao = new Apolo.Interface.PracaLeilao.FormControleLeilao();
-                formControleLeilao.Abrir(cnx, cod_usuario_p);
+                formControleLeilao.Abrir(cod_lotacao_p, cod_usuario_p);
             }
             //Pca - relatório de resultado de bens
             if (codFormulario == 1009)
@@ -387,8 +381,8 @@ namespace TALNOBEX.Apolo
 
             if (codFormulario == 1018)
             {
-                FrmRolCulpados frmRolCulpados = new FrmRolCulpados();
-                frmRolCulpados.Abrir(cnx, cod_usuario_p, cod_lotacao_p);
+                FrmRelRolCulpados frmRolCulpados = new FrmRelRolCulpados();
+                frmRolCulpados.Abrir(cnx, cod_lotacao_p);
             }
             if (codFormulario == 1019)
             {
@@ -475,9 +469,9 @@ namespace TALNOBEX.Apolo
             if (codFormulario == 1070) //Visualizador de processos
             {
                 Int32 cod_processo = 0;
-                String texto = "";
-                String palavrasChaves = "";
-                bool abrirPorPEG = false;
+                String dataInicial = "";
+                String dataFinal = "";
+                bool dataMaterializacao = false;
 
                 try
                 {
@@ -486,18 +480,16 @@ namespace TALNOBEX.Apolo
                     // code.
                     string[] arrayGenerico = (string[])paramGenerico;
                     cod_processo = int.Parse(arrayGenerico[0].ToString());
-                    // With two or more entries both the text and the keywords are read, so an
-                    // array of exactly two throws at index 2 and falls back to parsing the whole
-                    // object, which then throws outside any handler.
+                    // The second and third entries are the initial and final dates of the range.
                     if (arrayGenerico.Length > 1)
                     {
-                        texto = arrayGenerico[1].ToString();
-                        palavrasChaves = arrayGenerico[2].ToString();
+                        dataInicial = arrayGenerico[1].ToString();
+                        dataFinal = arrayGenerico.Length > 2 ? arrayGenerico[2].ToString() : "";
                     }
 
-                    // Opening by PEG is chosen only when a third entry is present.
+                    // The materialization range is chosen only when a third entry is present.
                     if (arrayGenerico.Length >= 3)
-                        abrirPorPEG = true;
+                        dataMaterializacao = true;
                 }
                 catch (Exception)
                 {
@@ -505,7 +497,7 @@ namespace TALNOBEX.Apolo
                 }
 
                 FormVisualizacao formVisualizacao = new FormVisualizacao();
-                formVisualizacao.Abrir(cnx, cod_usuario_p, cod_lotacao_p, cod_processo, texto, palavrasChaves, abrirPorPEG);
+                formVisualizacao.Abrir(cnx, cod_usuario_p, cod_lotacao_p, cod_processo, dataInicial, dataFinal, dataMaterializacao);
             }
             if (codFormulario == 1071)
             {

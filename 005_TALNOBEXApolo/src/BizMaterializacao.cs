@@ -16,7 +16,6 @@ using System.Data;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
-using TALNOBEX.Apolo.Windows;
 
 
 using System.Data.SqlClient;

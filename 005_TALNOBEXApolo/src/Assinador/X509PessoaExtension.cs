@@ -36,6 +36,12 @@ namespace TALNOBEX.Apolo.Assinador
             m = Regex.Match(formated, @"2\.16\.76\.1\.3\.1=(?<valor>[^,]+)");
             if (!m.Success)
             {
+                // Mono formats an otherName as "UNKNOWN (160)=" + hex of OID (06 05 60 4C 01 03 01), [0] and the value.
+                Match mono = Regex.Match(formated, @"UNKNOWN \(160\)=0605604C010301A0[0-9A-F]{2}(?<valor>[0-9A-F]+)");
+                m = Regex.Match("2.16.76.1.3.1=" + Regex.Replace(mono.Groups["valor"].Value, "(..)(?!$)", "$1 "), @"2\.16\.76\.1\.3\.1=(?<valor>[^,]+)");
+            }
+            if (!m.Success)
+            {
                 throw new Exception("O certificado não é um e-CPF válido.\r\nO campo otherName 2.16.76.1.3.1 não foi encontrado.");
             }
 

@@ -7,7 +7,7 @@ using System.Linq;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Core.Helper;
-using TALNOBEX.Apolo.Core.Model;
+using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo.Helper;
 using TALNOBEX.Apolo.Lib.Helper;
 using TALNOBEX.Apolo.Properties;
@@ -270,9 +270,9 @@ namespace TALNOBEX.Apolo.Biz
 
             var headerTituloCell = new PdfPCell();
             
-            // The bitmap resource is converted through an HBITMAP so iTextSharp can embed it as a
-            // BMP image.
-            headerTituloCell.Image = iTextSharp.text.Image.GetInstance(System.Drawing.Image.FromHbitmap(Resources.logo_TALNOBEX.GetHbitmap()), System.Drawing.Imaging.ImageFormat.Bmp);
+            // The bitmap resource is converted through an HBITMAP and handed to iTextSharp as
+            // encoded image bytes.
+            headerTituloCell.Image = iTextSharp.text.Image.GetInstance((byte[])new System.Drawing.ImageConverter().ConvertTo(System.Drawing.Image.FromHbitmap(Resources.logo_TALNOBEX.GetHbitmap()), typeof(byte[])));
             headerTituloCell.VerticalAlignment = Element.ALIGN_MIDDLE;
             headerTituloCell.HorizontalAlignment = Element.ALIGN_CENTER;
             headerTituloCell.FixedHeight = 50;
@@ -513,7 +513,7 @@ namespace TALNOBEX.Apolo.Biz
             header.SetTotalWidth(new float[] { 50, PageSize.A4.Width - 160f, 110 });
 
             var headerTituloCell = new PdfPCell();
-            headerTituloCell.Image = iTextSharp.text.Image.GetInstance(System.Drawing.Image.FromHbitmap(Resources.logo_TALNOBEX.GetHbitmap()), System.Drawing.Imaging.ImageFormat.Bmp);
+            headerTituloCell.Image = iTextSharp.text.Image.GetInstance((byte[])new System.Drawing.ImageConverter().ConvertTo(System.Drawing.Image.FromHbitmap(Resources.logo_TALNOBEX.GetHbitmap()), typeof(byte[])));
             headerTituloCell.VerticalAlignment = Element.ALIGN_MIDDLE;
             headerTituloCell.HorizontalAlignment = Element.ALIGN_CENTER;
             headerTituloCell.FixedHeight = 50;
@@ -707,7 +707,7 @@ namespace TALNOBEX.Apolo.Biz
 
             writer = PdfWriter.GetInstance(document, output);
             writer.ViewerPreferences = PdfWriter.PageModeUseOutlines;
-            writer.SetPdfVersion(PdfWriter.PDF_VERSION_1_5);
+            writer.SetPdfVersion(PdfWriter.PdfVersion15);
             writer.CompressionLevel = PdfStream.BEST_COMPRESSION; // Adicionado para diminuir o tamanho de arquivos PDFs
             
             writer.PageEvent = new PdfPageEvents();
@@ -782,7 +782,7 @@ namespace TALNOBEX.Apolo.Biz
         /// Writes a single signature note to a PDF file on disk. It uses the same text and
         /// authenticity code format as the instance method.
         /// </summary>
-        public static void AssinarDescricaoAndamento(Core.Model.ProcessoPDFModel.Andamento andamento)
+        public static void AssinarDescricaoAndamento(Model.ProcessoPDFModel.Andamento andamento)
         {
             var bodyFont = FontFactory.GetFont("Helvetica", 10, 0);
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using TALNOBEX.Apolo.Core.Data;
-using NetUtilsLibrary.Misc;
 
 namespace TALNOBEX.Apolo.Model
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using TALNOBEX.Apolo.Core.Data;
-using ApoloData;
-using Desktop.Misc;
 using TALNOBEX.Apolo.Modulos.Expedicao.Enum;
 using TALNOBEX.Apolo.Interface.Interfaces;
 

@@ -1,9 +1,7 @@
 using System;
-using TALNOBEX.Apolo.Core.Util;
 using System.Data.Linq;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Model;
-using TALNOBEX.Apolo.Core.Util.Helpers.Enumeradores;
 
 namespace TALNOBEX.Apolo.Model
 {

@@ -1,4 +1,3 @@
-using TALNOBEX.Apolo.Core.Util;
 using System.Collections.Generic;
 using System.Data.Linq;
 using TALNOBEX.Apolo.Core.Data;

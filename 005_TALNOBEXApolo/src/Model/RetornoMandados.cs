@@ -1,5 +1,4 @@
 using System;
-using TALNOBEX.Apolo.Core.Mandados;
 using TALNOBEX.Apolo.Core.Data;
 
 namespace TALNOBEX.Apolo.Model

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.SqlClient;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Enum;
 using TALNOBEX.Apolo.Lib.Helper;
 using TALNOBEX.Apolo.Modulos.Expedicao;
 using TALNOBEX.Apolo.Modulos.Expedicao.Helper;

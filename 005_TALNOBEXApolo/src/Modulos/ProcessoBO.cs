@@ -5,7 +5,6 @@ using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Modulos.Expedicao.Enum;
 using System.Windows.Forms;
-using TALNOBEX.Apolo.Modulos.expedicaoWord.Model;
 using TALNOBEX.Apolo.Model;
 
 namespace TALNOBEX.Apolo.Modulos

@@ -1,16 +1,10 @@
 using TALNOBEX.Apolo.Core;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Core.Data;
-using TALNOBEX.Apolo.DistribuicaoP;
 using TALNOBEX.Apolo.Lib.Helper;
 using System.Windows.Forms;
-using TALNOBEX.Apolo.CorregedoriaN;
 using System.Data.SqlClient;
-using Stimulsoft.Controls.Win.DotNetBar;
 using Stimulsoft.Report;
-using TALNOBEX.Apolo.Core.Data.BaseIntimacao;
-using TALNOBEX.Apolo.NoProjeto;
 using TALNOBEX.Apolo.Model;
 
 namespace TALNOBEX.Apolo.Modulos

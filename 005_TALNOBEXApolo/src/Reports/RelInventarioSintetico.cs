@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Data;
-using Stimulsoft.Controls;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
 namespace Reports

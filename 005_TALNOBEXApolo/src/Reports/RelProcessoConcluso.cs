@@ -14,7 +14,6 @@ namespace Reports
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Print;
     
     

@@ -7,7 +7,6 @@ namespace Reports {
     using Stimulsoft.Report.Print;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
-    using Stimulsoft.Report.Export;
     
     /// <summary>
     /// Summary comment for RepAntecedentes.

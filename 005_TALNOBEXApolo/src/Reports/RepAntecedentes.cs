@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Stimulsoft.Controls;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
 namespace Reports

@@ -5,7 +5,6 @@ using System.Resources;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;

@@ -4,10 +4,8 @@
 namespace Reports {
     using System;
     using System.Windows.Forms;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     public partial class ReportAR : Stimulsoft.Report.StiReport {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 namespace Reports

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using WizardFlow;
 using WizardFlow.Core;
 using TALNOBEX.Apolo.Core.Biz;
-using TALNOBEX.Apolo.Desktop.UI.App.Common;
 using TALNOBEX.Apolo.Model.BensApreendidos;
 
 namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos

@@ -6,7 +6,6 @@ using WizardFlow.Core;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core;
 using TALNOBEX.Apolo.Model.BensApreendidos;
-using TALNOBEX.Apolo.Desktop.UI.App.Common;
 
 namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
 {

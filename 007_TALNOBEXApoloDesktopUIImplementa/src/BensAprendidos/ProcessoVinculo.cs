@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using WizardFlow;
 using WizardFlow.Core;
-using TALNOBEX.Apolo.Base;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Desktop.UI.Helper;
 

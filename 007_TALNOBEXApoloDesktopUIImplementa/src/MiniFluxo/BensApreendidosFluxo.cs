@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TALNOBEX.Apolo.Desktop.UI.Atos.Cadastro;
 using TALNOBEX.Apolo.Interop;
 using TALNOBEX.Apolo.Desktop.UI.Interface;
 using WizardFlow.Data;
-using TALNOBEX.Apolo.Desktop.UI.BensApreendidos;
 
 namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo
 {

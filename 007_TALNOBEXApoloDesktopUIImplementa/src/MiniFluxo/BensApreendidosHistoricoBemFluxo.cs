@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TALNOBEX.Apolo.Desktop.UI.BensApreendidos;
-using TALNOBEX.Apolo.Desktop.UI.Controles.Lista;
 using TALNOBEX.Apolo.Desktop.UI.Interface;
 using TALNOBEX.Apolo.Interop;
 using WizardFlow.Data;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TALNOBEX.Apolo.Desktop.UI.Implementacao.Criminal;
 using TALNOBEX.Apolo.Desktop.UI.Interface;
 using TALNOBEX.Apolo.Interop;
 using WizardFlow;

@@ -2,10 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using TALNOBEX.Apolo.Assinador.Helpers;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Desktop.Fluxo.ProcedimentoPreliminar;
-using TALNOBEX.Apolo.Desktop.UI.Helpers;
 using TALNOBEX.Apolo.Desktop.UI.Interface;
-using TALNOBEX.Apolo.Interop;
 using WizardFlow;
 using WizardFlow.Data;
 

@@ -8,7 +8,6 @@ using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Interop;
 using TALNOBEX.Apolo.Desktop.UI.Interface;
 using WizardFlow.Data;
-using TALNOBEX.Apolo.Desktop.UI.Componente;
 
 namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo
 {

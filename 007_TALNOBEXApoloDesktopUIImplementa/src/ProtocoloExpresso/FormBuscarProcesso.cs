@@ -3,7 +3,6 @@ using TALNOBEX.Apolo.Core.Data;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using TALNOBEX.Apolo.Desktop.UI.Classes.Excecoes;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.InteropFormTools;

@@ -518,7 +518,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.SeloDigital
             }
             // "open" launches the file with its associated application. 5 is the standard
             // show-window flag. The return code is not checked.
-            int ex = ArquivoHelper.ShellExecute(0,
+            int ex = (int)ArquivoHelper.ShellExecute(0,
                                            "open",
                                            nome, "", "", 5);
         }

@@ -8,6 +8,7 @@ using System.Transactions;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Core.Data;
 using System.Data.SqlClient;
+using DataSetCRUDAndamentoTableAdapters = TALNOBEX.Apolo.Core.Data.DataSetCRUDAndamentoTableAdapters;
 
 namespace TALNOBEX.Apolo.Core.Biz
 {

@@ -7,11 +7,10 @@ using System.Linq;
 using System.Transactions;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Data.DataSetCRUDApolo;
+using static TALNOBEX.Apolo.Core.Data.DataSetCRUDApolo;
 using TALNOBEX.Apolo.Lib.Helper;
 using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo;
-using TALNOBEX.Apolo.Tabelas;
 using System.Linq.Expressions;
 using Dapper;
 
@@ -287,7 +286,7 @@ namespace TALNOBEX.Apolo.Core.Biz
         {
             var Grupos_andamento_Sentenca = new short[] { 61, 62, 63 };
             // Takes the first comarca returned; if none is returned this throws.
-            var codComarca = getComarca().FirstOrDefault().Cod_comarca;
+            var codComarca = Convert.ToInt32(getComarca().FirstOrDefault().Cod_comarca);
 
 
             var countAndamento = DataContext.Andamentos.Count(

@@ -75,7 +75,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
                 //SELECIONA TODOS ANDAMENTOS NAO BLOQUEADO, PUBLICADO, SEJA REFERENTE A OUTRA COMARCA ORDENA POR DATA DE ANDAMENTO E DATA DIGITACAO E PROCESSO = PROCESSO SELECIONANDO
                 List<Andamento> andamentoS = db.Andamentos.Where(and => and.Cod_comarca == codComarca && and.Protocolo == protocoloOrigem
-                                            && !andamentoBloqueado.Contains(and.Cod_tipo_andamento) && and.Confirmado == true && and.situacao == 0
+                                            && !andamentoBloqueado.Contains(and.Cod_tipo_andamento.Value) && and.Confirmado == true && and.situacao == 0
                                             && and.Corregedoria == true && !chaveComarca.Contains(and.Chave_ocorrencia))
                                               .OrderBy(and => and.Data_andamento).ThenBy(and => and.Data_digitacao).ToList();
 

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using TALNOBEX.Apolo.Core.Data;
 using System.Windows.Forms;
-using TALNOBEX.Apolo.Core.Biz.Relatorios.DataSetRelatoriosTableAdapters;
 using TALNOBEX.Apolo.Model;
 
 

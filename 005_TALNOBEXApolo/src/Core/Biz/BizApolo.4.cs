@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TALNOBEX.Apolo.Modulos.Pesquisa.Entidades;
 using System.Linq.Expressions;
 using TALNOBEX.Apolo.Core.Data;
 using System.Data.Linq;
@@ -18,7 +17,7 @@ namespace TALNOBEX.Apolo.Core.Biz
     /// Static data-access entry points for dispatch work. Each method builds its own connection or
     /// DataContext from ApoloApp and keeps no state between calls.
     /// </summary>
-    public static class BizApolo
+    public static partial class BizApolo
     {
         /// <summary>
         /// Traz uma lista de Documentos
@@ -41,7 +40,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                                                                           x.Protocolo == protocolo &&
                                                                           new byte?[] { (byte)Utilidade.Utilidade.EnumPesquisa.StatusDocumento.Ativo,
                                                                                         (byte)Utilidade.Utilidade.EnumPesquisa.StatusDocumento.Consolidado,
-                                                                                        (byte)Utilidade.Utilidade.EnumPesquisa.StatusDocumento.Inativo}.Contains(x.Cod_Situacao));
+                                                                                        (byte)Utilidade.Utilidade.EnumPesquisa.StatusDocumento.Inativo}.Contains(x.Cod_situacao));
             return listaDocumentos.ToList<Documentos>();
         }
 
@@ -59,7 +58,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                                     new byte?[]{(byte)Utilidade.Utilidade.EnumPesquisa.StatusDocumento.Ativo, 
                         (byte)Utilidade.Utilidade.EnumPesquisa.StatusDocumento.Consolidado,
                         (byte)Utilidade.Utilidade.EnumPesquisa.StatusDocumento.Inativo,
-                        (byte)Utilidade.Utilidade.EnumPesquisa.StatusDocumento.Cumprido}.Contains(x.Cod_Situacao)).FirstOrDefault();
+                        (byte)Utilidade.Utilidade.EnumPesquisa.StatusDocumento.Cumprido}.Contains(x.Cod_situacao)).FirstOrDefault();
         }
 
         /// <summary>
@@ -85,6 +84,62 @@ namespace TALNOBEX.Apolo.Core.Biz
 
             return tabelaTipoEntidade.Where(Te => Te.Cod_Tipo_Entidade == CodTipoEntidade).ToList();
         }
+
+        #region Configuração da expedição
+
+        /// <summary>
+        /// Códigos de Usuarios.Cod_Tipo_usuario usados na expedição.
+        /// </summary>
+        public enum TipoUsuario
+        {
+            Escrivao = 3,
+            Oficial_Justica = 5
+        }
+
+        /// <summary>
+        /// Processo.Cod_tipo_feito: 1 crime, 2 cível.
+        /// </summary>
+        public enum Tipo_de_Jurisdicao
+        {
+            Criminal = 1,
+            Civel = 2
+        }
+
+        /// <summary>
+        /// Classificação da classe CNJ: "C" conhecimento, "I" inquérito, "E" execução.
+        /// </summary>
+        public class TipoClassificacao
+        {
+            public int seq_classe { get; set; }
+            public string Tipo { get; set; }
+        }
+
+        public static List<TipoClassificacao> GetTipoClassificao()
+        {
+            using (SqlConnection cn = new SqlConnection(ApoloApp.GetConnection()))
+            {
+                return Dapper.SqlMapper.Query<TipoClassificacao>(cn, "select seq_classe, Tipo from TipoClassificacao").ToList();
+            }
+        }
+
+        /// <summary>
+        /// Configuração da expedição da lotação (dbo.ExpedicaoConfiguracao, texto JSON). Sem
+        /// configuração gravada devolve a configuração padrão (campos vazios).
+        /// </summary>
+        public static TALNOBEX.Apolo.Model.Expedicao.ConfigExpedidor GetExpedicaoConfiguracaoJson(string codLotacao)
+        {
+            SQLMandadosDataContext db = new SQLMandadosDataContext();
+            db.Connection.ConnectionString = ApoloApp.GetConnection();
+
+            ExpedicaoConfiguracao configuracao = db.ExpedicaoConfiguracaos.Where(x => x.Cod_lotacao == codLotacao).FirstOrDefault();
+
+            if (configuracao == null || string.IsNullOrEmpty(configuracao.Configuracao))
+                return new TALNOBEX.Apolo.Model.Expedicao.ConfigExpedidor();
+
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<TALNOBEX.Apolo.Model.Expedicao.ConfigExpedidor>(configuracao.Configuracao);
+        }
+
+        #endregion
 
         /// <summary>
         /// Traz uma lista de Comarcas do orfeu

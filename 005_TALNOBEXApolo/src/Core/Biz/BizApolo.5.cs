@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.TableAdapters;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Lib.Helper;
-using TALNOBEX.Apolo.Core.Dominio;
 using System.Data;
 using TALNOBEX.Apolo.Data;
 

@@ -13,10 +13,10 @@ using System.Web.Services.Protocols;
 using TALNOBEX.Apolo.Data;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Lib;
-using TALNOBEX.Apolo.Core.Integration;
 using TALNOBEX.Apolo.Lib.Helper;
 using TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters;
 using System.Data.Linq;
+using DataSetCRUDApoloTableAdapters = TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters;
 
 #endregion
 

@@ -6,13 +6,9 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Biz.Arrecadacao;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Data;
 using TALNOBEX.Apolo.Lib.Helper;
-using TALNOBEX.Apolo.Core.ObjectRelationalMapping;
-using TALNOBEX.Apolo.Core.Biz.MandadosGeral;
-using TALNOBEX.Apolo.Data.Mandados;
 using TALNOBEX.Apolo;
 using System.Web;
 using TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters;
@@ -459,6 +455,65 @@ namespace TALNOBEX.Apolo.Core.Biz
             // null if there are none.
             Correicao Correicao = correicoes.Where(a => a.Cod_lotacao == codLotacao).OrderBy(c => c.Data_inicio).FirstOrDefault();
             return Correicao;
+        }
+
+        /// <summary>
+        /// Correições das lotações unificadas com a informada (secretaria unificada), a mais
+        /// antiga primeiro, como em GetCorreicao.
+        /// </summary>
+        public static List<Correicao> GetCorreicaoUnificada(string codLotacao)
+        {
+            string[] lotacoes = GetListaLotacoesUnificadas(codLotacao).ToArray();
+
+            SQLMandadosDataContext db = new SQLMandadosDataContext();
+            db.Connection.ConnectionString = ApoloApp.GetConnection();
+
+            return db.Correicaos.Where(a => lotacoes.Contains(a.Cod_lotacao)).OrderBy(c => c.Data_inicio).ToList();
+        }
+
+        /// <summary>
+        /// A lotação informada e as lotações cuja secretaria unificada é ela.
+        /// </summary>
+        public static IEnumerable<string> GetListaLotacoesUnificadas(string codLotacao)
+        {
+            SQLMandadosDataContext db = new SQLMandadosDataContext();
+            db.Connection.ConnectionString = ApoloApp.GetConnection();
+
+            List<string> lotacoes = db.Lotacaos.Where(x => x.CodSecretariaUnificada == codLotacao).Select(x => x.Cod_lotacao).ToList();
+            if (!lotacoes.Contains(codLotacao))
+                lotacoes.Insert(0, codLotacao);
+
+            return lotacoes;
+        }
+
+        public static Lotacao GetLotacao(string codLotacao)
+        {
+            using (SQLMandadosDataContext db = new SQLMandadosDataContext())
+            {
+                db.Connection.ConnectionString = ApoloApp.GetConnection();
+
+                return db.Lotacaos.Where(x => x.Cod_lotacao == codLotacao).FirstOrDefault();
+            }
+        }
+
+        /// <summary>
+        /// Lotações ativas cujo código ou nome contém o texto, para a busca de destinatário.
+        /// </summary>
+        public static List<TALNOBEX.Apolo.Model.ParteExpedicao> GetPesquisaLotacao(string texto)
+        {
+            using (SQLMandadosDataContext db = new SQLMandadosDataContext())
+            {
+                db.Connection.ConnectionString = ApoloApp.GetConnection();
+
+                return db.Lotacaos.Where(x => x.Ativa == true && (x.Cod_lotacao.Contains(texto) || x.Lotacao1.Contains(texto)))
+                    .OrderBy(x => x.Lotacao1)
+                    .Select(x => new TALNOBEX.Apolo.Model.ParteExpedicao
+                    {
+                        CodLotacao = x.Cod_lotacao,
+                        Lotacao = x.Lotacao1,
+                        NomeParte = x.Lotacao1
+                    }).ToList();
+            }
         }
 
         public static List<Lotacao> GetLotacoes()

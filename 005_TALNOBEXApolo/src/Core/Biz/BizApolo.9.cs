@@ -6,7 +6,6 @@ using System.Data.Linq;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using TALNOBEX.Apolo.Core.Data.Dapper;
 using TALNOBEX.Apolo.Lib.Helper;
 using TALNOBEX.Apolo.Data;
 

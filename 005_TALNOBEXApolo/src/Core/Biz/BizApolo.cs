@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Lib.Helper;
-using TALNOBEX.Apolo.Core.Data.Interface;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 using System.IO;
@@ -186,7 +185,7 @@ namespace TALNOBEX.Apolo.Core.Biz
         /// Hands each protocol over to the current unit with its history. Every protocol gets a
         /// carga, its item, two movements (type 91 and type 16), and is moved to tray 10001.
         /// </summary>
-        public static void FazerCargaEEncerrarProcesso(int[] protocolos, string origem, string destino, short tipoOrigem, short tipoDestino, string descricaoOcorrrencia, int codEscaninho, bool receberCarga, int codTipoAndamento, string objetivo)
+        public static void FazerCargaEEncerrarProcesso(int[] protocolos, string origem, string destino, short tipoOrigem, short tipoDestino, string descricaoOcorrrencia, int codEscaninho, bool receberCarga, int codTipoAndamento, string objetivo = null)
         {
             try
             {

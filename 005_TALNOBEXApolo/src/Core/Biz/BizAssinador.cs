@@ -1,7 +1,6 @@
 using System.Linq;
 using TALNOBEX.Apolo.Data;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Model.Mandado.AssinadorDigital;
 
 namespace TALNOBEX.Apolo.Core.Biz
 {

@@ -4,11 +4,11 @@ using System.Linq;
 using TALNOBEX.Apolo.Core.Biz.EnumBussiness;
 using TALNOBEX.Apolo.Core.Bussiness;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Data.CommandBuilder;
 using TALNOBEX.Apolo.Lib.Enum;
 using TALNOBEX.Apolo.Model.BensApreendidos;
 using TALNOBEX.Apolo.Model.BensApreendidos.Enums;
 using TALNOBEX.Apolo.Model.BensApreendidos.Relatorio;
+using Processo = TALNOBEX.Apolo.Model.BensApreendidos.Processo;
 
 namespace TALNOBEX.Apolo.Core.Biz
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Data;
 using TALNOBEX.Apolo.Core.Data.DataSetCRUDCargaTableAdapters;
 
 namespace TALNOBEX.Apolo.Core.Biz

@@ -10,7 +10,6 @@ using TALNOBEX.Apolo.Core.Data.DataSetHastaPublicaTableAdapters;
 using System.Data;
 using TALNOBEX.Apolo.Lib.Helper;
 using TALNOBEX.Apolo.Lib.Enum;
-using TALNOBEX.Apolo.Core.Data.DSRelatorioTableAdapters;
 
 namespace TALNOBEX.Apolo.Core.Biz
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq.SqlClient;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Model.Entities.GeneralCorregedoria;
 using TALNOBEX.Apolo.Model.MiniFluxo;
 using System.Linq.Expressions;
 using TALNOBEX.Apolo.Model.MiniFluxo.Indice;

@@ -365,6 +365,62 @@ namespace TALNOBEX.Apolo.Core.Biz
             return contexto.InventarioProcessos.Where(i => i.IDInventario == IDInventario && (i.Status == 1 || i.Status == 2)).Count();
         }
         /// <summary>
+        /// Cases of the inventory not yet scanned (Status null) that are at the inventory's own
+        /// lotação (destination type 1), counted per destination.
+        /// </summary>
+        public List<ProcessoPendenteNaLotacao> ProcessosPendentesNaLotacao(int IDInventario)
+        {
+            Inventario inventario = GetInventario(IDInventario);
+            return ProcessosPendentesNaLotacao(IDInventario, new string[] { inventario != null ? inventario.CodLotacao : null });
+        }
+        /// <summary>
+        /// Same as above, for cases at any of the given lotações.
+        /// </summary>
+        public List<ProcessoPendenteNaLotacao> ProcessosPendentesNaLotacao(int IDInventario, string[] idLotacao)
+        {
+            SQLMandadosDataContext contexto = new SQLMandadosDataContext();
+            contexto.Connection.ConnectionString = ApoloApp.GetConnection();
+            return (from i in contexto.InventarioProcessos
+                    join p in contexto.Processos on new { prot = i.Protocolo ?? 0, com = i.CodComarca ?? 0 } equals new { prot = p.Protocolo, com = p.Cod_comarca }
+                    where i.IDInventario == IDInventario && i.Status == null && p.Tipo_Destinatario == 1 && idLotacao.Contains(p.Cod_Destinatario)
+                    group i by new { p.Tipo_Destinatario, p.Cod_Destinatario } into g
+                    select new ProcessoPendenteNaLotacao { Qtde = g.Count(), Tipo_Destinatario = g.Key.Tipo_Destinatario, Lotacao = g.Key.Cod_Destinatario }).ToList();
+        }
+        public int AnaliticoTotalPendentesSomenteNaLotacao(int IDInventario, string[] idLotacao)
+        {
+            return ProcessosPendentesNaLotacao(IDInventario, idLotacao).Sum(x => x.Qtde);
+        }
+        /// <summary>
+        /// The case already scanned (Status set) in this inventory of the given lotações, or null.
+        /// </summary>
+        public static ProcessoGridModel BuscaProcessoNaLotacaoInventario(int Protocolo, string[] CodLotacao, int IDInventario)
+        {
+            SQLMandadosDataContext contexto = new SQLMandadosDataContext();
+            contexto.Connection.ConnectionString = ApoloApp.GetConnection();
+
+            var processo = (from i in contexto.InventarioProcessos
+                            join p in contexto.Processos on new { prot = i.Protocolo ?? 0, com = i.CodComarca ?? 0 } equals new { prot = p.Protocolo, com = p.Cod_comarca }
+                            join c in contexto.Comarcas on p.Cod_comarca equals c.Cod_Comarca
+                            where i.IDInventario == IDInventario && i.Protocolo == Protocolo && i.Status != null && (i.CodLotacao == null || CodLotacao.Contains(i.CodLotacao))
+                            select new
+                            {
+                                p.Protocolo,
+                                c.DescComarca,
+                                p.NumeroUnico,
+                                i.DescricaoStatus
+                            }).ToList().FirstOrDefault();
+
+            if (processo == null)
+                return null;
+            return new ProcessoGridModel
+            {
+                Comarca = processo.DescComarca,
+                Protocolo = processo.Protocolo.ToString(),
+                NumeroUnico = processo.NumeroUnico,
+                Status = processo.DescricaoStatus
+            };
+        }
+        /// <summary>
         /// True when any row with this protocol, in any comarca, is virtual.
         /// </summary>
         public static bool ProcessoIsVirtual(int Protocolo)

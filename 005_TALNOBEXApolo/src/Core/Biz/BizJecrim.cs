@@ -3,11 +3,9 @@ using System.Data;
 using System.Linq;
 using TALNOBEX.Apolo.Core.Bussiness;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Extensions;
 using TALNOBEX.Apolo.Model.JECRIM;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio.UsuarioNaturezaProcedimento;
-using TALNOBEX.Apolo.Model.Paginacao;
-using TALNOBEX.Apolo.Model.Relatorio;
+using UsuarioNaturezaProcedimento = TALNOBEX.Apolo.Model.JECRIM.Relatorio.UsuarioNaturezaProcedimento;
 
 namespace TALNOBEX.Apolo.Core.Biz
 {

@@ -2,7 +2,7 @@ using System;
 using TALNOBEX.Apolo.ConsultaNacionalWS;
 using System.Xml;
 using System.Net;
-using TALNOBEX.Apolo.Core.Data.DataSetOAB;
+using static TALNOBEX.Apolo.Core.Data.DataSetOAB;
 using System.ServiceModel;
 namespace TALNOBEX.Apolo.Core.Biz
 {

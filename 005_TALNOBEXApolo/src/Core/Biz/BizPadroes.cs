@@ -11,6 +11,7 @@ using TALNOBEX.Apolo.Lib.Helper;
 using System.Data;
 
 using TALNOBEX.Apolo.Model;
+using DataSetPadroesTableAdapters = TALNOBEX.Apolo.Core.Data.DataSetPadroesTableAdapters;
 
 namespace TALNOBEX.Apolo.Core.Biz
 {

@@ -1487,6 +1487,120 @@ namespace TALNOBEX.Apolo.Core.Biz
             return list;
         }
 
+        /// <summary>
+        /// Parties with their documents and own address fields, for the party search (BuscaParte).
+        /// </summary>
+        public static List<ParteExpedicao> GetParteByCodParte(List<int> codParte)
+        {
+            return GetParteBusca(pa => codParte.Contains(pa.Cod_parte));
+        }
+
+        public static List<ParteExpedicao> GetParteByCodigo(int codParte)
+        {
+            return GetParteBusca(pa => pa.Cod_parte == codParte);
+        }
+
+        /// <summary>
+        /// Parties whose name starts with the text, in name order.
+        /// </summary>
+        public static List<ParteExpedicao> GetParteByNome(string nome)
+        {
+            return GetParteBusca(pa => pa.Nome_parte.StartsWith(nome));
+        }
+
+        private static List<ParteExpedicao> GetParteBusca(System.Linq.Expressions.Expression<Func<Parte, bool>> filtro)
+        {
+            SQLMandadosDataContext dtx = new SQLMandadosDataContext();
+            dtx.Connection.ConnectionString = ApoloApp.GetConnection();
+            return dtx.Partes.Where(filtro).OrderBy(x => x.Nome_parte).Select(x => new ParteExpedicao
+            {
+                CodParte = x.Cod_parte,
+                NomeParte = x.Nome_parte,
+                CpfCgc = x.Cpf_cgc,
+                Rg_ie = x.Rg_ie,
+                Apelido = x.Apelido,
+                Filiacao = x.Filiacao,
+                SeqEndereco = x.Seq_endereco ?? 0,
+                Endereco = x.Endereco,
+                Bairro = x.Bairro,
+                Cidade = x.Cidade,
+                Uf = x.Uf,
+                Cep = x.Cep.HasValue ? x.Cep.Value.ToString() : null,
+                Complemento = x.complemento,
+                CodGrupoParte = 0,
+                IDTipoParte = 400
+            }).ToList();
+        }
+
+        /// <summary>
+        /// Lawyers of the case among the given codes; CodGrupoParte 1001 (active pole) or 1002, as
+        /// BuscaParte expects.
+        /// </summary>
+        public static List<ParteExpedicao> GetAdvogadoParte(int protocolo, List<int> codAdvogado)
+        {
+            SQLMandadosDataContext dtx = new SQLMandadosDataContext();
+            dtx.Connection.ConnectionString = ApoloApp.GetConnection();
+            return dtx.Advogado_da_Partes.Where(ap => ap.Protocolo == protocolo && codAdvogado.Contains(ap.Cod_advogado ?? 0))
+                .Select(ap => new ParteExpedicao
+                {
+                    CodParte = ap.Advogado.Cod_advogado,
+                    NomeParte = ap.Advogado.Nome_advogado,
+                    CpfCgc = ap.Advogado.CPF,
+                    SeqEndereco = ap.Advogado.Seq_endereco ?? 0,
+                    Endereco = ap.Advogado.Endereco,
+                    Bairro = ap.Advogado.Bairro,
+                    Cidade = ap.Advogado.Cidade,
+                    Uf = ap.Advogado.Uf,
+                    CodGrupoParte = ap.Processo_Parte.Tipo_de_Parte.Cod_grupo_tipo_parte == 1 ? 1001 : 1002,
+                    IDTipoParte = ap.Processo_Parte.Tipo_de_Parte.Cod_grupo_tipo_parte == 1 ? 1001 : 1002
+                }).ToList()
+                .GroupBy(x => x.CodParte).Select(x => x.First()).ToList();
+        }
+
+        /// <summary>
+        /// Active lawyers of one party of the case (ParteDocumentoHelper).
+        /// </summary>
+        public static List<ParteExpedicao> GetAdvogadoParte(int protocolo, int codParte)
+        {
+            SQLMandadosDataContext dtx = new SQLMandadosDataContext();
+            dtx.Connection.ConnectionString = ApoloApp.GetConnection();
+            return TALNOBEX.Apolo.Modulos.Expedicao.Helper.ExpedicaoHelper.GetAdvogadoExpedicao(dtx.Advogado_da_Partes
+                .Where(ap => ap.Protocolo == protocolo && ap.Processo_Parte.Cod_parte == codParte).Select(ap => ap.Advogado).ToList());
+        }
+
+        /// <summary>
+        /// Active lawyers whose name starts with the text (BuscaAdvogado).
+        /// </summary>
+        public static List<ParteExpedicao> GetAdvogadoByNome(string nome)
+        {
+            SQLMandadosDataContext dtx = new SQLMandadosDataContext();
+            dtx.Connection.ConnectionString = ApoloApp.GetConnection();
+            return dtx.Advogados.Where(ad => ad.Nome_advogado.StartsWith(nome)).OrderBy(ad => ad.Nome_advogado)
+                .Select(ad => new ParteExpedicao
+                {
+                    CodParte = ad.Cod_advogado,
+                    NomeParte = ad.Nome_advogado,
+                    CpfCgc = ad.CPF,
+                    SeqEndereco = ad.Seq_endereco ?? 0,
+                    Endereco = ad.Endereco,
+                    Bairro = ad.Bairro,
+                    Cidade = ad.Cidade,
+                    Uf = ad.Uf,
+                    IDTipoParte = 1000
+                }).ToList();
+        }
+
+        /// <summary>
+        /// Addresses linked to the party in the case (the address of its Processo_Parte).
+        /// </summary>
+        public static List<Enderecos_Parte> GetEnderecoParte(int codParte, int protocolo)
+        {
+            SQLMandadosDataContext dtx = new SQLMandadosDataContext();
+            dtx.Connection.ConnectionString = ApoloApp.GetConnection();
+            return dtx.Processo_Partes.Where(pp => pp.Protocolo == protocolo && pp.Cod_parte == codParte && pp.Enderecos_Parte != null)
+                .Select(pp => pp.Enderecos_Parte).ToList();
+        }
+
 
         /// <summary>
         /// Entities are tagged IDTipoParte 300. A missing entity type defaults to group 1.

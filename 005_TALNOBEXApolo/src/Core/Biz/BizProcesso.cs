@@ -4,14 +4,8 @@ using System.Linq;
 using TALNOBEX.Apolo.Core.Data;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using TALNOBEX.Apolo.Core.Data.DataSetProcessosTableAdapters;
-using TALNOBEX.Apolo.Core.Interface;
-using TALNOBEX.Apolo.Core.Interface.WebServices;
-using TALNOBEX.Apolo.Core.Services;
 using TALNOBEX.Apolo.Data;
 using TALNOBEX.Apolo.Model.ProcessoModel;
-using TALNOBEX.Apolo.Util;
-using TALNOBEX.Apolo.Core.Data.DataSetBaixasTableAdapters;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
@@ -169,6 +163,112 @@ namespace TALNOBEX.Apolo.Core.Biz
 
             return processos.OrderBy(tProc => tProc.Protocolo).ToList();
         }
+
+        #region Dados do processo
+
+        /// <summary>
+        /// Dados do processo pelo protocolo, ou null quando não existe.
+        /// </summary>
+        public static DadosProcesso GetDadosProcesso(int protocolo)
+        {
+            return GetDadosProcesso(p => p.Where(x => x.Protocolo == protocolo)).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Processos pelo número único (com ou sem pontuação).
+        /// </summary>
+        public static List<DadosProcesso> GetDadosProcesso(string numeroUnico)
+        {
+            string digitos = new string((numeroUnico ?? "").Where(char.IsDigit).ToArray());
+            return GetDadosProcesso(p => p.Where(x => x.NumeroUnico == numeroUnico || x.NumeroUnico == digitos));
+        }
+
+        /// <summary>
+        /// Processos pelo número/ano do processo na lotação (ex.: 266/1998).
+        /// </summary>
+        public static List<DadosProcesso> GetDadosProcesso(int processo, int ano)
+        {
+            return GetDadosProcesso(p => p.Where(x => x.Numero_Processo == processo && x.Ano_Processo == ano));
+        }
+
+        /// <summary>
+        /// Processos pelas partes do número único NNNNNNN-DD.AAAA.J.TR.OOOO; as partes nulas não
+        /// filtram.
+        /// </summary>
+        public static List<DadosProcesso> GetDadosProcesso(int? processo, int? vara, int? ano, int? digitoVerificador)
+        {
+            return GetDadosProcesso(p => p.Where(x => (processo == null || x.NuNumero == processo) && (vara == null || x.NuDigito == vara) &&
+                                                      (ano == null || x.NuAno == ano) && (digitoVerificador == null || x.NuOrigem == digitoVerificador)));
+        }
+
+        /// <summary>
+        /// Processos em que a parte (pelo nome, em parte) figura.
+        /// </summary>
+        public static List<DadosProcesso> GetDadosProcesso(Parte parte)
+        {
+            return GetDadosProcesso(p => p.Where(x => x.Processo_Partes.Any(pp => pp.Parte.Nome_parte.Contains(parte.Nome_parte))));
+        }
+
+        /// <summary>
+        /// Processos em que o advogado (pelo nome, em parte) atua.
+        /// </summary>
+        public static List<DadosProcesso> GetDadosProcesso(Advogado advogado)
+        {
+            return GetDadosProcesso(p => p.Where(x => x.Processo_Partes.Any(pp => pp.Advogado_da_Partes.Any(ap => ap.Advogado.Nome_advogado.Contains(advogado.Nome_advogado)))));
+        }
+
+        private static List<DadosProcesso> GetDadosProcesso(Func<IQueryable<Processo>, IQueryable<Processo>> filtro)
+        {
+            SQLMandadosDataContext dc = new SQLMandadosDataContext();
+            dc.Connection.ConnectionString = ApoloApp.GetConnection();
+
+            List<Processo> processos = filtro(dc.Processos).OrderBy(x => x.Protocolo).ToList();
+
+            return processos.Select(p =>
+            {
+                Tipo_de_Processo tipo = dc.Tipo_de_Processos.Where(t => t.Cod_tipo_feito == p.Cod_tipo_feito && t.Cod_tipo_processo == p.Cod_tipo_processo).FirstOrDefault();
+                Lotacao lotacao = dc.Lotacaos.Where(l => l.Cod_lotacao == p.Cod_lotacao).FirstOrDefault();
+
+                return new DadosProcesso
+                {
+                    Protocolo = p.Protocolo,
+                    Tipo_processo = tipo != null ? tipo.Tipo_processo : null,
+                    Seq_classe_cnj = tipo != null ? tipo.Seq_classe_cnj : null,
+                    Data_distribuicao = p.Data_Distribuicao,
+                    Data_Protocolo = p.Data_protocolo,
+                    Data_encerramento = p.Data_encerramento,
+                    NumeroUnico = p.NumeroUnico,
+                    Numero_inquerito = p.Numero_inquerito,
+                    Lotacao = lotacao != null ? lotacao.Lotacao1 : null,
+                    Cod_lotacao = p.Cod_lotacao,
+                    Cod_classe_urgencia = p.Cod_classe_urgencia,
+                    Virtual = p.Virtual,
+                    Cod_tipo_feito = p.Cod_tipo_feito,
+                    Chave_ult_and = p.Chave_ult_and,
+                    Cod_escaninho = p.Cod_escaninho,
+                    Valor_causa = p.Valor_causa,
+                    Gratuidade = p.Gratuita,
+                    Cod_motivo_gratuidade = p.Motivo_Gratuidade ?? 0,
+                    Tipo_Destinatario = p.Tipo_Destinatario,
+                    Cod_Destinatario = p.Cod_Destinatario,
+                    Cod_ult_tipo_and_ab_bx = p.cod_ult_tipo_and_ab_bx,
+                    Partes = p.Processo_Partes.OrderBy(pp => pp.Seq_parte).Select(pp => new ParteProcesso
+                    {
+                        SeqParte = pp.Seq_parte,
+                        NomeParte = pp.Parte != null ? pp.Parte.Nome_parte : null,
+                        TipoDeParte = pp.Tipo_de_Parte == null ? null : new TipoDeParte { Tipo = pp.Tipo_de_Parte.Tipo_parte, CodGrupoTipoParte = pp.Tipo_de_Parte.Cod_grupo_tipo_parte ?? 0 },
+                        Advogados = pp.Advogado_da_Partes.Where(ap => ap.Advogado != null).Select(ap => new AdvogadoDaParte
+                        {
+                            SeqAdvogado = ap.Seq_advogado,
+                            NomeAdvogado = ap.Advogado.Nome_advogado,
+                            OAB = ap.Advogado.OAB
+                        }).ToList()
+                    }).ToList()
+                };
+            }).ToList();
+        }
+
+        #endregion
 
         public static HistoricoTrocaEscaninho GetTrocaEscaninho(int protocolo, int codEscaninho)
         {

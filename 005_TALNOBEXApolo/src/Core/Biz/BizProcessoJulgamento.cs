@@ -4,9 +4,9 @@ using System.ComponentModel;
 using System.Linq;
 using System.Web;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Util.WCF;
 using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo.Model.ProcessoConcluso;
+using DataSetReportTableAdapters = TALNOBEX.Apolo.Core.Data.DataSetReportTableAdapters;
 
 namespace TALNOBEX.Apolo.Core.Biz
 {

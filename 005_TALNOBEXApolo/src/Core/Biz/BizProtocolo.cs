@@ -1037,6 +1037,149 @@ namespace TALNOBEX.Apolo.Core.Biz
         }
 
         /// <summary>
+        /// Listagens (cargas do Protocolo Expresso) enviadas pela lotação. hoje: só as de hoje;
+        /// periodoSelecionado: só as do período; nenhum dos dois: qualquer data.
+        /// </summary>
+        public static List<CargaListagem> GetListagensParaLotacao(string codLotacao, bool somenteComItens, bool somentePendentes, int idDocumento, int seqCarga,
+            bool hoje, bool periodoSelecionado, DateTime dataInicial, DateTime dataFinal)
+        {
+            DateTime? inicio = hoje ? DateTime.Today : periodoSelecionado ? (DateTime?)dataInicial.Date : null;
+            DateTime? fim = hoje ? DateTime.Today : periodoSelecionado ? (DateTime?)dataFinal.Date : null;
+            return GetListagens(codLotacao, null, inicio, fim, somenteComItens, somentePendentes, idDocumento, seqCarga);
+        }
+
+        /// <summary>
+        /// Listagens da lotação para a lotação de destino selecionada, no período.
+        /// </summary>
+        public static List<CargaListagem> GetListagensParaLotacao(string codLotacao, string codLotacaoDestino, DateTime dataInicial, DateTime dataFinal,
+            bool somenteComItens, bool somentePendentes, int idDocumento, int seqCarga)
+        {
+            return GetListagens(codLotacao, codLotacaoDestino, dataInicial.Date, dataFinal.Date, somenteComItens, somentePendentes, idDocumento, seqCarga);
+        }
+
+        private static List<CargaListagem> GetListagens(string codLotacao, string codLotacaoDestino, DateTime? dataInicial, DateTime? dataFinal,
+            bool somenteComItens, bool somentePendentes, int idDocumento, int seqCarga)
+        {
+            SQLMandadosDataContext dc = new SQLMandadosDataContext();
+            dc.Connection.ConnectionString = ApoloApp.GetConnection();
+
+            DateTime? dataLimite = dataFinal.HasValue ? (DateTime?)dataFinal.Value.AddDays(1) : null;
+            var cargas = dc.Cargas.Where(c => (codLotacao == null || c.Origem == codLotacao) && c.Cod_Tipo_Andamento == (int)SituacaoAndamento.EnvioProtocoloExpresso &&
+                                              (codLotacaoDestino == null || c.Destino == codLotacaoDestino) &&
+                                              (dataInicial == null || c.Data >= dataInicial) && (dataLimite == null || c.Data < dataLimite) &&
+                                              (seqCarga == 0 || c.Seq_Carga == seqCarga) &&
+                                              (idDocumento == 0 || c.Cargas_Itens.Any(i => i.Id_documento == idDocumento)) &&
+                                              (!somenteComItens || c.Cargas_Itens.Any()))
+                                  .OrderByDescending(c => c.Data).ToList();
+
+            List<CargaListagem> listagens = cargas.Select(c => new CargaListagem
+            {
+                SeqCarga = c.Seq_Carga,
+                TipoOrigem = c.Tipo_Origem,
+                Origem = c.Origem,
+                TipoDestino = c.Tipo_Destino,
+                Destino = c.Destino,
+                Data = c.Data,
+                Obs = c.Obs,
+                ConfirmadoEnvio = c.Confirmado_Envio,
+                CodigoTipoAndamento = c.Cod_Tipo_Andamento,
+                DelegarAnd = c.Delegar_And,
+                CodUsuarioRemetente = c.Cod_Usuario_Remetente,
+                Urgente = c.Urgente ?? false,
+                ListaFinalizada = c.Lista_finalizada ?? false,
+                CodigoComarca = c.Cod_Comarca,
+                CargasItens = c.Cargas_Itens.ToList(),
+                LotacaoDestino = dc.Lotacaos.Where(x => x.Cod_lotacao == c.Destino).Select(x => x.Lotacao1).FirstOrDefault(),
+                LotacaoOrigem = dc.Lotacaos.Where(x => x.Cod_lotacao == c.Origem).Select(x => x.Lotacao1).FirstOrDefault()
+            }).ToList();
+
+            // Pendente: ainda não recebida por inteiro.
+            return somentePendentes ? listagens.Where(x => x.Situacao != "Recebida").ToList() : listagens;
+        }
+
+        /// <summary>
+        /// Listagens enviadas para a lotação (recebimento). situacao 1: pendentes de recebimento,
+        /// 2: já recebidas, 3: todas.
+        /// </summary>
+        public static List<CargaListagem> GetCargasPorLotacao(string codLotacaoDestino, DateTime dataInicial, DateTime dataFinal, int situacao)
+        {
+            List<CargaListagem> cargas = GetListagens(null, codLotacaoDestino, dataInicial.Date, dataFinal.Date, false, situacao == 1, 0, 0)
+                .Where(x => x.ConfirmadoEnvio && x.ListaFinalizada).ToList();
+
+            return situacao == 2 ? cargas.Where(x => x.Situacao == "Recebida").ToList() : cargas;
+        }
+
+        /// <summary>
+        /// Itens (protocolos) da listagem; somenteAtivos deixa de fora os cancelados/devolvidos.
+        /// </summary>
+        public static List<DocumentoCargaItemProtocolo> GetProtocolosNaCarga(CargaListagem carga, bool somenteAtivos)
+        {
+            SQLMandadosDataContext dc = new SQLMandadosDataContext();
+            dc.Connection.ConnectionString = ApoloApp.GetConnection();
+
+            var itens = (from ci in dc.Cargas_Itens
+                         join d in dc.Documentos on ci.Id_documento equals d.Id_documento
+                         join tp in dc.Tipo_de_protocolos on d.Cod_tipo_protocolo equals (int?)tp.Cod_tipo_protocolo into tps
+                         from tp in tps.DefaultIfEmpty()
+                         join u in dc.Usuarios on ci.Cod_usuario_recebeu equals (int?)u.Cod_usuario into us
+                         from u in us.DefaultIfEmpty()
+                         where ci.Seq_Carga == carga.SeqCarga && (!somenteAtivos || ci.Data_cancelamento == null)
+                         select new DocumentoCargaItemProtocolo
+                         {
+                             IDDocumento = d.Id_documento,
+                             Protocolo = d.Protocolo,
+                             DataProtocolo = d.Data_protocolo,
+                             HoraProtocolo = d.Hora_protocolo,
+                             TipoVinculo = d.Tipo_vinculo,
+                             ProtocoloVinculado = d.Protocolo_vinculado ?? 0,
+                             Descricao = d.Descricao,
+                             CodigoUsuarioProtocolo = d.Cod_usuario_protocolou ?? 0,
+                             CodigoComarca = d.Cod_Comarca,
+                             CodigoSituacao = d.Cod_situacao,
+                             CodSituacao = d.Cod_situacao,
+                             TipoProtocolo = tp.Tipo_protocolo,
+                             CodigoTipoProtocolo = d.Cod_tipo_protocolo ?? 0,
+                             CodigoRecebimento = ci.Recebido,
+                             LocalDocumento = d.Cod_destinatario,
+                             Localizacao = d.Localizacao,
+                             UsuarioRecebeu = u.Nome_usuario,
+                             Seq_carga = d.Seq_carga,
+                             Seq_carga2 = d.Seq_carga2
+                         }).ToList();
+
+            itens.ForEach(r =>
+            {
+                r.CargaEnviada = carga.ConfirmadoEnvio;
+                r.CodigoLotacaoDestino = carga.Destino;
+                r.LotacaoDestino = carga.LotacaoDestino;
+                r.Situacao = GetSituacaoDocumento(r);
+            });
+            return itens;
+        }
+
+        /// <summary>
+        /// Protocolos sem carga em aberto (Seq_carga = Seq_carga2) para a lotação de destino,
+        /// protocolados no período. isInicial: petições iniciais (vão ao distribuidor).
+        /// </summary>
+        private static IEnumerable<DocumentoCargaItemProtocolo> GetProtocolosDisponiveisCargaJuntada(string codLotacaoDestino, DateTime dataInicial, DateTime dataFinal, bool isInicial)
+        {
+            List<DocumentoCargaItemProtocolo> docs = isInicial ? GetListaDocumentos(true) : GetListaDocumentos(codLotacaoDestino);
+            DateTime dataLimite = dataFinal.Date.AddDays(1);
+
+            return docs.Where(r => r.Seq_carga == r.Seq_carga2 && r.DataProtocolo >= dataInicial.Date && r.DataProtocolo < dataLimite &&
+                                   (r.DestinoRealPeticao ?? r.LotacaoDestino) == codLotacaoDestino);
+        }
+
+        /// <summary>
+        /// O protocolo informado, quando está disponível para a listagem da lotação selecionada.
+        /// </summary>
+        public static DocumentoCargaItemProtocolo ObterDocumentoSemCarga(int protocolo, string codLotacao, string codLotacaoSelecionada, bool isInicial)
+        {
+            return GetProtocolosDisponiveisCargaJuntada(codLotacaoSelecionada, new DateTime(1900, 1, 1), DateTime.Now, isInicial)
+                .FirstOrDefault(r => r.Protocolo == protocolo && (r.LocalDocumento == null || r.LocalDocumento == codLotacao));
+        }
+
+        /// <summary>
         /// Returns false only when the batch was already confirmed, finalised and has the same
         /// urgency. Otherwise it is sent again with a fresh date.
         /// </summary>

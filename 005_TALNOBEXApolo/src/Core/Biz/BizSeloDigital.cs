@@ -10,7 +10,6 @@ using Aspose.Words.Drawing;
 using System.Data;
 using TALNOBEX.Apolo.Core.Helper;
 using TALNOBEX.Apolo.Modulos;
-using TALNOBEX.Apolo.Lib.Base;
 using System.Data.SqlClient;
 using System.Net;
 using System.ServiceModel;

@@ -84,7 +84,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     }
 
                     //Inclui o novo usuario com o proximo codigo disponivel.
-                    novoUsuario = usuarioApolo.CloneEntity<Usuario>(false) as Usuario;
+                    novoUsuario = usuarioApolo.CloneEntity(false) as Usuario;
                     // New code is one above the highest existing code below 1000000, so codes at
                     // or above 1000000 are never reused as a base. Example: existing 41, 57 and
                     // 1000003 give 58. Max on an empty set throws, so at least one user under

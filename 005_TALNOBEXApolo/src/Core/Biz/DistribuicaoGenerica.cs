@@ -1,8 +1,4 @@
 using System;
-using TALNOBEX.Apolo.Core.Model.Config;
-using TALNOBEX.Apolo.Core.DB.Utils;
-using TALNOBEX.Apolo.Core.DB;
-using TALNOBEX.Apolo.Core.Model.Proc;
 using TALNOBEX.Apolo.Core.Biz;
 
 namespace TALNOBEX.Apolo.Core.Biz

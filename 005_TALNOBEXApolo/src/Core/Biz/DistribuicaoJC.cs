@@ -345,7 +345,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             {
                 // A null group is treated as group 0, so every case whose Grupo_Apenso is null is
                 // matched against the others with a null group.
-                var grupo = ap.Grupo_Apenso ?? 0;
+                var grupo = ap.Grupo_Apenso;
                 var protocolos = DataContext.Apensos.Where(ap1 => ap1.Grupo_Apenso == grupo && ap1.Protocolo != reg).Select(ap1 => ap1.Protocolo).ToList();
 
                 idParticipante = (from a in gControle2.Union(gControle).ToList()

@@ -1,10 +1,5 @@
-using Correios.CWS.SigepCliente;
 using System;
 using System.Data.SqlClient;
-using TALNOBEX.Apolo.Core.Utilitarios;
-using TALNOBEX.Apolo.Servico.DAO;
-using TALNOBEX.Apolo.Servico.DataAccess;
-using TALNOBEX.Apolo.Servico.Entidade;
 
 namespace TALNOBEX.Apolo.Core.Biz
 {

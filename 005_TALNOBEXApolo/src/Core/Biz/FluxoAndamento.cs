@@ -12,7 +12,7 @@ namespace TALNOBEX.Apolo.Core.Biz {
                     context = new SQLMandadosDataContext();
                     // The connection string is set once, on first access; later changes to what
                     // GetConnection returns do not reach this context.
-                    context.Connection.ConnectionString = TALNOBEX.Apolo.Core.Biz.ApoloApp.GetConnection.Invoke();
+                    context.Connection.ConnectionString = TALNOBEX.Apolo.ApoloApp.GetConnection.Invoke();
                 }
                 return context;
             }

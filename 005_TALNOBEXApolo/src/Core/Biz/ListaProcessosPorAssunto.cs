@@ -1,7 +1,4 @@
 using System;
-using TALNOBEX.Apolo.Core.DB;
-using TALNOBEX.Apolo.Core.DB.Impl;
-using TALNOBEX.Apolo.Core.DB.Impl.Proc;
 
 namespace TALNOBEX.Apolo.Core.Biz
 {

@@ -6,17 +6,110 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Model;
+using TALNOBEX.Apolo.Model;
 using iTextSharp.text;
 using iTextSharp.text.xml;
-using iTextSharp.text.pdf.parser;
 using iTextSharp.text.pdf;
-using DocumentoAnexado = TALNOBEX.Apolo.Core.Model.ProcessoPDFModel.DocumentoAnexado;
+using DocumentoAnexado = TALNOBEX.Apolo.Model.ProcessoPDFModel.DocumentoAnexado;
 
 namespace TALNOBEX.Apolo.Core.Biz
 {
     public class PDFGeneratorFactory
     {
+        #region Modelo do processo
+
+        /// <summary>
+        /// Monta o modelo do PDF do processo: dados, partes, assuntos, andamentos e documentos.
+        /// Com chaveOcorrencia maior que zero ficam só aquele andamento e os seus documentos. O
+        /// progresso pode ser null.
+        /// </summary>
+        public ProcessoPDFModel FillPDFGeneratorModel(int protocolo, int chaveOcorrencia, Action<int, string> progress)
+        {
+            progress = progress ?? delegate { };
+            progress(5, "Obtendo dados do processo");
+
+            DadosProcesso dados = BizProcesso.GetDadosProcesso(protocolo) ?? new DadosProcesso { Protocolo = protocolo };
+
+            var processo = new ProcessoPDFModel
+            {
+                CodComarca = ApoloApp.CodigoComarca,
+                Comarca = dados.Comarca ?? ApoloApp.Comarca,
+                CodLotacao = dados.Cod_lotacao,
+                Lotacao = dados.Lotacao,
+                Protocolo = dados.Protocolo,
+                TipoFeito = dados.Cod_tipo_feito == 1 ? "Crime" : dados.Cod_tipo_feito == 2 ? "Cível" : "",
+                GrupoProcesso = dados.GrupoProcesso,
+                NumeroUnico = dados.NumeroUnico,
+                ValorCausa = dados.Valor_causa,
+                DiasTramitando = dados.DiasTramitando,
+                DescricaoMotivoGratuidade = dados.DescricaoMotivoGratuidade,
+                Gratuidade = dados.Gratuidade,
+                CodMotivoGratuidade = dados.Cod_motivo_gratuidade,
+                DataProtocolo = dados.Data_Protocolo,
+                DataEncerramento = dados.Data_encerramento,
+                TipoProcesso = dados.Tipo_processo,
+                ProcessoVirtual = dados.Virtual ?? false,
+                AssuntosCNJ = (dados.Assuntos ?? new List<AssuntosCNJ>()).Select(a => new ProcessoPDFModel.AssuntoCNJ { Principal = a.AssuntoPrincipal, DescricaoAssunto = a.DescAssunto }).ToList(),
+                PartesProcesso = (dados.Partes ?? new List<ParteProcesso>()).Select(p => new ProcessoPDFModel.Parte
+                {
+                    TipoParte = p.TipoDeParte != null ? p.TipoDeParte.Tipo : null,
+                    NomeParte = p.NomeParte,
+                    AdvogadoParte = (p.Advogados ?? new List<AdvogadoDaParte>()).Select(a => new ProcessoPDFModel.Advogado { SequenciaAdvogado = a.SeqAdvogado, NomeAdvogado = a.NomeAdvogado, OabAdvogado = a.OAB }).ToList()
+                }).ToList()
+            };
+
+            processo.Andamentos = GetAndamentos(processo, chaveOcorrencia);
+            processo.DocumentosAnexados = GetDocumentosAnexados(processo, progress)
+                .Where(d => chaveOcorrencia <= 0 || d.ChaveOcorrencia == chaveOcorrencia).ToList();
+
+            return processo;
+        }
+
+        /// <summary>
+        /// Andamentos confirmados do processo, em ordem de data, com quem os confirmou.
+        /// </summary>
+        private List<ProcessoPDFModel.Andamento> GetAndamentos(ProcessoPDFModel processo, int chaveOcorrencia)
+        {
+            var andamentos = new List<ProcessoPDFModel.Andamento>();
+            using (SqlDataReader reader = BizMaterializacao.GetAndamentosProcesso(processo.Protocolo))
+            {
+                while (reader.Read())
+                {
+                    int chave = reader["Chave_ocorrencia"] as int? ?? 0;
+                    if (chaveOcorrencia > 0 && chave != chaveOcorrencia)
+                        continue;
+
+                    var andamento = new ProcessoPDFModel.Andamento
+                    {
+                        ChaveOcorrencia = chave,
+                        DataAndamento = reader["Data_andamento"] as DateTime? ?? default(DateTime),
+                        TipoAndamento = reader["Tipo_andamento"] as string,
+                        DescricaoAndamento = reader["Descricao_ocorrencia"] as string,
+                        Folhas = Convert.ToString(reader["Folhas"]),
+                        CodTipoAndamento = Convert.ToInt32(reader["Cod_tipo_andamento"] is DBNull ? 0 : reader["Cod_tipo_andamento"]),
+                        CodGrupoDeAndamento = Convert.ToInt32(reader["Cod_grupo_andamento"] is DBNull ? 0 : reader["Cod_grupo_andamento"]),
+                        Protocolo = processo.Protocolo,
+                        CodComarca = processo.CodComarca,
+                        CodLotacao = reader["Cod_lotacao"] as string
+                    };
+
+                    int codUsuario = Convert.ToInt32(reader["Cod_usuario_confirmacao"] is DBNull ? 0 : reader["Cod_usuario_confirmacao"]);
+                    Usuario usuario = codUsuario > 0 ? BizApolo.GetUsuario(codUsuario) : null;
+                    if (usuario != null)
+                    {
+                        andamento.NomeDoUsuarioQueConfirmou = usuario.Nome_usuario;
+                        andamento.Matricula = usuario.Matricula ?? 0;
+                        andamento.CodTipoUsuario = usuario.Cod_Tipo_usuario ?? 0;
+                    }
+
+                    andamentos.Add(andamento);
+                }
+            }
+            return andamentos;
+        }
+
+        #endregion
+
         /// <summary>
         /// Runs in three phases and reports progress as it goes: pending attached documents are
         /// copied in from the PEA at 15 to 35, initial petitions are read at 40 to 50, and later

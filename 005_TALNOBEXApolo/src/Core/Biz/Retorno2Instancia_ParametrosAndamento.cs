@@ -1,11 +1,7 @@
 using Dapper;
-using Servidor.Modelo;
-using Stimulsoft.Base.Json;
 using System;
 using System.Data.SqlClient;
 using System.Web;
-using TALNOBEX.Apolo.Servico;
-using TALNOBEX.Apolo.Servico.DataAccess;
 
 namespace TALNOBEX.Apolo.Core.Biz
 {

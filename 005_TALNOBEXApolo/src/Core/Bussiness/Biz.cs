@@ -10,6 +10,7 @@ namespace TALNOBEX.Apolo.Core.Bussiness
   using System.Data.SqlClient;
   using TALNOBEX.Apolo.Core.Data;
   using TALNOBEX.Apolo.Core.Biz;
+  using EnumBussiness = TALNOBEX.Apolo.Core.Biz.EnumBussiness;
 
   /// <summary>
   /// Runs each data-access call in its own SQL Server connection and transaction, unless an outer

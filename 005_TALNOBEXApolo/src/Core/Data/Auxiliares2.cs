@@ -5,7 +5,6 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using TALNOBEX.Apolo.Core.Helpers;
 
 namespace TALNOBEX.Apolo.Core.Data
 {

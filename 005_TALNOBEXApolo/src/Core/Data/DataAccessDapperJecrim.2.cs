@@ -11,7 +11,7 @@ namespace TALNOBEX.Apolo.Core.Data
     /// <summary>
     /// Usando dapper dot net
     /// </summary>
-    public class DataAccessDapperJecrim : DataAccessDapper<JecrimEntrevistaInicial>
+    public partial class DataAccessDapperJecrim : DataAccessDapper<JecrimEntrevistaInicial>
     {
         /// <summary>
         /// Metodo customizado para retornar toda instancia

@@ -116,7 +116,7 @@ namespace TALNOBEX.Apolo.Core.Data
             // Lists only cities in the MT state that have a municipality ID, ordered by name.
             sql = @"select c.IdCidade, c.CidadeNome from Cidade c where c.UF = 'MT' and c.IDMunicipio is not null order by c.CidadeNome";
 
-            return Connection.Query(sql, null, Transaction).ToList();
+            return Connection.Query(sql, null, Transaction).Cast<IDictionary<string, object>>().ToList();
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace TALNOBEX.Apolo.Core.Data
 				order by
 					j.Nome";
 
-            _return = Connection.Query(sql, null, Transaction).ToList();           
+            _return = Connection.Query(sql, null, Transaction).Cast<IDictionary<string, object>>().ToList();           
 
             return _return;
         }
@@ -156,7 +156,7 @@ namespace TALNOBEX.Apolo.Core.Data
                 order by
 	                n.Natureza";
 
-            _return = Connection.Query(sql, null, Transaction).ToList();
+            _return = Connection.Query(sql, null, Transaction).Cast<IDictionary<string, object>>().ToList();
 
             return _return;
         }
@@ -175,7 +175,7 @@ namespace TALNOBEX.Apolo.Core.Data
                 order by
 	                tf.Nome";
 
-            _return = Connection.Query(sql, null, Transaction).ToList();
+            _return = Connection.Query(sql, null, Transaction).Cast<IDictionary<string, object>>().ToList();
 
             return _return;
         }
@@ -194,7 +194,7 @@ namespace TALNOBEX.Apolo.Core.Data
                 order by
 	                ec.Nome";
 
-            _return = Connection.Query(sql, null, Transaction).ToList();
+            _return = Connection.Query(sql, null, Transaction).Cast<IDictionary<string, object>>().ToList();
 
             return _return;
         }
@@ -213,7 +213,7 @@ namespace TALNOBEX.Apolo.Core.Data
                 order by
 	                d.Nome";
 
-            _return = Connection.Query(sql, null, Transaction).ToList();
+            _return = Connection.Query(sql, null, Transaction).Cast<IDictionary<string, object>>().ToList();
 
             return _return;
         }
@@ -232,7 +232,7 @@ namespace TALNOBEX.Apolo.Core.Data
                 order by
 	                tm.Nome";
 
-            _return = Connection.Query(sql, null, Transaction).ToList();
+            _return = Connection.Query(sql, null, Transaction).Cast<IDictionary<string, object>>().ToList();
 
             return _return;
         }

@@ -2,18 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Apolo.Core.Data;
 using Dapper;
-using TALNOBEX.Apolo.Core.Utils;
-using TALNOBEX.Apolo.Model.MeusAgendamentos;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Model.Jecrim;
 using JecrimEntrevistaInicial = TALNOBEX.Apolo.Model.JECRIM.JecrimEntrevistaInicial;
 using System.Collections;
 using System.Text.RegularExpressions;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio.Identificacao;
-using TALNOBEX.Apolo.Model.Relatorios.JECRIM;
 
 namespace TALNOBEX.Apolo.Core.Data
 {

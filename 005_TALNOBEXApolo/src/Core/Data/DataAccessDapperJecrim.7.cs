@@ -5,19 +5,11 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Text.RegularExpressions;
 using TALNOBEX.Apolo.Model;
-using TALNOBEX.Apolo.Contracts.DTO.GRID;
-using TALNOBEX.Apolo.Messages.ResponseDTO.AC;
-using TALNOBEX.Apolo.Contracts.DTO;
 using System.Data;
-using TALNOBEX.Apolo.Messages.ResponseDTO.Bancada;
-using TALNOBEX.Apolo.Contracts;
 
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio;
-using TALNOBEX.Apolo.Model.JECRIM.Relatorio.Alcoolemia.TabelaDeCorrelacao;
-using TALNOBEX.Apolo.Model.JECRIM.Relatorio.Alcoolemia;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio.TratamentoAbstinencia2;
-using Helpers.Extention;
 using TALNOBEX.Apolo.Model.JECRIM;
 
 namespace TALNOBEX.Apolo.Core.Data

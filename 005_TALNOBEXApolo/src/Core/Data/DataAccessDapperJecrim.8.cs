@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Dapper;
-using TALNOBEX.Apolo.Model.JECRIM.Relatorio.FamiliaresUsuariosDrogas;
-using TALNOBEX.Apolo.Model.JECRIM.Relatorio.FamiliaresUsuariosDrogasEmSituacaoRua;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio.IdentificacaoProcedimentosDiversos;
-using TALNOBEX.Apolo.Model.JECRIM.Relatorio.TotalEntrevistados;
-using TALNOBEX.Apolo.Model.JECRIM.Relatorio.TotalProcedimento;
-using TALNOBEX.Apolo.Model.JECRIM.Relatorio.Usuarios_Familiares;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio.UsoDrogasRelacionamentoInterpessoal;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio;
 
@@ -421,24 +416,6 @@ namespace TALNOBEX.Apolo.Core.Data
             var queryResult = Connection.Query<IdentificacaoProcedimentosDiversos>(query, null, Transaction);
 
             return queryResult.ToList();
-        }
-
-        /// <summary>
-        /// This checks each grouping name against the allowed columns, ignoring case, surrounding
-        /// spaces and a leading "tab.". A null entry becomes empty and is rejected; a null list
-        /// fails in the foreach. Duplicates are not rejected.
-        /// </summary>
-        private static void ValidarColunasAgrupamento(List<string> groups, params string[] colunas)
-        {
-            foreach (var grupo in groups)
-            {
-                var nome = (grupo ?? string.Empty).Trim();
-                // The prefix is removed because the caller may pass names already qualified with
-                // "tab." and the allowed list holds bare names. Only the first "tab." is removed.
-                if (nome.StartsWith("tab.", StringComparison.OrdinalIgnoreCase)) nome = nome.Substring(4).Trim();
-                if (!colunas.Contains(nome, StringComparer.OrdinalIgnoreCase))
-                    throw new ArgumentException($"Coluna de agrupamento inválida: {grupo}", nameof(groups));
-            }
         }
     }
 }

@@ -416,7 +416,7 @@ namespace TALNOBEX.Apolo.Core.Data
 
         /// <summary>
         /// Checks every LIST_GROUP entry against the column names the calling report allows. An
-        /// empty list passes here, yet both callers then read listGroup[1], so the summarised
+        /// empty list passes here, yet the callers then read listGroup[1], so the summarised
         /// reports need at least two entries.
         /// </summary>
         private static void ValidarColunasAgrupamento(List<string> listGroup, params string[] colunas)

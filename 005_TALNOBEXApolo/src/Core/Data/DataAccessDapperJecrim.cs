@@ -6,7 +6,7 @@ using TALNOBEX.Apolo.Model.JECRIM;
 
 namespace TALNOBEX.Apolo.Core.Data
 {
-    public class DataAccessDapperJecrim : DataAccessDapper<JecrimEntrevistaInicial>
+    public partial class DataAccessDapperJecrim : DataAccessDapper<JecrimEntrevistaInicial>
     {
         public DataAccessDapperJecrim(System.Data.IDbConnection connection, System.Data.IDbTransaction transaction) : base(connection, transaction)
         {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
-using TALNOBEX.Apolo.Core.Common.Objects;
 
 namespace TALNOBEX.Apolo.Core.Data
 {

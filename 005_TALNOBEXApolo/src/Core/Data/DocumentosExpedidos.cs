@@ -6,7 +6,6 @@ namespace TALNOBEX.Apolo.Core.Data
 	using System.Linq.Expressions;
 	using System.ComponentModel;
 	using System;
-	using TALNOBEX.Apolo.Core.Data.CustomEntities;
 
 	/// <summary>
 	/// Row of dbo.DocumentosExpedidos. Both change events are raised so a LINQ to SQL DataContext

@@ -4,7 +4,6 @@ namespace TALNOBEX.Apolo.Core.Data
     using System.ComponentModel;
     using System.Data.Linq;
     using System.Data.Linq.Mapping;
-    using TALNOBEX.Apolo.Core.Data.CustomEntities;
 
 	/// <summary>
 	/// Row of dbo.Outras_Entidades. Cod_Entidade is both the primary key and part of the foreign

@@ -5,7 +5,6 @@ using System.Data.Linq.Mapping;
 using System.Linq.Expressions;
 using System.ComponentModel;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Data.Linq;
 
 namespace TALNOBEX.Apolo.Core.Data
 {

@@ -1,4 +1,3 @@
-using Aspose.Words.Saving;
 using System;
 using System.Drawing;
 using System.IO;

@@ -8,7 +8,7 @@ using iTextSharp.text.pdf;
 using iTextSharp.text;
 using Microsoft.Win32;
 using System.Security.Cryptography.Xml;
-using TALNOBEX.Apolo.Core.Biz.BizApolo;
+using static TALNOBEX.Apolo.Core.Biz.BizApolo;
 
 namespace TALNOBEX.Apolo.Core.Helper
 {
@@ -178,7 +178,7 @@ namespace TALNOBEX.Apolo.Core.Helper
                     PdfContentByte content = stamper.GetOverContent(i);
                     content.SaveState();
                     content.SetGState(state);
-                    content.SetColorFill(BaseColor.BLACK);
+                    content.SetColorFill(BaseColor.Black);
                     content.BeginText();
                     content.SetFontAndSize(font, 10);
                     content.ShowTextAligned(Element.ALIGN_UNDEFINED, assinatura, page.Width - 10, 45, 90);

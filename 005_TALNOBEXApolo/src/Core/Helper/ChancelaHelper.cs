@@ -321,11 +321,11 @@ namespace TALNOBEX.Apolo.Core.Helper
                     // adding changes as an incremental update.
                     using (PdfStamper stamper = new PdfStamper(reader, ms, reader.PdfVersion, true))
                     {
-                        iTextSharp.text.Font times = FontFactory.GetFont("Helvetica", "Cp1252", false, 8, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
+                        iTextSharp.text.Font times = FontFactory.GetFont("Helvetica", "Cp1252", false, 8, iTextSharp.text.Font.BOLD, BaseColor.Black);
                         PdfGState gs1 = new PdfGState();
                         int totalPageNumber = reader.NumberOfPages;
 
-                        PdfWriter writer = PdfWriter.GetInstance(new PdfDocument(), ms);
+                        PdfWriter writer = PdfWriter.GetInstance(new Document(), ms);
 
                         string refAndNum = numeroProtocolo.ToString();
                         if (!string.IsNullOrEmpty(refAnd) && refAnd.StartsWith("Ref"))
@@ -358,7 +358,7 @@ namespace TALNOBEX.Apolo.Core.Helper
 
                             cb.SaveState();
                             cb.SetGState(gs1);
-                            cb.SetColorFill(BaseColor.BLACK);
+                            cb.SetColorFill(BaseColor.Black);
 
                             // A 23-point band along the right edge, full height. For a page
                             // rotated 90 degrees, width and height swap, so the band follows the
@@ -416,11 +416,11 @@ namespace TALNOBEX.Apolo.Core.Helper
                 {
                     using (PdfStamper stamper = new PdfStamper(reader, ms, reader.PdfVersion, true))
                     {
-                        iTextSharp.text.Font times = FontFactory.GetFont("Helvetica", "Cp1252", false, 8, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
+                        iTextSharp.text.Font times = FontFactory.GetFont("Helvetica", "Cp1252", false, 8, iTextSharp.text.Font.BOLD, BaseColor.Black);
                         PdfGState gs1 = new PdfGState();
                         int totalPageNumber = reader.NumberOfPages;
 
-                        PdfWriter writer = PdfWriter.GetInstance(new PdfDocument(), ms);
+                        PdfWriter writer = PdfWriter.GetInstance(new Document(), ms);
 
                         // The format specifier D writes the GUID as 32 hex digits in hyphenated
                         // groups, with no braces.
@@ -444,7 +444,7 @@ namespace TALNOBEX.Apolo.Core.Helper
 
                             cb.SaveState();
                             cb.SetGState(gs1);
-                            cb.SetColorFill(BaseColor.BLACK);
+                            cb.SetColorFill(BaseColor.Black);
 
                             // A 12-point band, narrower than the 23-point signature band, with its
                             // text at width minus 5, at the very edge.

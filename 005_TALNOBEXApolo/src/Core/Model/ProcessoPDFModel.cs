@@ -1,8 +1,7 @@
-using Microsoft.Office.Interop.Access.Dao;
 using System;
 using System.Collections.Generic;
 
-namespace TALNOBEX.Apolo.Core.Model
+namespace TALNOBEX.Apolo.Model
 {
     /// <summary>
     /// Flat data for printing one case to PDF; collections may be null when not loaded.

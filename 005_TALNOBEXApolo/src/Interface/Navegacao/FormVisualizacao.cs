@@ -16,7 +16,7 @@ using iTextSharp.text.pdf;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Core.Helper;
 using TALNOBEX.Apolo.Lib.Helper;
-using TALNOBEX.Apolo.Core.Model;
+using TALNOBEX.Apolo.Model;
  
  
 
@@ -1204,7 +1204,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                     {
                         novoPDF = documentoAnexado.Conteudo.ChancelarAssinaturaEletronica(requerenteDoc, cpfRequerenteDoc,
                             dataProtocoloDoc.Value, horaProtocoloDoc.Value,
-                            protocoloDoc,out documentoFilho);
+                            protocoloDoc, ref documentoFilho);
                     }
                     catch (Exception)
                     {
@@ -1228,7 +1228,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
 
                             novoPDF = documentoAnexado.Conteudo.ChancelarAssinaturaEletronica(requerenteDoc, cpfRequerenteDoc,
                                 dataProtocoloDoc.Value, horaProtocoloDoc.Value,
-                                protocoloDoc, out documentoFilho);
+                                protocoloDoc, ref documentoFilho);
                         }
                         catch (Exception)
                         {
@@ -1285,7 +1285,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
 
                                 novoPDF = novoPDF.ChancelarAssinaturaEletronica(requerenteDoc, cpfRequerenteDoc,
                                     dataProtocoloDoc.Value, horaProtocoloDoc.Value,
-                                    protocoloDoc, out documentoFilho);
+                                    protocoloDoc, ref documentoFilho);
                             }
                             catch (Exception)
                             {

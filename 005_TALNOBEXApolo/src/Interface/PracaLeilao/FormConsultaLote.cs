@@ -9,8 +9,8 @@ using System.Windows.Forms;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Lib.Entidades;
-using TALNOBEX.Apolo.Lib.Tools;
 using TALNOBEX.Apolo.Properties;
+using DataSetHastaPublicaTableAdapters = TALNOBEX.Apolo.Core.Data.DataSetHastaPublicaTableAdapters;
 
 #endregion
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Lib.Config;
 using TALNOBEX.Apolo.Lib.Enum;
 
 namespace TALNOBEX.Apolo.Interface.PracaLeilao

@@ -9,8 +9,6 @@ namespace TALNOBEX.Apolo.Lib.Entidades
 {
     using Stimulsoft.Report;
     using Stimulsoft.Base;
-    using TALNOBEX.Apolo.Core.Entidades;
-    using TALNOBEX.Apolo.Core.Constantes;
   
 
     /// <summary>

@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 
 namespace TALNOBEX.Apolo.Lib.Entidades
 {
-    using TALNOBEX.Apolo.Core.Entidades;
 
     /// <summary>
     /// Image stored as bytes, with the decoded Image built lazily and cached.

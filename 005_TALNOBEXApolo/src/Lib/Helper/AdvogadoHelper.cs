@@ -56,7 +56,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
             return resultado;
         }
 
-        public static string FormatarAdvogados(List<ParteExpedicao> advogados, AdvogadoEstiloFormatacao advogadoEstiloFormatacao, bool rtf)
+        public static string FormatarAdvogados(List<ParteExpedicao> advogados, AdvogadoEstiloFormatacao advogadoEstiloFormatacao, bool rtf = false)
         {
             var cabecalho = @"{\rtf1\ansi\ansicpg0\uc1\deff0\deflang0\deflangfe0{\fonttbl{\f0\fnil Arial;}{\f1\fnil\fcharset0 Arial;}{\f2\fnil\fcharset0 Microsoft Sans Serif;}}{\colortbl;\red0\green0\blue0;\red0\green0\blue255;\red0\green255\blue255;\red0\green255\blue0;\red255\green0\blue255;\red255\green0\blue0;\red255\green255\blue0;\red255\green255\blue255;\red0\green0\blue128;\red0\green128\blue128;\red0\green128\blue0;\red128\green0\blue128;\red128\green0\blue0;\red128\green128\blue0;\red128\green128\blue128;\red192\green192\blue192;}";
             if (advogados == null || advogados.Count() <= 0)

@@ -40,6 +40,14 @@ namespace TALNOBEX.Apolo.Lib.Helper
         }
 
         /// <summary>
+        /// Senha do usuário do Apolo/Cartas: a mesma criptografia do padrão Alvivan, pelo código do usuário.
+        /// </summary>
+        public static string CriptografarSenhaSilvao(int vusuario, string vsenha)
+        {
+            return CriptografarSenhaAlvivan(vusuario, vsenha);
+        }
+
+        /// <summary>
         /// Criptografa a senha de acesso de uma parte, utilizando SHA512
         /// </summary>
         /// <param name="cpfEntidade"></param>

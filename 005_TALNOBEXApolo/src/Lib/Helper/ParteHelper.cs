@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Model;
-using TALNOBEX.Apolo.Modulos.Certidoes.Helper;
 using TALNOBEX.Apolo.Modulos.Expedicao.Biz;
 using TALNOBEX.Apolo.Modulos.Expedicao.Helper;
 

@@ -212,7 +212,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
         /// char.IsNumber also accepts non-ASCII digits and other numeric characters, unlike
         /// GetSomenteNumeros. A null input is caught and returned as null.
         /// </summary>
-        public static string SomenteNumeros(string Texto)
+        public static string SomenteNumeros(this string Texto)
         {
             var SoNros = "";
 

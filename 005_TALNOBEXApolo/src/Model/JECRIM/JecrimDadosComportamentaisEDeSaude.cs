@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.Linq.Mapping;
-using TALNOBEX.Apolo.Core.Util;
 using TALNOBEX.Apolo.Model;
 using System.Data.Linq;
 using TALNOBEX.Apolo.Core.Data;

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using Linq = System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Transactions;
-using TALNOBEX.Apolo.Crypt;
-using TALNOBEX.Apolo.Cache;
 using TALNOBEX.Apolo.Model.JECRIM.ValueList;
 
 

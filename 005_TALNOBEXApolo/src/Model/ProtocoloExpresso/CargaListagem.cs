@@ -1,11 +1,9 @@
 using System;
-using TALNOBEX.Apolo.Core.Util;
 using System.Collections.Generic;
 using System.Data.Linq;
 using TALNOBEX.Apolo.Core.Data;
 using System.Linq;
 using TALNOBEX.Apolo.Model;
-using TALNOBEX.Apolo.Core.Util.Helpers.Enumeradores;
 
 namespace TALNOBEX.Apolo.Model.ProtocoloExpresso
 {

@@ -2,17 +2,12 @@ using System;
 using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Access.Dao;
-using Talnobex.Apolo.WFExpedicao.Pet.BLL.Data;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Lib.Helper;
 using System.Net;
 using Stimulsoft.Report;
 using TALNOBEX.Apolo.Core;
 using TALNOBEX.Apolo.Core.Biz;
-using TALNOBEX.Apolo.Core.Core.Data;
-using TALNOBEX.Apolo.Core.Misc;
-using TALNOBEX.Apolo.CorregedoriaN;
 using TALNOBEX.Apolo.Model;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Helpers;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Lib.Helper;
 

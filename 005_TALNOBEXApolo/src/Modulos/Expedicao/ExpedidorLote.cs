@@ -8,7 +8,6 @@ using System.Collections;
 using TALNOBEX.Apolo.Lib.Componentes;
 using TALNOBEX.Apolo.Modulos.Expedicao.Helper;
 using TALNOBEX.Apolo.Lib.Helper;
-using TALNOBEX.Apolo.Modulos.Busca.Filter;
 using TALNOBEX.Apolo.Modulos.Expedicao.Enum;
 using TALNOBEX.Apolo.Modulos.Expedicao.Biz;
 using TALNOBEX.Apolo.Interface.Interfaces;

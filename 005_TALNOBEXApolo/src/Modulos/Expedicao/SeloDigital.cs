@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data.Linq;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Data.DataSetCRUDParte;
+using static TALNOBEX.Apolo.Core.Data.DataSetCRUDParte;
 using TALNOBEX.Apolo.Lib.Helper;
 using TALNOBEX.Apolo.Modulos.Expedicao.Helper;
 

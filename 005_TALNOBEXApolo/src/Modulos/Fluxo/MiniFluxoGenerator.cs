@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Lib.Helper;
-using TALNOBEX.Apolo.DistribuicaoP;
 using System.Resources;
 using System.Data.Linq.SqlClient;
 using System.Drawing.Design;
@@ -15,11 +14,7 @@ using System.Runtime.Serialization.Json;
 using System.Xml.Serialization;
 using Stimulsoft.Report;
 using TALNOBEX.Apolo.Core;
-using TALNOBEX.Apolo.CorregedoriaN;
-using TALNOBEX.Apolo.Core.Core.Data;
-using TALNOBEX.Apolo.Core.Data.BaseIntimacao;
 using TALNOBEX.Apolo.Model;
-using TALNOBEX.Apolo.NoProjeto;
 using Microsoft.SqlServer.Server;
 
 namespace TALNOBEX.Apolo.Modulos.Fluxo

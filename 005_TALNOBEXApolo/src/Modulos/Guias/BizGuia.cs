@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Linq;
-using TALNOBEX.Apolo.DistribuicaoP;
 using TALNOBEX.Apolo.Core;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Model;

@@ -6,11 +6,8 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.JECRIM.Relatorios
     using System.Windows.Forms;
     using WizardFlow;
     using WizardFlow.Core;
-    using WizardFlow.Controls;
-    using WizardFlow.DataSource;
     using TALNOBEX.Apolo.Core.Biz;
     using TALNOBEX.Apolo.Lib.Entidades;
-    using TALNOBEX.Apolo.Model.Domain;
     using TALNOBEX.Apolo.Model.JECRIM.Relatorio;
     using TALNOBEX.Apolo.Model.JECRIM.Relatorio.DadosComportamentaisESaude;
 

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Core.Biz;
-using TALNOBEX.Apolo.Desktop.UI.View.ViewGrids;
 using TALNOBEX.Apolo.Lib.Entidades;
-using TALNOBEX.Apolo.Lib.Helpers;
-using TALNOBEX.Apolo.UI.Controls;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio.Identificacao;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Core.Biz;
-using TALNOBEX.Apolo.Interop.Extensoes.Alerts;
-using TALNOBEX.Apolo.Interop.Views.Base;
 using System.Linq;
 using TALNOBEX.Apolo.Lib.Entidades;
 using System.Linq.Expressions;

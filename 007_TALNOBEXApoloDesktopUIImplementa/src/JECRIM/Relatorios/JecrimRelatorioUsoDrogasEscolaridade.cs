@@ -6,7 +6,6 @@ using WizardFlow;
 using WizardFlow.Core;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio;
 using TALNOBEX.Apolo.Lib.Entidades;
-using TALNOBEX.Apolo.Core.Base;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Model.JECRIM;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio.UsoDrogasEscolaridade;
@@ -142,7 +141,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.JECRIM.Relatorios
 
                 switch (eGenero)
                 {
-                    case eFiltroGeneroFlag.SemDefinicao:
+                    case eFiltroGeneroFlag.Todos:
                         f_relatorio.Genero = "*** Todos ***";
                         break;
                     case eFiltroGeneroFlag.Sem_definicao_de_genero :

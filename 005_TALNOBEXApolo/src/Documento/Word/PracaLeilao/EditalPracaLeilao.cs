@@ -1,7 +1,5 @@
 using System;
 using Microsoft.Office.Interop.Word;
-using TALNOBEX.Apolo.Lib.Helper.FileHelper;
-using TALNOBEX.Apolo.Documento.Word.Helper;
 
 namespace TALNOBEX.Apolo.Documento.Word.PracaLeilao
 {

@@ -1,7 +1,5 @@
 using Microsoft.Office.Interop.Word;
-using TALNOBEX.Apolo.Documento.Word.Helper;
 using System;
-using TALNOBEX.Apolo.Lib.Helper.FileHelper;
 
 namespace TALNOBEX.Apolo.Documento.Word.PracaLeilao
 {

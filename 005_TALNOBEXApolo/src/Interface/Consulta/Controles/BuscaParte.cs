@@ -157,7 +157,7 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                     enderecoConsulta1.IDEnderecoPadrao = IDEndereco;
                 }
                 else
-                    IDEndereco = parteExpedicao.SeqEndereco ?? 0;
+                    IDEndereco = parteExpedicao.SeqEndereco;
 
                 Enderecos_Parte enderecoParte = new Enderecos_Parte();
                 // Without a stored address id, an unsaved kind-4 address is built from the party's

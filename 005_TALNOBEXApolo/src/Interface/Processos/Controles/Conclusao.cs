@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Data.Helpers;
 using System.Linq;
 
 namespace TALNOBEX.Apolo.Interface.Processos.Controles
@@ -89,7 +88,7 @@ namespace TALNOBEX.Apolo.Interface.Processos.Controles
                 return;
 
             List<Escaninhos> listaConfiguracao = null;
-            listaConfiguracao = BizApolo.GetEscaninho(xLotacao).OrderBy(x => x.Escaninho).ToList();
+            listaConfiguracao = BizPadroes.GetEscaninho(xLotacao).OrderBy(x => x.Escaninho).ToList();
 
             cboEscaninho.DataSource = listaConfiguracao;
             cboEscaninho.ValueMember = "Cod_escaninho";

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Data.Helpers;
 
 namespace TALNOBEX.Apolo.Interface.Processos.Controles
 {

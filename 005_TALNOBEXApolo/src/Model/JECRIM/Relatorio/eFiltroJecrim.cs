@@ -15,7 +15,12 @@ namespace TALNOBEX.Apolo.Model.JECRIM.Relatorio
         Todos,
         SemDefinicaoGenero,
         M,
-        F
+        F,
+        // Os mesmos quatro valores (posições 0 a 3 dos botões de gênero) pelos nomes que as telas e consultas usam.
+        TODOS = Todos, ValoresTodos = Todos,
+        SemDefinicao = SemDefinicaoGenero, Sem_definicao_de_genero = SemDefinicaoGenero, SemDefinicaoDeGenero = SemDefinicaoGenero, SDF = SemDefinicaoGenero, ValoresNull = SemDefinicaoGenero,
+        Masculino = M, Homem = M, ValoresSim = M,
+        Feminino = F, Femenino = F, Mulher = F, ValoresNao = F
     }
 
     public enum eFiltroFlag

@@ -1,8 +1,6 @@
 using Linq = System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Transactions;
-using TALNOBEX.Apolo.Crypt;
-using TALNOBEX.Apolo.Cache;
 
 namespace TALNOBEX.Apolo.Model.JECRIM.ValueList
 {

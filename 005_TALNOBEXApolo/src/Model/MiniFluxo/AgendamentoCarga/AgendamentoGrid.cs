@@ -1,8 +1,6 @@
-using TALNOBEX.Apolo.Core.Util;
 using System.Data.Linq;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Model;
-using TALNOBEX.Apolo.Core.Util.Helpers.Enumeradores;
 
 namespace TALNOBEX.Apolo.Model.MiniFluxo.AgendamentoCarga
 {

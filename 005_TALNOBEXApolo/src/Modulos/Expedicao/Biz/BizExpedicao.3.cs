@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TALNOBEX.Apolo.Core.Bll.Helper.LocalDbMandados;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Lib;
 using TALNOBEX.Apolo.Lib.Helper;

@@ -7,8 +7,6 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using TALNOBEX.Apolo.Model;
-using TALNOBEX.Apolo.Model.Mandados;
-using TALNOBEX.Apolo.Modulos.Processos.Biz;
 
 #endregion
 

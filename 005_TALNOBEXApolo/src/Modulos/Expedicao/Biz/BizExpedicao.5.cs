@@ -1,15 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
-using TALNOBEX.Apolo.Modulos.Expedicao.Model;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Model;
-using TALNOBEX.Apolo.Core.Resources;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report;
 using TALNOBEX.Apolo.Core;
-using Stimulsoft.Report.Export;
 using System.Web.Services.Protocols;
-using Recortar = TALNOBEX.Apolo.Core.RecortarAdobe;
 
 
 namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz

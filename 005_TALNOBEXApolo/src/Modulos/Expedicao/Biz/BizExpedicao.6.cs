@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Web;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using TALNOBEX.Apolo.Core.Utils;
-using TALNOBEX.Apolo.Model.Search;
 using TALNOBEX.Apolo.Core.Data;
 using System.Linq;
 using System.Linq.Expressions;
 using TALNOBEX.Apolo.Model;
-using TALNOBEX.Apolo.Core.Enum;
 using System.Data.Linq;
 using TALNOBEX.Apolo.Core.Biz;
 
@@ -79,6 +76,174 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
                     Zona = ta.Enderecos_Parte.Bairro1.ZonaTerritorialBairro.ZonaTerritorial.Descricao,
                     EhGrandeDemandado = false
                 }).ToList();
+        }
+
+        /// <summary>
+        /// Active (not discharged) parties of the case, typed 400. grupoParte 1 (active pole) or 2
+        /// (passive pole) keeps that pole only; 0 keeps all. codParte 0 keeps every party.
+        /// </summary>
+        public static List<ParteExpedicao> GetParteProcesso(int protocolo, int grupoParte, int codParte)
+        {
+            return DataContext.Processo_Partes.Where(pp => pp.Protocolo == protocolo && pp.Data_Baixa == null && pp.Parte != null &&
+                                                           (grupoParte == 0 || pp.Tipo_de_Parte.Cod_grupo_tipo_parte == grupoParte) &&
+                                                           (codParte == 0 || pp.Cod_parte == codParte))
+                .Select(pp => new ParteExpedicao
+                {
+                    Parte = pp.Parte,
+                    EnderecoParte = pp.Parte.Enderecos_Parte,
+                    CodParte = pp.Parte.Cod_parte,
+                    NomeParte = pp.Parte.Nome_parte,
+                    IDTipoParte = 400,
+                    CodGrupoParte = (int?)pp.Tipo_de_Parte.Cod_grupo_tipo_parte ?? 0,
+                    TipoParte = pp.Tipo_de_Parte.Tipo_parte,
+                    SeqEndereco = (pp.Parte.Seq_endereco as int?) ?? 0,
+                    IDZona = (pp.Parte.Enderecos_Parte.Bairro1.ZonaTerritorialBairro.ZonaTerritorial.IDZonaTerritorial as int?) ?? 0,
+                    Zona = pp.Parte.Enderecos_Parte.Bairro1.ZonaTerritorialBairro.ZonaTerritorial.Descricao,
+                    EhGrandeDemandado = false
+                }).ToList();
+        }
+
+        public static List<ParteExpedicao> GetParteProcesso(int protocolo, int grupoParte)
+        {
+            return GetParteProcesso(protocolo, grupoParte, 0);
+        }
+
+        /// <summary>
+        /// The given parties of the case (grupoParte 0: either pole).
+        /// </summary>
+        public static List<ParteExpedicao> GetParteProcesso(int protocolo, List<int> codParte, int grupoParte)
+        {
+            return GetParteProcesso(protocolo, grupoParte, 0).Where(x => codParte.Contains(x.CodParte)).ToList();
+        }
+
+        /// <summary>
+        /// Witnesses of the case, typed 200 + the pole of the party that named them (201 active,
+        /// 202 passive). codParte null keeps all; grupoParte 0 keeps both poles.
+        /// </summary>
+        public static List<ParteExpedicao> GetTestemunha(int protocolo, List<int> codParte, int grupoParte)
+        {
+            return DataContext.Testemunhas_da_partes.Where(te => te.Protocolo == protocolo && te.Parte != null &&
+                                                                 (codParte == null || codParte.Contains(te.Cod_parte ?? 0)) &&
+                                                                 (grupoParte == 0 || te.Processo_Parte.Tipo_de_Parte.Cod_grupo_tipo_parte == grupoParte))
+                .Select(te => new ParteExpedicao
+                {
+                    Parte = te.Parte,
+                    EnderecoParte = te.Parte.Enderecos_Parte,
+                    CodParte = te.Parte.Cod_parte,
+                    NomeParte = te.Parte.Nome_parte,
+                    IDTipoParte = 200 + ((int?)te.Processo_Parte.Tipo_de_Parte.Cod_grupo_tipo_parte ?? 0),
+                    CodGrupoParte = 200 + ((int?)te.Processo_Parte.Tipo_de_Parte.Cod_grupo_tipo_parte ?? 0),
+                    TipoParte = "Testemunha",
+                    SeqEndereco = (te.Seq_endereco ?? te.Parte.Seq_endereco) ?? 0,
+                    IDZona = (te.Parte.Enderecos_Parte.Bairro1.ZonaTerritorialBairro.ZonaTerritorial.IDZonaTerritorial as int?) ?? 0,
+                    Zona = te.Parte.Enderecos_Parte.Bairro1.ZonaTerritorialBairro.ZonaTerritorial.Descricao,
+                    EhGrandeDemandado = false
+                }).ToList();
+        }
+
+        public static List<ParteExpedicao> GetTestemunha(int protocolo, int grupoParte)
+        {
+            return GetTestemunha(protocolo, null, grupoParte);
+        }
+
+        /// <summary>
+        /// Prisons where the given parties of the case are held now (arrest with no release).
+        /// </summary>
+        public static List<Presidio> GetEstabelecimentoPenal(List<int> codParte, int protocolo)
+        {
+            return DataContext.Registro_de_prisoes.Where(rp => rp.Protocolo == protocolo && rp.Data_soltura_fuga == null && rp.Presidio != null &&
+                                                               codParte.Contains(rp.Processo_Parte.Cod_parte ?? 0))
+                .Select(rp => rp.Presidio).ToList();
+        }
+
+        /// <summary>
+        /// One arrest of a party in the case, with the arrest and release reasons.
+        /// </summary>
+        public class PrisaoParte
+        {
+            public DateTime? DataPrisao { get; set; }
+            public DateTime? DataSoltura { get; set; }
+            public string MotivoPrisao { get; set; }
+            public string MotivoSoltura { get; set; }
+        }
+
+        public static List<PrisaoParte> GetPrisoesParte(int protocolo, int codParte)
+        {
+            const string sql = @"Select rp.Data_prisao as DataPrisao, rp.Data_soltura_fuga as DataSoltura, mp.Motivo_prisao as MotivoPrisao, ms.Motivo_soltura as MotivoSoltura
+                                   from Registro_de_prisoes rp
+                                  inner join Processo_Parte pp on pp.Protocolo = rp.Protocolo and pp.Seq_parte = rp.Seq_parte
+                                   left join Motivo_prisao mp on mp.Cod_motivo_prisao = rp.Cod_motivo
+                                   left join Motivo_soltura ms on ms.Cod_motivo_soltura = rp.Cod_motivo_soltura
+                                  where rp.Protocolo = @protocolo and pp.Cod_parte = @codParte
+                                  order by rp.Data_prisao";
+
+            using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(ApoloApp.GetConnection()))
+            {
+                return Dapper.SqlMapper.Query<PrisaoParte>(cn, sql, new { protocolo, codParte }).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Hearings of the case still to be held, the next one first.
+        /// </summary>
+        public static List<AgendaAudienciaProcesso> GetAgendaAudiencaProcesso(int protocolo)
+        {
+            const string sql = @"Select ag.Data_marcada, ag.Hora, ta.Tipo_audiencia as Tipo, an.Cod_tipo_audiencia, ag.Chave_andamento as ChaveAndamento
+                                   from Agenda ag
+                                  inner join Andamento an on an.Chave_ocorrencia = ag.Chave_andamento
+                                   left join Tipo_de_audiencia ta on ta.Cod_tipo_audiencia = an.Cod_tipo_audiencia
+                                  where an.Protocolo = @protocolo and ag.Data_realizado is null and ag.Data_marcada >= @hoje
+                                  order by ag.Data_marcada, ag.Hora";
+
+            using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(ApoloApp.GetConnection()))
+            {
+                return Dapper.SqlMapper.Query<AgendaAudienciaProcesso>(cn, sql, new { protocolo, hoje = DateTime.Now.Date }).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The case's lawyers among the given codes, typed as in GetAdvogado: 1001 for lawyers of
+        /// the active pole, 1002 for the others.
+        /// </summary>
+        public static List<ParteExpedicao> GetAdvogadoE(List<int> codAdvogado, int protocolo)
+        {
+            return GetAdvogado(protocolo).Where(x => codAdvogado.Contains(x.CodParte))
+                .GroupBy(x => new { x.CodParte, x.IDTipoParte }).Select(x => x.First()).ToList();
+        }
+
+        public static List<Enderecos_Parte> GetEnderecoPartebySeqEndereco(int seqEndereco)
+        {
+            return DataContext.Enderecos_Partes.Where(endereco => endereco.Seq_Endereco == seqEndereco).ToList();
+        }
+
+        /// <summary>
+        /// Saves the PDF of a dispatched document as an attachment of the case (new when
+        /// idAnexo is 0) and returns its Id_anexo.
+        /// </summary>
+        public static int InsertOrUpdateDocumentosAnexadoExpedicao(int idAnexo, int chaveOcorrencia, string descricao, string nomeArquivo, int protocolo, byte[] binario, int codUsuario)
+        {
+            SQLMandadosDataContext db = new SQLMandadosDataContext();
+            db.Connection.ConnectionString = ApoloApp.GetConnection();
+
+            Documentos_Anexado anexo = db.Documentos_Anexados.Where(x => x.Id_anexo == idAnexo).FirstOrDefault();
+            if (anexo == null)
+            {
+                anexo = new Documentos_Anexado { DataInclusao = DateTime.Now, Autenticidade = Guid.NewGuid(), Cod_comarca = ApoloApp.CodigoComarca };
+                db.Documentos_Anexados.InsertOnSubmit(anexo);
+            }
+
+            anexo.Protocolo = protocolo;
+            anexo.Chave_ocorrencia = chaveOcorrencia;
+            anexo.Descricao_doc_anexo = descricao;
+            anexo.Nome_arquivo = nomeArquivo;
+            anexo.Extensao_arquivo = System.IO.Path.GetExtension(nomeArquivo);
+            anexo.Documento_anexo = binario;
+            anexo.Tamanho = binario != null ? (long?)binario.Length : null;
+            anexo.Cod_usuario_anexou = codUsuario;
+            anexo.Ultima_atualizacao = DateTime.Now;
+            db.SubmitChanges();
+
+            return anexo.Id_anexo;
         }
     }
 }

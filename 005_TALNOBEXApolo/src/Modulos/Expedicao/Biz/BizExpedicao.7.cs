@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Data.Util;
 using TALNOBEX.Apolo.Core.Biz;
 using System.Data.Linq;
-using TALNOBEX.Apolo.Modulos.Expedicao.Entity;
 using TALNOBEX.Apolo.Core;
 using TALNOBEX.Apolo.Modulos.Expedicao.Helper;
 using System.Windows;
@@ -13,11 +11,6 @@ using System.Windows.Forms;
 using Microsoft.InteropFormTools;
 using Microsoft.Office.Interop.Word;
 using System.Data.SqlClient;
-using TALNOBEX.Apolo.Modulos.Expedicao.Model;
-using TALNOBEX.Apolo.Modulos.Expedicao.BeginViewModel;
-using TALNOBEX.Apolo.ViewModel;
-using TALNOBEX.Apolo.Entity;
-using TALNOBEX.Apolo.Modulos.Expedicao.Includes;
 
 namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
 {

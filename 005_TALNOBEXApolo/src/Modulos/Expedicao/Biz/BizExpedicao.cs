@@ -3,7 +3,6 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
     using System.Collections.Generic;
     using System.Linq;
     using System.Transactions;
-    using TALNOBEX.Apolo.Core.Api;
     using TALNOBEX.Apolo.Core.Data;
 
     public partial class BizExpedicao

@@ -1,5 +1,4 @@
 using System;
-using TALNOBEX.Apolo.Base;
 using TALNOBEX.Apolo.Helper;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,14 +7,9 @@ using TALNOBEX.Apolo.Core.Data;
 using System.Data;
 using System.Data.Linq.SqlClient;
 using System.Data.Linq;
-using TALNOBEX.Apolo.Core.Utility;
 using TALNOBEX.Apolo.Model;
-using TALNOBEX.Apolo.Model.Auxiliar;
-using Pessoa = TALNOBEX.Apolo.Model.Pessoa;
 using System.Transactions;
-using TALNOBEX.Apolo.Business.Templates;
 
-using AH = TALNOBEX.Apolo.Base.ApoloHelper;
 
 namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
 {

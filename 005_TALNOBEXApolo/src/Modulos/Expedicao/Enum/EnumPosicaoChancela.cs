@@ -9,6 +9,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Enum
         Esquerda, 
         Cima, 
         Baixo,
-        Verso
+        Verso,
+        Ultima
     }
 }

@@ -8,6 +8,8 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Enum
     public enum TipoExpedicao
     {
         Normal = 0,
-        EmLoteUmFormulario = 1
+        EmLoteUmFormulario = 1,
+        EXPEDICAO_PROCESSO = Normal,
+        EXPEDICAO_LOTE = EmLoteUmFormulario
     }
 }

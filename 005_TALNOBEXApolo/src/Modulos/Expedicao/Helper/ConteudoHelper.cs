@@ -4,12 +4,10 @@ using System.Linq;
 using System.Text;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
-using TALNOBEX.Apolo.Core.Model;
 using TALNOBEX.Apolo.Lib.Helper;
 using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo.Modulos.Expedicao.Biz;
 using TALNOBEX.Apolo.Modulos.Expedicao.Enum;
-using TALNOBEX.Apolo.Util;
 
 namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
 {

@@ -9,7 +9,6 @@ using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Lib.Helper;
 using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo.Model.Expedicao;
-using TALNOBEX.Apolo.Model.Intimacoes;
 using TALNOBEX.Apolo.Modulos.Expedicao.Enum;
 using System.Data.Linq;
 
@@ -21,14 +20,14 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
         /// Holds the expedidor of the current ConstruirDocumento call so the private helpers can
         /// read it. It is overwritten on every call, so two builds running at once would share it.
         /// </summary>
-        private static Model.Expedicao.Expedidor bOExpedidor;
+        private static Modulos.Expedidor bOExpedidor;
 
         /// <summary>
         /// Assembles the document from the barcode section, when the composition asks for one,
         /// followed by the template sections in Ordem order. It then fills in the footer data and
         /// returns the result as a .doc stream, or null after alerting the user on any error.
         /// </summary>
-        internal static MemoryStream ConstruirDocumento(Model.Expedicao.Expedidor boExpedidor)
+        internal static MemoryStream ConstruirDocumento(Modulos.Expedidor boExpedidor)
         {
             try
             {
@@ -78,7 +77,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
             return null;
         }
 
-        private static void PreencheDadosFundoDocumento(Model.Expedicao.Expedidor boExpedidor, Document documento)
+        private static void PreencheDadosFundoDocumento(Modulos.Expedidor boExpedidor, Document documento)
         {
             try
             {
@@ -245,7 +244,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
             {
                 Document documento = new Document(docStream);
 
-                Dictionary<string, DadosCampoPreDefinido> camposPredefinidos = bOExpedidor.CamposPreDefinidos;
+                Dictionary<string, string> camposPredefinidos = bOExpedidor.CamposPreDefinidos;
 
                 List<int> columnDelete = new List<int>();
                 // Only the first table of the first section is inspected; a section with no table

@@ -224,7 +224,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                     // them.
                     string pode172cpc = expedicaoDocumento.PodeCumprirForaExpediente.Value ? "Sim" : "Não";
                     string atoUrgente = expedicaoDocumento.AtoUrgente.Value ? "Sim" : "Não";
-                    string reuPreso = expedicaoDocumento.Processo.Reu_preso;
+                    string reuPreso = expedicaoDocumento.Processo.Reu_preso ? "Sim" : "Não";
                     Atualiza(expedidor, "172cpc", pode172cpc, false);
                     Atualiza(expedidor, "urgente", atoUrgente, false);
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using TALNOBEX.Apolo.Constantes.Logicas;
-using TALNOBEX.Apolo.Constantes.Tipos;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Lib.Helper;
@@ -11,7 +9,6 @@ using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo.Modulos.Expedicao.Biz;
 using TALNOBEX.Apolo.Modulos.Expedicao.Enum;
 using TALNOBEX.Apolo.Modulos.Expedicao.Helper;
-using TALNOBEX.Apolo.Core.Constantes;
 
 namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
 {

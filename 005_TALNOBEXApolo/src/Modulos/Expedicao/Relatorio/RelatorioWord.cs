@@ -12,14 +12,13 @@ using Aspose.Words.Drawing;
 using Aspose.Words.Tables;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Core.Helper;
-using TALNOBEX.Apolo.Core.Vo;
 using TALNOBEX.Apolo.Lib;
 using TALNOBEX.Apolo.Lib.Helper;
-using TALNOBEX.Apolo.Lib.Vo;
 using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo.Modulos.Expedicao.Helper;
 using TALNOBEX.Apolo.Properties;
 using ExpedicaoHelper = TALNOBEX.Apolo.Modulos.Expedicao.Helper.ExpedicaoHelper;
+using AsposeHelper = TALNOBEX.Apolo.Modulos.Expedicao.Helper.AsposeHelper;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Modulos.Expedicao.Enum;
 
@@ -256,7 +255,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
             {
                 Dictionary<string, string> camposComplementares = ApoloApp.bOExpedidor.CamposPreDefinidos;
                 DocumentoHelper.AjustaDadosItem(boExpedidor, item);
-                VoDocumento dadosDocumentoVo = DocumentoHelper.GetTipoFormulario(boExpedidor.Formulario.ExpedicaoTipoFormularios.IDExpedicaoTipoFormulario);
+                TipoFormulario dadosDocumentoVo = DocumentoHelper.GetTipoFormulario(boExpedidor.Formulario.ExpedicaoTipoFormularios.IDExpedicaoTipoFormulario);
 
 
                 boExpedidor.rCodigo = boExpedidor.EDocumento.Protocolo;

@@ -17,8 +17,6 @@ using System.Data.Linq;
 using System.Linq;
 using System.Text.RegularExpressions;
 using TALNOBEX.Apolo.Model;
-using TALNOBEX.Apolo.Lib.Classes;
-using TALNOBEX.Apolo.Lib.Development;
 
 namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
 {

@@ -39,7 +39,7 @@ namespace TALNOBEX.Apolo.Base
         /// </summary>
         public void OpenForm(string connectionString, string form, int codUsuario, string codLotacao, DicionarioApolo adicionais)
         {
-            ApoloApp.GetConectionOrfeu = () => "Data Source=10.0.18.45;Initial Catalog=Apolo;Persist Security Info=True;User ID=userapolo;Password=<password>";
+            ApoloApp.GetConectionOrfeu = () => Properties.Settings.Default.ConexaoOrfeu;
             // The connection delegate is set before the empty check, so even an early return
             // leaves ApoloApp pointing at the given string.
             ApoloApp.GetConnection = () => connectionString;
@@ -178,7 +178,7 @@ namespace TALNOBEX.Apolo.Base
                             1,
                             "",
                             (int)Lotacao.SERVICOSPROCESSUAIS,
-                            true, (int)Funcao.EXPEDICAOALVARA);
+                            true, (int)Funcao.EXPEDICAOALVARA, "");
                     })
                     {
                         Priority = ThreadPriority.Lowest

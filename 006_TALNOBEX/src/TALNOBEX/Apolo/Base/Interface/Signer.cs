@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Runtime.InteropServices;
-using TALNOBEX.Apolo.Desktop.UI.Dialogs;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo.Assinador.Helpers;

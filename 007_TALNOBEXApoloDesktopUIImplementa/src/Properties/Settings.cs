@@ -1,0 +1,31 @@
+namespace TALNOBEX.Apolo.Desktop.UI.Properties {
+    
+    
+    /// <summary>
+    /// Configurações do usuário da interface. Impressora guarda a impressora de etiquetas escolhida
+    /// no protocolo expresso (-1 enquanto nenhuma foi escolhida).
+    /// </summary>
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("-1")]
+        public int Impressora {
+            get {
+                return ((int)(this["Impressora"]));
+            }
+            set {
+                this["Impressora"] = value;
+            }
+        }
+    }
+}
