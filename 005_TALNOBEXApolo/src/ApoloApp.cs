@@ -192,9 +192,9 @@ namespace TALNOBEX.Apolo
             // below redirects GetConnection.
             ApoloApp.GetConnection = () => { return cnx; };
             ApoloApp.OriginalConnection = () => { return cnx; };
-            ApoloApp.GetConnectionCratos = () => { return "Data Source=10.0.18.248;Initial Catalog=PEJ;Persist Security Info=True;User ID=UserPej;Password=<password>"; };
-            String connectionStringHastaPublica = "Data Source=10.0.18.45;Initial Catalog=HastaPublica;Persist Security Info=True;User ID=UserHastaPublica;Password=<password>";
-            ApoloApp.GetConectionOrfeu = () => { return "Data Source=10.0.18.45;Initial Catalog=HastaPublica;Persist Security Info=True;User ID=UserHastaPublica;Password=<password>"; };
+            ApoloApp.GetConnectionCratos = () => { return TALNOBEX.Apolo.Properties.Settings.Default.ConexaoCratos; };
+            String connectionStringHastaPublica = TALNOBEX.Apolo.Properties.Settings.Default.ConexaoHastaPublica;
+            ApoloApp.GetConectionOrfeu = () => { return TALNOBEX.Apolo.Properties.Settings.Default.ConexaoHastaPublica; };
             ApoloApp.CodigoUsuario = cod_usuario_p;
             ApoloApp.CodigoLotacao = cod_lotacao_p;
             ApoloApp.EhSupervisor = false;

@@ -208,7 +208,7 @@ namespace TALNOBEX.Apolo.Core
                 {
                     get
                     {
-                        return "http://arrecadacao-api.example/";
+                        return TALNOBEX.Apolo.Properties.Settings.Default.ArrecadacaoApi;
                     }
                 }
 

@@ -152,6 +152,44 @@ namespace TALNOBEX.Apolo.Properties {
                 return ((string)(this["PastaImpressora"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=10.0.18.45;Initial Catalog=Apolo;Persist Security Info=True;User ID=userapolo;Password=PASSWORD_PLACEHOLDER")]
+        public string ConexaoOrfeuApolo {
+            get {
+                return ((string)(this["ConexaoOrfeuApolo"]));
+            }
+        }
+
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=10.0.18.17;Initial Catalog=Apolo_Sql;Persist Security Info=True;User ID=UserApolo;Password=<PASSWORD>")]
+        public string ConexaoApoloSql {
+            get {
+                return ((string)(this["ConexaoApoloSql"]));
+            }
+        }
+
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=10.0.18.248;Initial Catalog=PEJ;Persist Security Info=True;User ID=UserPej;Password=<password>")]
+        public string ConexaoCratos {
+            get {
+                return ((string)(this["ConexaoCratos"]));
+            }
+        }
+
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=10.0.18.45;Initial Catalog=HastaPublica;Persist Security Info=True;User ID=UserHastaPublica;Password=<password>")]
+        public string ConexaoHastaPublica {
+            get {
+                return ((string)(this["ConexaoHastaPublica"]));
+            }
+        }
         #endregion
     }
 }

@@ -103,11 +103,11 @@ namespace TALNOBEX.Apolo.Core.Biz
                 // endpoint is used.
                 if (homologacao)
                 {
-                    servicoClient.Url = "https://wwwh.cnj.jus.br/MPWS/mandadoPrisaoService?wsdl";
+                    servicoClient.Url = TALNOBEX.Apolo.Properties.Settings.Default.MandadoPrisaoServiceHomologacao;
                 }
                 else
                 {
-                    servicoClient.Url = "https://www.cnj.jus.br/MPWS/mandadoPrisaoService?wsdl";
+                    servicoClient.Url = TALNOBEX.Apolo.Properties.Settings.Default.MandadoPrisaoService;
                 }
                 requisicao.chaveAcesso = "YOUR_ACCESS_KEY";
                 ServicePointManager.ServerCertificateValidationCallback += BizBnmp.ValidateServerCertificate;

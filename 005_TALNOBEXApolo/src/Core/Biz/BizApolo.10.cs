@@ -126,7 +126,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             else
                 parametro = String.Format("Select * from Estrutura_dados where versao = {0} and idTabela not in (102,108) order by idTabela", versaoBase);
 
-            SqlConnection conn = new SqlConnection("Data Source=10.0.18.45;Initial Catalog=Apolo;Persist Security Info=True;User ID=userapolo;Password=PASSWORD_PLACEHOLDER");
+            SqlConnection conn = new SqlConnection(TALNOBEX.Apolo.Properties.Settings.Default.ConexaoOrfeuApolo);
             try
             {
                 conn.Open();

@@ -238,7 +238,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             try
             {
                 var db = new SQLMandadosDataContext();
-                db.Connection.ConnectionString = "Data Source=10.0.18.17;Initial Catalog=Apolo_Sql;Persist Security Info=True;User ID=UserApolo;Password=<PASSWORD>";
+                db.Connection.ConnectionString = TALNOBEX.Apolo.Properties.Settings.Default.ConexaoApoloSql;
 
                 // If matricula is null, .Value throws, and the catch returns 0.
                 var senhaCriptogradada = CriptografiaHelper.CriptografarSenhaAlvivan(matricula.Value, senha);

@@ -22,7 +22,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     // Configura o proxy
                    Setproxy();
  
-                    const string url = "http://www5.oab.org.br/cnaws/service.asmx?WSDL";
+                    string url = TALNOBEX.Apolo.Properties.Settings.Default.ConsultaNacionalOAB;
                     var bind = new BasicHttpBinding { MaxReceivedMessageSize = 100000000 };
                     var end = new EndpointAddress(url);
                     service = new ServiceSoapClient(bind, end);

@@ -29,9 +29,9 @@ namespace TALNOBEX.Apolo.Core.Biz
                 {
                     string url = "";
                     if (ApoloApp.isHomologacao())
-                        url = "https://www.cnj.jus.br/testeReceitaFederal/serverEndPoint.php";
+                        url = TALNOBEX.Apolo.Properties.Settings.Default.ConsultarCPFServiceHomologacao;
                     else
-                        url = "https://www.cnj.jus.br/testeReceitaFederal/wsdl/proxyReceita.wsdl";
+                        url = TALNOBEX.Apolo.Properties.Settings.Default.ConsultarCPFService;
 
                     BasicHttpBinding binding = new BasicHttpBinding();
                     EndpointAddress endpoint = new EndpointAddress(url);

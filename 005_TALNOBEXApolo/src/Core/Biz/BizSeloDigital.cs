@@ -33,11 +33,11 @@ namespace TALNOBEX.Apolo.Core.Biz
                     string endPoint = "";
                     if (ApoloApp.isHomologacao())
                     {
-                        endPoint = "http://interop-dev.court.example/Privado/GIF/GifJudicialService.svc?wsdl";
+                        endPoint = TALNOBEX.Apolo.Properties.Settings.Default.GifJudicialServiceHomologacao;
                     }
                     else
                     {
-                        endPoint = "http://interop.court.example/Privado/GIF/GifJudicialService.svc?wsdl";
+                        endPoint = TALNOBEX.Apolo.Properties.Settings.Default.GifJudicialService;
                     }
 
                     var entBasic = new BasicHttpBinding();

@@ -24,11 +24,11 @@ namespace TALNOBEX.Apolo.Core.Biz
                     // The test or live address is picked only when the client is first built.
                     if (ApoloApp.isHomologacao())
                     {
-                        endPoint = "http://interop-hom.tribunal.example/Privado/Conciliacao/ConciliacaoService.svc";
+                        endPoint = TALNOBEX.Apolo.Properties.Settings.Default.ConciliacaoServiceHomologacao;
                     }
                     else
                     {
-                        endPoint = "http://interop.tribunal.example/Privado/Conciliacao/ConciliacaoService.svc";
+                        endPoint = TALNOBEX.Apolo.Properties.Settings.Default.ConciliacaoService;
                     }
 
                     BasicHttpBinding basicHttpBinding = new BasicHttpBinding();

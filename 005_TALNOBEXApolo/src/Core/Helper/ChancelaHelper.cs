@@ -62,7 +62,7 @@ namespace TALNOBEX.Apolo.Core.Helper
                     Guid guid = new Guid(autenticidade);
                     // The authenticity line goes on after the signature line, and its 12-point
                     // band is drawn on top of the outer part of the 23-point signature band.
-                    documento = ChancelarAutenticidade(documento, guid, "http://validacao.example/web/ValidadorDocumento");
+                    documento = ChancelarAutenticidade(documento, guid, TALNOBEX.Apolo.Properties.Settings.Default.ValidacaoDocumento);
                     if (documento != null)
                         return documento;
 
@@ -117,7 +117,7 @@ namespace TALNOBEX.Apolo.Core.Helper
 
                 conteudo = conteudo.ChancelarAutenticidade(
                             guid
-                            , "http://validacao.example/web/ValidadorDocumento"
+                            , TALNOBEX.Apolo.Properties.Settings.Default.ValidacaoDocumento
                             );
 
                 // FileMode.Create truncates the file, so a partial write leaves it corrupted. The
@@ -159,7 +159,7 @@ namespace TALNOBEX.Apolo.Core.Helper
 
                 conteudo = conteudo.ChancelarAutenticidade(
                             guid
-                            , "http://validacao.example/web/ValidadorDocumento"
+                            , TALNOBEX.Apolo.Properties.Settings.Default.ValidacaoDocumento
                             );
 
                 return conteudo.ToArray();
@@ -210,7 +210,7 @@ namespace TALNOBEX.Apolo.Core.Helper
 
                 conteudo = conteudo.ChancelarAutenticidade(
                             guid
-                            , "http://validacao.example/web/ValidadorDocumento"
+                            , TALNOBEX.Apolo.Properties.Settings.Default.ValidacaoDocumento
                             );
 
                 FileStream fs = new FileStream(arquivoTemporario, System.IO.FileMode.Create);
@@ -273,7 +273,7 @@ namespace TALNOBEX.Apolo.Core.Helper
 
                 conteudo = conteudo.ChancelarAutenticidade(
                             guid
-                            , "http://validacao.example/web/ValidadorDocumento"
+                            , TALNOBEX.Apolo.Properties.Settings.Default.ValidacaoDocumento
                             );
 
                 return conteudo;

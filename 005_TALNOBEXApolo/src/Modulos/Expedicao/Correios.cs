@@ -21,7 +21,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
             {
                 string filename = Path.GetFileName(source);
 
-                FtpWebRequest request = (FtpWebRequest)WebRequest.Create("ftp://ftp.upload.example/" + filename);
+                FtpWebRequest request = (FtpWebRequest)WebRequest.Create(TALNOBEX.Apolo.Properties.Settings.Default.CorreiosFtp + filename);
 
                 request.Credentials = new NetworkCredential("", "");
 
