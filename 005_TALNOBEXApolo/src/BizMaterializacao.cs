@@ -21,6 +21,7 @@ using System.Security.Cryptography;
 using System.Data.SqlClient;
 using Dapper;
 using TALNOBEX.Apolo.Core.Biz;
+using TALNOBEX.Apolo.Core.Helper;
 using AutoMapper;
 using TALNOBEX.Apolo.Model;
 

@@ -1,9 +1,11 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
+using Stimulsoft.Report.Events;
 namespace Reports
 {
     /// <summary>
@@ -411,6 +413,126 @@ Avenida Exemplo - nº 100- 00000000-Cidade Exemplo/UF";
         public void Text31__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             e.Value = @"Nome legível Recebedor:";
+        }
+
+        /// <summary>
+        /// Cria a página, a banda de dados das Etiquetas e os textos, códigos de barras e caixas do AR (um
+        /// formulário por etiqueta: canhoto à esquerda até x 6,6, aviso de recebimento à direita), com as
+        /// posições dentro da banda; InitializeComponent2 cria as molduras e liga cada item à página e à banda.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.ReportName = "ReportAR";
+            this.ReportAlias = "ReportAR";
+            this.ReportUnit = StiReportUnitType.Centimeters;
+            this.Etiquetas = new EtiquetasDataSource();
+            this.Page1 = new StiPage { Name = "Page1", PageWidth = 21, PageHeight = 29.7 };
+            this.Page1.Page = this.Page1;
+            // A banda começa em y 0,4 da página, o deslocamento que os pontos de InitializeComponent2 supõem.
+            this.DataBand2 = new StiDataBand { Name = "DataBand2", DataSourceName = "Etiquetas", ClientRectangle = new RectangleD(0, 0.4, 20, 9.4) };
+            this.Panel1 = new StiPanel { Name = "Panel1", ClientRectangle = new RectangleD(0, 0, 20, 1.2) };
+            this.Image1 = new StiImage { Name = "Image1", ClientRectangle = new RectangleD(0.1, 0.1, 1, 1) };
+            this.StartPointPrimitive10 = Ponto(new StiStartPointPrimitive(), "StartPointPrimitive10", 0, "dead3dc48e574e618f0e13efd7461b42");
+            this.StartPointPrimitive30 = Ponto(new StiStartPointPrimitive(), "StartPointPrimitive30", 0, "278c3ed02a684bdabc8dfa5bc876999a");
+            this.StartPointPrimitive11 = Ponto(new StiStartPointPrimitive(), "StartPointPrimitive11", 20, "0e879a1bb2a94049a92e067151593eb9");
+            this.StartPointPrimitive31 = Ponto(new StiStartPointPrimitive(), "StartPointPrimitive31", 20, "0b767c00f26a4b02bdca30761a8595c8");
+            this.StartPointPrimitive4 = Ponto(new StiStartPointPrimitive(), "StartPointPrimitive4", 6.6, "86a48144f8614c69b14d3f6f1a530e8e");
+            this.StartPointPrimitive23 = Ponto(new StiStartPointPrimitive(), "StartPointPrimitive23", 6.6, "128a8f8f8f7e42eaac26346cdb3fe9ef");
+            this.StartPointPrimitive2 = Ponto(new StiStartPointPrimitive(), "StartPointPrimitive2", 6.8, "ce6a185d1d0a4fcba26ea226ff0e512f");
+            this.StartPointPrimitive2.ClientRectangle = new RectangleD(6.8, 5.2, 0, 0);
+            this.EndPointPrimitive2 = Ponto(new StiEndPointPrimitive(), "EndPointPrimitive2", 16.2, "ce6a185d1d0a4fcba26ea226ff0e512f");
+            this.EndPointPrimitive2.ClientRectangle = new RectangleD(16.2, 6.8, 0, 0);
+            this.StartPointPrimitive3 = Ponto(new StiStartPointPrimitive(), "StartPointPrimitive3", 0.2, "12c004910059497993a94d65c9ee3040");
+            this.StartPointPrimitive3.ClientRectangle = new RectangleD(0.2, 7.6, 0, 0);
+            var titulo = new Font("Arial", 9f, FontStyle.Bold);
+            var pequena = new Font("Arial", 6f);
+
+            // Cabeçalho (Panel1)
+            this.Text1 = Texto("Text1", 1.2, 0.1, 5.3, 1, this.Text1__GetValue, titulo);
+            this.Text2 = Texto("Text2", 6.8, 0.1, 7.6, 1, this.Text2__GetValue, titulo);
+            this.Text3 = Texto("Text3", 14.6, 0.1, 2, 1, this.Text3__GetValue, titulo);
+
+            // Canhoto
+            this.Text4 = Texto("Text4", 0.2, 1.2, 4, 0.4, this.Text4__GetValue, titulo);
+            this.Text36 = Texto("Text36", 4.4, 1.2, 2, 1, this.Text36__GetValue, titulo);
+            this.Text18 = Texto("Text18", 0.2, 1.6, 4, 1.6, this.Text18__GetValue);
+            this.Text37 = Texto("Text37", 0.2, 3.2, 6.2, 1.2, this.Text37__GetValue);
+            this.Text7 = Texto("Text7", 0.2, 4.4, 6.2, 0.4, this.Text7__GetValue, titulo);
+            this.Text40 = Texto("Text40", 0.2, 4.8, 6.2, 1.2, this.Text40__GetValue);
+            this.Text20 = Texto("Text20", 0.2, 6.1, 3.4, 0.4, this.Text20__GetValue, titulo);
+            this.BarCode1 = new Stimulsoft.Report.BarCodes.StiBarCode { Name = "BarCode1", ClientRectangle = new RectangleD(3.8, 6, 2.6, 0.7) };
+            this.Text21 = Texto("Text21", 0.2, 6.8, 3.4, 0.6, this.Text21__GetValue);
+            this.Text19 = Texto("Text19", 3.8, 6.8, 2.6, 0.6, this.Text19__GetValue);
+            this.Text30 = Texto("Text30", 0.3, 7.6, 6, 0.4, this.Text30__GetValue, titulo);
+            this.Text23 = Texto("Text23", 0.3, 8, 6, 0.8, this.Text23__GetValue);
+
+            // Aviso de recebimento
+            this.Text22 = Texto("Text22", 6.8, 1.2, 7.6, 0.4, this.Text22__GetValue, titulo);
+            this.Text35 = Texto("Text35", 6.8, 1.6, 3, 1.6, this.Text35__GetValue);
+            this.Text39 = Texto("Text39", 9.8, 1.6, 4.6, 1.6, this.Text39__GetValue);
+            this.Text10 = Texto("Text10", 16.8, 1.2, 3, 0.8, this.Text10__GetValue, pequena);
+            this.Text8 = Texto("Text8", 6.8, 3.2, 3, 0.4, this.Text8__GetValue);
+            this.BarCode3 = new Stimulsoft.Report.BarCodes.StiBarCode { Name = "BarCode3", ClientRectangle = new RectangleD(9.8, 3.2, 6.4, 0.8) };
+            this.Text9 = Texto("Text9", 6.8, 4, 2, 0.4, this.Text9__GetValue, titulo);
+            this.Text5 = Texto("Text5", 6.8, 4.4, 2, 0.4, this.Text5__GetValue);
+            this.BarCode2 = new Stimulsoft.Report.BarCodes.StiBarCode { Name = "BarCode2", ClientRectangle = new RectangleD(6.8, 4.8, 2, 0.4) };
+            this.Text38 = Texto("Text38", 8.8, 4, 7.4, 1.2, this.Text38__GetValue);
+            this.Text32 = Texto("Text32", 6.9, 5.25, 5.2, 0.4, this.Text32__GetValue);
+            this.Text33 = Texto("Text33", 12.2, 5.25, 3.9, 0.4, this.Text33__GetValue);
+            this.Text31 = Texto("Text31", 6.9, 5.85, 5.2, 0.4, this.Text31__GetValue);
+            this.Text34 = Texto("Text34", 12.2, 5.85, 3.9, 0.4, this.Text34__GetValue);
+            this.Text12 = Texto("Text12", 6.9, 6.3, 9.2, 0.5, this.Text12__GetValue, pequena);
+            this.Text13 = Texto("Text13", 16.5, 4.65, 3.2, 0.4, this.Text13__GetValue, titulo);
+            this.Text6 = Texto("Text6", 16.5, 5.1, 3.2, 1.4, this.Text6__GetValue);
+            this.Text14 = Texto("Text14", 6.8, 6.9, 3, 0.4, this.Text14__GetValue, titulo);
+            this.CheckBox1 = Caixa("CheckBox1", 6.8, 7.3);
+            this.Text28 = Texto("Text28", 7.2, 7.3, 2, 0.4, this.Text28__GetValue);
+            this.CheckBox2 = Caixa("CheckBox2", 9.2, 7.3);
+            this.Text16 = Texto("Text16", 9.6, 7.3, 2, 0.4, this.Text16__GetValue);
+            this.CheckBox3 = Caixa("CheckBox3", 11.6, 7.3);
+            this.Text17 = Texto("Text17", 12, 7.3, 2, 0.4, this.Text17__GetValue);
+            this.CheckBox5 = Caixa("CheckBox5", 14, 7.3);
+            this.Text15 = Texto("Text15", 14.4, 7.3, 2, 0.4, this.Text15__GetValue);
+            this.CheckBox6 = Caixa("CheckBox6", 6.8, 7.7);
+            this.Text24 = Texto("Text24", 7.2, 7.7, 2, 0.4, this.Text24__GetValue);
+            this.CheckBox7 = Caixa("CheckBox7", 9.2, 7.7);
+            this.Text25 = Texto("Text25", 9.6, 7.7, 2, 0.4, this.Text25__GetValue);
+            this.CheckBox8 = Caixa("CheckBox8", 11.6, 7.7);
+            this.Text26 = Texto("Text26", 12, 7.7, 2, 0.4, this.Text26__GetValue);
+            this.CheckBox9 = Caixa("CheckBox9", 14, 7.7);
+            this.Text27 = Texto("Text27", 14.4, 7.7, 2.6, 0.4, this.Text27__GetValue);
+            this.Text11 = Texto("Text11", 6.8, 8.1, 13, 0.6, this.Text11__GetValue, pequena);
+            this.Text29 = Texto("Text29", 6.8, 8.7, 13, 0.3, this.Text29__GetValue, pequena);
+
+            this.BarCode1.GetBarCode += new StiValueEventHandler(this.BarCode1__GetBarCode);
+            this.BarCode1.BeforePrint += new System.EventHandler(this.BarCode1_Conditions);
+            this.BarCode2.GetBarCode += new StiValueEventHandler(this.BarCode2__GetBarCode);
+            this.BarCode3.GetBarCode += new StiValueEventHandler(this.BarCode3__GetBarCode);
+            this.BarCode3.BeforePrint += new System.EventHandler(this.BarCode3_Conditions);
+            this.InitializeComponent2();
+        }
+
+        private StiText Texto(string nome, double x, double y, double largura, double altura, StiGetValueEventHandler valor, Font fonte = null)
+        {
+            var texto = new StiText { Name = nome, ClientRectangle = new RectangleD(x, y, largura, altura), CanGrow = false };
+            texto.GetValue += valor;
+            if (fonte != null)
+                texto.Font = fonte;
+            return texto;
+        }
+
+        private StiCheckBox Caixa(string nome, double x, double y)
+        {
+            return new StiCheckBox { Name = nome, ClientRectangle = new RectangleD(x, y + 0.05, 0.3, 0.3), Border = new StiBorder(StiBorderSides.All, Color.Black, 1, StiPenStyle.Solid, false, 4, null) };
+        }
+
+        /// <summary>Ponto no alto do Panel1 (y 0) que prende a linha vertical de x dado.</summary>
+        private T Ponto<T>(T ponto, string nome, double x, string referencia) where T : StiPointPrimitive
+        {
+            ponto.Name = nome;
+            ponto.ClientRectangle = new RectangleD(x, 0, 0, 0);
+            ponto.ReferenceToGuid = referencia;
+            return ponto;
         }
     }
 }

@@ -66,7 +66,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
                                                                                             .FirstOrDefault() ?? new BensApreendidosProcesso();
 
                 //Busca o Processo para saber o id da comarca e o número único
-                Processo processo = BizBensApreendidosProcesso.ObterProcesso(protocolo.Value, (ApoloApp.CodigoComarca == 0) ? 31 : ApoloApp.CodigoComarca);
+                var processo = BizBensApreendidosProcesso.ObterProcesso(protocolo.Value, (ApoloApp.CodigoComarca == 0) ? 31 : ApoloApp.CodigoComarca);
 
                 // This uses the same rule as the lookup above: a CodigoComarca of 0 becomes 31, so
                 // the lookup, the record and the inquiry all use one comarca.

@@ -13,7 +13,6 @@ using TALNOBEX.Apolo.Core.Biz;
 using System.Collections.Generic;
 using TALNOBEX.Apolo.Core.Data;
 using System.Linq;
-using TALNOBEX.Apolo.Interop.Expedicao.SeloDigital.Helpers;
 using System.IO;
 using TALNOBEX.Apolo.Desktop.UI.Implementacao.SeloDigital.Controles;
 
@@ -593,6 +592,18 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.SeloDigital
         {
             // Closing is refused while a send or cancel worker has podeFechar set to false.
             e.Cancel = !podeFechar;
+        }
+
+        private void btnExcluir_Click(object sender, EventArgs e)
+        {
+            if (controle == null)
+                return;
+            var col = controle.GetRegistrosSelecionados();
+            if (col.Count() > 0 && MessageBox.Show("Excluir o(s) selo(s) selecionado(s)?", "Excluir", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                BizSeloDigital.ExcluirSelo(col.Select(x => x.Key).ToList());
+                controle.AtualizaDados(CodLotacao);
+            }
         }
 
         private void btnCancela_Click(object sender, EventArgs e)

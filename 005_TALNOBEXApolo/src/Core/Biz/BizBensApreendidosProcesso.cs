@@ -513,10 +513,10 @@ namespace TALNOBEX.Apolo.Core.Biz
                 // The office letter number and the case's unique number are substituted into the
                 // entry certificate text before the movement is stored; the case must exist for
                 // that Guid, since NumeroUnico is read from it.
-                var processo = this.DataAccess.Find((Guid)mov.BensApreendidosProcessoID);
+                var processo = this.DataAccess.Find((Guid)mov.BensApreendidosProcessoGUID);
                 var andamentoEntrada = CertidaoAndamentoEntrada.Replace("{numeroOficio}", mov.NumeroOficio).Replace("{numeroUnico}", processo.NumeroUnico);
                 DataAccess.AdicionarMovimento(mov);
-                DataAccess.InserirAndamento(this.DataAccess.Find((Guid)mov.BensApreendidosProcessoID), ApoloApp.CodigoUsuario, andamentoEntrada, ApoloApp.CodigoLotacao);
+                DataAccess.InserirAndamento(this.DataAccess.Find((Guid)mov.BensApreendidosProcessoGUID), ApoloApp.CodigoUsuario, andamentoEntrada, ApoloApp.CodigoLotacao);
                 LogBensApreendidos(mov, eTipoAcao.Adicionar);
             });
         }
@@ -529,7 +529,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 // row below, refers to a saved movement.
                 DataAccess.AdicionarMovimento(mov);
                 //Auxiliar
-                var processo = this.DataAccess.Find((Guid)mov.BensApreendidosProcessoID);
+                var processo = this.DataAccess.Find((Guid)mov.BensApreendidosProcessoGUID);
                 var andamentoSaida = CertidaoAndamentoSaida.Replace("{numeroOficio}", mov.NumeroOficio).Replace("{numeroUnico}", processo.NumeroUnico);
 
                 foreach (var itemUpdt in mov.BensProcessoEncaminhar)
@@ -559,7 +559,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 }
 
                 //Insere andamento de envio do ofício
-                DataAccess.InserirAndamento(this.DataAccess.Find((Guid)mov.BensApreendidosProcessoID), ApoloApp.CodigoUsuario, andamentoSaida, ApoloApp.CodigoLotacao);
+                DataAccess.InserirAndamento(this.DataAccess.Find((Guid)mov.BensApreendidosProcessoGUID), ApoloApp.CodigoUsuario, andamentoSaida, ApoloApp.CodigoLotacao);
                 LogBensApreendidos(mov, eTipoAcao.Adicionar);
             });
         }

@@ -293,7 +293,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                         if (seloDigital != null)
                         {
                             string numSeloDigital = seloDigital.NumeroSeloDigital;
-                            int idSeloDigital = seloDigital.IDSeloDigital.GetValueOrDefault();
+                            int idSeloDigital = seloDigital.IDSeloDigital;
 
                             ids.Add(idSeloDigital);
                             var selo = selolAto.CopyTo<SeloDigitalAto>();
@@ -382,6 +382,17 @@ namespace TALNOBEX.Apolo.Core.Biz
             }
         }
 
+        /// <summary>
+        /// Exclui os atos de selo ainda não enviados.
+        /// </summary>
+        public static void ExcluirSelo(List<int> idSeloDigitalAto)
+        {
+            SQLMandadosDataContext dataContext = new SQLMandadosDataContext();
+            dataContext.Connection.ConnectionString = ApoloApp.GetConnection();
+            dataContext.SeloDigitalAtos.DeleteAllOnSubmit(dataContext.SeloDigitalAtos.Where(x => idSeloDigitalAto.Contains(x.IDSeloDigitalAto)).ToList());
+            dataContext.SubmitChanges();
+        }
+
         public static string CancelarSelo(List<int> idSeloDigital, int matricula, string motivoCancelamento)
         {
             try
@@ -437,6 +448,15 @@ namespace TALNOBEX.Apolo.Core.Biz
                 }
             }
             return retorno;
+        }
+
+        /// <summary>
+        /// Próximo selo da vara ainda sem ato, fora os já tomados (ids); null quando não há mais.
+        /// </summary>
+        internal static SeloDigitalControle GetSeloDigital(int idVara, List<int> ids)
+        {
+            return DataContext.SeloDigitalControles.Where(s => s.IDVara == idVara && !ids.Contains(s.IDSeloDigital) &&
+                !DataContext.SeloDigitalAtos.Any(a => a.IDSeloDigital == s.IDSeloDigital)).OrderBy(s => s.IDSeloDigital).FirstOrDefault();
         }
 
         public static int GetQtdeSeloRemanescente(int idVara)

@@ -768,7 +768,7 @@ namespace TALNOBEX.Apolo.Core.Data
                 Connection.Execute(sql, param, Transaction);
         }
     
-        public Processo ObterProcesso(int protocolo, int comarcaId)
+        public Model.BensApreendidos.Processo ObterProcesso(int protocolo, int comarcaId)
         {
             var sql = @"
                 select
@@ -782,7 +782,7 @@ namespace TALNOBEX.Apolo.Core.Data
                     p.Protocolo = @Protocolo and
                     p.Cod_Comarca = @ComarcaId";
 
-            return Connection.Query<Processo>(sql, new { Protocolo = protocolo, ComarcaId = comarcaId }, Transaction).FirstOrDefault();
+            return Connection.Query<Model.BensApreendidos.Processo>(sql, new { Protocolo = protocolo, ComarcaId = comarcaId }, Transaction).FirstOrDefault();
         }
 
         public void AdicionarNumeroInqueritoEAno(int protocolo, int comarcaId, int numeroInquerito, int ano)
@@ -792,7 +792,7 @@ namespace TALNOBEX.Apolo.Core.Data
             Connection.Execute(sql, new { protocolo = protocolo, comarcaId, numeroInquerito = numeroInquerito, ano }, Transaction);
         }
 
-        public Processo ObterProcessoPorNumeroUnico(string numeroUnico, int comarcaId)
+        public Model.BensApreendidos.Processo ObterProcessoPorNumeroUnico(string numeroUnico, int comarcaId)
         {
             var sql = @"
                 select
@@ -805,7 +805,7 @@ namespace TALNOBEX.Apolo.Core.Data
                     p.NumeroUnico = @NumeroUnico and
                     p.Cod_Comarca = @ComarcaId";
 
-            return Connection.Query<Processo>(sql, new { NumeroUnico = numeroUnico, ComarcaId = comarcaId }, Transaction).FirstOrDefault();
+            return Connection.Query<Model.BensApreendidos.Processo>(sql, new { NumeroUnico = numeroUnico, ComarcaId = comarcaId }, Transaction).FirstOrDefault();
         }
 
         public string ObterLotacao(string cod_lotacao, int comarcaId)

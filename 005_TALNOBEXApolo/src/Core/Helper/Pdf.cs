@@ -1,3 +1,4 @@
+using System.IO;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 
@@ -6,7 +7,7 @@ namespace TALNOBEX.Apolo.Core.Helper
     /// <summary>
     /// Conversão de arquivos para PDF e páginas de aviso que entram no lugar de um documento.
     /// </summary>
-    public static class Pdf
+    public class Pdf
     {
         #region Conversão
 
@@ -16,6 +17,20 @@ namespace TALNOBEX.Apolo.Core.Helper
         public static bool ConvertToPdf(string arquivoOrigem, string arquivoDestino, string extensao)
         {
             return AsposeHelper.ConvertToPdf(arquivoOrigem, arquivoDestino, extensao);
+        }
+
+        /// <summary>
+        /// Imprime o arquivo (página HTML) num PDF e devolve os bytes; null quando não sai PDF.
+        /// O índice da impressora não se usa aqui.
+        /// </summary>
+        public byte[] PrintIt(int impressora, string arquivo)
+        {
+            string destino = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pdf");
+            if (!ConvertToPdf(arquivo, destino, "html") || !File.Exists(destino))
+                return null;
+            byte[] pdf = File.ReadAllBytes(destino);
+            File.Delete(destino);
+            return pdf;
         }
 
         #endregion

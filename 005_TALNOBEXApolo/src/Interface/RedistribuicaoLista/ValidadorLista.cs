@@ -103,6 +103,17 @@ namespace TALNOBEX.Apolo.Interface.RedistribuicaoLista
             return processosLista;
         }
         /// <summary>
+        /// Loads the list's cases into processosLista for RedistribuirLista and checks the
+        /// destination unit; returns the message to show, or an empty string when it may proceed.
+        /// </summary>
+        private static string ValidarProcesso(int idLista, int codCarga, string codLotacaoDestino)
+        {
+            GetProcessosLista(idLista, codCarga);
+            if (!DataContext.Lotacaos.Any(l => l.Cod_lotacao == codLotacaoDestino))
+                return "Lotação destinatária não encontrada: " + codLotacaoDestino;
+            return "";
+        }
+        /// <summary>
         /// Only the first destination unit of the list is used for every case, even when more than
         /// one is recorded. Returns false when there are no destinations, validation fails, the
         /// list is empty, receiving fails or any case throws. Cases handled before an exception

@@ -199,7 +199,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.JECRIM.Relatorios
 
             switch (e)
             {
-                case eFiltroFlag.SemDefinicao:
+                case eFiltroFlag.Todos:
                     return "*** Todos ***";
                 case eFiltroFlag.Sem_definicao_de_uso:
                     return "Sem definição";

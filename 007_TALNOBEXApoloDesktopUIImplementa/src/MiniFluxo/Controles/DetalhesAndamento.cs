@@ -12,9 +12,7 @@ using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo.Helper;
 using TALNOBEX.Apolo.Lib.Helper;
-using TALNOBEX.Apolo.Core.Perfis;
 using System.IO;
-using TALNOBEX.Apolo.Desktop.UI.Interop;
 
 namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo.Controles
 {

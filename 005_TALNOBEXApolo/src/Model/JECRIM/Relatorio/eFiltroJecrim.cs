@@ -28,7 +28,9 @@ namespace TALNOBEX.Apolo.Model.JECRIM.Relatorio
         Todos,
         SemDefinicao,
         Sim,
-        Nao
+        Nao,
+        ValoresTodos = Todos, ValoresNull = SemDefinicao, ValoresSim = Sim, ValoresNao = Nao,
+        TODOS = Todos, SDF = SemDefinicao, SIM = Sim, NAO = Nao, Sem_definicao_de_uso = SemDefinicao
     }
 
 

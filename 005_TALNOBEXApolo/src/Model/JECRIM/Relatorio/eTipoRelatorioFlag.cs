@@ -6,6 +6,7 @@ namespace TALNOBEX.Apolo.Model.JECRIM.Relatorio
     public enum eTipoRelatorioFlag
     {
         Sintetico,
-        Analitico
+        Analitico,
+        SINTETICO = Sintetico
     }
 }

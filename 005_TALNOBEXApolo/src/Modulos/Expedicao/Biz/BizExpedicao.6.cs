@@ -109,6 +109,14 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
         }
 
         /// <summary>
+        /// Active parties of the case whose party group is one of gruposParte.
+        /// </summary>
+        public static List<ParteExpedicao> GetParteProcesso(int protocolo, short[] gruposParte)
+        {
+            return GetParteProcesso(protocolo, 0, 0).Where(x => gruposParte.Contains((short)x.CodGrupoParte)).ToList();
+        }
+
+        /// <summary>
         /// The given parties of the case (grupoParte 0: either pole).
         /// </summary>
         public static List<ParteExpedicao> GetParteProcesso(int protocolo, List<int> codParte, int grupoParte)

@@ -3,7 +3,7 @@ using System;
 namespace TALNOBEX.Apolo.Modulos.Expedicao.Enum
 {
     /// <summary>
-    /// Personalizado is zero and is the default. The explicit values run from 0 to 10.
+    /// Personalizado is zero and is the default. The explicit values run from 0 to 11.
     /// </summary>
     public enum TipoFormulario
     {
@@ -17,6 +17,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Enum
         Edital = 7,
         AlvaraSoltura = 8,
         GuiaExecucao = 9,
-        ProducaoCorreio = 10
+        ProducaoCorreio = 10,
+        Ambiental = 11
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Collections.Generic;
 
 namespace System.Windows.Forms
@@ -105,7 +106,7 @@ namespace System.Windows.Forms
         /// <param name="ControlCollection">ControlCollection que será atribuida para uma List.</param>
         /// <param name="IncludeChildren">Incluir os filhos dos Controles?</param>
         /// <returns>Uma lista de Controles.</returns>
-        public static List<Control> ToList(this Control.ControlCollection ControlCollection, bool IncludeChildren)
+        public static List<Control> ToList(this Control.ControlCollection ControlCollection, bool IncludeChildren = false)
         {
             var lstControls = new List<Control>();
             ForEach(ControlCollection, x =>
@@ -116,6 +117,14 @@ namespace System.Windows.Forms
                                                lstControls.Add(x);
                                            });
             return lstControls;
+        }
+
+        /// <summary>
+        /// Converte a ControlCollection em uma List, sem os filhos dos Controles.
+        /// </summary>
+        public static List<T> ToList<T>(this Control.ControlCollection ControlCollection) where T : Control
+        {
+            return ControlCollection.ToList(false).OfType<T>().ToList();
         }
     }
 }

@@ -87,7 +87,7 @@ namespace TALNOBEX.Apolo.Interop
                 return;
             }
 
-            protocolo = processo.Protocolo;
+            protocolo = processo.Protocolo.Value;
             lblNumeroUnico.Text = processo.NumeroUnico;
             foreach (var bem in _bizBensApreendidos.ListarItensDoProcesso(protocolo, ApoloApp.CodigoComarca).Where(x => x.QuantidadeAtualizada > 0))
             {
@@ -122,7 +122,7 @@ namespace TALNOBEX.Apolo.Interop
             }
 
             var processo = _bizBensApreendidos.ObterProcesso(protocolo, ApoloApp.CodigoComarca);
-            var bensProcesso = _bizBensApreendidos.ProcessoTelaCadastro(protocolo, ApoloApp.CodigoComarca, processo.Numero_inquerito.HasValue ? processo.Numero_inquerito.ToString() : "");
+            var bensProcesso = _bizBensApreendidos.ProcessoTelaCadastro(protocolo, ApoloApp.CodigoComarca, processo.Numero_inquerito ?? "");
             if (string.IsNullOrEmpty(bensProcesso.NumeroUnico))
                 bensProcesso.NumeroUnico = processo.NumeroUnico;
 

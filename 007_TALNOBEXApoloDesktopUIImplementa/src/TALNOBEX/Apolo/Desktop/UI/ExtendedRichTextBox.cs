@@ -11,6 +11,8 @@ namespace TALNOBEX.Apolo.Desktop.UI
     {
         public class CharStyle
         {
+            public bool Bold { get; set; }
+            public bool Italic { get; set; }
             public bool Link { get; set; }
             public bool Strikeout { get; set; }
             public bool Underline { get; set; }
@@ -46,12 +48,14 @@ namespace TALNOBEX.Apolo.Desktop.UI
             get
             {
                 var fonte = SelectionFont ?? Font;
-                return new CharStyle { Strikeout = fonte.Strikeout, Underline = fonte.Underline };
+                return new CharStyle { Bold = fonte.Bold, Italic = fonte.Italic, Strikeout = fonte.Strikeout, Underline = fonte.Underline };
             }
             set
             {
                 var fonte = SelectionFont ?? Font;
-                var estilo = fonte.Style & ~(FontStyle.Strikeout | FontStyle.Underline);
+                var estilo = fonte.Style & ~(FontStyle.Bold | FontStyle.Italic | FontStyle.Strikeout | FontStyle.Underline);
+                if (value.Bold) estilo |= FontStyle.Bold;
+                if (value.Italic) estilo |= FontStyle.Italic;
                 if (value.Strikeout) estilo |= FontStyle.Strikeout;
                 if (value.Underline) estilo |= FontStyle.Underline;
                 SelectionFont = new Font(fonte, estilo);
