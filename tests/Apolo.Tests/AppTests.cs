@@ -1,0 +1,54 @@
+using System;
+using System.IO;
+using System.Linq;
+using TALNOBEX.Apolo;
+using TALNOBEX.Apolo.Base;
+using Xunit;
+
+namespace Apolo.Tests
+{
+    public class AppTests
+    {
+        [Fact]
+        public void AutenticaHoneywellCarregaASessaoDoBancoEImprimeOTexto()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "apolo-impressora");
+            DateTime antes = DateTime.Now.AddSeconds(-1);
+            DicionarioApolo adicionais = new DicionarioApolo();
+            adicionais["textoparaimpressao"] = "MANDADO 123 AUTENTICADO";
+
+            new App().OpenForm(DadosTests.Conexao, "AutenticaHoneywell", 1, "1VC", adicionais);
+
+            Assert.Equal("Comarca de Exemplo", ApoloApp.Comarca);
+            Assert.Equal(1, ApoloApp.CodigoComarca);
+            Assert.Contains(1, ApoloApp.PermissoesUsuario);
+            Assert.Contains(Directory.GetFiles(pasta, "autenticacao-*").Where(f => File.GetLastWriteTime(f) >= antes),
+                f => File.ReadAllText(f).Contains("MANDADO 123 AUTENTICADO"));
+        }
+
+        [Fact]
+        public void BuscarParteDispositivaSemFormularioDevolveALinhaOuORestoDoTexto()
+        {
+            App app = new App();
+            string texto = "Relatório\nDISPOSITIVO: julgo procedente\nIntime-se.\nDISPOSITIVO: final";
+            Assert.Equal("\ndispositivo: julgo procedente".Length, app.buscarParteDispositiva(null, null, 0, "Dispositivo", false, true, true, texto, false, 0).Length);
+            Assert.StartsWith("\nDISPOSITIVO: final", app.buscarParteDispositiva(null, null, 0, "dispositivo", false, false, false, texto, false, 0));
+            Assert.Equal("", app.buscarParteDispositiva(null, null, 0, "Dispositivo", true, true, true, texto, false, 0));
+        }
+
+        [Fact]
+        public void ChaveGeradaELidaUmaVezSo()
+        {
+            ApoloApp.ChaveAndamento = () => 42;
+            App app = new App();
+            Assert.Equal(42, app.GetChaveGerada());
+            Assert.Equal(0, app.GetChaveGerada());
+        }
+
+        [Fact]
+        public void VersaoDoFrameworkRespondeOQueORuntimeDiz()
+        {
+            Assert.Contains(".NET Framework 4.0 installed? True", new App().getFrameworkVersion());
+        }
+    }
+}
