@@ -27,6 +27,19 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void CarregaLotacaoPjeDevolveAVaraDoServicoDeArrecadacao()
+        {
+            // The setting that points the arrecadação API at the web-service stand-in on this machine.
+            System.Configuration.ApplicationSettingsBase settings = (System.Configuration.ApplicationSettingsBase)typeof(ApoloApp).Assembly
+                .GetType("TALNOBEX.Apolo.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["ArrecadacaoApi"] = "http://127.0.0.1:8095/";
+            DicionarioApolo adicionais = new DicionarioApolo();
+            adicionais["numerounico"] = "0007654-32.2021.8.08.0035";
+            new App().OpenForm(DadosTests.Conexao, "CarregaLotacaoPJE", 1, "1VC", adicionais);
+            Assert.Equal(201L, Convert.ToInt64(adicionais["varaRetorno"]));
+        }
+
+        [Fact]
         public void BuscarParteDispositivaSemFormularioDevolveALinhaOuORestoDoTexto()
         {
             App app = new App();
