@@ -22,6 +22,48 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void ComarcaLidaPeloTableAdapter()
+        {
+            TALNOBEX.Apolo.ApoloApp.OriginalConnection = () => Conexao;
+            Assert.Equal("Comarca de Exemplo", BizPadroes.getComarca(Conexao).Single().Comarca);
+        }
+
+        [Fact]
+        public void ParteDoProcedimentoPorCpfTemNomeCapitalizadoETelefoneComDdd()
+        {
+            Executar("DELETE FROM Parte WHERE Cod_parte = 990001; INSERT INTO Parte (Cod_parte, Nome_parte, Cpf_cgc, Telefone1, Telefone2) VALUES (990001, @nome, @cpf, '3623-1234', '65999991234')");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            TALNOBEX.Apolo.Core.Data.Parte parte = BizPadroes.GetDadosParteOrfeu("123.456.789-01").Single();
+            Assert.Equal("Maria da Silva", parte.Nome_parte);
+            Assert.Equal("6536231234", parte.Telefone1);
+            Assert.Equal("65999991234", parte.Telefone2);
+        }
+
+        [Fact]
+        public void ConfiguracaoDeExpedicaoLidaDoJsonDaLotacao()
+        {
+            Executar("DELETE FROM ExpedicaoConfiguracao WHERE Cod_lotacao = @lotacao; INSERT INTO ExpedicaoConfiguracao (Cod_lotacao, Configuracao) VALUES (@lotacao, '{\"expedidorAssina\":\"S\",\"enderecoVara\":\"Rua do Fórum, 1\"}')");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            var configuracao = BizApolo.GetExpedicaoConfiguracaoJson("TJ1");
+            Assert.Equal("S", configuracao.expedidorAssina);
+            Assert.Equal("Rua do Fórum, 1", configuracao.enderecoVara);
+            Assert.Null(BizApolo.GetExpedicaoConfiguracaoJson("SEM-CONFIG").expedidorAssina);
+        }
+
+        private static void Executar(string sql)
+        {
+            using (SqlConnection cnx = new SqlConnection(Conexao))
+            {
+                cnx.Open();
+                SqlCommand comando = new SqlCommand(sql, cnx);
+                comando.Parameters.AddWithValue("@nome", "MARIA DA SILVA");
+                comando.Parameters.AddWithValue("@cpf", "12345678901");
+                comando.Parameters.AddWithValue("@lotacao", "TJ1");
+                comando.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
         public void EntrevistaJecrimGravadaComChavesGeradasEDesfeitaPelaTransacao()
         {
             using (SqlConnection cnx = new SqlConnection(Conexao))
