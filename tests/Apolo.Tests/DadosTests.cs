@@ -50,6 +50,28 @@ namespace Apolo.Tests
             Assert.Null(BizApolo.GetExpedicaoConfiguracaoJson("SEM-CONFIG").expedidorAssina);
         }
 
+        [Fact]
+        public void AnexoGravadoPeloLinqToSqlComChaveGeradaEConteudo()
+        {
+            string arquivo = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(arquivo, new byte[] { 37, 80, 68, 70, 0, 255 });
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            BizApolo.GravaAnexoAraputanga("990002", arquivo);
+            using (SqlConnection cnx = new SqlConnection(Conexao))
+            {
+                cnx.Open();
+                SqlCommand ler = new SqlCommand("SELECT TOP 1 Id_anexo, Documento_anexo, ISNULL(Marcador, '') FROM Documentos_Anexados WHERE Protocolo = @protocolo ORDER BY Id_anexo DESC", cnx);
+                ler.Parameters.AddWithValue("@protocolo", 990002);
+                using (SqlDataReader leitor = ler.ExecuteReader())
+                {
+                    Assert.True(leitor.Read());
+                    Assert.True(leitor.GetInt32(0) > 0);
+                    Assert.Equal(new byte[] { 37, 80, 68, 70, 0, 255 }, (byte[])leitor[1]);
+                    Assert.Equal("Processo", leitor.GetString(2));
+                }
+            }
+        }
+
         private static void Executar(string sql)
         {
             using (SqlConnection cnx = new SqlConnection(Conexao))
