@@ -190,6 +190,15 @@ namespace TALNOBEX.Apolo.Properties {
                 return ((string)(this["ConexaoHastaPublica"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=sqlserver.example;Initial Catalog=Apolo_Sql;Persist Security Info=True;User ID=app_user;Password=<PASSWORD>")]
+        public string ConexaoGeral {
+            get {
+                return ((string)(this["ConexaoGeral"]));
+            }
+        }
         #endregion
     }
 }

@@ -503,7 +503,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                         strQuery.Append(" AND (Ativo = 1 ) ");
 
                     //Usa a conexão geral
-                    conexao = "Data Source=sqlserver.example;Initial Catalog=Apolo_Sql;Persist Security Info=True;User ID=app_user;Password=<PASSWORD>";
+                    conexao = TALNOBEX.Apolo.Properties.Settings.Default.ConexaoGeral;
                 }
 
                 // The parameter list sent here always matches the query text in use, because both
