@@ -27,3 +27,4 @@ INSERT INTO usuarioxpermissao (cod_usuario, cod_permissao, cod_comarca)
 
 INSERT INTO grupos_de_tipo_de_parte (cod_grupo_tipo_parte, grupo_tipo_parte) VALUES (1, 'Autores'), (2, 'Réus'), (3, 'Outros') ON CONFLICT DO NOTHING;
 INSERT INTO tipo_de_parte (cod_tipo_parte, tipo_parte, cod_grupo_tipo_parte) VALUES (1, 'Autor', 1), (2, 'Réu', 2), (3, 'Testemunha', 3) ON CONFLICT DO NOTHING;
+INSERT INTO cidade (idcidade, cidadenome, uf) VALUES (1, 'Exemplo', 'MT') ON CONFLICT DO NOTHING;

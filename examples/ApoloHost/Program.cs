@@ -66,7 +66,8 @@ namespace ApoloHost
             if (codigo == 0)
                 foreach (var item in (Dictionary<string, object>)adicionais)
                     Console.WriteLine("{0}={1}", item.Key, item.Value);
-            Console.WriteLine("ChaveGerada={0}", app.GetChaveGerada());
+            else
+                Console.WriteLine("ChaveGerada={0}", app.GetChaveGerada());
             return 0;
         }
 

@@ -131,7 +131,7 @@ namespace TALNOBEX.Apolo.Core.Data
                 ORDER BY Value";
 
             // This unit code is always left out of the district's list.
-            return Connection.Query(sql, new { ComarcaId = usuarioComarcaId }, Transaction).Select(x => new { Value = x["Id"], Text = x["Value"] } as object).ToList();
+            return Connection.Query(sql, new { ComarcaId = usuarioComarcaId }, Transaction).Cast<IDictionary<string, object>>().Select(x => new { Value = x["Id"], Text = x["Value"] } as object).ToList();
         }
 
         public List<object> OrgaoExterno()

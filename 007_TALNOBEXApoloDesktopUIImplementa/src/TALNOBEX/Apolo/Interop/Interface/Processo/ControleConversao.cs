@@ -39,13 +39,26 @@ namespace TALNOBEX.Apolo.Interop.Interface.Processo
         public int BackgroundColor
         {
             get { return ColorTranslator.ToOle(BackColor); }
-            set { BackColor = ColorTranslator.FromOle(value); }
+            set { BackColor = CorOle(value); }
         }
 
         public int ForegroundColor
         {
             get { return ColorTranslator.ToOle(ForeColor); }
-            set { ForeColor = ColorTranslator.FromOle(value); }
+            set { ForeColor = CorOle(value); }
+        }
+
+        /// <summary>
+        /// Uma cor de sistema (0x800000nn) vem do índice nn do Windows; as demais, do BGR.
+        /// </summary>
+        private static Color CorOle(int valor)
+        {
+            var sistema = new[] { SystemColors.ScrollBar, SystemColors.Desktop, SystemColors.ActiveCaption, SystemColors.InactiveCaption, SystemColors.Menu, SystemColors.Window,
+                SystemColors.WindowFrame, SystemColors.MenuText, SystemColors.WindowText, SystemColors.ActiveCaptionText, SystemColors.ActiveBorder, SystemColors.InactiveBorder,
+                SystemColors.AppWorkspace, SystemColors.Highlight, SystemColors.HighlightText, SystemColors.Control, SystemColors.ControlDark, SystemColors.GrayText,
+                SystemColors.ControlText, SystemColors.InactiveCaptionText, SystemColors.ControlLightLight, SystemColors.ControlDarkDark, SystemColors.ControlLight,
+                SystemColors.InfoText, SystemColors.Info };
+            return valor < 0 && (valor & 0xFFFF) < sistema.Length ? sistema[valor & 0xFFFF] : ColorTranslator.FromOle(valor);
         }
 
         public void SetVariaveis(string connectionString, string numeroUnico, string codLotacao, int codUsuario, int protocolo)
