@@ -9,7 +9,7 @@ namespace br.com.prinodor.asn1 {
             if (instance == null) instance = new ObjectIdentifierClassTable();
             return instance;
         }
-        private ObjectIdentifierClassTable() {
+        public ObjectIdentifierClassTable() {
             this.oidToClass = new java.util.HashMap();
             this.classToOid = new java.util.HashMap();
             //license checking
@@ -22,6 +22,11 @@ namespace br.com.prinodor.asn1 {
         }
         public virtual ASN1ObjectIdentifier getOID(Object obj) {
             return (ASN1ObjectIdentifier)this.classToOid.get(global::com.ms.vjsharp.lang.ObjectImpl.getClass(obj));
+        }
+        /// <summary>A new instance of the class registered for the OID, or null when none is.</summary>
+        public virtual Object getObject(ASN1ObjectIdentifier oid) {
+            java.lang.Class c = (java.lang.Class)this.oidToClass.get(oid.ToString());
+            return c == null ? null : c.newInstance();
         }
         public virtual void toString(java.lang.StringBuffer sb, String tab) {
             sb.append("\n" + tab + "[ObjectIdentifierClassTable\n");

@@ -4,6 +4,9 @@ namespace br.com.prinodor.debug {
 	/// Assertions throw DebugError; parameter checks throw IllegalArgumentException instead.
 	/// </summary>
 	public class Debug {
+		/// <summary>Whether callers run their checkParam guards.</summary>
+		public const bool ENABLE_CHECK_PARAM = true;
+
 		public static void assertTrue(bool value) {
 			if (!value) {
 				throw new br.com.prinodor.debug.DebugError();

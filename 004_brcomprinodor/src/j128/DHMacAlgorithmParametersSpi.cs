@@ -2,6 +2,7 @@ namespace br.com.prinodor.j128 {
     
     
     public partial class DHMacAlgorithmParametersSpi : java.security.AlgorithmParametersSpi {
+        private DHMacParameterSpec dbmSpec;
         
         private static readonly java.util.Map oid2dig;
         

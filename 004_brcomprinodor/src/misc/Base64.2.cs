@@ -11,6 +11,19 @@ namespace br.com.prinodor.misc {
 			return result;
 		}
 
+		/// <summary>
+		/// Decodes PEM text ("-----BEGIN ...-----", Base64 lines, "-----END ...-----"): the
+		/// delimiter lines are dropped and the rest decoded.
+		/// </summary>
+		public static sbyte[] base64DecodeWithDelimiters(sbyte[] data) {
+			java.lang.StringBuffer sb = new java.lang.StringBuffer(data.Length);
+			string[] lines = global::com.ms.vjsharp.lang.StringImpl.createString(data).Split('\n');
+			for (int i = 0; i < lines.Length; i++)
+				if (!lines[i].Trim().StartsWith("-----"))
+					sb.append(lines[i]);
+			return base64Decode(global::com.ms.vjsharp.lang.StringImpl.getBytes(sb.ToString()));
+		}
+
 		/// <summary>Decodes Base64 text given one byte per character; blanks and line breaks are skipped.</summary>
 		public static sbyte[] base64Decode(sbyte[] data) {
 			java.lang.StringBuffer sb = new java.lang.StringBuffer(data.Length);

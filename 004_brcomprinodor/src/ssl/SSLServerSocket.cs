@@ -6,6 +6,7 @@ namespace br.com.prinodor.ssl
 {
 	public partial class SSLServerSocket : java.net.ServerSocket
 	{
+		private SSLServerSocketFactory sslFactory;
 		/// <summary>
 		/// Keeps a clone of the factory, so later changes to the caller's object do not reach this
 		/// server.

@@ -2,11 +2,6 @@ namespace br.com.prinodor.ssl
 {
 	using PrivateKey = java.security.PrivateKey;
 	using PublicKey = java.security.PublicKey;
-	using Log = br.com.prinodor.ssl.Log;
-	using HandshakeMsgException = br.com.prinodor.ssl.HandshakeMsgException;
-	using SSLProviderConfiguration = br.com.prinodor.ssl.SSLProviderConfiguration;
-	using CertificateMsg = br.com.prinodor.ssl.CertificateMsg;
-	using Messages = br.com.prinodor.ssl.Messages;
 	using DHPublicKey = br.com.prinodor.j128.DHPublicKey;
 	using DHPrivateKey = br.com.prinodor.j128.DHPrivateKey;
 	public partial class ClientDHPublicMsg:ClientKeyExchangeMsg

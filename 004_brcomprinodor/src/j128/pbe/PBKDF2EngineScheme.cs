@@ -8,6 +8,9 @@ namespace br.com.prinodor.j128.pbe
     {
         public const int PBMAC = 0;
         public const int PBE = 1;
+        /// <summary>The same kinds under their PKCS #5 v2 names.</summary>
+        public const int TYPE_PBMAC1 = PBMAC;
+        public const int TYPE_PBES2 = PBE;
 
         [JavaFlags(24)]
         public static readonly System.String[] typeName;

@@ -15,6 +15,8 @@ using Base64=br.com.prinodor.misc.Base64;
 
 
 public partial class PKCS10CertificationRequest{
+private br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequestInfo certReqInfo;
+private br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequest certRequest;
 private java.security.AlgorithmParameters sigAlgParams;
 private java.security.spec.AlgorithmParameterSpec sigAlgParamSpec;
 private string signatureAlgorithm;

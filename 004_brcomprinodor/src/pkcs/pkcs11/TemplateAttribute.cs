@@ -13,7 +13,9 @@ namespace br.com.prinodor.pkcs.pkcs11
 	/// </summary>
 	[JavaInterfaces("2;java/lang/Cloneable;java/io/Serializable;")]
 	public partial class TemplateAttribute : ICloneable, Serializable
-	{		
+	{
+		private AttributeType type;
+		private object value;		
 		/// <summary>
 		/// The value is normalised through the type's format at construction, so the stored value
 		/// may differ in form from the argument; type must not be null.

@@ -1,6 +1,5 @@
 namespace br.com.prinodor.pkcs.pkcs12
 {
-	using ASN1NotImplementedException = br.com.prinodor.asn1.ASN1NotImplementedException;
 	using EncodingException = br.com.prinodor.asn1.EncodingException;
 	using PKCS8Exception = br.com.prinodor.pkcs.pkcs8.PKCS8Exception;
 	using PKCS8PrivateKeyInfo = br.com.prinodor.pkcs.pkcs8.PKCS8PrivateKeyInfo;

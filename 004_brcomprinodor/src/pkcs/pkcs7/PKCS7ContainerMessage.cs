@@ -69,7 +69,7 @@ namespace br.com.prinodor.pkcs.pkcs7
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
 		[JavaFlags(0x4)]
-		public virtual ByteSource getContentByteSource(ContentInfo ci)
+		public virtual br.com.prinodor.asn1.ByteSource getContentByteSource(ContentInfo ci)
 		{
             // This is the streaming counterpart of getContentBytes and follows the same null and
             // version rules.

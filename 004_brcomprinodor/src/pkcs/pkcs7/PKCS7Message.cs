@@ -35,6 +35,14 @@ namespace br.com.prinodor.pkcs.pkcs7
 		
 		[JavaFlags(1028)]
 		public abstract void  toStringValue(java.lang.StringBuffer sb, System.String tab);
+
+		[JavaThrownExceptions("1;java/security/GeneralSecurityException;")]
+		public abstract br.com.prinodor.asn1.ASN1Object getASN1Content(PKCS7ProviderConfiguration providerconf);
+
+		public abstract br.com.prinodor.pkcs.pkcs7.asn1.ContentType getASN1ContentType();
+
+		[JavaThrownExceptions("1;java/security/GeneralSecurityException;")]
+		public abstract void decode(br.com.prinodor.asn1.ASN1Any content, PKCS7ProviderConfiguration providerconf);
 		
 		/// <summary>
 		/// Binds a message class to its content type OID; getInstance rejects a ContentInfo whose

@@ -22,6 +22,7 @@ namespace br.com.prinodor.pkcs.pkcs7
     [JavaInterfaces("1;br/com/prinodor/pkcs/pkcs7/SignedMessageInterface;")]
     public partial class PKCS7SignedAndEnvelopedMessage : PKCS7ContainerMessage, SignedMessageInterface
     {
+        private ContentType contentType;
         private List signers = new ArrayList();
         private List recipients = new ArrayList();
         private CertificateSet certificateSet = new CertificateSet();

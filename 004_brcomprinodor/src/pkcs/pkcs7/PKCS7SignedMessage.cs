@@ -25,6 +25,7 @@ namespace br.com.prinodor.pkcs.pkcs7
         private const int SD_VER_3 = 3;
         private CertificateSet certificateSet;
         private CertificateRevocationSet crlSet;
+        private ContentInfo subMessageContentInfo;
         private List signers;
         private String messageDigestProvider;
         private Boolean detachedSignature;

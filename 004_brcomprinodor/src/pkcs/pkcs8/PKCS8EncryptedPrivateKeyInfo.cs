@@ -10,6 +10,8 @@ namespace br.com.prinodor.pkcs.pkcs8
 		private static readonly global::org.apache.log4j.Category cat = global::org.apache.log4j.Category.getInstance(global::java.lang.Class.FromType(typeof(global::br.com.prinodor.pkcs.pkcs8.PKCS8EncryptedPrivateKeyInfo)));
 
 		private string pbeAlgorithm;
+		private global::br.com.prinodor.pkcs.pkcs8.asn1.EncryptedPrivateKeyInfo cachedEncrPrivKeyInfo;
+		private global::br.com.prinodor.pkcs.pkcs8.asn1.PrivateKeyInfo privateKeyInfo;
 
 		private global::javax.crypto.spec.PBEParameterSpec pbeParameterSpec;
 

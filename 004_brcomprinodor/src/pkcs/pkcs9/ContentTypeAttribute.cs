@@ -3,12 +3,14 @@ using com.ms.vjsharp.cor;
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkcs.pkcs7.asn1;
 using br.com.prinodor.pkcs.pkcs9.asn1;
+using ContentType = br.com.prinodor.pkcs.pkcs9.asn1.ContentType;
 using br.com.prinodor.pkix.x509;
 
 namespace br.com.prinodor.pkcs.pkcs9
 {
 	public partial class ContentTypeAttribute : X509Attribute
 	{
+		private ContentType contentType;
 		
 		public static readonly System.String OID = "1.2.840.113549.1.9.3";
 		

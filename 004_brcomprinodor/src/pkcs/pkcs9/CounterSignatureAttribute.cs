@@ -9,6 +9,7 @@ namespace br.com.prinodor.pkcs.pkcs9
 {
 	public partial class CounterSignatureAttribute : X509Attribute
 	{
+		private SignerInfo signerInfo;
 		[JavaFlags(74)]
 		private static bool registered;
 		

@@ -53,6 +53,17 @@ return ;
 			return new ASN1ObjectIdentifier(OID);
 		}
 		
+		/// <summary>
+		/// Only the first value is read, as a BMPString.
+		/// </summary>
+		[JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
+		public override void decodeValues(br.com.prinodor.pkix.x509.exp.asn1.Values values)
+		{
+			ASN1BMPString bmp = new ASN1BMPString();
+			((ASN1Any)values.get(0)).copyContent(bmp);
+			name = bmp.getText();
+		}
+		
 		public override ASN1Object[] getAttributeValues()
 		{
 			// The name is always encoded as a BMPString.

@@ -10,6 +10,7 @@ namespace br.com.prinodor.pkcs.pkcs9
 {
 	public partial class LocalKeyIdAttribute : X509Attribute
 	{
+		public static readonly ASN1ObjectIdentifier OID = PKCS9Constants.PKCS_9_AT_LOCALKEYID;
 		[JavaFlags(74)]
 		private static bool registered;
 		

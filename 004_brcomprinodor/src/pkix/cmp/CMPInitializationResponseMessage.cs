@@ -1,6 +1,5 @@
 using br.com.prinodor.asn1;
 using br.com.prinodor.debug;
-using br.com.prinodor.pkix.asn1;
 using br.com.prinodor.pkix.cmp;
 using br.com.prinodor.pkix.cmp.asn1;
 using br.com.prinodor.pkix.crmf;

@@ -4,6 +4,7 @@ namespace br.com.prinodor.pkix.cms
 {
 	public partial class CMSEnvelopedData
 	{
+		private EnvelopedData envelopedData;
 		/// *** Construtores ***
 		public CMSEnvelopedData()
 		{

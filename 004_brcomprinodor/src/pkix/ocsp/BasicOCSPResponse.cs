@@ -19,6 +19,9 @@ namespace br.com.prinodor.pkix.ocsp
 	/// </summary>
 	public class BasicOCSPResponse:Response
 	{
+		private br.com.prinodor.pkix.ocsp.asn1.Signature signature;
+		private br.com.prinodor.pkix.ocsp.asn1.ResponseData responseData;
+		private br.com.prinodor.pkix.ocsp.asn1.BasicOCSPResponse basicResponse;
 		public const int ID_BY_NAME = 0;
 		public const int ID_BY_KEY = 1;
 		/// <summary>

@@ -15,6 +15,8 @@ namespace br.com.prinodor.pkix.ocsp
 	
 	public partial class CertificateIdentifier
 	{
+		private br.com.prinodor.pkix.ocsp.asn1.CertID certId;
+		private AlgorithmIdentifier hashAlgorithm;
 		private sbyte[] issuerNameHash;
 		private sbyte[] issuerKeyHash;
 		private BigInteger serialNumber;

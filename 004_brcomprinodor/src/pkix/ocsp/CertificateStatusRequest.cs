@@ -7,6 +7,7 @@ namespace br.com.prinodor.pkix.ocsp
 	
 	public partial class CertificateStatusRequest
 	{
+		private br.com.prinodor.pkix.ocsp.asn1.Request request;
 		/// <summary>
 		/// Always set unless the two-certificate constructor received a null argument, in which
 		/// case it stays null.

@@ -16,6 +16,7 @@ namespace br.com.prinodor.pkix.ocsp
 {
     public partial class CertificateStatusResponse
     {
+        private br.com.prinodor.pkix.ocsp.asn1.SingleResponse singleResponse;
         public const int STATUS_GOOD = 0;
         public const int STATUS_REVOKED = 1;
         public const int STATUS_UNKNOWN = 2;

@@ -3,6 +3,9 @@ namespace br.com.prinodor.pkix.ocsp
 	using System;
 	public partial class OCSPRequest
 	{
+		private br.com.prinodor.pkix.ocsp.asn1.Signature signature;
+		private br.com.prinodor.pkix.ocsp.asn1.TBSRequest tbsRequest;
+		private br.com.prinodor.pkix.ocsp.asn1.OCSPRequest request;
 		/// <summary>
 		/// Cache of the DER bytes; set on decode or on the first getEncoded call and returned
 		/// unchanged afterwards, so later edits to the request are not reflected.

@@ -2,6 +2,7 @@ namespace br.com.prinodor.pkix.ocsp
 {
 	public partial class OCSPResponse
 	{
+		private br.com.prinodor.pkix.ocsp.asn1.OCSPResponse ocspResponse;
 		/// <summary>
 		/// Cache of the DER bytes, set by the decoding constructor or on the first getEncoded call.
 		/// </summary>

@@ -3,6 +3,7 @@ namespace br.com.prinodor.pkix.ocsp
 	using System;
 	public partial class ResponderKeyHash : ResponderIdentifier
 	{
+		private br.com.prinodor.pkix.ocsp.asn1.ResponderID responderID;
 		private  sbyte[] keyHash;
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/ocsp/OCSPEncodingException;")]
 		public ResponderKeyHash(br.com.prinodor.pkix.ocsp.asn1.ResponderID responderID)

@@ -4,6 +4,7 @@ namespace br.com.prinodor.pkix.ocsp
 	
 	public partial class ResponderName : ResponderIdentifier
 	{
+		private br.com.prinodor.pkix.ocsp.asn1.ResponderID responderID;
 		private  br.com.prinodor.pkix.x509.X509Principal name;
 		public ResponderName(br.com.prinodor.pkix.x509.X509Principal responderName)
 		{

@@ -3,6 +3,7 @@ namespace br.com.prinodor.pkix.ocsp
 	using System;
 	public partial class ResponseStatus
 	{
+		private br.com.prinodor.pkix.ocsp.asn1.OCSPResponseStatus asn1Status;
 		/// <summary>
 		/// Predefined statuses; equality compares only the numeric status value, not the instance.
 		/// </summary>

@@ -4,6 +4,7 @@ namespace br.com.prinodor.pkix.ocsp
 {
 	public partial class RevocationInfo
 	{
+		private br.com.prinodor.pkix.ocsp.asn1.RevokedInfo revokedInfo;
 
 		private java.util.Date revocationTime = null;
 		private br.com.prinodor.pkix.x509.imp.X509CRLReason revocationReason = null;

@@ -4,6 +4,7 @@ namespace br.com.prinodor.pkix.ocsp
 {
 	public partial class SignatureDefinitions
 	{
+		private br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier signingAlgorithmOID;
 		private const string SHA1_OID = "1.3.14.3.2.26";
 
 		private java.security.PrivateKey prvKey;

@@ -8,7 +8,6 @@ namespace br.com.prinodor.pkix.x509
 	using ASN1Set = br.com.prinodor.asn1.ASN1Set;
 	using ASN1Time = br.com.prinodor.asn1.ASN1Time;
 	using ASN1UTCTime = br.com.prinodor.asn1.ASN1UTCTime;
-	using Bean2ASN = br.com.prinodor.asn1.Bean2ASN;
 	using CommomBitString = br.com.prinodor.asn1.CommomBitString;
 	using DecodingException = br.com.prinodor.asn1.DecodingException;
 	using EncodingException = br.com.prinodor.asn1.EncodingException;
@@ -37,6 +36,8 @@ namespace br.com.prinodor.pkix.x509
 	using Class = java.lang.Class;
 	public partial class X509CRLImpl:X509CRL
 	{
+		private AlgorithmIdentifier signatureAlgIdentifier;
+		private CertificateList asn1CertificateList;
 		/// <summary>
 		/// Shared logger for every instance of this class.
 		/// </summary>
@@ -812,7 +813,7 @@ namespace br.com.prinodor.pkix.x509
 		/// </param>
 		/// <returns> true if revoked
 		/// </returns>
-		public override bool isRevoked(BigInteger serialNumber)
+		public virtual bool isRevoked(BigInteger serialNumber)
 		{
 			return entries.containsKey(serialNumber);
 		}

@@ -10,6 +10,7 @@ namespace br.com.prinodor.pkix.x509
 	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/security/cert/X509Extension;")]
 	public partial class X509ExtensionWrapper : java.security.cert.X509Extension
 	{
+		private Extensions extensions;
 		/// <summary>  Constructor takes an Extensions object and
 		/// wraps it by this class.
 		/// 

@@ -89,6 +89,22 @@ namespace br.com.prinodor.sdk.certificate
             return certChain2;
         }
 
+        /// <summary>
+        /// Checks that cert is signed by the key (its issuer's public key); any failure is
+        /// reported as CertificateVerifierException.
+        /// </summary>
+        public virtual void verifySignature(X509CertificateImpl cert, java.security.PublicKey key)
+        {
+            try
+            {
+                cert.verify(key);
+            }
+            catch (java.lang.Exception e)
+            {
+                throw new CertificateVerifierException("Certificate signature does not verify", e);
+            }
+        }
+
         public virtual void addVerifier(ICertificateVerifier verifier)
         {
             externalVerifierList.add(verifier);

@@ -8,6 +8,10 @@ namespace br.com.prinodor.sdk.certificate
 	/// </summary>
 	public partial class LegalPersonInformation : ICPBrasilInformations
 	{
+		private ICPBrasil_2_16_76_1_3_4_OtherName dadosResponsavel;
+		private ICPBrasil_2_16_76_1_3_2_OtherName nomeResponsavel;
+		private ICPBrasil_2_16_76_1_3_3_OtherName cnpj;
+		private ICPBrasil_2_16_76_1_3_7_OtherName inss;
 		/// <summary>
 		/// ICP Brasil informations for Legal Person.
 		/// </summary>

@@ -8,6 +8,9 @@ namespace br.com.prinodor.sdk.certificate
 	/// </summary>
 	public partial class PersonInformations : ICPBrasilInformations
 	{
+		private ICPBrasil_2_16_76_1_3_1_OtherName dadosPessoais;
+		private ICPBrasil_2_16_76_1_3_6_OtherName inss;
+		private ICPBrasil_2_16_76_1_3_5_OtherName tituloEleitor;
 		/// <summary>
 		/// ICP Brasil informations for Person.
 		/// </summary>

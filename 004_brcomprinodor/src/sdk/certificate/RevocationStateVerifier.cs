@@ -38,6 +38,26 @@ namespace br.com.prinodor.sdk.certificate
 			verifyCRL = _verifyCRL;
 		}
 
+		/// <summary>
+		/// With CRL checking on, gets the issuer's CRL through the CRL manager and refuses a
+		/// certificate revoked on or before the base date; a CRL that cannot be had is refused too.
+		/// </summary>
+		[JavaThrownExceptions("2;br/com/prinodor/sdk/certificate/exceptions/CertificateVerifierException;br/com/prinodor/pkix/x509/X509Exception;")]
+		public virtual void verify(X509CertificateImpl cert)
+		{
+			if (!verifyCRL)
+				return;
+			X509CertificateImpl issuerCert = certPath.getCertificate(cert.getIssuer());
+			if (issuerCert == null)
+				throw new CertificateVerifierException("Issuer certificate not found: " + cert.getIssuer());
+			X509CRLImpl crl = crlManager.getCRL(cert, issuerCert);
+			if (crl == null)
+				throw new CertificateVerifierException("CRL not available for " + cert.getIssuer());
+			java.security.cert.X509CRLEntry entry = crl.getRevokedCertificate(cert.getSerialNumber());
+			if (entry != null && (baseDate == null || !entry.getRevocationDate().after(baseDate)))
+				throw new CertificateVerifierException("Certificate revoked on " + entry.getRevocationDate());
+		}
+
 		[JavaFlags(4227076)]
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()

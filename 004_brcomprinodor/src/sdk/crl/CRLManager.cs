@@ -122,6 +122,24 @@ namespace br.com.prinodor.sdk.crl
         }
 
         /**
+         * A list is accepted when it is signed by the issuer's key and is still current at the
+         * given date.
+         */
+        private static void checkCRL(X509CRLImpl crl, X509CertificateImpl certCA, java.util.Date currentDate)
+        {
+            try
+            {
+                crl.verify(certCA.getPublicKey());
+            }
+            catch (java.lang.Exception e)
+            {
+                throw new CRLManagerException("CRL signature does not verify with the issuer's key", e);
+            }
+            if (crl.getNextUpdate() != null && crl.getNextUpdate().before(currentDate))
+                throw new CRLManagerException("CRL out of date: next update " + crl.getNextUpdate());
+        }
+
+        /**
          * @param cert
          * @return
          */

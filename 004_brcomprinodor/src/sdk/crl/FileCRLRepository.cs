@@ -16,6 +16,36 @@ namespace br.com.prinodor.sdk.crl
             this.loadCrls();
         }
 
+        public virtual br.com.prinodor.pkix.x509.X509CRLImpl getCRL(string acName)
+        {
+            return (br.com.prinodor.pkix.x509.X509CRLImpl) this.crls.get(this.getKey(acName));
+        }
+
+        public virtual br.com.prinodor.pkix.x509.X509CRLImpl getCRL(br.com.prinodor.pkix.x509.X509CertificateImpl cert)
+        {
+            return (br.com.prinodor.pkix.x509.X509CRLImpl) this.crls.get(this.getKey(cert));
+        }
+
+        /// <summary>
+        /// Keeps the list in memory and writes it to the folder as "key.crl", the name loadCrls
+        /// reads back.
+        /// </summary>
+        public virtual void updateCRL(string acName, br.com.prinodor.pkix.x509.X509CRLImpl crl)
+        {
+            string key = this.getKey(acName);
+            this.crls.put(key, crl);
+            try
+            {
+                java.io.FileOutputStream fos = new java.io.FileOutputStream(new java.io.File(this.crlDir, key + ".crl"));
+                fos.write(crl.getEncoded());
+                fos.close();
+            }
+            catch (java.lang.Exception e)
+            {
+                throw new br.com.prinodor.sdk.crl.exceptions.CRLRepositoryException(e);
+            }
+        }
+
         public virtual void updateCRL(br.com.prinodor.pkix.x509.X509CertificateImpl cert, br.com.prinodor.pkix.x509.X509CRLImpl crl)
         {
             this.updateCRL(cert.getIssuer().getName(), crl);

@@ -6,6 +6,8 @@ namespace br.com.prinodor.mail.smime.asn1
 {
 	public partial class RC2CBCParameter:ASN1Sequence
 	{
+        private ASN1Integer rc2ParameterVersion;
+        private IV iv;
 		
         /// <summary>
         /// Size is the sum of the version and iv encodings, each recalculated first so the totals

@@ -3,6 +3,13 @@ namespace br.com.prinodor.mail.smime.asn1
 {
 	public partial class SMIMECapabilities:ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static SMIMECapabilities()
+		{
+			new SMIMECapability()._fillTagMap(_map, 0);
+		}
+
 		/// <summary> Default constructor</summary>
 		public SMIMECapabilities():base(_map)
 		{

@@ -19,6 +19,9 @@ namespace br.com.prinodor.mail.smime.asn1
 	/// </remarks>
 	public partial class SMIMECapability:ASN1Sequence
 	{
+		private ASN1ObjectIdentifier capabilityID;
+		private ASN1Any parameters;
+		private static readonly ASN1Any PARAMETERS_PROTO = new ASN1Any();
 		/// <summary>
 		/// Sums the encoded sizes of the fields present; the sequence header is sized from this
 		/// total, so it must run before encodeContent.

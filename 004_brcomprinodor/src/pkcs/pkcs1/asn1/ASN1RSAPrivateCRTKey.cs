@@ -27,6 +27,15 @@ namespace br.com.prinodor.pkcs.pkcs1.asn1
 	/// </remarks>
 	public partial class ASN1RSAPrivateCRTKey:ASN1Sequence
 	{
+		private ASN1Integer version;
+		private ASN1Integer modulus;
+		private ASN1Integer publicExponent;
+		private ASN1Integer privateExponent;
+		private ASN1Integer prime1;
+		private ASN1Integer prime2;
+		private ASN1Integer exponent1;
+		private ASN1Integer exponent2;
+		private ASN1Integer coefficient;
 		/// <summary>
 		/// All nine fields are mandatory INTEGERs; the first null one stops sizing with a
 		/// RuntimeException naming it.

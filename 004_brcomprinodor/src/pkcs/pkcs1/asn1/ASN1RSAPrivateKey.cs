@@ -13,6 +13,8 @@ using java.lang;
 namespace br.com.prinodor.pkcs.pkcs1.asn1{
     public partial class ASN1RSAPrivateKey : ASN1Sequence
     {
+        private ASN1Integer modulus;
+        private ASN1Integer privateExponent;
         /// <summary>
         /// Sizes every child before summing, so each child's own cached size is current by the time
         /// encodeContent writes it. The sum must match what encodeContent emits exactly: modulus
@@ -159,6 +161,8 @@ namespace br.com.prinodor.pkcs.pkcs1.asn1{
 
     public partial class ASN1RSAPublicKey : ASN1Sequence
     {
+        private ASN1Integer modulus;
+        private ASN1Integer publicExponent;
         /// <summary>
         /// Same contract as the private key: modulus then publicExponent, each sized before its
         /// size is read. The total becomes this sequence's content size.
@@ -284,6 +288,8 @@ namespace br.com.prinodor.pkcs.pkcs1.asn1{
 
     public partial class DigestInfo : ASN1Sequence
     {
+        private AlgorithmIdentifier digestAlgorithm;
+        private ASN1OctetString digest;
         /// <summary>
         /// digestAlgorithm comes before digest; both are required and sized before their sizes are
         /// summed.
@@ -411,6 +417,12 @@ namespace br.com.prinodor.pkcs.pkcs1.asn1{
 
     public partial class RSAESOAEPParams : ASN1Sequence
     {
+        private static readonly br.com.prinodor.asn1.Tag HASH_FUNC_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private static readonly br.com.prinodor.asn1.Tag MASK_GEN_FUNC_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+        private static readonly br.com.prinodor.asn1.Tag PSOURCE_FUNC_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+        private AlgorithmIdentifier hashFunc;
+        private AlgorithmIdentifier maskGenFunc;
+        private AlgorithmIdentifier pSourceFunc;
         /// <summary>
         /// Each field is sized with an explicit tag, passing true and its own tag constant, so the
         /// sizes include that tagging. encodeContent and decodeContent must use the same flag and

@@ -10,6 +10,9 @@ using java.lang;
 namespace br.com.prinodor.pkcs.pkcs10.asn1{
     public partial class CertificationRequest : ASN1Sequence
     {
+        private CertificationRequestInfo certificationRequestInfo;
+        private AlgorithmIdentifier signatureAlgorithm;
+        private CommomBitString signature;
         /// <summary>
         /// Order is certificationRequestInfo, signatureAlgorithm, signature, matching encodeContent
         /// and decodeContent. Each child is sized first so its get_Size is current.

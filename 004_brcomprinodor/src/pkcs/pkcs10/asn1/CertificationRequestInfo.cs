@@ -22,6 +22,11 @@ namespace br.com.prinodor.pkcs.pkcs10.asn1
 	/// </summary>
 	public partial class CertificationRequestInfo:ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag ATTRIBUTES_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private ASN1Integer version;
+		private Name subject;
+		private SubjectPublicKeyInfo subjectPKInfo;
+		private Attributes attributes;
 		/// <summary>
 		/// Recalcula o tamanho do conteúdo de acordo com as regras de codificação.
 		/// </summary>

@@ -1,5 +1,4 @@
 using System;
-using br.com.prinodor.pkcs.PKCS11Lib;
 using br.com.prinodor.pkcs.pkcs11.jcryptoki;
 using br.com.prinodor.pkcs.pkcs11.provider.strategies;
 using br.com.prinodor.j128.provider;

@@ -16,6 +16,13 @@ namespace br.com.prinodor.pkcs.pkcs12.asn1
 	/// </summary>
 	public partial class AuthenticatedSafe:ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static AuthenticatedSafe()
+		{
+			new ContentInfo()._fillTagMap(_map, 0);
+		}
+
 		/// <summary> Construtor default
 		/// 
 		/// </summary>

@@ -20,6 +20,7 @@ namespace br.com.prinodor.pkcs.pkcs12.asn1
 	/// </summary>
 	public partial class BagAttributes:ASN1SetOf
 	{
+        private static readonly AttributeSelector _selector = new AttributeSelector();
         /// <summary>
         /// The shared _selector decides which prototype is used to decode every element of the set.
         /// </summary>
@@ -79,6 +80,7 @@ namespace br.com.prinodor.pkcs.pkcs12.asn1
         [JavaFlags(32), InnerAttribute][JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
         public partial class AttributeSelector : ASN1PrototypeSelector
         {
+            private br.com.prinodor.asn1.ASN1Object obj;
             /// <summary>
             /// Every tag gets the same Attribute prototype, so all elements of the set decode as
             /// Attribute whatever their tag.

@@ -19,6 +19,9 @@ namespace br.com.prinodor.pkcs.pkcs12.asn1
 	/// </summary>
 	public partial class CertBag:ASN1Sequence
 	{
+		private ASN1ObjectIdentifier certId;
+		private ASN1Any certValue;
+		private static readonly br.com.prinodor.asn1.Tag CERT_VALUE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
 		/// <summary>
 		/// Recalcula o tamanho do conteúdo de acordo com as regras de codificação.
 		/// </summary>

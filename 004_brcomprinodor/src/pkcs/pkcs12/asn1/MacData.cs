@@ -11,11 +11,17 @@ namespace br.com.prinodor.pkcs.pkcs12.asn1
 
 public partial class MacData : ASN1Sequence
 {
+    private static readonly br.com.prinodor.asn1.ASN1Integer ITERATIONS_DEFAULT = new br.com.prinodor.asn1.ASN1Integer(1);
+    private DigestInfo mac;
+    private ASN1OctetString macSalt;
+    private ASN1Integer iterations;
+    private ASN1Integer _iterations;
+    private static readonly ASN1Integer ITERATIONS_PROTO = new ASN1Integer();
     /// <summary>
     /// Sums the encoded sizes of the members in field order; mac and macSalt are mandatory, so a
     /// null one fails here before any encoding is attempted.
     /// </summary>
-    protected internal override void recalculateContentSize(Encoder encoder)
+    public override void recalculateContentSize(Encoder encoder)
     {
         int accum = 0;
         if (mac == null) throw new RuntimeException("Campo mac nao pode ser nulo");
@@ -40,7 +46,7 @@ public partial class MacData : ASN1Sequence
     /// Must write exactly the members counted by recalculateContentSize, in the same order, or the
     /// length already computed for this sequence will not match the bytes written.
     /// </summary>
-    protected internal override void encodeContent(Encoder encoder) //throws EncodingException
+    public override void encodeContent(Encoder encoder) //throws EncodingException
     {
         if (mac == null) throw new EncodingException("Campo mac nao pode ser nulo");
         mac._encode(encoder);
@@ -56,7 +62,7 @@ public partial class MacData : ASN1Sequence
     /// A negative length means indefinite-length content, so the end is found by an end-of-content
     /// tag rather than by position.
     /// </summary>
-    protected internal override void decodeContent(Decoder decoder, int length) //throws DecodingException
+    public override void decodeContent(Decoder decoder, int length) //throws DecodingException
     {
         int max = decoder.getPosition() + length;
         if (mac == null) mac = new DigestInfo();

@@ -7,10 +7,14 @@ using br.com.prinodor.pkcs.pkcs7.asn1;
 using java.lang;
 public partial class PFX : ASN1Sequence
 {
+    private ASN1Integer version;
+    private ContentInfo authSafe;
+    private MacData macData;
+    private static readonly MacData MAC_DATA_PROTO = new MacData();
     /// <summary>
     /// Version and authSafe are mandatory; macData is optional and adds nothing when null.
     /// </summary>
-    protected internal override void recalculateContentSize(Encoder encoder)
+    public override void recalculateContentSize(Encoder encoder)
     {
         int accum = 0;
         if (version == null) throw new RuntimeException("Campo version nao pode ser nulo");
@@ -27,7 +31,7 @@ public partial class PFX : ASN1Sequence
         set_ContentSize(accum);
     }
 
-    protected internal override void encodeContent(Encoder encoder) //throws EncodingException
+    public override void encodeContent(Encoder encoder) //throws EncodingException
     {
         if (version == null) throw new EncodingException("Campo version nao pode ser nulo");
         version._encode(encoder);
@@ -40,7 +44,7 @@ public partial class PFX : ASN1Sequence
     /// <summary>
     /// A negative length means indefinite-length content ending at an end-of-content tag.
     /// </summary>
-    protected internal override void decodeContent(Decoder decoder, int length) //throws DecodingException
+    public override void decodeContent(Decoder decoder, int length) //throws DecodingException
     {
         int max = decoder.getPosition() + length;
         if (version == null) version = new ASN1Integer();

@@ -5,11 +5,16 @@ using br.com.prinodor.asn1;
 using java.lang;
 public partial class SafeBag : ASN1Sequence
 {
+    private static readonly br.com.prinodor.asn1.Tag BAG_VALUE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+    private ASN1ObjectIdentifier bagId;
+    private ASN1Any bagValue;
+    private BagAttributes bagAttributes;
+    private static readonly BagAttributes BAG_ATTRIBUTES_PROTO = new BagAttributes();
     /// <summary>
     /// bagValue is sized with the explicit BAG_VALUE_TAG wrapper, so its size includes that outer
     /// tag and length.
     /// </summary>
-    protected internal override void recalculateContentSize(Encoder encoder)
+    public override void recalculateContentSize(Encoder encoder)
     {
         int accum = 0;
         if (bagId == null) throw new RuntimeException("Campo bagId nao pode ser nulo");
@@ -28,7 +33,7 @@ public partial class SafeBag : ASN1Sequence
         set_ContentSize(accum);
     }
 
-    protected internal override void encodeContent(Encoder encoder) //throws EncodingException
+    public override void encodeContent(Encoder encoder) //throws EncodingException
     {
         if (bagId == null) throw new EncodingException("Campo bagId nao pode ser nulo");
         bagId._encode(encoder);
@@ -42,7 +47,7 @@ public partial class SafeBag : ASN1Sequence
     /// A negative length means indefinite-length content ending at an end-of-content tag; only
     /// bagAttributes is optional.
     /// </summary>
-    protected internal override void decodeContent(Decoder decoder, int length) //throws DecodingException
+    public override void decodeContent(Decoder decoder, int length) //throws DecodingException
     {
         int max = decoder.getPosition() + length;
         if (bagId == null) bagId = new ASN1ObjectIdentifier();

@@ -4,6 +4,13 @@ namespace br.com.prinodor.pkcs.pkcs12.asn1
 using br.com.prinodor.asn1;
 public partial class SafeContents : ASN1SequenceOf
 {
+    private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+    static SafeContents()
+    {
+    	new SafeBag()._fillTagMap(_map, 0);
+    }
+
     /// <summary>
     /// Elements are handled through _map, which the base sequence-of type uses for its elements.
     /// </summary>

@@ -5,12 +5,15 @@ using br.com.prinodor.asn1;
 using java.lang;
 public partial class SecretBag : ASN1Sequence
 {
+    private static readonly br.com.prinodor.asn1.Tag SECRET_VALUE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+    private ASN1ObjectIdentifier secretTypeId;
+    private ASN1Any secretValue;
 
     /// <summary>
     /// Both members are mandatory; secretValue is counted with its explicit SECRET_VALUE_TAG
     /// wrapper included.
     /// </summary>
-    protected internal override void recalculateContentSize(Encoder encoder)
+    public override void recalculateContentSize(Encoder encoder)
     {
         int accum = 0;
         if (secretTypeId == null) throw new RuntimeException("Campo secretTypeId nao pode ser nulo");
@@ -23,7 +26,7 @@ public partial class SecretBag : ASN1Sequence
         set_ContentSize(accum);
     }
 
-    protected internal override void encodeContent(Encoder encoder) //throws EncodingException
+    public override void encodeContent(Encoder encoder) //throws EncodingException
     {
         if (secretTypeId == null) throw new EncodingException("Campo secretTypeId nao pode ser nulo");
         secretTypeId._encode(encoder);
@@ -35,7 +38,7 @@ public partial class SecretBag : ASN1Sequence
     /// There are no optional members, so nothing is read after secretValue and no end-of-sequence
     /// check is made. Extra content within the length is not consumed here.
     /// </summary>
-    protected internal override void decodeContent(Decoder decoder, int length) //throws DecodingException
+    public override void decodeContent(Decoder decoder, int length) //throws DecodingException
     {
         if (secretTypeId == null) secretTypeId = new ASN1ObjectIdentifier();
         secretTypeId._decode(decoder);

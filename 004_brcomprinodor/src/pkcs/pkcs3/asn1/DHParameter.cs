@@ -9,11 +9,15 @@ namespace br.com.prinodor.pkcs.pkcs3.asn1
     
     public partial class DHParameter : ASN1Sequence
     {
+        private ASN1Integer prime;
+        private ASN1Integer @base;
+        private ASN1Integer privateValueLength;
+        private static readonly ASN1Integer PRIVATE_VALUE_LENGTH_PROTO = new ASN1Integer();
         /// <summary>
         /// Computes the content length as the sum of each child's full encoded size, so each child
         /// is resized before its Size is read. An absent privateValueLength adds nothing.
         /// </summary>
-        override protected void  recalculateContentSize(Encoder encoder)
+        public override void  recalculateContentSize(Encoder encoder)
         {
             int size = 0;
             // A missing mandatory field fails here, before any bytes are written. encodeContent
@@ -39,7 +43,7 @@ namespace br.com.prinodor.pkcs.pkcs3.asn1
         /// Writes prime, base, then the optional privateValueLength. This order is the order
         /// decodeContent reads them back in.
         /// </summary>
-        override protected void  encodeContent(Encoder encoder)
+        public override void  encodeContent(Encoder encoder)
         {
             if (prime == null)
                 throw new EncodingException("Campo prime nao pode ser nulo");
@@ -54,7 +58,7 @@ namespace br.com.prinodor.pkcs.pkcs3.asn1
         /// Existing child objects are reused and decoded in place; a child is created only when it
         /// is null.
         /// </summary>
-        override protected void  decodeContent(Decoder decoder, int length)
+        public override void  decodeContent(Decoder decoder, int length)
         {
             // Absolute position where this sequence's content ends. For example, position 10 with
             // length 20 gives 30. A negative length makes this value meaningless, so the check

@@ -9,11 +9,13 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
     
     public partial class PBEParameter : ASN1Sequence
     {
+        private ASN1OctetString salt;
+        private ASN1Integer iterationCount;
         /// <summary>
         /// Content length is the sum of the encoded sizes of salt and iterationCount. Both are
         /// mandatory, so a null field throws before anything is written.
         /// </summary>
-        override protected void  recalculateContentSize(Encoder encoder)
+        public override void  recalculateContentSize(Encoder encoder)
         {
             int size = 0;
             if (salt == null)
@@ -29,7 +31,7 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
         /// <summary>
         /// Salt is written before iterationCount; decodeContent relies on this order.
         /// </summary>
-        override protected void  encodeContent(Encoder encoder)
+        public override void  encodeContent(Encoder encoder)
         {
             if (salt == null)
                 throw new EncodingException("Campo salt nao pode ser nulo");
@@ -42,7 +44,7 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
         /// Both fields are mandatory, so the remaining length is not checked. Existing child
         /// objects are reused when not null.
         /// </summary>
-        override protected void  decodeContent(Decoder decoder, int length)
+        public override void  decodeContent(Decoder decoder, int length)
         {
             if (salt == null)
                 salt = new ASN1OctetString();

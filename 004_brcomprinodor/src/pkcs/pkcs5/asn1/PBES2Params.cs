@@ -9,11 +9,13 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
     
     public partial class PBES2Params : ASN1Sequence
     {
+        private AlgorithmIdentifier keyDerivationFunc;
+        private AlgorithmIdentifier encryptionScheme;
         /// <summary>
         /// Both algorithm identifiers are mandatory; content length is the sum of their encoded
         /// sizes.
         /// </summary>
-        override protected void  recalculateContentSize(Encoder encoder)
+        public override void  recalculateContentSize(Encoder encoder)
         {
             int size = 0;
             if (keyDerivationFunc == null)
@@ -30,7 +32,7 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
         /// The key derivation function is written before the encryption scheme, the same order
         /// decodeContent expects.
         /// </summary>
-        override protected void  encodeContent(Encoder encoder)
+        public override void  encodeContent(Encoder encoder)
         {
             if (keyDerivationFunc == null)
                 throw new EncodingException("Campo keyDerivationFunc nao pode ser nulo");
@@ -42,7 +44,7 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
         /// <summary>
         /// Decodes both mandatory identifiers in order, reusing existing instances when present.
         /// </summary>
-        override protected void  decodeContent(Decoder decoder, int length)
+        public override void  decodeContent(Decoder decoder, int length)
         {
             if (keyDerivationFunc == null)
                 keyDerivationFunc = new AlgorithmIdentifier();

@@ -10,11 +10,17 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
     
     public partial class PBKDF2Params : ASN1Sequence
     {
+        private Salt salt;
+        private ASN1Integer iterationCount;
+        private ASN1Integer keyLength;
+        private AlgorithmIdentifier prf;
+        private static readonly ASN1Integer KEY_LENGTH_PROTO = new ASN1Integer();
+        private static readonly AlgorithmIdentifier PRF_PROTO = new AlgorithmIdentifier();
         /// <summary>
         /// Content length is salt plus iterationCount plus whichever of keyLength and prf are set.
         /// Optional fields left null add 0.
         /// </summary>
-        override protected void  recalculateContentSize(Encoder encoder)
+        public override void  recalculateContentSize(Encoder encoder)
         {
             int size = 0;
             if (salt == null)
@@ -41,7 +47,7 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
         /// The write order is salt, iterationCount, keyLength, prf. decodeContent tells the two
         /// optional fields apart by tag and position, so this order must be kept.
         /// </summary>
-        override protected void  encodeContent(Encoder encoder)
+        public override void  encodeContent(Encoder encoder)
         {
             if (salt == null)
                 throw new EncodingException("Campo salt nao pode ser nulo");
@@ -57,7 +63,7 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
         /// <summary>
         /// Salt is decoded as Salt, while the other pbe classes use a plain octet string.
         /// </summary>
-        override protected void  decodeContent(Decoder decoder, int length)
+        public override void  decodeContent(Decoder decoder, int length)
         {
             // End offset of the content. For example, position 4 with length 30 gives 34. It is
             // only consulted when length >= 0.

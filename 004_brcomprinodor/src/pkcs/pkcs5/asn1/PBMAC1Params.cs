@@ -9,10 +9,12 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
     
     public partial class PBMAC1Params : ASN1Sequence
     {
+        private AlgorithmIdentifier keyDerivationFunc;
+        private AlgorithmIdentifier messageAuthScheme;
         /// <summary>
         /// Both identifiers are mandatory; content length is the sum of their encoded sizes.
         /// </summary>
-        override protected void  recalculateContentSize(Encoder encoder)
+        public override void  recalculateContentSize(Encoder encoder)
         {
             int size = 0;
             if (keyDerivationFunc == null)
@@ -29,7 +31,7 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
         /// The key derivation function is written first, then the message authentication scheme,
         /// matching decodeContent.
         /// </summary>
-        override protected void  encodeContent(Encoder encoder)
+        public override void  encodeContent(Encoder encoder)
         {
             if (keyDerivationFunc == null)
                 throw new EncodingException("Campo keyDerivationFunc nao pode ser nulo");
@@ -41,7 +43,7 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
         /// <summary>
         /// Reads both mandatory identifiers in order, reusing existing instances when present.
         /// </summary>
-        override protected void  decodeContent(Decoder decoder, int length)
+        public override void  decodeContent(Decoder decoder, int length)
         {
             if (keyDerivationFunc == null)
                 keyDerivationFunc = new AlgorithmIdentifier();

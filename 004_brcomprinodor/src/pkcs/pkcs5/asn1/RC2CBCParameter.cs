@@ -15,6 +15,9 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
     
     public partial class RC2CBCParameter : ASN1Sequence
     {
+        private ASN1Integer rc2ParameterVersion;
+        private ASN1OctetString iv;
+        private static readonly ASN1Integer RC_2PARAMETER_VERSION_PROTO = new ASN1Integer();
         /// <summary>
         /// Works out the byte count of the sequence body before encoding. It runs each field's own
         /// size pass first, so nested lengths are ready before they are summed.

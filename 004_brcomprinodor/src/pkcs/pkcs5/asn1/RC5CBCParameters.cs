@@ -16,6 +16,11 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
     
     public partial class RC5CBCParameters : ASN1Sequence
     {
+        private ASN1Integer version;
+        private ASN1Integer rounds;
+        private ASN1Integer blockSizeInBits;
+        private ASN1OctetString iv;
+        private static readonly ASN1OctetString IV_PROTO = new ASN1OctetString();
         /// <summary>
         /// The first three integers are mandatory and the iv is optional. The size pass enforces
         /// the same rules as encodeContent.

@@ -15,6 +15,15 @@ namespace br.com.prinodor.pkcs.pkcs5.asn1
     
     public partial class Salt : ASN1Choice
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+        private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+        static Salt()
+        {
+        	new ASN1OctetString()._fillTagMap(_map, 0);
+        	new AlgorithmIdentifier()._fillTagMap(_map, 1);
+        }
+
         /// <summary>
         /// The choice is described by the shared map and info tables. The alternative index passed
         /// to set_Object must match their order: 0 is specified, 1 is otherSource.

@@ -17,6 +17,13 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     
     public partial class AaSequence : ASN1SequenceOf
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static AaSequence()
+        {
+        	new Attribute()._fillTagMap(_map, 0);
+        }
+
         /// <summary>
         /// An ordered list of attributes. Unlike the set form, position matters, so insert is
         /// offered.

@@ -17,7 +17,9 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     
     public partial class AaSet : ASN1SetOf
     {
+        private static readonly AaSetClass _selector = new AaSetClass();
         public partial class AaSetClass : ASN1PrototypeSelector{
+            private br.com.prinodor.asn1.ASN1Object obj;
             public virtual ASN1Object select(Tag tag)
             {
                 return obj;

@@ -5,6 +5,13 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
 	public partial class CRLSequence:br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static CRLSequence()
+		{
+			new br.com.prinodor.pkix.x509.exp.asn1.CertificateList()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// An ordered list of CertificateList values; order is kept as inserted because it is a
 		/// SEQUENCE OF.

@@ -5,6 +5,15 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
 	public partial class CRLs:br.com.prinodor.asn1.ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static CRLs()
+		{
+			new CertificateRevocationLists()._fillTagMap(_map, 0);
+			new CRLSequence()._fillTagMap(_map, 1);
+		}
+
 		/// <summary>
 		/// A CHOICE between a set and a sequence of revocation lists; _map and _info drive
 		/// alternative selection.

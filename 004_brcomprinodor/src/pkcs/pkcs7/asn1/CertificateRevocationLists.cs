@@ -15,7 +15,9 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     
     public partial class CertificateRevocationLists : ASN1SetOf
     {
+        private static readonly CertificateRevocationListsClass _selector = new CertificateRevocationListsClass();
         public partial class CertificateRevocationListsClass : ASN1PrototypeSelector{
+            private br.com.prinodor.asn1.ASN1Object obj;
             /// <summary>
             /// Returns the single CertificateList prototype whatever the tag, so every element is
             /// decoded as a revocation list.

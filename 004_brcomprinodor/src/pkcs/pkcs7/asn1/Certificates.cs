@@ -15,6 +15,13 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     
     public partial class Certificates : ASN1SequenceOf
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static Certificates()
+        {
+        	new Certificate()._fillTagMap(_map, 0);
+        }
+
         /// <summary>
         /// An ordered sequence of certificates. Insert keeps the chosen position when encoding.
         /// </summary>

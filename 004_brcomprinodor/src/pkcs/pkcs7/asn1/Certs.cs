@@ -15,6 +15,15 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
     
     public partial class Certs : ASN1Choice
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+        private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+        static Certs()
+        {
+        	new ExtendedCertificatesAndCertificates()._fillTagMap(_map, 0);
+        	new Certificates()._fillTagMap(_map, 1);
+        }
+
         /// <summary>
         /// A choice between a certificate set (index 0) and a certificate sequence (index 1),
         /// matching the order in the shared tables.

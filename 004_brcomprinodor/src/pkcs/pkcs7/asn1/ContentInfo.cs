@@ -9,6 +9,9 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 
 	public partial class ContentInfo:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag CONTENT_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private ContentType contentType;
+		private br.com.prinodor.asn1.ASN1Any content;
 		/// <summary>
 		/// Sums the encoded sizes of the fields in the order they are written, so the sequence
 		/// length header matches what encodeContent emits.

@@ -4,6 +4,13 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
 	public partial class DaSequence:br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static DaSequence()
+		{
+			new DigestAlgorithmIdentifier()._fillTagMap(_map, 0);
+		}
+
 		
 		/// <summary>
 		/// An ordered list of DigestAlgorithmIdentifier values encoded as a SEQUENCE OF.

@@ -5,6 +5,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
 	public partial class DaSet:br.com.prinodor.asn1.ASN1SetOf
 	{
+		private static readonly DaSetPrototypeSelector _selector = new DaSetPrototypeSelector();
 		
 		/// <summary>
 		/// A SET OF DigestAlgorithmIdentifier; the selector supplies the element prototype when
@@ -55,6 +56,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		[global::com.ms.vjsharp.cor.JavaFlags(32)]
 		public partial class DaSetPrototypeSelector:br.com.prinodor.asn1.ASN1PrototypeSelector
 		{
+			private br.com.prinodor.asn1.ASN1Object obj;
 			/// <summary>
 			/// Returns the same DigestAlgorithmIdentifier for every tag, so every element is
 			/// decoded as a digest algorithm identifier.

@@ -8,6 +8,8 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 	
 	public partial class DigestInfo:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private DigestAlgorithmIdentifier digestAlgorithm;
+		private Digest digest;
 		/// <summary>
 		/// Both fields are mandatory; the size is digestAlgorithm plus digest, in encoding order.
 		/// </summary>

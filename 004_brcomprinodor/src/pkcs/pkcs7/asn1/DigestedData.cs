@@ -8,6 +8,10 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 	
 	public partial class DigestedData:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private br.com.prinodor.asn1.ASN1Integer version;
+		private DigestAlgorithmIdentifier digestAlgorithm;
+		private ContentInfo contentInfo;
+		private Digest digest;
 		/// <summary>
 		/// All four fields are mandatory; the size is the sum of version, digestAlgorithm,
 		/// contentInfo and digest in encoding order.

@@ -6,6 +6,10 @@ using com.ms.vjsharp.lang;
 
 namespace br.com.prinodor.pkcs.pkcs7.asn1 {
     public partial class EncryptedContentInfo : br.com.prinodor.asn1.ASN1Sequence {
+        private static readonly br.com.prinodor.asn1.Tag ENCRYPTED_CONTENT_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private br.com.prinodor.pkcs.pkcs7.asn1.ContentType contentType;
+        private br.com.prinodor.pkcs.pkcs7.asn1.ContentEncryptionAlgorithmIdentifier contentEncryptionAlgorithm;
+        private br.com.prinodor.pkcs.pkcs7.asn1.EncryptedContent encryptedContent;
         /// <summary>
         /// Sequence of contentType, contentEncryptionAlgorithm and an optional encryptedContent
         /// carried under ENCRYPTED_CONTENT_TAG; the first two must be set before sizing or

@@ -6,6 +6,8 @@ using com.ms.vjsharp.lang;
 
 namespace br.com.prinodor.pkcs.pkcs7.asn1 {
     public partial class EncryptedData : br.com.prinodor.asn1.ASN1Sequence {
+        private br.com.prinodor.asn1.ASN1Integer version;
+        private br.com.prinodor.pkcs.pkcs7.asn1.EncryptedContentInfo encryptedContentInfo;
         /// <summary>
         /// Sequence of version followed by encryptedContentInfo; both are required for sizing and
         /// encoding.

@@ -6,6 +6,9 @@ using com.ms.vjsharp.lang;
 
 namespace br.com.prinodor.pkcs.pkcs7.asn1 {
     public partial class EnvelopedData : br.com.prinodor.asn1.ASN1Sequence {
+        private br.com.prinodor.asn1.ASN1Integer version;
+        private br.com.prinodor.pkcs.pkcs7.asn1.RecipientInfos recipientInfos;
+        private br.com.prinodor.pkcs.pkcs7.asn1.EncryptedContentInfo encryptedContentInfo;
         /// <summary>
         /// Sequence of version, recipientInfos and encryptedContentInfo, all required; no optional
         /// fields, so decoding ignores the length.

@@ -4,6 +4,15 @@ using com.ms.vjsharp.lang;
 
 namespace br.com.prinodor.pkcs.pkcs7.asn1 {
     public partial class ExtendedCertificateOrCertificate : br.com.prinodor.asn1.ASN1Choice {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+        private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0)) };
+
+        static ExtendedCertificateOrCertificate()
+        {
+        	new br.com.prinodor.pkix.x509.exp.asn1.Certificate()._fillTagMap(_map, 0);
+        	new br.com.prinodor.pkcs.pkcs7.asn1.ExtendedCertificate().fillTagMap(_map, false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0), 1);
+        }
+
         /// <summary>
         /// Choice over the alternatives in _map and _info: index 0 is certificate and 1 is
         /// extendedCertificate, matching which().

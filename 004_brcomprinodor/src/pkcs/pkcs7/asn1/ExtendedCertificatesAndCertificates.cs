@@ -5,6 +5,7 @@ using com.ms.vjsharp.lang;
 
 namespace br.com.prinodor.pkcs.pkcs7.asn1 {
     public partial class ExtendedCertificatesAndCertificates : br.com.prinodor.asn1.ASN1SetOf {
+        private static readonly ElementSelector _selector = new ElementSelector();
         /// <summary>
         /// Set of ExtendedCertificateOrCertificate; _selector provides the element prototype used
         /// when decoding.
@@ -42,6 +43,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1 {
         [JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
         [InnerAttribute]
         public partial class ElementSelector : br.com.prinodor.asn1.ASN1PrototypeSelector {
+            private br.com.prinodor.asn1.ASN1Object obj;
             public ElementSelector() {
                 // The same prototype object is returned for every tag, so the tag is not used to
                 // choose an alternative; the choice resolves it itself.

@@ -6,6 +6,8 @@ using com.ms.vjsharp.lang;
 
 namespace br.com.prinodor.pkcs.pkcs7.asn1 {
     public partial class IssuerAndSerialNumber : br.com.prinodor.asn1.ASN1Sequence {
+        private br.com.prinodor.pkix.x509.exp.asn1.Name issuer;
+        private br.com.prinodor.pkix.x509.exp.asn1.CertificateSerialNumber serialNumber;
         /// <summary>
         /// Sequence of issuer Name then serialNumber; both required for sizing and encoding.
         /// </summary>

@@ -8,6 +8,12 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 	/// </summary>
 	public class PKCS7Constants
 	{
+	    public static readonly ContentType DATA = new ContentType("1.2.840.113549.1.7.1");
+	    public static readonly ContentType SIGNEDDATA = new ContentType("1.2.840.113549.1.7.2");
+	    public static readonly ContentType ENVELOPEDDATA = new ContentType("1.2.840.113549.1.7.3");
+	    public static readonly ContentType SIGNEDANDENVELOPEDDATA = new ContentType("1.2.840.113549.1.7.4");
+	    public static readonly ContentType DIGESTEDDATA = new ContentType("1.2.840.113549.1.7.5");
+	    public static readonly ContentType ENCRYPTEDDATA = new ContentType("1.2.840.113549.1.7.6");
 	    public PKCS7Constants()
 		{
 		}

@@ -7,6 +7,10 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
     public partial class RecipientInfo : ASN1Sequence
     {
+        private ASN1Integer version;
+        private IssuerAndSerialNumber issuerAndSerialNumber;
+        private KeyEncryptionAlgorithmIdentifier keyEncryptionAlgorithm;
+        private EncryptedKey encryptedKey;
         /// <summary>
         /// Sums the encoded sizes of the four required fields. Each child is recalculated before
         /// its size is read, so a stale size never goes into the total.

@@ -6,6 +6,15 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
     public partial class RecipientInfos : ASN1Choice
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+        private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+        static RecipientInfos()
+        {
+            new RiSet()._fillTagMap(_map, 0);
+            new RiSequence()._fillTagMap(_map, 1);
+        }
+
         /// <summary>
         /// A choice between two alternatives. Index 0 holds an RiSet and index 1 holds an
         /// RiSequence, and only one of them is held at a time.

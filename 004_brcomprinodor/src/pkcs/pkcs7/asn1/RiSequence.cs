@@ -6,6 +6,13 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
     public partial class RiSequence : ASN1SequenceOf
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static RiSequence()
+        {
+            new RecipientInfo()._fillTagMap(_map, 0);
+        }
+
         /// <summary>
         /// An ordered list of RecipientInfo items. Positions stay as inserted, so get, insert and
         /// remove by index refer to the same order that is encoded.

@@ -7,6 +7,8 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
     public partial class RiSet : ASN1SetOf
     {
+        private static readonly RecipientInfoSelector _selector = new RecipientInfoSelector();
+
         /// <summary>
         /// A set of RecipientInfo items. The selector below supplies the prototype that is used to
         /// decode each element.
@@ -52,6 +54,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
         [JavaFlags(32), InnerAttribute, JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
         public partial class RecipientInfoSelector : ASN1PrototypeSelector
         {
+            private br.com.prinodor.asn1.ASN1Object obj;
             /// <summary>
             /// Returns the same RecipientInfo prototype for any tag, so every element of the set is
             /// treated as a RecipientInfo.

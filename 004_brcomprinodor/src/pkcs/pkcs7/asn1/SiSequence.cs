@@ -4,6 +4,13 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
  using global::com.ms.vjsharp.cor;
 
  public partial class SiSequence : ASN1SequenceOf {
+    private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+    static SiSequence()
+    {
+    	new SignerInfo()._fillTagMap(_map, 0);
+    }
+
 
     /// <summary>
     /// Ordered list of SignerInfo entries. Unlike the setters above, these methods do no null check

@@ -10,6 +10,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 	
 	public partial class SiSet:ASN1SetOf
 	{
+		private static readonly SiSetSelector _selector = new SiSetSelector();
 		/// <summary>
 		/// The cast assumes every element is a SignerInfo; an element of another type throws
 		/// InvalidCastException here rather than when it was added.
@@ -58,6 +59,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		
 		public partial class SiSetSelector:ASN1PrototypeSelector
 		{
+			private br.com.prinodor.asn1.ASN1Object obj;
 			public virtual ASN1Object select(br.com.prinodor.asn1.Tag tag)
 			{
 				// Hands back the same prototype instance for every tag, so each element of the set

@@ -7,6 +7,15 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 {
     public partial class SignedAndEnvelopedData : ASN1Sequence
     {
+        private ASN1Integer version;
+        private RecipientInfos recipientInfos;
+        private DigestAlgorithmIdentifiers digestAlgorithms;
+        private EncryptedContentInfo encryptedContentInfo;
+        private Certs certs;
+        private CRLs crls;
+        private SignerInfos signerInfos;
+        private static readonly Certs CERTS_PROTO = new Certs();
+        private static readonly CRLs CRLS_PROTO = new CRLs();
         /// <summary>
         /// Totals the encoded sizes of all fields. certs and crls are optional and add nothing when
         /// they are null. The other five fields are required and throw a RuntimeException when

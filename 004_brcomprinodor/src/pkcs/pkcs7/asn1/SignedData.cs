@@ -7,6 +7,14 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
  using global::com.ms.vjsharp.cor;
 
  public partial class SignedData : ASN1Sequence {
+	private ASN1Integer version;
+	private DigestAlgorithmIdentifiers digestAlgorithms;
+	private ContentInfo contentInfo;
+	private Certs certs;
+	private CRLs crls;
+	private SignerInfos signerInfos;
+	private static readonly Certs CERTS_PROTO = new Certs();
+	private static readonly CRLs CRLS_PROTO = new CRLs();
 
 	/// <summary>
 	/// Sums the encoded sizes of the fields in encoding order and stores the total as the content

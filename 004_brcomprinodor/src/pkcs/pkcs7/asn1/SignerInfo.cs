@@ -8,6 +8,15 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
  using global::com.ms.vjsharp.cor;
 
  public partial class SignerInfo : ASN1Sequence {
+	private ASN1Integer version;
+	private IssuerAndSerialNumber issuerAndSerialNumber;
+	private DigestAlgorithmIdentifier digestAlgorithm;
+	private SignerInfoAuthenticatedAttributes authenticatedAttributes;
+	private DigestEncryptionAlgorithmIdentifier digestEncryptionAlgorithm;
+	private EncryptedDigest encryptedDigest;
+	private SignerInfoUnauthenticatedAttributes unauthenticatedAttributes;
+	private static readonly SignerInfoAuthenticatedAttributes AUTHENTICATED_ATTRIBUTES_PROTO = new SignerInfoAuthenticatedAttributes();
+	private static readonly SignerInfoUnauthenticatedAttributes UNAUTHENTICATED_ATTRIBUTES_PROTO = new SignerInfoUnauthenticatedAttributes();
 
 	/// <summary>
 	/// Content size is the sum of the field sizes. authenticatedAttributes and

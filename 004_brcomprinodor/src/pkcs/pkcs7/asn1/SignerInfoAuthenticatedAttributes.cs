@@ -5,6 +5,15 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
  using global::com.ms.vjsharp.cor;
 
  public partial class SignerInfoAuthenticatedAttributes : ASN1Choice {
+    private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+    private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+    static SignerInfoAuthenticatedAttributes()
+    {
+    	new AaSet()._fillTagMap(_map, 0);
+    	new AaSequence()._fillTagMap(_map, 1);
+    }
+
 
     /// <summary>
     /// Choice between two alternatives: 0 is aaSet and 1 is aaSequence. Which one is chosen is

@@ -5,6 +5,15 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
  using global::com.ms.vjsharp.cor;
 
  public partial class SignerInfoUnauthenticatedAttributes : ASN1Choice {
+    private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+    private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+    static SignerInfoUnauthenticatedAttributes()
+    {
+    	new UaSet()._fillTagMap(_map, 0);
+    	new UaSequence()._fillTagMap(_map, 1);
+    }
+
 
     /// <summary>
     /// Choice where alternative 0 is uaSet and alternative 1 is uaSequence. Only one can be held at

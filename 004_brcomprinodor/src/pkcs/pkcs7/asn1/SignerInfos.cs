@@ -5,6 +5,15 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
  using global::com.ms.vjsharp.cor;
 
  public partial class SignerInfos : ASN1Choice {
+    private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+    private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+    static SignerInfos()
+    {
+    	new SiSet()._fillTagMap(_map, 0);
+    	new SiSequence()._fillTagMap(_map, 1);
+    }
+
 
     /// <summary>
     /// Choice where alternative 0 is siSet and alternative 1 is siSequence. Setting one replaces

@@ -9,6 +9,13 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 	
 	public partial class UaSequence:ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static UaSequence()
+		{
+			new Attribute()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// The cast assumes every element is an Attribute.
 		/// </summary>

@@ -12,6 +12,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 	
 	public partial class UaSet:ASN1SetOf
 	{
+		private static readonly UaSetSelector _selector = new UaSetSelector();
 		/// <summary>
 		/// The cast assumes every element is an Attribute.
 		/// </summary>
@@ -58,6 +59,7 @@ namespace br.com.prinodor.pkcs.pkcs7.asn1
 		
 		public partial class UaSetSelector:ASN1PrototypeSelector
 		{
+			private br.com.prinodor.asn1.ASN1Object obj;
 			public virtual ASN1Object select(Tag tag)
 			{
 				// Returns the one prototype for every tag, so each element decodes as an Attribute

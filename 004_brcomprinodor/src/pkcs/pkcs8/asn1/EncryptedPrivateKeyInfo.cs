@@ -13,6 +13,8 @@ namespace br.com.prinodor.pkcs.pkcs8.asn1
 	
 	public partial class EncryptedPrivateKeyInfo:ASN1Sequence
 	{
+		private AlgorithmIdentifier encryptionAlgorithm;
+		private EncryptedData encryptedData;
 		
 		/// <summary>
 		/// Both fields are mandatory: a null field throws instead of producing a short length. Each

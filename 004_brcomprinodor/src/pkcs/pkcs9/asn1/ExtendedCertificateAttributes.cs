@@ -12,6 +12,7 @@ namespace br.com.prinodor.pkcs.pkcs9.asn1
 	
 	public partial class ExtendedCertificateAttributes:ASN1SetOf
 	{
+		private static readonly ExtendedCertificateAttributesSelector _selector = new ExtendedCertificateAttributesSelector();
 		/// <summary>
 		/// The cast assumes every element is an Attribute.
 		/// </summary>
@@ -58,6 +59,7 @@ namespace br.com.prinodor.pkcs.pkcs9.asn1
 		
 		public partial class ExtendedCertificateAttributesSelector:ASN1PrototypeSelector
 		{
+			private br.com.prinodor.asn1.ASN1Object obj;
 			public virtual ASN1Object select(Tag tag)
 			{
 				// Returns the same prototype for every tag, so each element decodes as an

@@ -12,6 +12,15 @@ namespace br.com.prinodor.pkcs.pkcs9.asn1
      * @version 1.0
      */
     public partial class PKCS9String : ASN1Choice {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+        private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+        static PKCS9String()
+        {
+        	new ASN1IA5String()._fillTagMap(_map, 0);
+        	new DirectoryString()._fillTagMap(_map, 1);
+        }
+
 
         /**
          * Construtor.

@@ -9,6 +9,13 @@ namespace br.com.prinodor.pkcs.pkcs9.asn1
      * @version 1.0
      */
     public partial class SMIMECapabilities : ASN1SequenceOf {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static SMIMECapabilities()
+        {
+        	new SMIMECapability()._fillTagMap(_map, 0);
+        }
+
 
         /**
          * Construtor. Cria uma instância da classe

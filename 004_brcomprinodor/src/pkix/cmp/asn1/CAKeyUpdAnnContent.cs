@@ -14,6 +14,9 @@ namespace br.com.prinodor.pkix.cmp.asn1
      * @version 1.0
      */
     public partial class CAKeyUpdAnnContent : ASN1Sequence {
+        private CMPCertificate oldWithNew;
+        private CMPCertificate newWithOld;
+        private CMPCertificate newWithNew;
 
         /**
          * @see br.com.prinodor.asn1.ASN1Object#recalculateContentSize

@@ -1,6 +1,14 @@
 namespace br.com.prinodor.pkix.cmp.asn1{
 	public partial class CMPCertificate : br.com.prinodor.asn1.ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static CMPCertificate()
+		{
+			new br.com.prinodor.pkix.x509.exp.asn1.Certificate()._fillTagMap(_map, 0);
+		}
+
 		
 		#region Atributos
 		#endregion Atributos

@@ -1,6 +1,13 @@
 namespace br.com.prinodor.pkix.cmp.asn1{
 	public partial class CRLAnnContent : br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static CRLAnnContent()
+		{
+			new br.com.prinodor.pkix.x509.exp.asn1.CertificateList()._fillTagMap(_map, 0);
+		}
+
 		#region Construtores
 		/// <summary>
 		/// SEQUENCE OF CertificateList. _map, declared in the other partial part, gives the element

@@ -8,6 +8,13 @@ namespace br.com.prinodor.pkix.cmp.asn1
      * @version 1.0
      */
     public partial class CertConfirmContent : ASN1SequenceOf {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static CertConfirmContent()
+        {
+        	new CertStatus()._fillTagMap(_map, 0);
+        }
+
 
         /**
          * Construtor. Cria uma instância da classe

@@ -2,6 +2,9 @@ using System;
 namespace br.com.prinodor.pkix.cmp.asn1{
 	public partial class CertRepMessage : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag CA_PUBS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private CaPubs caPubs;
+		private Response response;
 		
 		#region Atributos
 		

@@ -3,6 +3,12 @@ using System.Text;
 namespace br.com.prinodor.pkix.cmp.asn1{
 	public partial class CertResponse : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private br.com.prinodor.asn1.ASN1Integer certReqId;
+		private PKIStatusInfo status;
+		private CertifiedKeyPair certifiedKeyPair;
+		private br.com.prinodor.asn1.ASN1OctetString rspInfo;
+		private static readonly CertifiedKeyPair CERTIFIED_KEY_PAIR_PROTO = new CertifiedKeyPair();
+		private static readonly br.com.prinodor.asn1.ASN1OctetString RSP_INFO_PROTO = new br.com.prinodor.asn1.ASN1OctetString();
 		
 		#region Atributos
 		

@@ -3,6 +3,10 @@ using System.Text;
 namespace br.com.prinodor.pkix.cmp.asn1{
 	public partial class CertStatus : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private br.com.prinodor.asn1.ASN1OctetString certHash;
+		private br.com.prinodor.asn1.ASN1Integer certReqId;
+		private PKIStatusInfo statusInfo;
+		private static readonly PKIStatusInfo STATUS_INFO_PROTO = new PKIStatusInfo();
 		
 		#region Atributos
 		

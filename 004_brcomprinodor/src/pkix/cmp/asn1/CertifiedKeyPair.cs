@@ -21,6 +21,11 @@ namespace br.com.prinodor.pkix.cmp.asn1
      * @version 1.0
      */
     public partial class CertifiedKeyPair : ASN1Sequence {
+        private CertOrEncCert certOrEncCert;
+        private EncryptedValue privateKey;
+        private static readonly br.com.prinodor.asn1.Tag PRIVATE_KEY_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private PKIPublicationInfo publicationInfo;
+        private static readonly br.com.prinodor.asn1.Tag PUBLICATION_INFO_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
 
         /**
          * @see br.com.prinodor.asn1.ASN1Object#recalculateContentSize

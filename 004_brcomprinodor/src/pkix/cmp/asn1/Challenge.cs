@@ -3,6 +3,10 @@ using System.Text;
 namespace br.com.prinodor.pkix.cmp.asn1{
 	public partial class Challenge : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier owf;
+		private br.com.prinodor.asn1.ASN1OctetString witness;
+		private br.com.prinodor.asn1.ASN1OctetString challenge;
+		private static readonly br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier OWF_PROTO = new br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier();
 		
 		#region Atributos
 		

@@ -1,6 +1,13 @@
 namespace br.com.prinodor.pkix.cmp.asn1{
 	public partial class Crls : br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static Crls()
+		{
+			new br.com.prinodor.pkix.x509.exp.asn1.CertificateList()._fillTagMap(_map, 0);
+		}
+
 		#region Construtores
 		/// <summary>
 		/// SEQUENCE OF CertificateList, built from _map in the other partial part. The element type

@@ -12,6 +12,8 @@ namespace br.com.prinodor.pkix.cmp.asn1
 
 	public class DHBMParameter : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier owf;
+		private br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier mac;
 		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void recalculateContentSize(br.com.prinodor.asn1.Encoder encoder)
 		{

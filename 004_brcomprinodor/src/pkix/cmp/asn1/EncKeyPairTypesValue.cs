@@ -6,6 +6,13 @@ namespace br.com.prinodor.pkix.cmp.asn1
 	/// </summary>
 	public class EncKeyPairTypesValue : br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static EncKeyPairTypesValue()
+		{
+			new br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier()._fillTagMap(_map, 0);
+		}
+
 		public EncKeyPairTypesValue()
 			: base(_map)
 		{

@@ -13,6 +13,11 @@ namespace br.com.prinodor.pkix.cmp.asn1
 
 	public class ErrorMsgContent : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private asn1.PKIStatusInfo pKIStatusInfo;
+		private br.com.prinodor.asn1.ASN1Integer errorCode;
+		private asn1.PKIFreeText errorDetails;
+		private static readonly br.com.prinodor.asn1.ASN1Integer ERROR_CODE_PROTO = new br.com.prinodor.asn1.ASN1Integer();
+		private static readonly asn1.PKIFreeText ERROR_DETAILS_PROTO = new asn1.PKIFreeText();
 		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void recalculateContentSize(br.com.prinodor.asn1.Encoder encoder)
 		{

@@ -7,6 +7,13 @@ namespace br.com.prinodor.pkix.cmp.asn1
 	//          -- PKIMessage.
 	public class ExtraCerts : br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static ExtraCerts()
+		{
+			new CMPCertificate()._fillTagMap(_map, 0);
+		}
+
 		public ExtraCerts()
 			: base(_map)
 		{

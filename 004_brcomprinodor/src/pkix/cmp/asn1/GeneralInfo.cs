@@ -7,6 +7,13 @@ namespace br.com.prinodor.pkix.cmp.asn1
 	/// </summary>
 	public class GeneralInfo : br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static GeneralInfo()
+		{
+			new InfoTypeAndValue()._fillTagMap(_map, 0);
+		}
+
 		public GeneralInfo()
 			: base(_map)
 		{

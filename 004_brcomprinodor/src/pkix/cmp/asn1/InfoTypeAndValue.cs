@@ -4,6 +4,9 @@ namespace br.com.prinodor.pkix.cmp.asn1
 {
 	public class InfoTypeAndValue : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private br.com.prinodor.asn1.ASN1ObjectIdentifier infoType;
+		private br.com.prinodor.asn1.ASN1Any infoValue;
+		private static readonly br.com.prinodor.asn1.ASN1Any INFO_VALUE_PROTO = new br.com.prinodor.asn1.ASN1Any();
 		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void recalculateContentSize(br.com.prinodor.asn1.Encoder encoder)
 		{

@@ -3,6 +3,13 @@ namespace br.com.prinodor.pkix.cmp.asn1
 	//  KeyPairHist ::= SEQUENCE SIZE (1..MAX) OF CertifiedKeyPair
 	public class KeyPairHist : br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static KeyPairHist()
+		{
+			new CertifiedKeyPair()._fillTagMap(_map, 0);
+		}
+
 		public KeyPairHist()
 			: base(_map)
 		{

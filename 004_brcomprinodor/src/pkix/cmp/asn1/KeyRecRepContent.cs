@@ -14,6 +14,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
     /// keyPairHist [2] KeyPairHist OPTIONAL } <br>
     /// </summary>
     public partial class KeyRecRepContent : ASN1Sequence {
+        private static readonly br.com.prinodor.asn1.Tag NEW_SIG_CERT_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private static readonly br.com.prinodor.asn1.Tag CA_CERTS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+        private static readonly br.com.prinodor.asn1.Tag KEY_PAIR_HIST_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
         /// <summary>
         /// Sums the encoded size of each present field, tag included, and stores it as this
         /// sequence's content length. This must run before encodeContent, because the length

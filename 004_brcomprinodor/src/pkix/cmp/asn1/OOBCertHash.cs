@@ -18,6 +18,8 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
     /// -- structure using the algorithm spec'd in hashAlg<br>
     /// </summary>
     public partial class OOBCertHash : ASN1Sequence {
+        private static readonly br.com.prinodor.asn1.Tag HASH_ALG_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private static readonly br.com.prinodor.asn1.Tag CERT_ID_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
         /// <summary>
         /// Sizes the optional [0] and [1] fields first, then hashVal. hashVal is required and
         /// untagged, so its null check comes last; if it is missing, nothing is stored and the

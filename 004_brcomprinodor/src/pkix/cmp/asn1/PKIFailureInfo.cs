@@ -9,6 +9,25 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
 	/// 
 	/// </summary>
 	public class PKIFailureInfo:FlagBitString {
+            /// <summary>Bit positions of RFC 4210 from certRevoked (10) to duplicateCertReq (26).</summary>
+            private const int CERT_REVOKED_FLAG = 10;
+            private const int CERT_CONFIRMED_FLAG = 11;
+            private const int WRONG_INTEGRITY_FLAG = 12;
+            private const int BAD_RECIPIENT_NONCE_FLAG = 13;
+            private const int TIME_NOT_AVAILABLE_FLAG = 14;
+            private const int UNACCEPTED_POLICY_FLAG = 15;
+            private const int UNACCEPTED_EXTENSION_FLAG = 16;
+            private const int ADD_INFO_NOT_AVAILABLE_FLAG = 17;
+            private const int BAD_SENDER_NONCE_FLAG = 18;
+            private const int BAD_CERT_TEMPLATE_FLAG = 19;
+            private const int SIGNER_NOT_TRUSTED_FLAG = 20;
+            private const int TRANSACTION_ID_IN_USE_FLAG = 21;
+            private const int UNSUPPORTED_VERSION_FLAG = 22;
+            private const int NOT_AUTHORIZED_FLAG = 23;
+            private const int SYSTEM_UNAVAIL_FLAG = 24;
+            private const int SYSTEM_FAILURE_FLAG = 25;
+            private const int DUPLICATE_CERT_REQ_FLAG = 26;
+
 
             /// <summary>
             /// Cria uma nova informação de falha de um PKIXCMP (PKIFailureInfo)

@@ -6,6 +6,13 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
 	/// 
 	/// </summary>
 	public class PKIFreeText:ASN1SequenceOf {
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static PKIFreeText()
+		{
+			new br.com.prinodor.asn1.ASN1UTF8String()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// The element type is fixed by _map; the methods below only place ASN1UTF8String values or
 		/// null into the sequence.

@@ -2,6 +2,27 @@ using System;
 
 namespace br.com.prinodor.pkix.cmp.asn1 {
     public partial class PKIHeader : br.com.prinodor.asn1.ASN1Sequence {
+        private static readonly br.com.prinodor.asn1.Tag MESSAGE_TIME_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private static readonly br.com.prinodor.asn1.Tag PROTECTION_ALG_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+        private static readonly br.com.prinodor.asn1.Tag SENDER_KID_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+        private static readonly br.com.prinodor.asn1.Tag RECIP_KID_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 3);
+        private static readonly br.com.prinodor.asn1.Tag TRANSACTION_ID_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 4);
+        private static readonly br.com.prinodor.asn1.Tag SENDER_NONCE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 5);
+        private static readonly br.com.prinodor.asn1.Tag RECIP_NONCE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 6);
+        private static readonly br.com.prinodor.asn1.Tag FREE_TEXT_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 7);
+        private static readonly br.com.prinodor.asn1.Tag GENERAL_INFO_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 8);
+        private br.com.prinodor.asn1.ASN1Integer pvno;
+        private br.com.prinodor.pkix.x509.imp.asn1.GeneralName sender;
+        private br.com.prinodor.pkix.x509.imp.asn1.GeneralName recipient;
+        private br.com.prinodor.asn1.ASN1GeneralizedTime messageTime;
+        private br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier protectionAlg;
+        private br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier senderKID;
+        private br.com.prinodor.pkix.x509.imp.asn1.KeyIdentifier recipKID;
+        private br.com.prinodor.asn1.ASN1OctetString transactionID;
+        private br.com.prinodor.asn1.ASN1OctetString senderNonce;
+        private br.com.prinodor.asn1.ASN1OctetString recipNonce;
+        private PKIFreeText freeText;
+        private GeneralInfo generalInfo;
         [global::com.ms.vjsharp.cor.JavaFlags(4)]
         public override void recalculateContentSize(br.com.prinodor.asn1.Encoder encoder) {
             // The content size is the sum of each present element's full encoded size, computed in
@@ -330,9 +351,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             if (pvno != null) {
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
                     .append("  pvno :").ToString());
-                ((((br.com.prinodor.asn1.ASN1Object) pvno)).toString((new
+                ((br.com.prinodor.asn1.ASN1Object) pvno).toString((new
                     java.lang.StringBuffer().append(tab).append("  ").ToString()),
-                    stringbuffer));
+                    stringbuffer);
                 stringbuffer.append('\n');
             } else
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
@@ -341,9 +362,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             if (sender != null) {
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
                     .append("  sender :").ToString());
-                ((((br.com.prinodor.asn1.ASN1Choice) sender)).toString((new
+                ((br.com.prinodor.asn1.ASN1Choice) sender).toString((new
                     java.lang.StringBuffer().append(tab).append("  ").ToString()),
-                    stringbuffer));
+                    stringbuffer);
                 stringbuffer.append('\n');
             } else
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
@@ -352,9 +373,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             if (recipient != null) {
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
                     .append("  recipient :").ToString());
-                ((((br.com.prinodor.asn1.ASN1Choice) recipient)).toString((new
+                ((br.com.prinodor.asn1.ASN1Choice) recipient).toString((new
                     java.lang.StringBuffer().append(tab).append("  ").ToString()),
-                    stringbuffer));
+                    stringbuffer);
                 stringbuffer.append('\n');
             } else
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
@@ -385,9 +406,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             if (senderKID != null) {
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
                     .append("  senderKID :").ToString());
-                ((((br.com.prinodor.asn1.ASN1OctetString) senderKID)).toString((new
+                ((br.com.prinodor.asn1.ASN1OctetString) senderKID).toString((new
                     java.lang.StringBuffer().append(tab).append("  ").ToString()),
-                    stringbuffer));
+                    stringbuffer);
                 stringbuffer.append('\n');
             } else
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
@@ -396,9 +417,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             if (recipKID != null) {
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
                     .append("  recipKID :").ToString());
-                ((((br.com.prinodor.asn1.ASN1OctetString) recipKID)).toString((new
+                ((br.com.prinodor.asn1.ASN1OctetString) recipKID).toString((new
                     java.lang.StringBuffer().append(tab).append("  ").ToString()),
-                    stringbuffer));
+                    stringbuffer);
                 stringbuffer.append('\n');
             } else
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
@@ -440,9 +461,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             if (freeText != null) {
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
                     .append("  freeText :").ToString());
-                ((((br.com.prinodor.asn1.ASN1SequenceOf) freeText)).toString((new
+                ((br.com.prinodor.asn1.ASN1SequenceOf) freeText).toString((new
                     java.lang.StringBuffer().append(tab).append("  ").ToString()),
-                    stringbuffer));
+                    stringbuffer);
                 stringbuffer.append('\n');
             } else
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
@@ -451,9 +472,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             if (generalInfo != null) {
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
                     .append("  generalInfo :").ToString());
-                ((((br.com.prinodor.asn1.ASN1SequenceOf) generalInfo)).toString((new
+                ((br.com.prinodor.asn1.ASN1SequenceOf) generalInfo).toString((new
                     java.lang.StringBuffer().append(tab).append("  ").ToString()),
-                    stringbuffer));
+                    stringbuffer);
                 stringbuffer.append('\n');
             } else
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
@@ -551,7 +572,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             return this;
         }
 
-        public override br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier
+        public virtual br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier
             getProtectionAlg() {
             return protectionAlg;
         }

@@ -7,7 +7,6 @@ using java.util;
 
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
-using br.com.prinodor.pkix.asn1;
 using br.com.prinodor.pkix.x509;
 using br.com.prinodor.pkix.x509.imp.asn1;
 
@@ -15,6 +14,14 @@ namespace br.com.prinodor.pkix.cmp.asn1
 {
 	public partial class PKIMessage : br.com.prinodor.asn1.ASN1Sequence
 	{
+        /// <summary>protection [0] and extraCerts [1], both EXPLICIT (RFC 4210).</summary>
+        public static readonly br.com.prinodor.asn1.Tag PROTECTION_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        public static readonly br.com.prinodor.asn1.Tag EXTRA_CERTS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+
+		private br.com.prinodor.pkix.cmp.asn1.PKIHeader header;
+		private br.com.prinodor.pkix.cmp.asn1.PKIBody body;
+		private br.com.prinodor.pkix.cmp.asn1.PKIProtection protection;
+		private br.com.prinodor.pkix.cmp.asn1.ExtraCerts extraCerts;
 		/// <summary>
 		/// Content size is the sum of each present field's full encoded size. Header and body are
 		/// required, so a missing one stops sizing with an exception before any size is stored.

@@ -7,7 +7,6 @@ using java.util;
 
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
-using br.com.prinodor.pkix.asn1;
 using br.com.prinodor.pkix.x509;
 using br.com.prinodor.pkix.x509.imp.asn1;
 
@@ -15,6 +14,11 @@ namespace br.com.prinodor.pkix.cmp.asn1
 {
 	public partial class PKIStatusInfo : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private br.com.prinodor.pkix.cmp.asn1.PKIStatus status;
+		private br.com.prinodor.pkix.cmp.asn1.PKIFreeText statusString;
+		private br.com.prinodor.pkix.cmp.asn1.PKIFailureInfo failInfo;
+		private static readonly br.com.prinodor.pkix.cmp.asn1.PKIFreeText STATUS_STRING_PROTO = new br.com.prinodor.pkix.cmp.asn1.PKIFreeText();
+		private static readonly br.com.prinodor.pkix.cmp.asn1.PKIFailureInfo FAIL_INFO_PROTO = new br.com.prinodor.pkix.cmp.asn1.PKIFailureInfo();
 		/// <summary>
 		/// Status is required. statusString and failInfo count toward the size only when set.
 		/// </summary>

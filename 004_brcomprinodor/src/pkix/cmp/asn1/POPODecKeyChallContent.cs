@@ -5,7 +5,6 @@ using java.util;
 
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
-using br.com.prinodor.pkix.asn1;
 using br.com.prinodor.pkix.x509;
 using br.com.prinodor.pkix.x509.imp.asn1;
 
@@ -13,6 +12,13 @@ namespace br.com.prinodor.pkix.cmp.asn1
 {
 	public partial class POPODecKeyChallContent : br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static POPODecKeyChallContent()
+		{
+			new br.com.prinodor.pkix.cmp.asn1.Challenge()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// Ordered list of Challenge items built from _map. Elements are stored as given, without
 		/// copying.

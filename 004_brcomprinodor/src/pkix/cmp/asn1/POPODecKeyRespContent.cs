@@ -5,7 +5,6 @@ using java.util;
 
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
-using br.com.prinodor.pkix.asn1;
 using br.com.prinodor.pkix.x509;
 using br.com.prinodor.pkix.x509.imp.asn1;
 
@@ -13,6 +12,13 @@ namespace br.com.prinodor.pkix.cmp.asn1
 {
 	public partial class POPODecKeyRespContent : br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static POPODecKeyRespContent()
+		{
+			new br.com.prinodor.asn1.ASN1Integer()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// Ordered list of integers, one per challenge. Stored integers are always fresh
 		/// ASN1Integer copies when added through the add or insert overloads.

@@ -5,7 +5,6 @@ using java.util;
 
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
-using br.com.prinodor.pkix.asn1;
 using br.com.prinodor.pkix.x509;
 using br.com.prinodor.pkix.x509.imp.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;

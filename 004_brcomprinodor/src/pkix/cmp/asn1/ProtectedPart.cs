@@ -5,7 +5,6 @@ using java.util;
 
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
-using br.com.prinodor.pkix.asn1;
 using br.com.prinodor.pkix.x509;
 using br.com.prinodor.pkix.x509.imp.asn1;
 
@@ -13,6 +12,8 @@ namespace br.com.prinodor.pkix.cmp.asn1
 {
 	public partial class ProtectedPart : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private br.com.prinodor.pkix.cmp.asn1.PKIHeader header;
+		private br.com.prinodor.pkix.cmp.asn1.PKIBody body;
 		/// <summary>
 		/// Header and body both make up the size, and there are no optional fields.
 		/// </summary>

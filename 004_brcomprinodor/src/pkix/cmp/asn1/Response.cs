@@ -5,7 +5,6 @@ using java.util;
 
 using br.com.prinodor.asn1;
 using br.com.prinodor.pkix;
-using br.com.prinodor.pkix.asn1;
 using br.com.prinodor.pkix.x509;
 using br.com.prinodor.pkix.x509.imp.asn1;
 
@@ -13,6 +12,13 @@ namespace br.com.prinodor.pkix.cmp.asn1
 {
 	public partial class Response : br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static Response()
+		{
+			new br.com.prinodor.pkix.cmp.asn1.CertResponse()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// Ordered list of CertResponse items built from _map.
 		/// </summary>

@@ -12,12 +12,18 @@ namespace br.com.prinodor.pkix.cmp.asn1
 //                             Classe
 //------------------------------------------------------------
 public partial class RevAnnContent : ASN1Sequence {
+	private PKIStatus status;
+	private CertId certId;
+	private ASN1GeneralizedTime willBeRevokedAt;
+	private ASN1GeneralizedTime badSinceDate;
+	private Extensions crlDetails;
+	private static readonly Extensions CRL_DETAILS_PROTO = new Extensions();
 	//------------------------------------------------------------
 	//                       Codec methods
 	//------------------------------------------------------------
 	/// <include file="ASN1Object.doc.xml" path="//method[@name='recalculateContentSize']/doc/*" />
 	/// <include file="ASN1.doc.xml" path="//section[@name='recalculateSize']/doc/*" />
-	protected override void recalculateContentSize(Encoder encoder) {
+	public override void recalculateContentSize(Encoder encoder) {
 		// Every mandatory field must be present before the size can be computed; a missing one
 		// throws instead of producing a short length. The sum must follow the same fields and
 		// order that encodeContent writes.
@@ -60,7 +66,7 @@ public partial class RevAnnContent : ASN1Sequence {
 
 	/// <include file="ASN1Object.doc.xml" path="//method[@name='encodeContent']/doc/*" />
 	/// <include file="ASN1.doc.xml" path="//section[@name='encode']/doc/*" />
-	protected override void encodeContent(Encoder encoder) {
+	public override void encodeContent(Encoder encoder) {
 		// Fields are written in declaration order, the order the decoder expects. The null checks
 		// repeat those in the size pass because encode can be called without it.
 		if (status == null) {
@@ -88,7 +94,7 @@ public partial class RevAnnContent : ASN1Sequence {
 
 
 	/// <include file="ASN1.doc.xml" path="//section[@name='decode']/doc/*" />
-	protected override void decodeContent(
+	public override void decodeContent(
 		Decoder decoder,int length
 	) {
 		// With a definite length this marks where the content ends. A negative length means

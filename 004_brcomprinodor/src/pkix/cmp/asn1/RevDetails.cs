@@ -11,12 +11,15 @@ namespace br.com.prinodor.pkix.cmp.asn1
 //                             Classe
 //------------------------------------------------------------
 public partial class RevDetails : ASN1Sequence {
+	private CertTemplate certDetails;
+	private Extensions crlEntryDetails;
+	private static readonly Extensions CRL_ENTRY_DETAILS_PROTO = new Extensions();
 	//------------------------------------------------------------
 	//                       Codec methods
 	//------------------------------------------------------------
 	/// <include file="ASN1Object.doc.xml" path="//method[@name='recalculateContentSize']/doc/*" />
 	/// <include file="ASN1.doc.xml" path="//section[@name='recalculateSize']/doc/*" />
-	protected override void recalculateContentSize(Encoder encoder) {
+	public override void recalculateContentSize(Encoder encoder) {
 		int totalSize = 0;
 		if (certDetails == null) {
 			throw  new RuntimeException("Campo certDetails nao pode ser nulo");
@@ -35,7 +38,7 @@ public partial class RevDetails : ASN1Sequence {
 
 	/// <include file="ASN1Object.doc.xml" path="//method[@name='encodeContent']/doc/*" />
 	/// <include file="ASN1.doc.xml" path="//section[@name='encode']/doc/*" />
-	protected override void encodeContent(Encoder encoder) {
+	public override void encodeContent(Encoder encoder) {
 		if (certDetails == null) {
 			throw  new EncodingException("Campo certDetails nao pode ser nulo");
 		}
@@ -49,7 +52,7 @@ public partial class RevDetails : ASN1Sequence {
 
 
 	/// <include file="ASN1.doc.xml" path="//section[@name='decode']/doc/*" />
-	protected override void decodeContent(
+	public override void decodeContent(
 		Decoder decoder,int length
 	) {
 		// A negative length means indefinite-length content, and then only the end-of-content tag

@@ -9,12 +9,17 @@ namespace br.com.prinodor.pkix.cmp.asn1
 //                             Classe
 //------------------------------------------------------------
 public partial class RevRepContent : ASN1Sequence {
+	private static readonly br.com.prinodor.asn1.Tag REV_CERTS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+	private static readonly br.com.prinodor.asn1.Tag CRLS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+	private Status status;
+	private RevCerts revCerts;
+	private Crls crls;
 	//------------------------------------------------------------
 	//                       Codec methods
 	//------------------------------------------------------------
 	/// <include file="ASN1Object.doc.xml" path="//method[@name='recalculateContentSize']/doc/*" />
 	/// <include file="ASN1.doc.xml" path="//section[@name='recalculateSize']/doc/*" />
-	protected override void recalculateContentSize(Encoder encoder) {
+	public override void recalculateContentSize(Encoder encoder) {
 		// status is mandatory. revCerts and crls are sized with explicit tagging under their own
 		// context tags, so the wrapper header is counted in get_Size().
 		int totalSize = 0;
@@ -39,7 +44,7 @@ public partial class RevRepContent : ASN1Sequence {
 
 	/// <include file="ASN1Object.doc.xml" path="//method[@name='encodeContent']/doc/*" />
 	/// <include file="ASN1.doc.xml" path="//section[@name='encode']/doc/*" />
-	protected override void encodeContent(Encoder encoder) {
+	public override void encodeContent(Encoder encoder) {
 		if (status == null) {
 			throw  new EncodingException("Campo status nao pode ser nulo");
 		}
@@ -58,7 +63,7 @@ public partial class RevRepContent : ASN1Sequence {
 
 
 	/// <include file="ASN1.doc.xml" path="//section[@name='decode']/doc/*" />
-	protected override void decodeContent(
+	public override void decodeContent(
 		Decoder decoder,int length
 	) {
 		int endOfSequence = decoder.getPosition() + length;

@@ -6,6 +6,13 @@ namespace br.com.prinodor.pkix.cmp.asn1
 //                             Classe
 //------------------------------------------------------------
 public partial class Status : ASN1SequenceOf {
+	private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+	static Status()
+	{
+		new PKIStatusInfo()._fillTagMap(_map, 0);
+	}
+
 	/// <include file="ASN1SequenceOf.doc.xml" path="//method[@name='ASN1SequenceOf']/doc/*" />
 	public  Status():base(_map) {
 	}

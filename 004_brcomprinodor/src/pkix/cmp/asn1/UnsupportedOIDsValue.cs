@@ -6,6 +6,13 @@ namespace br.com.prinodor.pkix.cmp.asn1
 {
 	public partial class UnsupportedOIDsValue : ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static UnsupportedOIDsValue()
+		{
+			new ASN1ObjectIdentifier()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// Sequence of object identifiers; every element is created by this class from the caller's
 		/// input, never shared with it.

@@ -8,6 +8,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
 	public partial class AuthAttributes : ASN1SetOf
 	{
+		private static readonly be _selector = new be();
 		/// <summary>
 		/// Set of attributes; the selector supplies an Attribute prototype for every element tag
 		/// while decoding.
@@ -57,6 +58,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 		public partial class be : ASN1PrototypeSelector
 		{
+			private br.com.prinodor.asn1.ASN1Object obj;
 			// Returns the same prototype whatever the tag, so every element decodes as an
 			// Attribute.
 			public virtual ASN1Object select(Tag tag) => obj;

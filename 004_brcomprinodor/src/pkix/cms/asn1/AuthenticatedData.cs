@@ -9,6 +9,19 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
 	public partial class AuthenticatedData : ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag ORIGINATOR_INFO_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag DIGEST_ALGORITHM_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private static readonly br.com.prinodor.asn1.Tag AUTHENTICATED_ATTRIBUTES_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+		private static readonly br.com.prinodor.asn1.Tag UNAUTHENTICATED_ATTRIBUTES_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 3);
+		private CMSVersion version;
+		private OriginatorInfo originatorInfo;
+		private RecipientInfos recipientInfos;
+		private MessageAuthenticationCodeAlgorithm macAlgorithm;
+		private DigestAlgorithmIdentifier digestAlgorithm;
+		private EncapsulatedContentInfo encapContentInfo;
+		private AuthAttributes authenticatedAttributes;
+		private MessageAuthenticationCode mac;
+		private UnauthAttributes unauthenticatedAttributes;
 		/// <summary>
 		/// Sums the sizes of present fields in encoding order; mandatory fields throw when null,
 		/// optional ones are skipped. Must match encodeContent field for field or the length

@@ -7,6 +7,16 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
 	public partial class CertificateChoices : ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		/// <summary>certificate untagged, extendedCertificate [0] IMPLICIT.</summary>
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0)) };
+
+		static CertificateChoices()
+		{
+			new Certificate()._fillTagMap(_map, 0);
+			new ExtendedCertificate().fillTagMap(_map, false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0), 1);
+		}
+
 		/// <summary>
 		/// Choice between a certificate (index 0) and an extended certificate (index 1); only one
 		/// is held at a time.

@@ -6,6 +6,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
 	public partial class CertificateRevocationLists : ASN1SetOf
 	{
+		private static readonly bf _selector = new bf();
 		/// <summary>
 		/// Set of revocation lists; every decoded element is given a CertificateList prototype.
 		/// </summary>
@@ -54,6 +55,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 		public partial class bf : ASN1PrototypeSelector
 		{
+			private br.com.prinodor.asn1.ASN1Object obj;
 			// Ignores the tag and returns the same prototype every time.
 			public virtual ASN1Object select(Tag tag) => obj;
 

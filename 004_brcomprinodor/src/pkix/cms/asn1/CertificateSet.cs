@@ -6,6 +6,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
 	public partial class CertificateSet : ASN1SetOf
 	{
+		private static readonly bg _selector = new bg();
 		/// <summary>
 		/// Set of certificate choices; every element decodes as a CertificateChoices, which then
 		/// selects the alternative itself.
@@ -55,6 +56,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 		public partial class bg : ASN1PrototypeSelector
 		{
+			private br.com.prinodor.asn1.ASN1Object obj;
 			// Always returns the same CertificateChoices prototype, whatever the tag.
 			public virtual ASN1Object select(Tag tag) => obj;
 

@@ -34,6 +34,9 @@ namespace br.com.prinodor.pkix.cms.asn1
 	/// </seealso>
 	public partial class ContentInfo:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private ContentType contentType;
+		private ASN1Any content;
+		private static readonly br.com.prinodor.asn1.Tag CONTENT_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
 		
 		/// <summary>
 		/// Both fields are mandatory, so sizing fails on a null instead of producing a length that

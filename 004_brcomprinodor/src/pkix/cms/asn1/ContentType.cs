@@ -32,5 +32,5 @@ public class ContentType : br.com.prinodor.asn1.ASN1ObjectIdentifier
     /// type apart from other object identifiers. A VisitorException it throws passes to the caller.
     /// </summary>
     [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-    public override void accept(br.com.prinodor.pkix.cms.asn1.CryptographicMessageSyntaxVisitor visitor) => visitor.visit(this);
+    public virtual void accept(br.com.prinodor.pkix.cms.asn1.CryptographicMessageSyntaxVisitor visitor) => visitor.visit(this);
 }

@@ -28,6 +28,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 	/// </seealso>
 	public partial class DigestAlgorithmIdentifiers:br.com.prinodor.asn1.ASN1SetOf
 	{
+		private static readonly DigestAlgorithmIdentifierSelector _selector = new DigestAlgorithmIdentifierSelector();
 		/// <summary> Cria um instancia desta classe.</summary>
 		public DigestAlgorithmIdentifiers(): base(_selector)
 		{
@@ -136,6 +137,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 		public partial class DigestAlgorithmIdentifierSelector:ASN1PrototypeSelector
 		{
+            private br.com.prinodor.asn1.ASN1Object obj;
             /// <summary>
             /// Returns the same prototype instance for every tag, so each element of the set is
             /// treated as a DigestAlgorithmIdentifier regardless of its tag.

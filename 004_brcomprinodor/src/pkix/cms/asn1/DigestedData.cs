@@ -33,6 +33,10 @@ namespace br.com.prinodor.pkix.cms.asn1
 	/// </seealso>
 	public partial class DigestedData:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private CMSVersion version;
+		private DigestAlgorithmIdentifier digestAlgorithm;
+		private EncapsulatedContentInfo encapContentInfo;
+		private Digest digest;
 		
 		/// <summary>
 		/// All four fields are mandatory; sizing stops at the first null one so that no partial

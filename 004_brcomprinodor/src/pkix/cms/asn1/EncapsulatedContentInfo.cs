@@ -33,6 +33,9 @@ namespace br.com.prinodor.pkix.cms.asn1
 	/// </seealso>
 	public partial class EncapsulatedContentInfo:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private ContentType eContentType;
+		private br.com.prinodor.asn1.ASN1OctetString eContent;
+		private static readonly br.com.prinodor.asn1.Tag ECONTENT_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
 		/// <summary>
 		/// eContentType is mandatory and eContent is optional, so only a missing eContentType makes
 		/// sizing fail.

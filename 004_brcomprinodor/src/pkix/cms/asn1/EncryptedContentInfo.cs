@@ -6,6 +6,10 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
     public partial class EncryptedContentInfo : ASN1Sequence
     {
+        private static readonly br.com.prinodor.asn1.Tag ENCRYPTED_CONTENT_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private ContentType contentType;
+        private ContentEncryptionAlgorithmIdentifier contentEncryptionAlgorithm;
+        private EncryptedContent encryptedContent;
         /// <summary>
         /// Sums the encoded sizes of the fields into ContentSize, in the same order and with the
         /// same tags that encodeContent writes, so the length header matches the bytes that follow.

@@ -7,6 +7,10 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
     public partial class EncryptedData : ASN1Sequence
     {
+        private static readonly br.com.prinodor.asn1.Tag UNPROTECTED_ATTRS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+        private CMSVersion version;
+        private EncryptedContentInfo encryptedContentInfo;
+        private UnprotectedAttributes unprotectedAttrs;
         /// <summary>
         /// Sizes version, encryptedContentInfo and the optional unprotectedAttrs in encoding order;
         /// the two required fields throw when null.

@@ -7,6 +7,13 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
     public partial class EnvelopedData : ASN1Sequence
     {
+        private static readonly br.com.prinodor.asn1.Tag ORIGINATOR_INFO_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private static readonly br.com.prinodor.asn1.Tag UNPROTECTED_ATTRS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+        private CMSVersion version;
+        private OriginatorInfo originatorInfo;
+        private RecipientInfos recipientInfos;
+        private EncryptedContentInfo encryptedContentInfo;
+        private UnprotectedAttributes unprotectedAttrs;
         /// <summary>
         /// Sizes the fields in encoding order: version, optional originatorInfo, recipientInfos,
         /// encryptedContentInfo, optional unprotectedAttrs.

@@ -6,6 +6,9 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
     public partial class ExtendedCertificate : ASN1Sequence
     {
+        private ExtendedCertificateInfo extendedCertificateInfo;
+        private SignatureAlgorithmIdentifier signatureAlgorithm;
+        private Signature signature;
         /// <summary>
         /// All three fields are required; any null throws before ContentSize is set.
         /// </summary>

@@ -11,6 +11,9 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 	public partial class ExtendedCertificateInfo : ASN1Sequence
 	{
+		private CMSVersion version;
+		private Certificate certificate;
+		private UnauthAttributes attributes;
 
 		/// <summary>
 		/// Sums the encoded sizes of the three mandatory fields in field order; each child is

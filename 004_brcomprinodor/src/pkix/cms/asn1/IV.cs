@@ -39,7 +39,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 		}
 
 		[JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
-		public void accept(CryptographicMessageSyntaxVisitor visitor)
+		public virtual void accept(CryptographicMessageSyntaxVisitor visitor)
 		{
 			visitor.visit(this);
 		}

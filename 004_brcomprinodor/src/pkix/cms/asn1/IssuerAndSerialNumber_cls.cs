@@ -11,6 +11,8 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 	public partial class IssuerAndSerialNumber : ASN1Sequence
 	{
+		private Name issuer;
+		private CertificateSerialNumber serialNumber;
 
 		/// <summary>
 		/// Content size is issuer size plus serial number size; both are mandatory, so a null field

@@ -11,6 +11,11 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 	public partial class KEKIdentifier : ASN1Sequence
 	{
+		private ASN1OctetString keyIdentifier;
+		private ASN1GeneralizedTime date;
+		private OtherKeyAttribute other;
+		private static readonly ASN1GeneralizedTime DATE_PROTO = new ASN1GeneralizedTime();
+		private static readonly OtherKeyAttribute OTHER_PROTO = new OtherKeyAttribute();
 
 		/// <summary>
 		/// keyIdentifier is mandatory and throws if null; date and other are optional and add to

@@ -11,6 +11,10 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 	public partial class KEKRecipientInfo : ASN1Sequence
 	{
+		private CMSVersion version;
+		private KEKIdentifier kekid;
+		private KeyEncryptionAlgorithmIdentifier keyEncryptionAlgorithm;
+		private EncryptedKey encryptedKey;
 
 		/// <summary>
 		/// All four fields are mandatory; the size is their sum in encoding order: version, kekid,

@@ -11,6 +11,15 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 	public partial class KeyAgreeRecipientIdentifier : ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0)) };
+
+		static KeyAgreeRecipientIdentifier()
+		{
+			new IssuerAndSerialNumber()._fillTagMap(_map, 0);
+			new RecipientKeyIdentifier().fillTagMap(_map, false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0), 1);
+		}
+
 
 		/// <summary>
 		/// The choice alternatives come from the shared _map and _info; the index passed to

@@ -10,6 +10,13 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
 	public partial class KeyAgreeRecipientInfo : Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag ORIGINATOR_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag UKM_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private CMSVersion version;
+		private OriginatorIdentifierOrKey originator;
+		private UserKeyingMaterial ukm;
+		private KeyEncryptionAlgorithmIdentifier keyEncryptionAlgorithm;
+		private RecipientEncryptedKeys recipientEncryptedKeys;
 		/// <summary>
 		/// Sums the encoded sizes of the fields in wire order and stores the total as this
 		/// sequence's content size. Mandatory fields that are null raise a RuntimeException here,

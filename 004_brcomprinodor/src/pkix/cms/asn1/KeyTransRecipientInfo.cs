@@ -9,6 +9,10 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
 	public partial class KeyTransRecipientInfo : Sequence
 	{
+		private CMSVersion version;
+		private RecipientIdentifier rid;
+		private KeyEncryptionAlgorithmIdentifier keyEncryptionAlgorithm;
+		private EncryptedKey encryptedKey;
 		/// <summary>
 		/// Sums the sizes of version, rid, keyEncryptionAlgorithm and encryptedKey in wire order.
 		/// All four are mandatory, and a null one raises a RuntimeException.

@@ -7,6 +7,10 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
 	public partial class OriginatorInfo : Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag CERTS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag CRLS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private CertificateSet certs;
+		private CertificateRevocationLists crls;
 		/// <summary>
 		/// Both fields are optional and carry implicit tags (the false argument), so an
 		/// OriginatorInfo with neither field has a content size of 0.

@@ -6,26 +6,19 @@ namespace br.com.prinodor.pkix.cms.asn1
 	using ASN1DecodingException = br.com.prinodor.asn1.DecodingException;
 	using ASN1Encoder = br.com.prinodor.asn1.Encoder;
 	using ASN1EncodingException = br.com.prinodor.asn1.EncodingException;
-	using ASN1Header = br.com.prinodor.asn1.Header;
 	using ASN1Object = br.com.prinodor.asn1.ASN1Object;
 	using ASN1ObjectIdentifier = br.com.prinodor.asn1.ASN1ObjectIdentifier;
 	using ASN1OctetString = br.com.prinodor.asn1.ASN1OctetString;
-	using ASN1Reference = br.com.prinodor.asn1.Reference;
 	using ASN1Sequence = br.com.prinodor.asn1.ASN1Sequence;
 	using ASN1SequenceOf = br.com.prinodor.asn1.ASN1SequenceOf;
 	using ASN1Set = br.com.prinodor.asn1.ASN1Set;
 	using ASN1SetOf = br.com.prinodor.asn1.ASN1SetOf;
-	using ASN1TaggedObject = br.com.prinodor.asn1.ASN1TaggedObject;
 	using ASN1VisitorException = br.com.prinodor.asn1.VisitorException;
 	using AlgorithmIdentifier = br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier;
-	using Certificate = br.com.prinodor.pkix.x509.imp.asn1.Certificate;
 	using CommomBitString = br.com.prinodor.asn1.CommomBitString;
-	using CRLs = br.com.prinodor.pkix.x509.imp.asn1.CRLs;
 	using EncapsulatedContentInfo = br.com.prinodor.pkix.cms.asn1.EncapsulatedContentInfo;
 	using EncryptedContent = br.com.prinodor.pkix.cms.asn1.EncryptedContent;
 	using EncryptedKey = br.com.prinodor.pkix.cms.asn1.EncryptedKey;
-	using ExtendedCertificate = br.com.prinodor.pkix.x509.imp.asn1.ExtendedCertificate;
-	using ExtendedCertificateOrCertificate = br.com.prinodor.pkix.x509.imp.asn1.ExtendedCertificateOrCertificate;
 	using IssuerAndSerialNumber = br.com.prinodor.pkix.cms.asn1.IssuerAndSerialNumber;
 
 	using br.com.prinodor.asn1;
@@ -33,6 +26,8 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 	public partial class OriginatorPublicKey : ASN1Sequence
 	{
+		private AlgorithmIdentifier algorithm;
+		private CommomBitString publicKey;
 
 		
 		/// <summary>

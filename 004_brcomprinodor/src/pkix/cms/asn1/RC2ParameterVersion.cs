@@ -6,16 +6,13 @@ namespace br.com.prinodor.pkix.cms.asn1
 	using ASN1DecodingException = br.com.prinodor.asn1.DecodingException;
 	using ASN1Encoder = br.com.prinodor.asn1.Encoder;
 	using ASN1EncodingException = br.com.prinodor.asn1.EncodingException;
-	using ASN1Header = br.com.prinodor.asn1.Header;
 	using ASN1Object = br.com.prinodor.asn1.ASN1Object;
 	using ASN1ObjectIdentifier = br.com.prinodor.asn1.ASN1ObjectIdentifier;
 	using ASN1OctetString = br.com.prinodor.asn1.ASN1OctetString;
-	using ASN1Reference = br.com.prinodor.asn1.Reference;
 	using ASN1Sequence = br.com.prinodor.asn1.ASN1Sequence;
 	using ASN1SequenceOf = br.com.prinodor.asn1.ASN1SequenceOf;
 	using ASN1Set = br.com.prinodor.asn1.ASN1Set;
 	using ASN1SetOf = br.com.prinodor.asn1.ASN1SetOf;
-	using ASN1TaggedObject = br.com.prinodor.asn1.ASN1TaggedObject;
 	using ASN1VisitorException = br.com.prinodor.asn1.VisitorException;
 
 	using br.com.prinodor.asn1;

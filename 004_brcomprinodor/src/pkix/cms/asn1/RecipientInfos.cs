@@ -6,6 +6,7 @@ using global::com.ms.vjsharp.lang;
 
 public partial class RecipientInfos : ASN1SetOf
 {
+    private static readonly bi _selector = new bi();
     /// <summary>
     /// Every element of the set is decoded through the shared selector, which always offers a
     /// RecipientInfo prototype whatever the tag.
@@ -58,6 +59,7 @@ public partial class RecipientInfos : ASN1SetOf
     [InnerAttribute()]
     public partial class bi : ASN1PrototypeSelector
     {
+        private br.com.prinodor.asn1.ASN1Object obj;
         /// <summary>
         /// The tag is ignored: any element in the set is decoded as a RecipientInfo.
         /// </summary>

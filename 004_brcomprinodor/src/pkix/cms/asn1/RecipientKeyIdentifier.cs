@@ -7,6 +7,11 @@ using java.lang;
 
 public partial class RecipientKeyIdentifier : ASN1Sequence
 {
+    private SubjectKeyIdentifier subjectKeyIdentifier;
+    private ASN1GeneralizedTime date;
+    private OtherKeyAttribute other;
+    private static readonly ASN1GeneralizedTime DATE_PROTO = new ASN1GeneralizedTime();
+    private static readonly OtherKeyAttribute OTHER_PROTO = new OtherKeyAttribute();
     /// <summary>
     /// The content size is the sum of the encoded sizes of the present fields; optional fields that
     /// are null add nothing.

@@ -7,6 +7,7 @@ using global::com.ms.vjsharp.lang;
 
 public partial class SignedAttributes : ASN1SetOf
 {
+    private static readonly bj _selector = new bj();
     /// <summary>
     /// Every element is decoded as an Attribute through the shared selector, which gives one
     /// prototype whatever the tag.
@@ -58,6 +59,7 @@ public partial class SignedAttributes : ASN1SetOf
     [JavaFlags(32)]
     public partial class bj : ASN1PrototypeSelector
     {
+        private br.com.prinodor.asn1.ASN1Object obj;
         /// <summary>
         /// The tag is ignored, so any element in the set is decoded as an Attribute.
         /// </summary>

@@ -7,6 +7,14 @@ using java.lang;
 
 public partial class SignedData : ASN1Sequence
 {
+    private static readonly br.com.prinodor.asn1.Tag CERTIFICATES_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+    private static readonly br.com.prinodor.asn1.Tag CRLS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+    private CMSVersion version;
+    private DigestAlgorithmIdentifiers digestAlgorithms;
+    private EncapsulatedContentInfo encapContentInfo;
+    private CertificateSet certificates;
+    private CertificateRevocationLists crls;
+    private SignerInfos signerInfos;
     /// <summary>
     /// The content size is the sum of each present field's encoded size; certificates and crls add
     /// nothing when null.

@@ -7,6 +7,15 @@ using java.lang;
 
 public partial class SignerIdentifier : ASN1Choice
 {
+    private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+    private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0)) };
+
+    static SignerIdentifier()
+    {
+    	new IssuerAndSerialNumber()._fillTagMap(_map, 0);
+    	new SubjectKeyIdentifier().fillTagMap(_map, false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0), 1);
+    }
+
     /// <summary>
     /// Choice of two alternatives, slot 0 being issuerAndSerialNumber and slot 1
     /// subjectKeyIdentifier; which() reports the slot that is set.

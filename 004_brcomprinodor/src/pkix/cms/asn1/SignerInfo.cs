@@ -19,6 +19,15 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 	*/
 
 	public partial class SignerInfo : ASN1Sequence {
+		private CMSVersion version;
+		private SignerIdentifier sid;
+		private DigestAlgorithmIdentifier digestAlgorithm;
+		private SignedAttributes signedAttrs;
+		private static readonly br.com.prinodor.asn1.Tag SIGNED_ATTRS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private SignatureAlgorithmIdentifier signatureAlgorithm;
+		private SignatureValue signature;
+		private UnsignedAttributes unsignedAttrs;
+		private static readonly br.com.prinodor.asn1.Tag UNSIGNED_ATTRS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
 		/// <summary>
 		/// Computes the content length from each child's fresh size, so every child is resized
 		/// first. Required fields throw a RuntimeException when null; optional attribute sets add

@@ -9,6 +9,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
     </pre></blockquote>
 	*/
     public partial class SignerInfos : ASN1SetOf {
+		private static readonly SignerInfoSelector _selector = new SignerInfoSelector();
 
 		/// <summary>
 		/// A SET OF SignerInfo; members are decoded through the shared prototype selector.
@@ -52,6 +53,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 		[InnerAttribute]
 		[JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
 		public partial class SignerInfoSelector : ASN1PrototypeSelector {
+            private br.com.prinodor.asn1.ASN1Object obj;
             /// <summary>
             /// The same prototype instance is returned for every tag. The tag argument is ignored
             /// because all members have one type.

@@ -12,6 +12,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 	*/
 
 	public partial class UnauthAttributes : ASN1SetOf {
+		private static readonly UnauthAttributesSelector _selector = new UnauthAttributesSelector();
 		/// <summary>
 		/// SET SIZE (1..MAX) OF Attribute; elements come from the prototype selector.
 		/// </summary>
@@ -54,6 +55,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 		[InnerAttribute]
 		[JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
 		public partial class UnauthAttributesSelector : ASN1PrototypeSelector {
+            private br.com.prinodor.asn1.ASN1Object obj;
             /// <summary>
             /// Every tag maps to the same Attribute prototype, because all members have one type.
             /// </summary>

@@ -11,6 +11,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 	*/
 
 	public partial class UnprotectedAttributes : ASN1SetOf {
+		private static readonly UnprotectedAttributesSelector _selector = new UnprotectedAttributesSelector();
 		/// <summary>
 		/// SET SIZE (1..MAX) OF Attribute; its structure matches UnauthAttributes but it has its
 		/// own visitor overload.
@@ -54,6 +55,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 		[InnerAttribute]
 		[JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
 		public partial class UnprotectedAttributesSelector : ASN1PrototypeSelector {
+            private br.com.prinodor.asn1.ASN1Object obj;
             /// <summary>
             /// The tag is ignored; every member is decoded from the single Attribute prototype.
             /// </summary>

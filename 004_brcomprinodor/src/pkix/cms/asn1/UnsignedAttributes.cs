@@ -12,6 +12,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 	*/
 
 	public partial class UnsignedAttributes : ASN1SetOf {
+		private static readonly UnsignedAttributesSelector _selector = new UnsignedAttributesSelector();
 		/// <summary>
 		/// SET SIZE (1..MAX) OF Attribute, used as the [1] IMPLICIT unsignedAttrs field of
 		/// SignerInfo.
@@ -55,6 +56,7 @@ namespace br.com.prinodor.pkix.cms.asn1 {
 		[InnerAttribute]
 		[JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
 		public partial class UnsignedAttributesSelector : ASN1PrototypeSelector {
+            private br.com.prinodor.asn1.ASN1Object obj;
             /// <summary>
             /// The tag is ignored; every member is decoded from the single Attribute prototype.
             /// </summary>

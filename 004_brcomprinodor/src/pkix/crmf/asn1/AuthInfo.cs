@@ -4,6 +4,15 @@ using com.ms.vjsharp.cor;
 using java.lang;
 namespace br.com.prinodor.pkix.crmf.asn1 {
 	public partial class AuthInfo : ASN1Choice {
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(true, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0)), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static AuthInfo()
+		{
+			new GeneralName().fillTagMap(_map, true, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0), 0);
+			new PKMACValue()._fillTagMap(_map, 1);
+		}
+
 		/// <summary>
 		/// A CHOICE: alternative 0 is sender (GeneralName) and 1 is publicKeyMAC (PKMACValue). Only
 		/// one is held at a time.

@@ -14,6 +14,8 @@ namespace br.com.prinodor.pkix.crmf.asn1 {
 	*/
 
 	public partial class CertId : ASN1Sequence {
+		private GeneralName issuer;
+		private ASN1Integer serialNumber;
 		/// <summary>
 		/// Both fields are required. A null field throws a RuntimeException here and an
 		/// EncodingException in encodeContent.

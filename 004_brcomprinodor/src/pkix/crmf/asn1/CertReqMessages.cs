@@ -8,6 +8,13 @@ namespace br.com.prinodor.pkix.crmf.asn1 {
 /// CertReqMessages ::= SEQUENCE OF CertReqMsg
 /// </summary>
 public partial class CertReqMessages : ASN1SequenceOf {
+    private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+    static CertReqMessages()
+    {
+    	new CertReqMsg()._fillTagMap(_map, 0);
+    }
+
 
     /// <summary> Cria nova instancia</summary>
     public CertReqMessages():base(_map) {

@@ -6,6 +6,11 @@ using br.com.prinodor.asn1;
 namespace br.com.prinodor.pkix.crmf.asn1 {
 
 public partial class CertReqMsg : ASN1Sequence {
+    private CertRequest certReq;
+    private ProofOfPossession pop;
+    private RegInfo regInfo;
+    private static readonly ProofOfPossession POP_PROTO = new ProofOfPossession();
+    private static readonly RegInfo REG_INFO_PROTO = new RegInfo();
 
     [JavaFlags(4)]
     public override void recalculateContentSize(Encoder encoder) {

@@ -7,6 +7,10 @@ using br.com.prinodor.math;
 namespace br.com.prinodor.pkix.crmf.asn1 {
 
 public partial class CertRequest : ASN1Sequence {
+    private ASN1Integer certReqId;
+    private CertTemplate certTemplate;
+    private Controls controls;
+    private static readonly Controls CONTROLS_PROTO = new Controls();
 
     [JavaFlags(4)]
     public override void recalculateContentSize(Encoder encoder) {

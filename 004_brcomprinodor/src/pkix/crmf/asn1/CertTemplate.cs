@@ -7,6 +7,26 @@ namespace br.com.prinodor.pkix.crmf.asn1
 {
 	public partial class CertTemplate : ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag VERSION_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag SERIAL_NUMBER_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private static readonly br.com.prinodor.asn1.Tag SIGNING_ALG_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+		private static readonly br.com.prinodor.asn1.Tag ISSUER_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 3);
+		private static readonly br.com.prinodor.asn1.Tag VALIDITY_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 4);
+		private static readonly br.com.prinodor.asn1.Tag SUBJECT_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 5);
+		private static readonly br.com.prinodor.asn1.Tag PUBLIC_KEY_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 6);
+		private static readonly br.com.prinodor.asn1.Tag ISSUER_UID_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 7);
+		private static readonly br.com.prinodor.asn1.Tag SUBJECT_UID_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 8);
+		private static readonly br.com.prinodor.asn1.Tag EXTENSIONS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 9);
+		private br.com.prinodor.pkix.x509.exp.asn1.Version version;
+		private br.com.prinodor.asn1.ASN1Integer serialNumber;
+		private br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier signingAlg;
+		private br.com.prinodor.pkix.x509.exp.asn1.Name issuer;
+		private br.com.prinodor.pkix.crmf.asn1.OptionalValidity validity;
+		private br.com.prinodor.pkix.x509.exp.asn1.Name subject;
+		private br.com.prinodor.pkix.x509.exp.asn1.SubjectPublicKeyInfo publicKey;
+		private br.com.prinodor.pkix.x509.exp.asn1.UniqueIdentifier issuerUID;
+		private br.com.prinodor.pkix.x509.exp.asn1.UniqueIdentifier subjectUID;
+		private br.com.prinodor.pkix.x509.exp.asn1.Extensions extensions;
 		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		override public void  recalculateContentSize(Encoder encoder)
 		{

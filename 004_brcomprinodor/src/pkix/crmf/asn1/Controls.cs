@@ -5,6 +5,13 @@ namespace br.com.prinodor.pkix.crmf.asn1
 {
 	public partial class Controls : ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static Controls()
+		{
+			new AttributeTypeAndValue()._fillTagMap(_map, 0);
+		}
+
 		public Controls() : base(_map)
 		{
 		}

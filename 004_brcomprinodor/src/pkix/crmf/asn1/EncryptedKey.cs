@@ -5,6 +5,15 @@ namespace br.com.prinodor.pkix.crmf.asn1
 {
 	public partial class EncryptedKey : ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0)) };
+
+		static EncryptedKey()
+		{
+			new br.com.prinodor.pkix.crmf.asn1.EncryptedValue()._fillTagMap(_map, 0);
+			new br.com.prinodor.pkix.cms.asn1.EnvelopedData().fillTagMap(_map, false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0), 1);
+		}
+
 		public EncryptedKey() : base(_map, _info)
 		{
 		}

@@ -5,6 +5,17 @@ namespace br.com.prinodor.pkix.crmf.asn1
 {
 	public partial class  EncryptedValue : ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag INTENDED_ALG_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag SYMM_ALG_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private static readonly br.com.prinodor.asn1.Tag ENC_SYMM_KEY_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+		private static readonly br.com.prinodor.asn1.Tag KEY_ALG_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 3);
+		private static readonly br.com.prinodor.asn1.Tag VALUE_HINT_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 4);
+		private AlgorithmIdentifier intendedAlg;
+		private AlgorithmIdentifier symmAlg;
+		private CommomBitString encSymmKey;
+		private AlgorithmIdentifier keyAlg;
+		private ASN1OctetString valueHint;
+		private CommomBitString encValue;
 		/// <summary>
 		/// Sums the sizes of the fields that are present, in encoding order. Optional fields are
 		/// sized with implicit tags, so their size includes the context tag that encodeContent

@@ -5,6 +5,10 @@ namespace br.com.prinodor.pkix.crmf.asn1
 {
 	public partial class  OptionalValidity : ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag NOT_BEFORE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag NOT_AFTER_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private Time notBefore;
+		private Time notAfter;
 		/// <summary>
 		/// Both bounds are optional. Explicit tagging, the true flag, wraps each Time in its own
 		/// context tag, so the size includes that outer header.

@@ -5,6 +5,9 @@ namespace br.com.prinodor.pkix.crmf.asn1
 {
 	public partial class  PKIPublicationInfo : ASN1Sequence
 	{
+		private ASN1Integer action;
+		private PubInfos pubInfos;
+		private static readonly PubInfos PUB_INFOS_PROTO = new PubInfos();
 		/// <summary>
 		/// action is mandatory and comes first. pubInfos is optional and adds to the size only when
 		/// set.

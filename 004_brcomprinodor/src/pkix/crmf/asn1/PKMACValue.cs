@@ -5,6 +5,8 @@ namespace br.com.prinodor.pkix.crmf.asn1
 {
 	public partial class  PKMACValue : ASN1Sequence
 	{
+		private AlgorithmIdentifier algId;
+		private CommomBitString value;
 		/// <summary>
 		/// Both fields are mandatory, so sizing fails if either is missing rather than producing a
 		/// short length.

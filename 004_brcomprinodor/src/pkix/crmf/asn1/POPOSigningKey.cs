@@ -26,13 +26,17 @@ namespace br.com.prinodor.pkix.crmf.asn1
 	
 	public partial class POPOSigningKey:ASN1Sequence
 	{
+		private POPOSigningKeyInput poposkInput;
+		private static readonly br.com.prinodor.asn1.Tag POPOSK_INPUT_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private AlgorithmIdentifier algorithmIdentifier;
+		private CommomBitString signature;
 		
 		/// <summary>
 		/// Both the optional input and the two required fields are sized in the order they are
 		/// encoded. The sum becomes the content length, so this method and encodeContent must agree
 		/// field for field.
 		/// </summary>
-		protected internal override void  recalculateContentSize(Encoder encoder)
+		public override void  recalculateContentSize(Encoder encoder)
 		{
 			int contentSize = 0;
 			
@@ -65,7 +69,7 @@ namespace br.com.prinodor.pkix.crmf.asn1
 		/// Fields are written in schema order: the optional tagged input, then algorithmIdentifier,
 		/// then signature.
 		/// </summary>
-		protected internal override void  encodeContent(Encoder encoder)
+		public override void  encodeContent(Encoder encoder)
 		{
 			if (poposkInput != null)
 				poposkInput.encode(encoder, false, POPOSK_INPUT_TAG);
@@ -82,7 +86,7 @@ namespace br.com.prinodor.pkix.crmf.asn1
 			
 		}
 		
-		protected internal override void  decodeContent(Decoder decoder, int length)
+		public override void  decodeContent(Decoder decoder, int length)
 		{
 			// poposkInput is optional, so the next tag decides whether it is present. Any tag
 			// other than [0] means it is absent and decoding moves on to algorithmIdentifier.

@@ -26,12 +26,14 @@ namespace br.com.prinodor.pkix.crmf.asn1
 	
 	public partial class POPOSigningKeyInput:ASN1Sequence
 	{
+		private AuthInfo authInfo;
+		private SubjectPublicKeyInfo publicKey;
 		
 		/// <summary>
 		/// authInfo is sized before publicKey, the order encodeContent writes them; the sum is the
 		/// content length.
 		/// </summary>
-		protected internal override void  recalculateContentSize(Encoder encoder)
+		public override void  recalculateContentSize(Encoder encoder)
 		{
 			int contentSize = 0;
 			
@@ -53,7 +55,7 @@ namespace br.com.prinodor.pkix.crmf.asn1
 		/// <summary>
 		/// Both fields are required, and a null field stops encoding with an EncodingException.
 		/// </summary>
-		protected internal override void  encodeContent(Encoder encoder)
+		public override void  encodeContent(Encoder encoder)
 		{
 			if (authInfo == null)
 				throw new EncodingException("Campo authInfo nao pode ser nulo");
@@ -70,7 +72,7 @@ namespace br.com.prinodor.pkix.crmf.asn1
 		/// <summary>
 		/// Neither field is optional, so both are decoded in fixed order with no peek at the tag.
 		/// </summary>
-		protected internal override void  decodeContent(Decoder decoder, int length)
+		public override void  decodeContent(Decoder decoder, int length)
 		{
 			// An existing instance is reused rather than replaced.
 			if (authInfo == null)

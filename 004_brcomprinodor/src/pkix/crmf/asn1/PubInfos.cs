@@ -11,6 +11,13 @@ namespace br.com.prinodor.pkix.crmf.asn1
 	
 	public partial class PubInfos:ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static PubInfos()
+		{
+			new SinglePubInfo()._fillTagMap(_map, 0);
+		}
+
 		/// <summary> Construtor para a classe PubInfos. Inicializa o estado da classe. </summary>
 		
 		public PubInfos():base(_map)

@@ -10,6 +10,13 @@ namespace br.com.prinodor.pkix.crmf.asn1
 	
 	public partial class RegInfo:ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static RegInfo()
+		{
+			new br.com.prinodor.pkix.x509.exp.asn1.AttributeTypeAndValue()._fillTagMap(_map, 0);
+		}
+
 		/// <summary> Construtor para a classe RegInfo. Inicializa o estado da classe. </summary>
 		
 		public RegInfo():base(_map)

@@ -26,12 +26,15 @@ namespace br.com.prinodor.pkix.crmf.asn1
 	
 	public partial class SinglePubInfo:ASN1Sequence
 	{
+		private br.com.prinodor.asn1.ASN1Integer pubMethod;
+		private br.com.prinodor.pkix.x509.imp.asn1.GeneralName pubLocation;
+		private static readonly br.com.prinodor.pkix.x509.imp.asn1.GeneralName PUB_LOCATION_PROTO = new br.com.prinodor.pkix.x509.imp.asn1.GeneralName();
 		
 		/// <summary>
 		/// pubLocation is counted only when present, matching encodeContent, which skips it when
 		/// null.
 		/// </summary>
-		protected internal override void  recalculateContentSize(Encoder encoder)
+		public override void  recalculateContentSize(Encoder encoder)
 		{
 			int contentSize = 0;
 			
@@ -50,7 +53,7 @@ namespace br.com.prinodor.pkix.crmf.asn1
 			set_ContentSize(contentSize);
 		}
 		
-		protected internal override void  encodeContent(Encoder encoder)
+		public override void  encodeContent(Encoder encoder)
 		{
 			if (pubMethod == null)
 				throw new EncodingException("Campo pubMethod nao pode ser nulo");
@@ -61,7 +64,7 @@ namespace br.com.prinodor.pkix.crmf.asn1
 				pubLocation._encode(encoder);
 		}
 		
-		protected internal override void  decodeContent(Decoder decoder, int length)
+		public override void  decodeContent(Decoder decoder, int length)
 		{
 			// currPos is the absolute offset where this sequence's content ends. It is used to
 			// detect that the optional pubLocation is missing.

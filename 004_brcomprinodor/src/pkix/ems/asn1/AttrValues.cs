@@ -15,6 +15,7 @@ namespace br.com.prinodor.pkix.ems.asn1
     /// </summary>
     public partial class AttrValues:ASN1SetOf
     {
+        private static readonly bp _selector = new bp();
         /// <summary>
         /// Elements are decoded through the prototype selector, which always yields an
         /// AttributeValue.
@@ -67,6 +68,7 @@ namespace br.com.prinodor.pkix.ems.asn1
 
         public partial class bp : ASN1PrototypeSelector
         {
+            private br.com.prinodor.asn1.ASN1Object obj;
             /// <summary>
             /// The tag is ignored: every element of the set is decoded with the same AttributeValue
             /// prototype.

@@ -15,6 +15,13 @@ namespace br.com.prinodor.pkix.ems.asn1
     /// </summary>
     public partial class BodyIds:ASN1SequenceOf
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static BodyIds()
+        {
+        	new BodyPartID()._fillTagMap(_map, 0);
+        }
+
         /// <summary>
         /// The grammar requires at least one element, but add and remove impose no minimum here, so
         /// an empty list can be built.

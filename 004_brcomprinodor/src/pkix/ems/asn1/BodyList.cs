@@ -16,6 +16,13 @@ namespace br.com.prinodor.pkix.ems.asn1
     /// </summary>
     public partial class BodyList:ASN1SequenceOf
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static BodyList()
+        {
+        	new ASN1Integer()._fillTagMap(_map, 0);
+        }
+
         /// <summary>
         /// The grammar requires at least one INTEGER; nothing here stops the list from being empty.
         /// </summary>

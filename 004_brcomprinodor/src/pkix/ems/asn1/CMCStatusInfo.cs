@@ -25,6 +25,8 @@ namespace br.com.prinodor.pkix.ems.asn1
     /// </summary>
     public partial class CMCStatusInfo:ASN1Sequence
     {
+        private static readonly ASN1UTF8String STATUS_STRING_PROTO = new ASN1UTF8String();
+        private static readonly OtherInfo OTHER_INFO_PROTO = new OtherInfo();
         private CMCStatus cMCStatus; // field
         private BodyList bodyList; // field
         private ASN1UTF8String statusString; // field

@@ -15,6 +15,13 @@ namespace br.com.prinodor.pkix.ems.asn1
     /// </summary>
     public partial class CertReferences:ASN1SequenceOf
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static CertReferences()
+        {
+        	new BodyPartID()._fillTagMap(_map, 0);
+        }
+
         /// <summary>
         /// The grammar requires at least one reference; AddExtensions demands this object is
         /// present but does not check its count.

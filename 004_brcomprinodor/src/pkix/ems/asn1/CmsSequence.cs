@@ -15,6 +15,13 @@ namespace br.com.prinodor.pkix.ems.asn1
     /// </summary>
     public partial class CmsSequence:ASN1SequenceOf
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static CmsSequence()
+        {
+        	new TaggedContentInfo()._fillTagMap(_map, 0);
+        }
+
         /// <summary>
         /// The grammar requires at least one TaggedContentInfo; nothing in this class enforces that
         /// minimum.

@@ -15,6 +15,13 @@ namespace br.com.prinodor.pkix.ems.asn1
     /// </summary>
     public partial class ControlSequence:ASN1SequenceOf
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static ControlSequence()
+        {
+        	new TaggedAttribute()._fillTagMap(_map, 0);
+        }
+
 
         /// <summary>
         /// Unlike the other lists here, the grammar allows zero elements, so an empty

@@ -9,6 +9,9 @@ namespace br.com.prinodor.pkix.ems.asn1
 {
 	public partial class DecryptedPOP : ASN1Sequence
 	{
+		private BodyPartID bodyPartID;
+		private AlgorithmIdentifier thePOPAlgID;
+		private ASN1OctetString thePOP;
 
 		/// <summary>
 		/// Sums the encoded sizes of the three mandatory fields in sequence order; each child is

@@ -9,6 +9,11 @@ namespace br.com.prinodor.pkix.ems.asn1
 {
 	public partial class EncryptedPOP : ASN1Sequence
 	{
+		private TaggedRequest request;
+		private AlgorithmIdentifier thePOPAlgID;
+		private AlgorithmIdentifier witnessAlgID;
+		private ASN1OctetString witness;
+		private ContentInfo cms;
 
 		/// <summary>
 		/// Adds up the five mandatory fields in sequence order after resizing each one. A null

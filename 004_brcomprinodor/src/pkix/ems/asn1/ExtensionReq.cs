@@ -7,6 +7,13 @@ namespace br.com.prinodor.pkix.ems.asn1
 {
 	public partial class ExtensionReq : ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static ExtensionReq()
+		{
+			new Extension()._fillTagMap(_map, 0);
+		}
+
 
 		/// <summary>
 		/// Passes _map to the base so decoded elements are built as the element type it names.

@@ -11,6 +11,13 @@ namespace br.com.prinodor.pkix.ems.asn1
 {
 	public partial class GetCRL : ASN1Sequence
 	{
+		private Name issuerName;
+		private GeneralName cRLName;
+		private ASN1GeneralizedTime time;
+		private ReasonFlags reasons;
+		private static readonly GeneralName CRLNAME_PROTO = new GeneralName();
+		private static readonly ASN1GeneralizedTime TIME_PROTO = new ASN1GeneralizedTime();
+		private static readonly ReasonFlags REASONS_PROTO = new ReasonFlags();
 
 		/// <summary>
 		/// Only issuerName is mandatory. cRLName, time and reasons add to the size only when

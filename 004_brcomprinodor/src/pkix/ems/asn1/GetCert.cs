@@ -9,6 +9,8 @@ namespace br.com.prinodor.pkix.ems.asn1
 {
 	public partial class GetCert : ASN1Sequence
 	{
+		private GeneralName issuerName;
+		private ASN1Integer serialNumber;
 
 		/// <summary>
 		/// Sizes issuerName and then serialNumber. Both are mandatory, and a missing one throws

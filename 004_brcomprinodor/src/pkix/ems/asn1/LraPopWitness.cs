@@ -6,6 +6,8 @@ namespace br.com.prinodor.pkix.ems.asn1
 {
     public partial class LraPopWitness : ASN1Sequence
     {
+        private BodyPartID pkiDataBodyid;
+        private BodyIds bodyIds;
         /// <summary>
         /// Every field is mandatory, so a missing one fails here before any bytes are written
         /// rather than leaving a wrong length. The total is the sum of each child's full encoded

@@ -5,6 +5,15 @@ namespace br.com.prinodor.pkix.ems.asn1
 {
     public partial class OtherInfo : ASN1Choice
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+        private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+        static OtherInfo()
+        {
+        	new CMCFailInfo()._fillTagMap(_map, 0);
+        	new PendInfo()._fillTagMap(_map, 1);
+        }
+
         /// <summary>
         /// A choice between a fail code at index 0 and a PendInfo at index 1. Only the alternative
         /// set last is held.

@@ -6,6 +6,9 @@ namespace br.com.prinodor.pkix.ems.asn1
 {
     public partial class OtherMsg : ASN1Sequence
     {
+        private BodyPartID bodyPartID;
+        private ASN1ObjectIdentifier otherMsgType;
+        private ASN1Any otherMsgValue;
         /// <summary>
         /// All three fields are required. The content size is the sum of each child's full encoded
         /// size, and each child is sized before it is read.

@@ -4,6 +4,13 @@ namespace br.com.prinodor.pkix.ems.asn1
 {
     public partial class OtherMsgSequence : ASN1SequenceOf
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static OtherMsgSequence()
+        {
+        	new OtherMsg()._fillTagMap(_map, 0);
+        }
+
         /// <summary>
         /// An ordered list of OtherMsg entries; the typed methods only cast over the base list.
         /// </summary>

@@ -6,6 +6,10 @@ namespace br.com.prinodor.pkix.ems.asn1
 {
     public partial class PKIData : ASN1Sequence
     {
+        private ControlSequence controlSequence;
+        private ReqSequence reqSequence;
+        private CmsSequence cmsSequence;
+        private OtherMsgSequence otherMsgSequence;
         /// <summary>
         /// All four lists are required even when they are empty, because a null one throws here.
         /// The content size is the sum of their full encoded sizes, taken in the fixed order

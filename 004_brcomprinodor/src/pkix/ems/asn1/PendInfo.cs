@@ -6,6 +6,8 @@ namespace br.com.prinodor.pkix.ems.asn1
 {
     public partial class PendInfo : ASN1Sequence
     {
+        private ASN1Integer pendToken;
+        private ASN1GeneralizedTime pendTime;
         /// <summary>
         /// Both fields are required; the content size is the token's full size plus the time's full
         /// size.

@@ -4,6 +4,13 @@ namespace br.com.prinodor.pkix.ems.asn1
 {
     public partial class ReqSequence : ASN1SequenceOf
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static ReqSequence()
+        {
+        	new TaggedRequest()._fillTagMap(_map, 0);
+        }
+
         /// <summary>
         /// An ordered list of TaggedRequest entries; the typed methods only cast over the base
         /// list.

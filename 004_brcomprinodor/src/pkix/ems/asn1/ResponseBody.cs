@@ -3,6 +3,9 @@ using java.lang;
 
 namespace br.com.prinodor.pkix.ems.asn1 {
 	public partial class ResponseBody : br.com.prinodor.asn1.ASN1Sequence {
+		private ControlSequence controlSequence;
+		private CmsSequence cmsSequence;
+		private OtherMsgSequence otherMsgSequence;
 		/// <summary>
 		/// ResponseBody content size is the sum of the three child element sizes, each recalculated
 		/// first so its get_Size reflects current contents. All three fields are required, and a

@@ -8,6 +8,12 @@ using java.lang;
 
 namespace br.com.prinodor.pkix.ems.asn1 {
 	public partial class RevRequest : br.com.prinodor.asn1.ASN1Sequence {
+		private br.com.prinodor.pkix.x509.exp.asn1.Name issuerName;
+		private ASN1Integer serialNumber;
+		private CRLReason reason;
+		private ASN1GeneralizedTime invalidityDate;
+		private ASN1OctetString passphrase;
+		private br.com.prinodor.asn1.ASN1UTF8String comment;
 		/// <summary>
 		/// The first three fields are required and always counted. The optional invalidityDate,
 		/// passphrase and comment add to the size only when present.

@@ -4,6 +4,9 @@ using java.lang;
 
 namespace br.com.prinodor.pkix.ems.asn1 {
 	public partial class TaggedAttribute : br.com.prinodor.asn1.ASN1Sequence {
+		private BodyPartID bodyPartID;
+		private br.com.prinodor.asn1.ASN1ObjectIdentifier attrType;
+		private AttrValues attrValues;
 		/// <summary>
 		/// All three fields are mandatory. Their sizes are summed into the content size after each
 		/// is recalculated.

@@ -5,6 +5,8 @@ using java.lang;
 
 namespace br.com.prinodor.pkix.ems.asn1 {
 	public partial class TaggedCertificationRequest : br.com.prinodor.asn1.ASN1Sequence {
+		private BodyPartID bodyPartID;
+		private br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequest certificationRequest;
 		/// <summary>
 		/// Both fields are mandatory. The content size is the recalculated bodyPartID size plus the
 		/// certificationRequest size.

@@ -19,6 +19,8 @@ using br.com.prinodor.math;
 
 public partial class TaggedContentInfo : ASN1Sequence
 {
+    private BodyPartID bodyPartID;
+    private br.com.prinodor.pkix.cms.asn1.ContentInfo contentInfo;
 
     /**
      * Recalcula o tamanho do conteúdo.

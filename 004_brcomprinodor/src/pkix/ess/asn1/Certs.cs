@@ -4,6 +4,13 @@ namespace br.com.prinodor.pkix.ess.asn1
 using br.com.prinodor.asn1;
 
 public partial class Certs : ASN1SequenceOf {
+    private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+    static Certs()
+    {
+    	new ESSCertID()._fillTagMap(_map, 0);
+    }
+
 
     public Certs()
         : base(_map)

@@ -17,6 +17,9 @@ using br.com.prinodor.pkix.cms.asn1;
      * @see br.com.prinodor.pkix.cms.asn1.ContentType
  */
 public partial class ContentHints : ASN1Sequence {
+    private br.com.prinodor.asn1.ASN1UTF8String contentDescription;
+    private br.com.prinodor.pkix.cms.asn1.ContentType contentType;
+    private static readonly br.com.prinodor.asn1.ASN1UTF8String CONTENT_DESCRIPTION_PROTO = new br.com.prinodor.asn1.ASN1UTF8String();
 
     /**
      * Recalcula o tamanho do conteúdo.

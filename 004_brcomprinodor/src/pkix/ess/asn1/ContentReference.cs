@@ -15,6 +15,9 @@ using br.com.prinodor.pkix.cms.asn1;
  *
  */
 public partial class ContentReference : ASN1Sequence {
+    private br.com.prinodor.pkix.cms.asn1.ContentType contentType;
+    private ContentIdentifier signedContentIdentifier;
+    private br.com.prinodor.asn1.ASN1OctetString originatorSignatureValue;
 
     /**
      * Recalcula o tamanho do conteúdo.

@@ -5,6 +5,8 @@ namespace br.com.prinodor.pkix.ess.asn1 {
   
 
   public partial class ESSCertID : ASN1Sequence {
+      private Hash certHash;
+      private IssuerSerial issuerSerial;
       /// <summary>
       /// Required field certHash must be set before size or encode; issuerSerial is optional and
       /// adds nothing when null.

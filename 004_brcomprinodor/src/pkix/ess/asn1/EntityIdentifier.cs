@@ -22,6 +22,15 @@ using br.com.prinodor.pkix.x509.imp.asn1;
 
 
 public partial class EntityIdentifier : ASN1Choice {
+    private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+    private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+    static EntityIdentifier()
+    {
+    	new IssuerAndSerialNumber()._fillTagMap(_map, 0);
+    	new SubjectKeyIdentifier()._fillTagMap(_map, 1);
+    }
+
 
     /**
      * Construtor

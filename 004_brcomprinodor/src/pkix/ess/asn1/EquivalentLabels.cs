@@ -4,6 +4,13 @@ namespace br.com.prinodor.pkix.ess.asn1
 using br.com.prinodor.asn1;
 
 public partial class EquivalentLabels : ASN1SequenceOf {
+    private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+    static EquivalentLabels()
+    {
+    	new ESSSecurityLabel()._fillTagMap(_map, 0);
+    }
+
 
     public EquivalentLabels()
         : base(_map)

@@ -7,6 +7,8 @@ using br.com.prinodor.pkix.x509.imp.asn1;
 namespace br.com.prinodor.pkix.ess.asn1 {
   
   public partial class IssuerSerial : ASN1Sequence {
+    private GeneralNames issuer;
+    private CertificateSerialNumber serialNumber;
     
     /// <summary>
     /// Both issuer and serialNumber are required; sizing and encoding throw when either is null.

@@ -4,6 +4,9 @@ using br.com.prinodor.asn1;
 namespace br.com.prinodor.pkix.ess.asn1 {
   
   public partial class MLData : ASN1Sequence {
+    private EntityIdentifier mailListIdentifier;
+    private ASN1GeneralizedTime expansionTime;
+    private MLReceiptPolicy mlReceiptPolicy;
     /// <summary>
     /// mailListIdentifier and expansionTime are required; mlReceiptPolicy is optional.
     /// </summary>

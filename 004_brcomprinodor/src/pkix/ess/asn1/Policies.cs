@@ -5,6 +5,13 @@ namespace br.com.prinodor.pkix.ess.asn1
 	*/
 	public partial class Policies:br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static Policies()
+		{
+			new br.com.prinodor.pkix.x509.imp.asn1.PolicyInformation()._fillTagMap(_map, 0);
+		}
+
 		/**
 		* Constroi uma instancia de <tt>Policies</tt> sem elementos em sua sequencia.
 		*/

@@ -5,6 +5,10 @@ namespace br.com.prinodor.pkix.ess.asn1
 	*/
 	public partial class Receipt:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private ESSVersion version;
+		private br.com.prinodor.pkix.cms.asn1.ContentType contentType;
+		private ContentIdentifier signedContentIdentifier;
+		private br.com.prinodor.asn1.ASN1OctetString originatorSignatureValue;
 		/// <summary>
 		/// The fields are summed in declaration order: version, contentType,
 		/// signedContentIdentifier, originatorSignatureValue. Each child recalculates its own size

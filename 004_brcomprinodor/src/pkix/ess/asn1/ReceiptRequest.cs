@@ -5,6 +5,9 @@ namespace br.com.prinodor.pkix.ess.asn1
 	*/
 	public partial class ReceiptRequest:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private ContentIdentifier signedContentIdentifier;
+		private ReceiptsFrom receiptsFrom;
+		private ReceiptsTo receiptsTo;
 		/// <summary>
 		/// The sum follows field order: signedContentIdentifier, receiptsFrom, receiptsTo. Every
 		/// field is required, so a null one fails here.

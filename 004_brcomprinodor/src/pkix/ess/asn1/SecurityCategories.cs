@@ -5,6 +5,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 	*/
 	public partial class SecurityCategories:br.com.prinodor.asn1.ASN1SetOf
 	{
+		private static readonly bq _selector = new bq();
 		/**
 		* Createate a new <tt>SecurityCategories</tt> with default constructor on its elements.
 		*/
@@ -97,6 +98,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		[global::com.ms.vjsharp.cor.InnerAttribute()]
 		public partial class bq : br.com.prinodor.asn1.ASN1PrototypeSelector
 		{
+			private br.com.prinodor.asn1.ASN1Object obj;
 			/// <summary>
 			/// The tag is ignored: every element is read as a SecurityCategory. The same prototype
 			/// instance is returned on every call, so the caller must copy or clone it before

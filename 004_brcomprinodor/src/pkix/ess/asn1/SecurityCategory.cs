@@ -6,9 +6,6 @@ using Decoder = br.com.prinodor.asn1.Decoder;
 using br.com.prinodor.misc;
 using br.com.prinodor.pkix.ocsp.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
-using br.com.prinodor.pkix.x509.pkcs10;
-using br.com.prinodor.pkix.x509.pkcs7;
-using br.com.prinodor.pkix.x509.pkcs8;
 
 namespace br.com.prinodor.pkix.ess.asn1
 {
@@ -16,6 +13,10 @@ namespace br.com.prinodor.pkix.ess.asn1
 	/// <summary>Description of the class SecurityCategory</summary>
 	public partial class SecurityCategory : ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag TYPE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag VALUE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private ASN1ObjectIdentifier type;
+		private ASN1Any value;
 		public override void  recalculateContentSize(Encoder encoder)
 		{
 			// Size is recomputed from the fields on every call, so it must run after any setter

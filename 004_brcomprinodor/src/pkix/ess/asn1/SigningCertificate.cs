@@ -6,9 +6,6 @@ using Decoder = br.com.prinodor.asn1.Decoder;
 using br.com.prinodor.misc;
 using br.com.prinodor.pkix.ocsp.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
-using br.com.prinodor.pkix.x509.pkcs10;
-using br.com.prinodor.pkix.x509.pkcs7;
-using br.com.prinodor.pkix.x509.pkcs8;
 
 namespace br.com.prinodor.pkix.ess.asn1
 {
@@ -16,6 +13,9 @@ namespace br.com.prinodor.pkix.ess.asn1
 	/// <summary>Description of the class SigningCertificate</summary>
 	public partial class SigningCertificate : ASN1Sequence
 	{
+		private Certs certs;
+		private Policies policies;
+		private static readonly Policies POLICIES_PROTO = new Policies();
 		public override void  recalculateContentSize(Encoder encoder)
 		{
 			int newSize = 0;

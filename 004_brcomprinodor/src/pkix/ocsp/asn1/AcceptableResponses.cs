@@ -3,15 +3,19 @@ using br.com.prinodor.asn1;
 using br.com.prinodor.misc;
 using br.com.prinodor.pkix.ess.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
-using br.com.prinodor.pkix.x509.pkcs10;
-using br.com.prinodor.pkix.x509.pkcs7;
-using br.com.prinodor.pkix.x509.pkcs8;
 
 namespace br.com.prinodor.pkix.ocsp.asn1
 {
 	/// <summary>Description of the class AcceptableResponses</summary>
 	public partial class AcceptableResponses:ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static AcceptableResponses()
+		{
+			new ASN1ObjectIdentifier()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// All elements are governed by the shared _map passed to the base list.
 		/// </summary>

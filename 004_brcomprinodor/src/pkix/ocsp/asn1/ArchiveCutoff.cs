@@ -2,9 +2,6 @@ using br.com.prinodor.asn1;
 using br.com.prinodor.misc;
 using br.com.prinodor.pkix.ess.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
-using br.com.prinodor.pkix.x509.pkcs10;
-using br.com.prinodor.pkix.x509.pkcs7;
-using br.com.prinodor.pkix.x509.pkcs8;
 
 namespace br.com.prinodor.pkix.ocsp.asn1
 {

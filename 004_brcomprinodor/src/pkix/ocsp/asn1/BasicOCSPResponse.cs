@@ -6,9 +6,6 @@ using Decoder = br.com.prinodor.asn1.Decoder;
 using br.com.prinodor.misc;
 using br.com.prinodor.pkix.ess.asn1;
 using br.com.prinodor.pkix.x509.exp.asn1;
-using br.com.prinodor.pkix.x509.pkcs10;
-using br.com.prinodor.pkix.x509.pkcs7;
-using br.com.prinodor.pkix.x509.pkcs8;
 
 namespace br.com.prinodor.pkix.ocsp.asn1
 {
@@ -16,6 +13,11 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	/// <summary>Description of the class BasicOCSPResponse</summary>
 	public partial class BasicOCSPResponse : ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag CERTS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private ResponseData tbsResponseData;
+		private AlgorithmIdentifier signatureAlgorithm;
+		private CommomBitString signature;
+		private Certs certs;
 		/// <summary>
 		/// Sums the sizes of the three mandatory fields plus certs when present; each child is
 		/// resized first, so this must be called before encodeContent after any change.

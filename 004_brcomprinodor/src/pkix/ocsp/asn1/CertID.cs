@@ -9,6 +9,10 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	/// <remarks>Class that represents the CertID described in the OCSP Specification.</remarks>
 	public partial class CertID : ASN1Sequence
 	{
+private AlgorithmIdentifier hashAlgorithm;
+private ASN1OctetString issuerNameHash;
+private ASN1OctetString issuerKeyHash;
+private CertificateSerialNumber serialNumber;
 [System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
 		[Modifiers(Modifiers.Protected | Modifiers.Internal)]
 		public override void recalculateContentSize(Encoder encoder)

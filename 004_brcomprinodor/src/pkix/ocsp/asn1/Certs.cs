@@ -8,6 +8,13 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	/// 	</summary>
 	public partial class Certs : ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static Certs()
+		{
+			new Certificate()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>Constructor for the class Certs</summary>
 		[Modifiers(Modifiers.Public)]
 		public Certs() : base(_map)

@@ -11,6 +11,12 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	/// </remarks>
 	public partial class CrlID : ASN1Sequence
 	{
+private static readonly br.com.prinodor.asn1.Tag CRL_URL_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+private static readonly br.com.prinodor.asn1.Tag CRL_NUM_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+private static readonly br.com.prinodor.asn1.Tag CRL_TIME_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+private ASN1IA5String crlUrl;
+private ASN1Integer crlNum;
+private ASN1GeneralizedTime crlTime;
 [System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
 		[Modifiers(Modifiers.Protected | Modifiers.Internal)]
 		public override void recalculateContentSize(Encoder encoder)

@@ -10,6 +10,9 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	/// </remarks>
 	public partial class OCSPRequest : ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag OPTIONAL_SIGNATURE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private TBSRequest tbsRequest;
+		private Signature optionalSignature;
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never
 			)]
 		[Modifiers(Modifiers.Protected | Modifiers.Internal)]

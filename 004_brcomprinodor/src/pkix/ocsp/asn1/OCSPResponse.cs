@@ -11,6 +11,9 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	/// </remarks>
 	public partial class OCSPResponse : ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag RESPONSE_BYTES_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private OCSPResponseStatus responseStatus;
+		private ResponseBytes responseBytes;
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never
 			)]
 		[Modifiers(Modifiers.Protected | Modifiers.Internal)]

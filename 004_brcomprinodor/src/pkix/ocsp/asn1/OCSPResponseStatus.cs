@@ -10,6 +10,8 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	/// </summary>
 	public class OCSPResponseStatus : ASN1Enumerated
 	{
+		/// <summary>successful (0) of RFC 2560.</summary>
+		public static readonly OCSPResponseStatus SUCCESSFUL = new OCSPResponseStatus(0);
 		/// <summary>
 		/// The constructors forward the status value unchanged; no range check is done here.
 		/// </summary>

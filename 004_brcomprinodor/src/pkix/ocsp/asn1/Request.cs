@@ -7,6 +7,9 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 {
 	public partial class Request:ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag SINGLE_REQUEST_EXTENSIONS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private CertID reqCert;
+		private Extensions singleRequestExtensions;
 		/// <summary>
 		/// Computes the content length ahead of encoding. reqCert is mandatory, so a missing value
 		/// fails here with a runtime exception before any bytes are written.
@@ -126,6 +129,13 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	}
 	public partial class RequestList:ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static RequestList()
+		{
+			new Request()._fillTagMap(_map, 0);
+		}
+
 		public RequestList():base(_map)
 		{
 		}
@@ -165,6 +175,15 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	}
 	public partial class ResponderID:ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static ResponderID()
+		{
+			new Name()._fillTagMap(_map, 0);
+			new KeyHash()._fillTagMap(_map, 1);
+		}
+
 		public ResponderID():base(_map, _info)
 		{
 		}
@@ -237,6 +256,8 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	}
 	public partial class ResponseBytes:ASN1Sequence
 	{
+		private ASN1ObjectIdentifier responseType;
+		private ASN1OctetString response;
 		/// <summary>
 		/// Both responseType and response are mandatory; a missing one makes size calculation fail.
 		/// </summary>
@@ -386,6 +407,15 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	}
 	public partial class ResponseData:ASN1Sequence
 	{
+		private static readonly Version VERSION_DEFAULT = new Version(0);
+		private static readonly br.com.prinodor.asn1.Tag VERSION_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag RESPONSE_EXTENSIONS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+	    private Version version;
+	    private Version _version;
+	    private ResponderID responderID;
+	    private ASN1GeneralizedTime producedAt;
+	    private Responses responses;
+	    private Extensions responseExtensions;
 	    /// <summary>
 	    /// Version, responderID, producedAt and responses are mandatory; only responseExtensions is
 	    /// optional, and version may be omitted when it equals the default.
@@ -623,6 +653,13 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	}
 	public partial class Responses:ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static Responses()
+		{
+			new Request()._fillTagMap(_map, 0);
+		}
+
 		public Responses():base(_map)
 		{
 		}
@@ -662,6 +699,9 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 	}
 	public partial class RevokedInfo:ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag REVOCATION_REASON_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private ASN1GeneralizedTime revocationTime;
+		private br.com.prinodor.pkix.x509.imp.asn1.CRLReason revocationReason;
 		/// <summary>
 		/// revocationTime is mandatory; revocationReason is optional and adds its explicitly tagged
 		/// size only when present.

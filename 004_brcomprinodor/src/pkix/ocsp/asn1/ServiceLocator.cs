@@ -6,6 +6,8 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 {
     public partial class ServiceLocator : ASN1Sequence
     {
+        private Name issuer;
+        private AuthorityInfoAccessSyntax locator;
         /// <summary>
         /// Sums the encoded sizes of both members into the content length. Both members are
         /// required, so a missing one aborts sizing before any length is stored.

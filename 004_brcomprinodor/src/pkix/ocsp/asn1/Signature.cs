@@ -5,6 +5,10 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 {
     public partial class Signature : ASN1Sequence
     {
+        private static readonly br.com.prinodor.asn1.Tag CERTS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private AlgorithmIdentifier signatureAlgorithm;
+        private CommomBitString signature;
+        private Certs certs;
         /// <summary>
         /// Adds the algorithm, the signature bits and, if present, the certs field under CERTS_TAG.
         /// The optional certs field is sized with its tag, so that tag is counted in the total.

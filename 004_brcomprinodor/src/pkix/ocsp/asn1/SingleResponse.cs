@@ -5,6 +5,13 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 {
     public partial class SingleResponse : ASN1Sequence
     {
+        private static readonly br.com.prinodor.asn1.Tag NEXT_UPDATE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private static readonly br.com.prinodor.asn1.Tag SINGLE_EXTENSIONS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+        private CertID certID;
+        private CertStatus certStatus;
+        private ASN1GeneralizedTime thisUpdate;
+        private ASN1GeneralizedTime nextUpdate;
+        private Extensions singleExtensions;
         /// <summary>
         /// Sizes the three required members, then nextUpdate and singleExtensions only when they
         /// are set, each under its own tag. A null required member throws before the size is

@@ -6,6 +6,15 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 {
     public partial class TBSRequest : ASN1Sequence
     {
+        public static readonly Version VERSION_DEFAULT = new Version(0);
+        private static readonly br.com.prinodor.asn1.Tag VERSION_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private static readonly br.com.prinodor.asn1.Tag REQUESTOR_NAME_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+        private static readonly br.com.prinodor.asn1.Tag REQUEST_EXTENSIONS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+        private Version version;
+        private Version _version;
+        private GeneralName requestorName;
+        private RequestList requestList;
+        private Extensions requestExtensions;
         /// <summary>
         /// version is required to be non-null here even though it is an optional field. The tagged
         /// version is counted when it differs from VERSION_DEFAULT, or when _version is set and
@@ -291,7 +300,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
         /// </summary>
         public TBSRequest()
         {
-            version = (Version)VERSION_DEFAULT.MemberwiseClone();
+            version = (Version)VERSION_DEFAULT.Clone();
         }
     }
 }

@@ -8,6 +8,12 @@ namespace br.com.prinodor.pkix.tsp.asn1
 
     public partial class Accuracy : ASN1Sequence
     {
+        private static readonly br.com.prinodor.asn1.Tag MILLIS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private static readonly br.com.prinodor.asn1.Tag MICROS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+        private ASN1Integer seconds;
+        private ASN1Integer millis;
+        private ASN1Integer micros;
+        private static readonly ASN1Integer SECONDS_PROTO = new ASN1Integer();
         /// <summary>
         /// Content size is the sum of the encoded sizes of whichever of seconds, millis and micros
         /// are present; all three absent gives zero, an empty sequence.

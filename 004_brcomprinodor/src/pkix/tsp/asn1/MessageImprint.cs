@@ -7,6 +7,8 @@ namespace br.com.prinodor.pkix.tsp.asn1
 {
     public partial class MessageImprint : ASN1Sequence
     {
+        private AlgorithmIdentifier hashAlgorithm;
+        private ASN1OctetString hashedMessage;
         /// <summary>
         /// Both fields are mandatory; sizing fails with a runtime exception if either is missing,
         /// before any bytes are written.

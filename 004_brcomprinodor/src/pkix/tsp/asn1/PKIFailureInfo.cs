@@ -4,6 +4,13 @@ namespace br.com.prinodor.pkix.tsp.asn1
 {
     public partial class PKIFailureInfo : FlagBitString
     {
+            /// <summary>Bit positions of RFC 3161.</summary>
+            private const int TIME_NOT_AVAILABLE_FLAG = 14;
+            private const int UNACCEPTED_POLICY_FLAG = 15;
+            private const int UNACCEPTED_EXTENSION_FLAG = 16;
+            private const int ADD_INFO_NOT_AVAILABLE_FLAG = 17;
+            private const int SYSTEM_FAILURE_FLAG = 25;
+
         /// <summary>
         /// The flag string holds 26 bits; every flag index used below must fall within that range.
         /// </summary>

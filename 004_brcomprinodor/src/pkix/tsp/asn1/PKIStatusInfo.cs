@@ -7,6 +7,11 @@ namespace br.com.prinodor.pkix.tsp.asn1
 {
     public partial class PKIStatusInfo : ASN1Sequence
     {
+        private PKIStatus status;
+        private PKIFreeText statusString;
+        private PKIFailureInfo failInfo;
+        private static readonly PKIFreeText STATUS_STRING_PROTO = new PKIFreeText();
+        private static readonly PKIFailureInfo FAIL_INFO_PROTO = new PKIFailureInfo();
         /// <summary>
         /// Status is mandatory; statusString and failInfo add to the size only when present, so a
         /// bare status gives just its own size.

@@ -5,6 +5,22 @@ namespace br.com.prinodor.pkix.tsp.asn1
 	
 	public partial class TSTInfo : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.ASN1Boolean ORDERING_DEFAULT = new br.com.prinodor.asn1.ASN1Boolean(false);
+		private static readonly br.com.prinodor.asn1.Tag TSA_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag EXTENSIONS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private br.com.prinodor.asn1.ASN1Integer version;
+		private TSAPolicyId policy;
+		private MessageImprint messageImprint;
+		private br.com.prinodor.asn1.ASN1Integer serialNumber;
+		private br.com.prinodor.asn1.ASN1GeneralizedTime genTime;
+		private Accuracy accuracy;
+		private br.com.prinodor.asn1.ASN1Boolean ordering;
+		private br.com.prinodor.asn1.ASN1Integer nonce;
+		private br.com.prinodor.pkix.x509.imp.asn1.GeneralName tsa;
+		private br.com.prinodor.pkix.x509.exp.asn1.Extensions extensions;
+		private static readonly Accuracy ACCURACY_PROTO = new Accuracy();
+		private static readonly br.com.prinodor.asn1.ASN1Boolean ORDERING_PROTO = new br.com.prinodor.asn1.ASN1Boolean();
+		private static readonly br.com.prinodor.asn1.ASN1Integer NONCE_PROTO = new br.com.prinodor.asn1.ASN1Integer();
 		/// <summary>
 		/// Sums the encoded sizes of the fields in encoding order and stores the total as the
 		/// content size. Mandatory fields that are null throw RuntimeException here, while

@@ -10,6 +10,17 @@ namespace br.com.prinodor.pkix.tsp.asn1
 	
 	public partial class TimeStampReq : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.ASN1Boolean CERT_REQ_DEFAULT = new br.com.prinodor.asn1.ASN1Boolean(false);
+		private static readonly br.com.prinodor.asn1.Tag EXTENSIONS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private ASN1Integer version;
+		private MessageImprint messageImprint;
+		private TSAPolicyId reqPolicy;
+		private ASN1Integer nonce;
+		private ASN1Boolean certReq;
+		private Extensions extensions;
+		private static readonly TSAPolicyId REQ_POLICY_PROTO = new TSAPolicyId();
+		private static readonly ASN1Integer NONCE_PROTO = new ASN1Integer();
+		private static readonly ASN1Boolean CERT_REQ_PROTO = new ASN1Boolean();
 		/// <summary>
 		/// Adds up the sizes of the fields in the order they are encoded; version, messageImprint
 		/// and certReq are required, and a null in any of them throws.

@@ -8,6 +8,9 @@ namespace br.com.prinodor.pkix.tsp.asn1
 
 	public partial class TimeStampResp : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private PKIStatusInfo status;
+		private TimeStampToken timeStampToken;
+		private static readonly TimeStampToken TIME_STAMP_TOKEN_PROTO = new TimeStampToken();
 		[JavaFlags(4)]
 		override public void recalculateContentSize(br.com.prinodor.asn1.Encoder encoder)
 		{

@@ -5,7 +5,6 @@ namespace br.com.prinodor.pkix.tsp.validator
 	
 	
 	using X509Certificate = java.security.cert.X509Certificate;
-	using TokenValidator = br.com.prinodor.pkix.tsp.validator.TokenValidator;
 	
 	/// <summary> This class implements the TokenValidator interface, representing
 	/// a validator which involves the token's certificates.

@@ -101,7 +101,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 				case UNIVERSAL_STRING:
 					// UniversalString bytes are turned into text with the platform default code
 					// page, so the result depends on the machine's settings.
-					this.commonName = new System.String(System.Text.Encoding.Default.GetChars(attributeValue.getUniversalString().getByteArray()));
+					this.commonName = new System.String(System.Text.Encoding.Default.GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
 					break;
                 
 				case UTF8_STRING:
@@ -138,7 +138,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 				case UNIVERSAL_STRING:
 					// The default code page is used here too, mirroring decodeValues, so a round
 					// trip only keeps characters that code page can represent.
-					attributeValue.setUniversalString(System.Text.Encoding.Default.GetBytes(this.commonName));
+					attributeValue.setUniversalString((sbyte[])(object)System.Text.Encoding.Default.GetBytes(this.commonName));
 					break;
                 
 				case UTF8_STRING:

@@ -100,7 +100,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 				case UNIVERSAL_STRING:
 					// Decodes UniversalString bytes with the platform default code page, so
 					// results can differ between machines.
-					this.generationQualifier = new System.String(System.Text.Encoding.Default.GetChars(attributeValue.getUniversalString().getByteArray()));
+					this.generationQualifier = new System.String(System.Text.Encoding.Default.GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
 					break;
                 
 				case UTF8_STRING:
@@ -137,7 +137,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 				case UNIVERSAL_STRING:
 					// The same default code page as decodeValues, so only characters that code
 					// page maps survive a round trip.
-					attributeValue.setUniversalString(System.Text.Encoding.Default.GetBytes(this.generationQualifier));
+					attributeValue.setUniversalString((sbyte[])(object)System.Text.Encoding.Default.GetBytes(this.generationQualifier));
 					break;
                 
 				case UTF8_STRING:

@@ -98,7 +98,7 @@ namespace br.com.prinodor.pkix.x509.attrs
                 
 				case UNIVERSAL_STRING:
 					// Platform default code page decoding makes the result machine-dependent.
-					this.givenName = new System.String(System.Text.Encoding.Default.GetChars(attributeValue.getUniversalString().getByteArray()));
+					this.givenName = new System.String(System.Text.Encoding.Default.GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
 					break;
                 
 				case UTF8_STRING:
@@ -135,7 +135,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 				case UNIVERSAL_STRING:
 					// Mirrors the decoder's default code page; characters outside it do not
 					// round-trip.
-					attributeValue.setUniversalString(System.Text.Encoding.Default.GetBytes(this.givenName));
+					attributeValue.setUniversalString((sbyte[])(object)System.Text.Encoding.Default.GetBytes(this.givenName));
 					break;
                 
 				case UTF8_STRING:

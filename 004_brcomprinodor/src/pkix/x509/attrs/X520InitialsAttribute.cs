@@ -100,7 +100,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 				case UNIVERSAL_STRING:
 					// Bytes become text through the platform default code page, so output varies
 					// with system settings.
-					this.initials = new System.String(System.Text.Encoding.Default.GetChars(attributeValue.getUniversalString().getByteArray()));
+					this.initials = new System.String(System.Text.Encoding.Default.GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
 					break;
                 
 				case UTF8_STRING:
@@ -137,7 +137,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 				case UNIVERSAL_STRING:
 					// Same default code page as decoding; unmappable characters are lost in a
 					// round trip.
-					attributeValue.setUniversalString(System.Text.Encoding.Default.GetBytes(this.initials));
+					attributeValue.setUniversalString((sbyte[])(object)System.Text.Encoding.Default.GetBytes(this.initials));
 					break;
                 
 				case UTF8_STRING:

@@ -100,7 +100,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 				case UNIVERSAL_STRING:
 					// Platform default code page decoding, so the text depends on the machine's
 					// settings.
-					this.localityName = new System.String(System.Text.Encoding.Default.GetChars(attributeValue.getUniversalString().getByteArray()));
+					this.localityName = new System.String(System.Text.Encoding.Default.GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
 					break;
                 
 				case UTF8_STRING:
@@ -137,7 +137,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 				case UNIVERSAL_STRING:
 					// Uses the same default code page as decoding, so only characters it can
 					// represent round-trip.
-					attributeValue.setUniversalString(System.Text.Encoding.Default.GetBytes(this.localityName));
+					attributeValue.setUniversalString((sbyte[])(object)System.Text.Encoding.Default.GetBytes(this.localityName));
 					break;
                 
 				case UTF8_STRING:

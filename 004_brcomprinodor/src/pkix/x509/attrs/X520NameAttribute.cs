@@ -57,7 +57,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 				case PRINTABLE_STRING: name = attrValue.getPrintableString().getText(); break;
 				// Universal strings are turned into text with the machine's default code page, the
 				// same one used when encoding.
-				case UNIVERSAL_STRING: name = System.Text.Encoding.Default.GetString(attrValue.getUniversalString().getByteArray()); break;
+				case UNIVERSAL_STRING: name = System.Text.Encoding.Default.GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
 				case UTF8_STRING: name = attrValue.getUtf8String().getText(); break;
 				case BMP_STRING: name = attrValue.getBmpString().getText(); break;
 			}
@@ -78,7 +78,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 			case PRINTABLE_STRING: 
 				attrValue.setPrintableString( name ); break;
 			case UNIVERSAL_STRING: 
-				attrValue.setUniversalString( System.Text.Encoding.Default.GetBytes(name) ); break;
+				attrValue.setUniversalString( (sbyte[])(object)System.Text.Encoding.Default.GetBytes(name) ); break;
 			case UTF8_STRING: 
 				attrValue.setUtf8String( name ); break;
 			case BMP_STRING: 

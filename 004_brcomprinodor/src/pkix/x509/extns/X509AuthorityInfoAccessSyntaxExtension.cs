@@ -41,7 +41,7 @@ namespace br.com.prinodor.pkix.x509.extns
 	    /// </summary>
         /// <returns> the info access syntax object for this extension
 	    ///</returns>
-	    public override InfoAccessSyntax newInfoAccessSyntax()
+	    protected internal override InfoAccessSyntax newInfoAccessSyntax()
 	    {
 		    // A new syntax object on every call; the base class is expected to fill it in for the
 		    // authority access form.

@@ -20,6 +20,13 @@ namespace br.com.prinodor.pkix.x509.extns
 		/// Retorna o nome da classe correspondente a info access description
 		/// </summary>
 		public abstract String getClassName();
+
+		/// <summary>A new, empty syntax object of this extension's own ASN.1 type.</summary>
+		protected internal abstract br.com.prinodor.pkix.x509.imp.asn1.InfoAccessSyntax newInfoAccessSyntax();
+
+		/// <summary>Access methods of RFC 3280 (id-ad-caRepository, id-ad-timeStamping).</summary>
+		protected static readonly br.com.prinodor.asn1.ASN1ObjectIdentifier id_ad_caRepository = new br.com.prinodor.asn1.ASN1ObjectIdentifier("1.3.6.1.5.5.7.48.5");
+		protected static readonly br.com.prinodor.asn1.ASN1ObjectIdentifier id_ad_timeStamping = new br.com.prinodor.asn1.ASN1ObjectIdentifier("1.3.6.1.5.5.7.48.3");
 		
 		/// <summary>
 		/// Constroi uma extensao Auth Info Access vazia

@@ -66,7 +66,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		}
 
 
-		protected internal override sbyte[] getEncodedValue()
+		public override sbyte[] getEncodedValue()
 		{
 			GeneralSubtrees permGenSubs = null, excGenSubs = null;
 			// Encoding refuses the case where both sets are null or empty, so at least one list
@@ -83,7 +83,7 @@ namespace br.com.prinodor.pkix.x509.extns
 			return nc.getBytes();
 		}
 
-		protected internal override void  decodeValue(sbyte[] value)
+		public override void  decodeValue(sbyte[] value)
 		{
 			
 			NameConstraints nc = new NameConstraints();
@@ -97,7 +97,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		}
 
 		
-		protected internal override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
+		public override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
 		{
 			sb.append("\n" + tab + "[X509NameConstraintsExtension");
 			if (permitted != null)

@@ -56,7 +56,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		}
 
 		/// <throws>  EncodingException </throws>
-		protected internal override sbyte[] getEncodedValue()
+		public override sbyte[] getEncodedValue()
 		{
 			PolicyConstraints pc = new PolicyConstraints();
 			// Only non-null counts are set, so an extension built with both null encodes with
@@ -69,7 +69,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		}
 
 		/// <throws>  DecodingException </throws>
-		protected internal override void  decodeValue(sbyte[] value)
+		public override void  decodeValue(sbyte[] value)
 		{
 			
 			PolicyConstraints pc = new PolicyConstraints();
@@ -86,7 +86,7 @@ namespace br.com.prinodor.pkix.x509.extns
 				inhibitPolicyMapping = null;
 		}
 
-		protected internal override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
+		public override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
 		{
 			sb.append("[PolicyConstraintsExtension ");
 			if (requireExplicitPolicy != null)

@@ -105,7 +105,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		}
 		
 	    /// <throws>  DecodingException </throws>
-		protected internal override void  decodeValue(sbyte[] value)
+		public override void  decodeValue(sbyte[] value)
 		{
 			PolicyMappings pM = new PolicyMappings();
 			pM.decode(value);
@@ -126,7 +126,7 @@ namespace br.com.prinodor.pkix.x509.extns
 
 
 
-		protected internal override sbyte[] getEncodedValue()
+		public override sbyte[] getEncodedValue()
 		{
 			PolicyMappings pM = new PolicyMappings();
 			java.util.Iterator it = mappings.entrySet().iterator();
@@ -152,7 +152,7 @@ namespace br.com.prinodor.pkix.x509.extns
 			return pM.getBytes();
 		}
 
-		protected internal override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
+		public override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
 		{
 			sb.append("\n" + tab + "[PolicyMappingsExtension:\n");
 			java.util.Iterator it = mappings.entrySet().iterator();

@@ -55,7 +55,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		}
 
 		/// <throws>  EncodingException </throws>
-		protected internal override sbyte[] getEncodedValue()
+		public override sbyte[] getEncodedValue()
 		{
 			PrivateKeyUsagePeriod pkup = new PrivateKeyUsagePeriod();
 			// Both bounds are written as generalized time, and a null bound is simply left out of
@@ -68,7 +68,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		}
 
 		/// <throws>  DecodingException </throws>
-		protected internal override void  decodeValue(sbyte[] value)
+		public override void  decodeValue(sbyte[] value)
 		{
 			PrivateKeyUsagePeriod pkup = new PrivateKeyUsagePeriod();
 			pkup.decode(value);
@@ -80,7 +80,7 @@ namespace br.com.prinodor.pkix.x509.extns
 				notAfter = pkup.getNotAfter().getTime();
 		}
 
-		protected internal override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
+		public override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
 		{
 			sb.append("\n" + tab + "[PrivateKeyUsagePeriodExtension\n");
 			if (notBefore != null)

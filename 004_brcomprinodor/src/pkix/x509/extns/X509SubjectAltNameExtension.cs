@@ -53,7 +53,7 @@ namespace br.com.prinodor.pkix.x509.extns
 
 		///<throws>  X509CertificateException </throws>
 		///<throws>  EncodingException </throws>
-		protected internal override sbyte[] getEncodedValue()
+		public override sbyte[] getEncodedValue()
 		{
 		    // Throws if names was set to null, since the list is used without a check.
 		    return names.getGeneralNames().getBytes();
@@ -61,7 +61,7 @@ namespace br.com.prinodor.pkix.x509.extns
 
 		/// <throws>  DecodingException    </throws>
 		/// <throws>  X509Exception     </throws>
-		protected internal override void  decodeValue(sbyte[] value)
+		public override void  decodeValue(sbyte[] value)
 		{
             
             GeneralNames gn;
@@ -90,7 +90,7 @@ namespace br.com.prinodor.pkix.x509.extns
 			
 		}
 
-		protected internal override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
+		public override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
 		{
 			System.String type = this.GetType().Name;
 			sb.append("\n" + tab + "[" + type + ": \n");

@@ -44,7 +44,7 @@ namespace br.com.prinodor.pkix.x509.extns
 
 		/// <throws>  EncodingException     </throws>
 		/// <throws>  X509CertificateException      </throws>
-		protected internal override sbyte[] getEncodedValue()
+		public override sbyte[] getEncodedValue()
 		{
 			br.com.prinodor.pkix.x509.imp.asn1.SubjectDirectoryAttributes sDA = new br.com.prinodor.pkix.x509.imp.asn1.SubjectDirectoryAttributes();
 			// Encoding needs at least one attribute; the same rule is applied when decoding.
@@ -62,7 +62,7 @@ namespace br.com.prinodor.pkix.x509.extns
 
 		/// <throws>  DecodingException  </throws>
 		/// <throws>  X509CertificateException  </throws>
-		protected internal override void  decodeValue(sbyte[] value)
+		public override void  decodeValue(sbyte[] value)
 		{
 			br.com.prinodor.pkix.x509.imp.asn1.SubjectDirectoryAttributes sDA =
 				new br.com.prinodor.pkix.x509.imp.asn1.SubjectDirectoryAttributes();
@@ -76,7 +76,7 @@ namespace br.com.prinodor.pkix.x509.extns
 				attributes.addAttribute(X509Attribute.getInstance(sDA.get(i)));
 		}
 
-		protected internal override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
+		public override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
 		{
 			sb.append("\n" + tab + "[SubjectDirectoryAttributes\n");
 			sb.append(tab + "\tattributes:");

@@ -34,7 +34,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		}
 
 		
-		protected internal override System.String getClassName()
+		public override System.String getClassName()
 		{
 			return "SubjectInfoAccessExtension";
 		}

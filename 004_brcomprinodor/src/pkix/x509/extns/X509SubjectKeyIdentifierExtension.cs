@@ -52,21 +52,21 @@ namespace br.com.prinodor.pkix.x509.extns
 			return keyId;
 		}
 
-		protected internal override sbyte[] getEncodedValue()
+		public override sbyte[] getEncodedValue()
 		{
 			SubjectKeyIdentifier ski = new SubjectKeyIdentifier();
 			ski.setByteArray(keyId);
 			return ski.getBytes();
 		}
 
-		protected internal override void  decodeValue(sbyte[] value)
+		public override void  decodeValue(sbyte[] value)
 		{
 			SubjectKeyIdentifier ss = new SubjectKeyIdentifier();
 			ss.decode(value);
 			keyId = ss.getByteArray();
 		}
 
-		protected internal override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
+		public override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
 		{
 			sb.append("\n" + tab + "[SubjectKeyIdentifier: \n");
 			Tools.toHex(sb, tab + "\t", keyId);

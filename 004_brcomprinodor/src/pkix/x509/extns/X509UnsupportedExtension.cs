@@ -23,17 +23,17 @@ namespace br.com.prinodor.pkix.x509.extns
 			this.value = value;
 		}
 
-		protected internal override sbyte[] getEncodedValue()
+		public override sbyte[] getEncodedValue()
 		{
 			return value;
 		}
 
-		protected internal override void  decodeValue(sbyte[] value)
+		public override void  decodeValue(sbyte[] value)
 		{
 			this.value = value;
 		}
 
-		protected internal override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
+		public override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
 		{
 			Tools.toHex(sb, tab, value);
 		}

@@ -1,7 +1,6 @@
 using System;
 using com.ms.vjsharp.cor;
 using org.apache.log4j;
-using DumpASN1Util=br.com.prinodor.asn1.DumpASN1Util;
 using java.text;
 using java.lang;
 namespace br.com.prinodor.pkix.x509.icpbrasil
@@ -16,6 +15,8 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
 	public partial class ICPBrasil_2_16_76_1_3_1_OtherName:br.com.prinodor.pkix.x509.imp.X509OtherName, System.ICloneable
 	{
+		private java.util.Date birthDate;
+		private System.String pisPasep;
 		/// <summary>
 		/// The OID string given to the base constructor must be the same one register binds to this
 		/// class.

@@ -1,12 +1,12 @@
 using System;
 using com.ms.vjsharp.cor;
 using org.apache.log4j;
-using DumpASN1Util=br.com.prinodor.asn1.DumpASN1Util;
 namespace br.com.prinodor.pkix.x509.icpbrasil
 {
 	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
 	public partial class ICPBrasil_2_16_76_1_3_2_OtherName:br.com.prinodor.pkix.x509.imp.X509OtherName, System.ICloneable
 	{
+		private System.String responsavel;
 		/// <summary>
 		/// Holds a single required responsavel string under OID 2.16.76.1.3.2.
 		/// </summary>

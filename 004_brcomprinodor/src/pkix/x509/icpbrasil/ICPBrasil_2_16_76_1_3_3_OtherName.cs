@@ -1,7 +1,6 @@
 using System;
 using com.ms.vjsharp.cor;
 using org.apache.log4j;
-using DumpASN1Util=br.com.prinodor.asn1.DumpASN1Util;
 namespace br.com.prinodor.pkix.x509.icpbrasil
 {
 	/// <summary> <p>Classe que descreve o campo que contém informações específicas de pessoa jurídica,

@@ -2,7 +2,6 @@ using System;
 using com.ms.vjsharp.cor;
 using br.com.prinodor.misc;
 using org.apache.log4j;
-using DumpASN1Util=br.com.prinodor.asn1.DumpASN1Util;
 
 namespace br.com.prinodor.pkix.x509.icpbrasil
 {
@@ -13,6 +12,8 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
 	public partial class ICPBrasil_2_16_76_1_3_4_OtherName:br.com.prinodor.pkix.x509.imp.X509OtherName, System.ICloneable
 	{
+		private java.util.Date birthDate;
+		private System.String pisPasep;
 		/// <summary>
 		/// Same fields and rules as the 2.16.76.1.3.1 class, registered under OID 2.16.76.1.3.4.
 		/// </summary>

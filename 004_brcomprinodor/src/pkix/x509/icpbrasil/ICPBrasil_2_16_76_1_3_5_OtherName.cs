@@ -5,15 +5,10 @@ using br.com.prinodor.pkix.x509.imp.asn1;
 using System;
 namespace br.com.prinodor.pkix.x509.icpbrasil
 {
-	using DateGeneralizedTime = br.com.prinodor.pkix.x509.exp.asn1.DateGeneralizedTime;
 	using BigInteger = br.com.prinodor.math.BigInteger;
-	using Validadores = br.com.prinodor.pkix.x509.icpbrasil.Validadores;
 	using ASN1OctetString = br.com.prinodor.asn1.ASN1OctetString;
-	using BERIODecoder = br.com.prinodor.asn1.BERIODecoder;
-	using DERIOEncoder = br.com.prinodor.asn1.DERIOEncoder;
 	using DecodingException = br.com.prinodor.asn1.DecodingException;
 	using EncodingException = br.com.prinodor.asn1.EncodingException;
-	using X509Extension = br.com.prinodor.pkix.x509.imp.X509Extension;
 	using X509OtherName = br.com.prinodor.pkix.x509.imp.X509OtherName;
 
 
@@ -37,6 +32,10 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 
 	public partial class ICPBrasil_2_16_76_1_3_5_OtherName : X509OtherName, ICloneable
 	{
+		private string inscricao;
+		private int zona;
+		private int secao;
+		private string municipioUF;
 
 
 		/// <summary>

@@ -2,14 +2,9 @@ using br.com.prinodor.misc;
 using System;
 namespace br.com.prinodor.pkix.x509.icpbrasil
 {
-	using DateGeneralizedTime = br.com.prinodor.pkix.x509.exp.asn1.DateGeneralizedTime;
-	using Validadores = br.com.prinodor.pkix.x509.icpbrasil.Validadores;
 	using ASN1OctetString = br.com.prinodor.asn1.ASN1OctetString;
-	using BERIODecoder = br.com.prinodor.asn1.BERIODecoder;
-	using DERIOEncoder = br.com.prinodor.asn1.DERIOEncoder;
 	using DecodingException = br.com.prinodor.asn1.DecodingException;
 	using EncodingException = br.com.prinodor.asn1.EncodingException;
-	using X509Extension = br.com.prinodor.pkix.x509.imp.X509Extension;
 	using X509OtherName = br.com.prinodor.pkix.x509.imp.X509OtherName;
 
 

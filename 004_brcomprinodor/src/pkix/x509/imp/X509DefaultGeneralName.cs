@@ -6,6 +6,10 @@ namespace br.com.prinodor.pkix.x509.imp{
 
 	public partial class X509DefaultGeneralName:X509GeneralName
 	{
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(X509DefaultGeneralName));
+		private ASN1Object @object;
+		private sbyte[] encoded;
+		private java.lang.Integer cachedHashCode;
 		/// <summary>
 		/// This factory only forwards to the private static creator, letting the base class build
 		/// instances it cannot construct directly.
@@ -19,7 +23,6 @@ namespace br.com.prinodor.pkix.x509.imp{
 			{
 				return X509DefaultGeneralName.createGeneralName(type, @object);
 			}
-			[global::com.ms.vjsharp.cor.JavaFlags(2)]
 			[global::com.ms.vjsharp.cor.JavaFlags(2)]
             public Factory()
 			{

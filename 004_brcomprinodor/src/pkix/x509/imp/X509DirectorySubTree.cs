@@ -33,7 +33,7 @@ namespace br.com.prinodor.pkix.x509.imp {
             if (altName != null) {
                 // Only type 4 (directory) alternative names are filtered out, and other name forms
                 // do not affect the result.
-                X509GeneralNameList names = altName.get(new X509GeneralNameListQuery.TYPE(4));
+                X509GeneralName[] names = altName.get(new X509GeneralNameListQuery.TYPE(4));
                 System.Collections.IEnumerator iter = names.GetEnumerator();
                 while (iter.MoveNext()) {
                     X509DirectoryName dname = (X509DirectoryName)iter.Current;

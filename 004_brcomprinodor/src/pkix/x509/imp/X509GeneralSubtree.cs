@@ -8,6 +8,7 @@ namespace br.com.prinodor.pkix.x509.imp
 {
 	public partial class X509GeneralSubtree
 	{
+		private GeneralSubtree generalSubtree;
 		/// <summary>
 		/// Converts the wrapper to its ASN.1 form before storing it in the underlying subtree.
 		/// </summary>

@@ -43,7 +43,7 @@ namespace br.com.prinodor.pkix.x509.imp
 			// With no alternative names there is nothing to test, so the constraint passes.
 			if (altName != null)
 			{
-				X509GeneralNameList names = altName
+				X509GeneralName[] names = altName
 						.get(new X509GeneralNameListQuery.TYPE(X509GeneralName.IP_ADDRESS));
 				foreach (X509IPAddressName iName in names)
 				{

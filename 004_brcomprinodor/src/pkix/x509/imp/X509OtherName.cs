@@ -32,6 +32,34 @@ namespace br.com.prinodor.pkix.x509.imp
 
 		public abstract void decode(sbyte[] value);
 
+		/// <summary>The text as the DER of an OCTET STRING, the form of the ICP-Brasil values.</summary>
+		protected static sbyte[] encodeText(string text)
+		{
+			try
+			{
+				return new ASN1OctetString(global::com.ms.vjsharp.lang.StringImpl.getBytes(text)).getBytes();
+			}
+			catch (EncodingException e)
+			{
+				throw new java.lang.RuntimeException("unexpected encoding error: " + e.getMessage());
+			}
+		}
+
+		/// <summary>The content octets of a DER value as text, whatever its string or octet tag.</summary>
+		protected static string decodeText(sbyte[] value)
+		{
+			int pos = 1;
+			int len = value[pos++] & 0xff;
+			if (len > 0x7f)
+			{
+				int n = len & 0x7f;
+				len = 0;
+				while (n-- > 0)
+					len = (len << 8) | (value[pos++] & 0xff);
+			}
+			return global::com.ms.vjsharp.lang.StringImpl.createString(value, pos, len);
+		}
+
 		public static void registerOtherName(string oid, java.lang.Class c)
 		{
 			// Registering the same OID again replaces the earlier class.

@@ -4,6 +4,7 @@ namespace br.com.prinodor.pkix.x509.imp
 {
 	public partial class X509PolicyMappingsElement
 	{
+		private PolicyMappingsElement policyMappingsElement;
 		public X509PolicyMappingsElement()
 		{
 			// Starts with an empty mapping element; both policy OIDs are set through the setters.

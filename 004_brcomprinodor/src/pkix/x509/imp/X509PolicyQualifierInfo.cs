@@ -13,6 +13,7 @@ namespace br.com.prinodor.pkix.x509.imp
 		private static bool registered;
 		private int type;
 		public abstract string getOid();
+		public abstract ASN1Object getObject();
 		public abstract void decode(sbyte[] value);
 		public abstract void toString(java.lang.StringBuffer sb, string tab);
 		/// <summary>

@@ -15,6 +15,13 @@ namespace br.com.prinodor.pkix.x509.imp {
 		
 		private global::System.String text;
 		
+		static X509StringGeneralName() {
+			classes = new HashMap();
+			register(X509GeneralName.RFC822_NAME, java.lang.Class.FromType(typeof(X509RFC822Name)));
+			register(X509GeneralName.DNS_NAME, java.lang.Class.FromType(typeof(X509DNSName)));
+			register(X509GeneralName.URI, java.lang.Class.FromType(typeof(X509URIName)));
+		}
+		
 		/// <summary>
 		/// Later registration for the same type replaces the earlier class.
 		/// </summary>

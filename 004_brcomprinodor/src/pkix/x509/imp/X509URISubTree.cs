@@ -72,7 +72,7 @@ namespace br.com.prinodor.pkix.x509.imp
 			}
 		}
 		
-		public override br.com.prinodor.pkix.x509.X509GeneralName createGeneralName()
+		public override br.com.prinodor.pkix.x509.imp.X509GeneralName createGeneralName()
 		{
 			return new br.com.prinodor.pkix.x509.imp.X509URIName(domain);
 		}

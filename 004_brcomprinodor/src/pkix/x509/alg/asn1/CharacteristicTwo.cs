@@ -5,6 +5,9 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 	
 	public partial class CharacteristicTwo : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private br.com.prinodor.asn1.ASN1Integer m;
+		private br.com.prinodor.asn1.ASN1ObjectIdentifier basis;
+		private br.com.prinodor.asn1.ASN1Any parameters;
 		/// <summary>
 		/// All three fields are mandatory and are summed in encoding order. A null field throws
 		/// before the content size is set.

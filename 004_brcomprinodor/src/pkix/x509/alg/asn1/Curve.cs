@@ -18,6 +18,10 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
     /// </summary>
     public partial class Curve : ASN1Sequence
     {
+        private FieldElement a;
+        private FieldElement b;
+        private CommomBitString seed;
+        private static readonly CommomBitString SEED_PROTO = new CommomBitString();
 
 
 

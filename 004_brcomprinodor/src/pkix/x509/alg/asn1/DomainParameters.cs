@@ -20,6 +20,13 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
     /// </summary>
     public partial class DomainParameters : ASN1Sequence
     {
+        private ASN1Integer p;
+        private ASN1Integer g;
+        private ASN1Integer q;
+        private ASN1Integer j;
+        private ValidationParms validationParms;
+        private static readonly ASN1Integer J_PROTO = new ASN1Integer();
+        private static readonly ValidationParms VALIDATION_PARMS_PROTO = new ValidationParms();
 
 
 

@@ -16,6 +16,9 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
     /// </summary>
     public partial class DssParms : ASN1Sequence
     {
+        private ASN1Integer p;
+        private ASN1Integer q;
+        private ASN1Integer g;
 
 
 

@@ -15,6 +15,8 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
     /// </summary>
     public partial class DssSigValue : ASN1Sequence
     {
+        private ASN1Integer r;
+        private ASN1Integer s;
 
 
 

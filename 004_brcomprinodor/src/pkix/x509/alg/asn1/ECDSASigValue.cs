@@ -18,6 +18,8 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 
 	public partial class ECDSASigValue : ASN1Sequence
 	{
+		private ASN1Integer r;
+		private ASN1Integer s;
 		/// <summary>
 		/// Sums the encoded sizes of r and s, in order, into this sequence's content size. Both
 		/// fields are required, so a missing one throws here rather than producing a short length.

@@ -18,6 +18,13 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 
 	public partial class ECParameters : ASN1Sequence
 	{
+		private ECPVer version;
+		private FieldID fieldID;
+		private Curve curve;
+		private ECPoint @base;
+		private ASN1Integer order;
+		private ASN1Integer cofactor;
+		private static readonly ASN1Integer COFACTOR_PROTO = new ASN1Integer();
 		/// <summary>
 		/// Five required fields are summed in declaration order. Cofactor is the only optional one
 		/// and adds nothing when absent.

@@ -14,6 +14,16 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 
 	public partial class EcpkParameters : ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static EcpkParameters()
+		{
+			new ECParameters()._fillTagMap(_map, 0);
+			new ASN1ObjectIdentifier()._fillTagMap(_map, 1);
+			new ASN1Null()._fillTagMap(_map, 2);
+		}
+
 		/// <summary>
 		/// The map and info passed to the base define the three alternatives by index: 0 is
 		/// explicit parameters, 1 is a named curve, 2 is implicitlyCA.

@@ -16,6 +16,8 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 
 	public partial class FieldID : ASN1Sequence
 	{
+		private ASN1ObjectIdentifier fieldType;
+		private ASN1Any parameters;
 		/// <summary>
 		/// Both fieldType and parameters are required, and the size sums them in encode order.
 		/// </summary>

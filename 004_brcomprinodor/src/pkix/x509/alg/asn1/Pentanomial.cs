@@ -8,6 +8,9 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 {
     public partial class Pentanomial:ASN1Sequence
     {
+        private ASN1Integer k1;
+        private ASN1Integer k2;
+        private ASN1Integer k3;
         /// <summary> Recalculates content size of this instant for determined encoder.<p>
         ///
         /// This method will define content size which can be encoded using this

@@ -7,6 +7,8 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 {
     public partial class RSAPublicKey:ASN1Sequence
     {
+        private ASN1Integer modulus;
+        private ASN1Integer publicExponent;
         /// <summary> Recalculates content size of this instant for determined encoder.<p>
         ///
         /// This method will define content size which can be encoded using this

@@ -7,6 +7,8 @@ namespace br.com.prinodor.pkix.x509.alg.asn1
 {
     public partial class ValidationParms:ASN1Sequence
     {
+        private CommomBitString seed;
+        private ASN1Integer pgenCounter;
         /// <summary> Recalculates content size of this instant for determined encoder.<p>
         ///
         /// This method will define content size which can be encoded using this

@@ -11,6 +11,15 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
     /// </summary>
     public partial class AdministrationDomainName:ASN1Choice
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+        private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+        static AdministrationDomainName()
+        {
+        	new ASN1NumericString()._fillTagMap(_map, 0);
+        	new ASN1PrintableString()._fillTagMap(_map, 1);
+        }
+
         /// <summary> Define valor de campo under path 3
         /// Campo numeric:0
         ///

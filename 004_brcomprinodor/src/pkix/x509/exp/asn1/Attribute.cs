@@ -10,6 +10,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
     /// </summary>
     public partial class Attribute:ASN1Sequence
     {
+        private AttributeType type;
+        private Values values;
         /// <summary> Recalculates content size of this instant for determined encoder.<p>
         ///
         /// This method will define content size which can be encoded using this

@@ -16,6 +16,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	///</summary>
 	public partial class AttributeTypeAndValue : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private AttributeType type;
+		private AttributeValue value;
 		public AttributeTypeAndValue()
 		{
 		}
@@ -25,7 +27,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		///Recalcula o tamanho do conteúdo
 		///<summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Acima existe um teste de nulo, a passagem por referencia.")]
-		protected internal override void recalculateContentSize(br.com.prinodor.asn1.Encoder encoder) 
+		public override void recalculateContentSize(br.com.prinodor.asn1.Encoder encoder) 
 		{
 			// Content size is the sum of both fields' full encoded sizes, tag and length included;
 			// each child must be recalculated before its Size is read.
@@ -51,7 +53,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		///Faz o encode do conteúdo
 		///<summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Acima existe um teste de nulo, a passagem por referencia.")]
-		protected internal override void encodeContent(br.com.prinodor.asn1.Encoder encoder)
+		public override void encodeContent(br.com.prinodor.asn1.Encoder encoder)
 		{
 			if (type==null)
 				throw new br.com.prinodor.asn1.EncodingException("Campo type nao pode ser nulo");
@@ -68,7 +70,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		///Faz o decode do conteúdo
 		///<summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Acima tem uma verificacao, porem a pessoa passa o objeto por referencia. (Exemplo: decoder._next(1).decode(decoder, ...) )")]
-		protected internal override void decodeContent(br.com.prinodor.asn1.Decoder decoder, int length) 
+		public override void decodeContent(br.com.prinodor.asn1.Decoder decoder, int length) 
 		{	
 			// Existing field objects are reused and decoded in place; new ones are created only
 			// when a field is still null.

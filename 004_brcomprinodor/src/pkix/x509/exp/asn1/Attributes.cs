@@ -11,6 +11,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	///</summary>
 	public partial class Attributes : br.com.prinodor.asn1.ASN1SetOf
 	{
+		private static readonly bv _selector = new bv();
 		
 		/// <summary>
 		///Construtor
@@ -21,6 +22,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		
 		public partial class bv : br.com.prinodor.asn1.ASN1PrototypeSelector
 		{
+			private br.com.prinodor.asn1.ASN1Object obj;
 			public virtual br.com.prinodor.asn1.ASN1Object select(br.com.prinodor.asn1.Tag tag)
 			{
 				// The same prototype instance is returned for every tag, so the decoding base is

@@ -20,6 +20,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	///</summary>
 	public partial class BuiltInDomainDefinedAttribute : br.com.prinodor.asn1.ASN1Sequence
 	{
+		private br.com.prinodor.asn1.ASN1PrintableString type;
+		private br.com.prinodor.asn1.ASN1PrintableString value;
 		public BuiltInDomainDefinedAttribute()
 		{
 		}
@@ -29,7 +31,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		///Recalcula o tamanho do conteúdo
 		///<summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Acima existe um teste de nulo, a passagem por referencia.")]
-		protected internal override void recalculateContentSize(br.com.prinodor.asn1.Encoder encoder) 
+		public override void recalculateContentSize(br.com.prinodor.asn1.Encoder encoder) 
 		{
 			int size = 0;
 
@@ -50,7 +52,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		///<summary>
 		/// <exception cref="br.com.prinodor.asn1.EncodingException">Lancada quando ocorre um problema durante o encode do conteudo do campo.</exception>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Acima existe um teste de nulo, a passagem por referencia.")]
-		protected internal override void encodeContent(br.com.prinodor.asn1.Encoder encoder)
+		public override void encodeContent(br.com.prinodor.asn1.Encoder encoder)
 		{
 			if (type==null) throw new br.com.prinodor.asn1.EncodingException("Campo type nao pode ser nulo");
 			// Type is encoded before value, matching the SEQUENCE order that decodeContent reads
@@ -66,7 +68,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		///<summary>
 		/// <exception cref="br.com.prinodor.asn1.DecodingException">Lancada quando ocorre um problema durante o decode do conteudo do campo.</exception>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Acima tem uma verificacao, porem a pessoa passa o objeto por referencia. (Exemplo: decoder._next(1).decode(decoder, ...) )")]
-		protected internal override void decodeContent(br.com.prinodor.asn1.Decoder decoder, int length) 
+		public override void decodeContent(br.com.prinodor.asn1.Decoder decoder, int length) 
 		{	
 			// On decode both fields are read as PrintableString, so other string types in this
 			// position are left for the string decoder to reject.

@@ -10,6 +10,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 	public partial class BuiltInDomainDefinedAttributes : br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static BuiltInDomainDefinedAttributes()
+		{
+			new BuiltInDomainDefinedAttribute()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// Elements are mapped through _map, so the element type used on decode comes from that
 		/// table.

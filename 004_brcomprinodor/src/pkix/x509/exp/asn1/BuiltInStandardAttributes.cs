@@ -26,6 +26,24 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	/// </summary>
 	public  partial class BuiltInStandardAttributes:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag NETWORK_ADDRESS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag TERMINAL_IDENTIFIER_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private static readonly br.com.prinodor.asn1.Tag PRIVATE_DOMAIN_NAME_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+		private static readonly br.com.prinodor.asn1.Tag ORGANIZATION_NAME_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 3);
+		private static readonly br.com.prinodor.asn1.Tag NUMERIC_USER_IDENTIFIER_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 4);
+		private static readonly br.com.prinodor.asn1.Tag PERSONAL_NAME_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 5);
+		private static readonly br.com.prinodor.asn1.Tag ORGANIZATIONAL_UNIT_NAMES_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 6);
+		private CountryName countryName;
+		private AdministrationDomainName administrationDomainName;
+		private NetworkAddress networkAddress;
+		private TerminalIdentifier terminalIdentifier;
+		private PrivateDomainName privateDomainName;
+		private OrganizationName organizationName;
+		private NumericUserIdentifier numericUserIdentifier;
+		private PersonalName personalName;
+		private OrganizationalUnitNames organizationalUnitNames;
+		private static readonly CountryName COUNTRY_NAME_PROTO = new CountryName();
+		private static readonly AdministrationDomainName ADMINISTRATION_DOMAIN_NAME_PROTO = new AdministrationDomainName();
 		/// <summary>
 		/// Setters return this so calls can be chained; passing null has the same effect as the
 		/// matching remove method.
@@ -216,7 +234,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return this;
 		}
 		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
-		override protected internal void  recalculateContentSize(Encoder encoder)
+		public override void  recalculateContentSize(Encoder encoder)
 		{
 			// The content size is the plain sum of the present fields' full encoded sizes; absent
 			// optional fields add zero, so an object with no fields has content size 0.
@@ -274,7 +292,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
 		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
-		override protected internal void  encodeContent(Encoder encoder)
+		public override void  encodeContent(Encoder encoder)
 		{
             // Fields are written in definition order, which is also the order decodeContent
             // expects them back in.
@@ -300,7 +318,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 
 		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
-		override protected internal void  decodeContent(Decoder decoder, int length)
+		public override void  decodeContent(Decoder decoder, int length)
 		{
 		    // The end position is only meaningful for definite lengths; a negative length marks
 		    // indefinite-length content, which ends at an end-of-content tag instead.

@@ -21,6 +21,9 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	/// </summary>
 	public  partial class Certificate:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private TBSCertificate tbsCertificate;
+		private AlgorithmIdentifier signatureAlgorithm;
+		private CommomBitString signature;
 		virtual public Certificate setTbsCertificate(TBSCertificate tbsCertificate)
 		{
 			// Null is refused at the setter so the required-field checks in sizing and encoding
@@ -59,7 +62,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return signature;
 		}
 		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
-		override protected internal void  recalculateContentSize(Encoder encoder)
+		public override void  recalculateContentSize(Encoder encoder)
 		{
 			int size = 0;
 			// All three fields are required, so a missing one stops sizing at once rather than
@@ -80,7 +83,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
 		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
-		override protected internal void  encodeContent(Encoder encoder)
+		public override void  encodeContent(Encoder encoder)
 		{
 			// Encoding reports a missing field as an EncodingException, whereas sizing throws a
 			// runtime exception for the same case.
@@ -96,7 +99,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		}
 		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
-		override protected internal void  decodeContent(Decoder decoder, int length)
+		public override void  decodeContent(Decoder decoder, int length)
 		{
 			// Every field is required, so each is decoded unconditionally, in definition order;
 			// children are reused when present so the object can be decoded again.

@@ -21,6 +21,9 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	/// </summary>
 	public  partial class CertificateList:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private TBSCertList tbsCertList;
+		private AlgorithmIdentifier signatureAlgorithm;
+		private CommomBitString signature;
 		virtual public CertificateList setTbsCertList(TBSCertList tbsCertList)
 		{
 			// Null is refused here so that sizing and encoding only meet a missing field if it was
@@ -59,7 +62,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			return signature;
 		}
 		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
-		override protected internal void  recalculateContentSize(Encoder encoder)
+		public override void  recalculateContentSize(Encoder encoder)
 		{
 			int size = 0;
 			// All three fields are required, so a missing one stops sizing at once instead of
@@ -80,7 +83,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		}
 		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/EncodingException;")]
-		override protected internal void  encodeContent(Encoder encoder)
+		public override void  encodeContent(Encoder encoder)
 		{
 			// A missing field is reported as an EncodingException here, but as a runtime exception
 			// while sizing.
@@ -96,7 +99,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
 		[global::com.ms.vjsharp.cor.JavaFlags(0x0004)]
-		override protected internal void  decodeContent(Decoder decoder, int length)
+		public override void  decodeContent(Decoder decoder, int length)
 		{
 			// Every field is required and decoded in order with no presence check; existing
 			// children are reused.

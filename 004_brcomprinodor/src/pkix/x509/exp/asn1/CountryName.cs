@@ -7,6 +7,15 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class CountryName : global::br.com.prinodor.asn1.ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static CountryName()
+		{
+			new br.com.prinodor.asn1.ASN1NumericString()._fillTagMap(_map, 0);
+			new br.com.prinodor.asn1.ASN1PrintableString()._fillTagMap(_map, 1);
+		}
+
 		/// <summary>
 		/// The explicit country-name tag is inserted in every instance, so encoding wraps whichever
 		/// alternative is chosen in that outer tag.

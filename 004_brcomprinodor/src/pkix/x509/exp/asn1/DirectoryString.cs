@@ -7,6 +7,25 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class DirectoryString : global::br.com.prinodor.asn1.ASN1Choice
 	{
+		/// <summary>The choice index of each alternative, as which() returns it.</summary>
+		public const int TELETEXSTRING = 0;
+		public const int PRINTABLESTRING = 1;
+		public const int UNIVERSALSTRING = 2;
+		public const int UTF8STRING = 3;
+		public const int BMPSTRING = 4;
+
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static DirectoryString()
+		{
+			new br.com.prinodor.asn1.ASN1TeletexString()._fillTagMap(_map, 0);
+			new br.com.prinodor.asn1.ASN1PrintableString()._fillTagMap(_map, 1);
+			new br.com.prinodor.pkix.x509.exp.asn1.UniversalString()._fillTagMap(_map, 2);
+			new br.com.prinodor.asn1.ASN1UTF8String()._fillTagMap(_map, 3);
+			new br.com.prinodor.asn1.ASN1BMPString()._fillTagMap(_map, 4);
+		}
+
 		/// <summary>
 		/// Choice among five string kinds; the index given to set_Object fixes which alternative is
 		/// encoded, and which() reports it back.

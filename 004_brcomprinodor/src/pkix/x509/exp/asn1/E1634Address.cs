@@ -7,6 +7,10 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class E1634Address : global::br.com.prinodor.asn1.ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag NUMBER_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag SUB_ADDRESS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private br.com.prinodor.asn1.ASN1NumericString number;
+		private br.com.prinodor.asn1.ASN1NumericString subAddress;
 		/// <summary>
 		/// Sizes must be recalculated with the same implicit tags that encodeContent uses, or the
 		/// length written will not match the bytes.

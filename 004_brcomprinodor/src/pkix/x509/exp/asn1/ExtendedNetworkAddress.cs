@@ -7,6 +7,15 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class ExtendedNetworkAddress : global::br.com.prinodor.asn1.ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(true, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0)) };
+
+		static ExtendedNetworkAddress()
+		{
+			new E1634Address()._fillTagMap(_map, 0);
+			new PresentationAddress().fillTagMap(_map, true, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0), 1);
+		}
+
 		/// <summary>
 		/// Choice of two address forms: 0 is an E.163/E.164 address and 1 is a presentation
 		/// address. Each setter replaces the other one.

@@ -7,6 +7,12 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class Extension : global::br.com.prinodor.asn1.ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.ASN1Boolean CRITICAL_DEFAULT = new br.com.prinodor.asn1.ASN1Boolean(false);
+		private br.com.prinodor.asn1.ASN1ObjectIdentifier extnID;
+		private br.com.prinodor.asn1.ASN1Boolean critical;
+		private br.com.prinodor.asn1.ASN1Boolean _critical;
+		private br.com.prinodor.asn1.ASN1OctetString extnValue;
+		private static readonly br.com.prinodor.asn1.ASN1Boolean CRITICAL_PROTO = new br.com.prinodor.asn1.ASN1Boolean();
 		/// <summary>
 		/// The size must agree byte for byte with encodeContent, so both apply the same rule for
 		/// omitting critical.

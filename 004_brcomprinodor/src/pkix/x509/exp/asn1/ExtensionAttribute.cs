@@ -6,6 +6,10 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class ExtensionAttribute : global::br.com.prinodor.asn1.ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag EXTENSION_ATTRIBUTE_TYPE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag EXTENSION_ATTRIBUTE_VALUE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private br.com.prinodor.asn1.ASN1Integer extensionAttributeType;
+		private br.com.prinodor.asn1.ASN1Any extensionAttributeValue;
 		/// <summary>
 		/// The type has an implicit tag (false) and the value an explicit tag (true); size and
 		/// encode must use the same flags.

@@ -12,6 +12,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	
 	public partial class ExtensionAttributes : ASN1SetOf
 	{
+		private static readonly ExtensionAttributesSelector _selector = new ExtensionAttributesSelector();
 		/// <summary>
 		/// Typed view over the set: the cast throws if the slot holds something other than an
 		/// ExtensionAttribute.
@@ -66,6 +67,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		[JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
 		public partial class ExtensionAttributesSelector : ASN1PrototypeSelector
 		{
+			private br.com.prinodor.asn1.ASN1Object obj;
 			/// <summary>
 			/// The tag is ignored: every element of this set is read as the one ExtensionAttribute
 			/// prototype.

@@ -8,6 +8,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class Extensions : ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static Extensions()
+		{
+			new Extension()._fillTagMap(_map, 0);
+		}
+
 		new public virtual Extension get(int pos)
 		{
 			return (Extension) ((ASN1SequenceOf) this).get_Object(pos);

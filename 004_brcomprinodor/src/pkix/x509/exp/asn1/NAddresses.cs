@@ -12,6 +12,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	
 	public partial class NAddresses : ASN1SetOf
 	{
+		private static readonly NAddressesSelector _selector = new NAddressesSelector();
 		new public virtual ASN1OctetString get(int pos)
 		{
 			return (ASN1OctetString) ((ASN1SetOf) this).get_Object(pos);
@@ -82,6 +83,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		[JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
 		public partial class NAddressesSelector : ASN1PrototypeSelector
 		{
+			private br.com.prinodor.asn1.ASN1Object obj;
 			/// <summary>
 			/// The tag is not checked; every element comes from the single ASN1OctetString
 			/// prototype.

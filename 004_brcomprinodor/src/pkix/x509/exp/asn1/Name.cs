@@ -8,6 +8,14 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class Name : ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static Name()
+		{
+			new RDNSequence()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// RDNSequence is the only alternative, at index 0; a null value is rejected so the choice
 		/// is never left set to nothing.

@@ -11,6 +11,11 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	
 	public partial class ORAddress : ASN1Sequence
 	{
+		private BuiltInStandardAttributes builtInStandardAttributes;
+		private BuiltInDomainDefinedAttributes builtInDomainDefinedAttributes;
+		private ExtensionAttributes extensionAttributes;
+		private static readonly BuiltInDomainDefinedAttributes BUILT_IN_DOMAIN_DEFINED_ATTRIBUTES_PROTO = new BuiltInDomainDefinedAttributes();
+		private static readonly ExtensionAttributes EXTENSION_ATTRIBUTES_PROTO = new ExtensionAttributes();
 		/// <summary>
 		/// Child sizes must be recomputed before they are read. builtInStandardAttributes is
 		/// required, while the other two add to the size only when present.

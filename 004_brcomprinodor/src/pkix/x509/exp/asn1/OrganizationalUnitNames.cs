@@ -10,6 +10,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	
 	public partial class OrganizationalUnitNames : ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static OrganizationalUnitNames()
+		{
+			new OrganizationalUnitName()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// The cast throws if the element at pos is not an OrganizationalUnitName.
 		/// </summary>

@@ -10,6 +10,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	
 	public partial class PDSParameter : ASN1Set
 	{
+		/// <summary>printable-string and teletex-string, both OPTIONAL and untagged.</summary>
+		private static readonly br.com.prinodor.asn1.ASN1SetElement[] _elements = { new br.com.prinodor.asn1.ASN1SetElement(new br.com.prinodor.asn1.ASN1PrintableString(), false, null, 0, true, false), new br.com.prinodor.asn1.ASN1SetElement(new br.com.prinodor.asn1.ASN1TeletexString(), false, null, 1, true, false) };
 		/// <summary>
 		/// Slot 0 holds the printable form and slot 1 the teletex form, and each is optional.
 		/// Passing null clears the slot, the same as removePrintableString.

@@ -10,6 +10,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	
 	public partial class PersonalName : ASN1Set
 	{
+		/// <summary>surname [0], given-name [1], initials [2], generation-qualifier [3], all IMPLICIT.</summary>
+		private static readonly br.com.prinodor.asn1.ASN1SetElement[] _elements = { new br.com.prinodor.asn1.ASN1SetElement(new br.com.prinodor.asn1.ASN1PrintableString(), false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0), 0, false, false), new br.com.prinodor.asn1.ASN1SetElement(new br.com.prinodor.asn1.ASN1PrintableString(), false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1), 1, true, false), new br.com.prinodor.asn1.ASN1SetElement(new br.com.prinodor.asn1.ASN1PrintableString(), false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2), 2, true, false), new br.com.prinodor.asn1.ASN1SetElement(new br.com.prinodor.asn1.ASN1PrintableString(), false, new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 3), 3, true, false) };
 		/// <summary>
 		/// Slot 0 holds the surname and is the only required slot, so null is rejected and the
 		/// surname has no remove method.

@@ -10,6 +10,15 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	
 	public partial class PhysicalDeliveryCountryName : ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static PhysicalDeliveryCountryName()
+		{
+			new ASN1NumericString()._fillTagMap(_map, 0);
+			new ASN1PrintableString()._fillTagMap(_map, 1);
+		}
+
 		/// <summary>
 		/// Alternative 0 is a numeric string. The long overload has no null check because a long
 		/// cannot be null.

@@ -16,6 +16,14 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
     /// </remarks>
     public partial class PresentationAddress : ASN1Sequence
     {
+        private static readonly br.com.prinodor.asn1.Tag PSELECTOR_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private static readonly br.com.prinodor.asn1.Tag SSELECTOR_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+        private static readonly br.com.prinodor.asn1.Tag TSELECTOR_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+        private static readonly br.com.prinodor.asn1.Tag NADDRESSES_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 3);
+        private ASN1OctetString pSelector;
+        private ASN1OctetString sSelector;
+        private ASN1OctetString tSelector;
+        private NAddresses nAddresses;
         /// <summary>
         /// Metodo necessario par aque o Encode ocorra satisfatoriamente
         /// </summary><remarks>

@@ -11,6 +11,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
     /// </remarks>
     public partial class PrintableAddress : ASN1SequenceOf
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static PrintableAddress()
+        {
+        	new ASN1PrintableString()._fillTagMap(_map, 0);
+        }
+
         /// <summary>
         /// _map, declared elsewhere in this partial class, is passed to the base list.
         /// </summary>

@@ -14,6 +14,15 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
     /// </remarks>
     public partial class PrivateDomainName : ASN1Choice
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+        private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+        static PrivateDomainName()
+        {
+        	new ASN1NumericString()._fillTagMap(_map, 0);
+        	new ASN1PrintableString()._fillTagMap(_map, 1);
+        }
+
         /// <summary>
         /// The choice is built from _map and _info. The index passed to set_Object selects the
         /// alternative, where 0 is numeric and 1 is printable.

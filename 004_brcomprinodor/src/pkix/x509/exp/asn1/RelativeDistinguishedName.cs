@@ -13,6 +13,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
     /// </remarks>
     public partial class RelativeDistinguishedName : ASN1SetOf
     {
+        private static readonly AttributeTypeAndValueSelector _selector = new AttributeTypeAndValueSelector();
         /// <summary>
         /// _selector supplies the prototype for each element decoded into this set.
         /// </summary>
@@ -91,6 +92,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
         [JavaInterfaces(new string[] {"br/com/prinodor/asn1/ASN1PrototypeSelector;"})]
         public partial class AttributeTypeAndValueSelector:ASN1PrototypeSelector
         {
+            private br.com.prinodor.asn1.ASN1Object obj;
             // Every tag yields the same prototype instance whatever its value. Each element of the
             // set is therefore decoded as an AttributeTypeAndValue.
             public  virtual ASN1Object select(Tag tag)

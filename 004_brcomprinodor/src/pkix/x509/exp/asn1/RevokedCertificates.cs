@@ -9,6 +9,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
     /// </remarks>
     public partial class RevokedCertificates : ASN1SequenceOf
     {
+        private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+        static RevokedCertificates()
+        {
+        	new RevokedCertificatesElement()._fillTagMap(_map, 0);
+        }
+
         /// <summary>
         /// _map, defined in this partial class, configures the element type of the list.
         /// </summary>

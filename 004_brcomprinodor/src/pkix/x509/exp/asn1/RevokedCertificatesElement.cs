@@ -15,6 +15,10 @@ namespace br.com.prinodor.pkix.x509.exp.asn1{
     /// </remarks>
     public partial class RevokedCertificatesElement : ASN1Sequence
     {
+        private CertificateSerialNumber userCertificate;
+        private Time revocationDate;
+        private Extensions crlEntryExtensions;
+        private static readonly Extensions CRL_ENTRY_EXTENSIONS_PROTO = new Extensions();
         /// <summary>
         /// Metodo necessario par aque o Encode ocorra satisfatoriamente
         /// </summary><remarks>

@@ -3,7 +3,6 @@ using java.lang;
 using com.ms.vjsharp.cor;
 using br.com.prinodor.asn1;
 using br.com.prinodor.math;
-using br.com.prinodor.pkix.asn1.visitor;
 
 namespace br.com.prinodor.pkix.x509.exp.asn1
 {
@@ -27,6 +26,17 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	/// </summary>
 	public partial class TBSCertList : ASN1Sequence
 	{
+		private Version version;
+		private AlgorithmIdentifier signature;
+		private Name issuer;
+		private Time thisUpdate;
+		private Time nextUpdate;
+		private RevokedCertificates revokedCertificates;
+		private Extensions crlExtensions;
+		private static readonly br.com.prinodor.asn1.Tag CRL_EXTENSIONS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly Version VERSION_PROTO = new Version();
+		private static readonly Time NEXT_UPDATE_PROTO = new Time();
+		private static readonly RevokedCertificates REVOKED_CERTIFICATES_PROTO = new RevokedCertificates();
 		/// <summary>
 		/// Sum of the field sizes, using the same skip rules as encodeContent so the content length
 		/// written matches the output.

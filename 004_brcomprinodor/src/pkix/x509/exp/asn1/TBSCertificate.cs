@@ -3,7 +3,6 @@ using java.lang;
 using com.ms.vjsharp.cor;
 using br.com.prinodor.asn1;
 using br.com.prinodor.math;
-using br.com.prinodor.pkix.asn1.visitor;
 
 namespace br.com.prinodor.pkix.x509.exp.asn1
 {
@@ -30,6 +29,22 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	/// </summary>
 	public partial class TBSCertificate : ASN1Sequence
 	{
+		private static readonly Version VERSION_DEFAULT = new Version(0);
+		private Version version;
+		private Version _version;
+		private static readonly br.com.prinodor.asn1.Tag VERSION_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private CertificateSerialNumber serialNumber;
+		private AlgorithmIdentifier signature;
+		private Name issuer;
+		private Validity validity;
+		private Name subject;
+		private SubjectPublicKeyInfo subjectPublicKeyInfo;
+		private UniqueIdentifier issuerUniqueID;
+		private static readonly br.com.prinodor.asn1.Tag ISSUER_UNIQUE_ID_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private UniqueIdentifier subjectUniqueID;
+		private static readonly br.com.prinodor.asn1.Tag SUBJECT_UNIQUE_ID_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+		private Extensions extensions;
+		private static readonly br.com.prinodor.asn1.Tag EXTENSIONS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 3);
 		/// <summary>Cria uma nova instancia. O campo "version" recebe uma copia
 		/// do valor "default" (v1) conforme ASN.1 estabelece.
 		/// </summary>
@@ -37,7 +52,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		{
 			// Each instance gets its own copy of the shared default, so a later in-place change to
 			// this version cannot alter VERSION_DEFAULT for every other instance.
-			version = (Version)((ASN1Object)VERSION_DEFAULT).MemberwiseClone();
+			version = (Version)((ASN1Object)VERSION_DEFAULT).Clone();
 		}
 
 		[JavaFlags(4)]

@@ -1,7 +1,6 @@
 using java.lang;
 using com.ms.vjsharp.cor;
 using br.com.prinodor.asn1;
-using br.com.prinodor.pkix.asn1.visitor;
 
 namespace br.com.prinodor.pkix.x509.exp.asn1
 {

@@ -5,6 +5,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class TeletexDomainDefinedAttribute : ASN1Sequence
 	{
+		private ASN1TeletexString type;
+		private ASN1TeletexString value;
 		
 		/// <summary>
 		/// Content size is the sum of the two encoded child sizes, type first then value; both must

@@ -4,6 +4,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class TeletexOrganizationalUnitNames : ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static TeletexOrganizationalUnitNames()
+		{
+			new TeletexOrganizationalUnitName()._fillTagMap(_map, 0);
+		}
+
 		
 		/// <summary>
 		/// Element prototype comes from the shared _map declared elsewhere in this partial class.

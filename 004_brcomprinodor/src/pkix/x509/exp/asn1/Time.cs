@@ -5,6 +5,15 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class Time : ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static Time()
+		{
+			new ASN1UTCTime()._fillTagMap(_map, 0);
+			new ASN1GeneralizedTime()._fillTagMap(_map, 1);
+		}
+
 		
 		/// <summary>
 		/// Alternatives are indexed: 0 UTC time, 1 generalized time.

@@ -4,6 +4,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class UnformattedPostalAddress : ASN1Set
 	{
+		/// <summary>printable-address and teletex-string, both OPTIONAL and untagged.</summary>
+		private static readonly br.com.prinodor.asn1.ASN1SetElement[] _elements = { new br.com.prinodor.asn1.ASN1SetElement(new PrintableAddress(), false, null, 0, true, false), new br.com.prinodor.asn1.ASN1SetElement(new br.com.prinodor.asn1.ASN1TeletexString(), false, null, 1, true, false) };
 		
 		/// <summary>
 		/// Both slots are optional: 0 printable address, 1 teletex string.

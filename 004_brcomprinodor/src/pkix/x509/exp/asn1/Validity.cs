@@ -5,6 +5,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class Validity : ASN1Sequence
 	{
+		private Time notBefore;
+		private Time notAfter;
 		
 		/// <summary>
 		/// Content size is notBefore's size plus notAfter's; both are required.

@@ -5,11 +5,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class Values : ASN1SetOf
 	{
+		private static readonly cb _selector = new cb();
 		[JavaFlags(32)]
 		[JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
 		[InnerAttribute]
 		public partial class cb : ASN1PrototypeSelector
 		{
+			private br.com.prinodor.asn1.ASN1Object obj;
 			
 			/// <summary>
 			/// Always returns the same prototype whatever the tag, so every element is decoded as

@@ -9,6 +9,8 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	/// </summary>
 	public class Version : ASN1Integer
 	{
+		/// <summary>v2, whose encoded value is 1.</summary>
+		public static readonly Version V2 = new Version(1);
 		
 		public Version()
 		{

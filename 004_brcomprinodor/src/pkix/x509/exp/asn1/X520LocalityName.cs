@@ -11,6 +11,18 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	/// </summary>
 	public class X520LocalityName : ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static X520LocalityName()
+		{
+			new ASN1TeletexString()._fillTagMap(_map, 0);
+			new ASN1PrintableString()._fillTagMap(_map, 1);
+			new UniversalString()._fillTagMap(_map, 2);
+			new ASN1UTF8String()._fillTagMap(_map, 3);
+			new ASN1BMPString()._fillTagMap(_map, 4);
+		}
+
 		/// <summary>
 		/// The alternative table and type info come from the base-class fields _map and _info. No
 		/// alternative is chosen until a setter runs.

@@ -9,7 +9,19 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	/// universal, 3 UTF-8 and 4 BMP, and each set replaces the earlier choice.
 	/// </summary>
 	public class X520name : ASN1Choice
-	{ 
+	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static X520name()
+		{
+			new ASN1TeletexString()._fillTagMap(_map, 0);
+			new ASN1PrintableString()._fillTagMap(_map, 1);
+			new UniversalString()._fillTagMap(_map, 2);
+			new ASN1UTF8String()._fillTagMap(_map, 3);
+			new ASN1BMPString()._fillTagMap(_map, 4);
+		}
+ 
 		/// <summary>
 		/// The base class takes the shared alternative table. Nothing is selected until a setter
 		/// runs.

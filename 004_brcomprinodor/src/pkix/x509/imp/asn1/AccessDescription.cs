@@ -7,8 +7,6 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
     using ASN1Object = br.com.prinodor.asn1.ASN1Object;
     using ASN1ObjectIdentifier = br.com.prinodor.asn1.ASN1ObjectIdentifier;
     using ASN1Sequence = br.com.prinodor.asn1.ASN1Sequence;
-    using BERIODecoder = br.com.prinodor.asn1.BERIODecoder;
-    using DERIOEncoder = br.com.prinodor.asn1.DERIOEncoder;
     using DecodingException = br.com.prinodor.asn1.DecodingException;
     using EncodingException = br.com.prinodor.asn1.EncodingException;
     using Encoder = br.com.prinodor.asn1.Encoder;
@@ -18,6 +16,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
     /// </summary>
     public partial class AccessDescription : ASN1Sequence
     {
+        private ASN1ObjectIdentifier accessMethod;
+        private GeneralName accessLocation;
         /// <summary>
         /// Recalcula o tamanho do conteúdo do objeto ASN.1
         /// </summary>

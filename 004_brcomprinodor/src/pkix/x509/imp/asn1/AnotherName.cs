@@ -7,8 +7,6 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
     using ASN1Object = br.com.prinodor.asn1.ASN1Object;
     using ASN1ObjectIdentifier = br.com.prinodor.asn1.ASN1ObjectIdentifier;
     using ASN1Sequence = br.com.prinodor.asn1.ASN1Sequence;
-    using BERIODecoder = br.com.prinodor.asn1.BERIODecoder;
-    using DERIOEncoder = br.com.prinodor.asn1.DERIOEncoder;
     using DecodingException = br.com.prinodor.asn1.DecodingException;
     using EncodingException = br.com.prinodor.asn1.EncodingException;
     using ASN1OctetString = br.com.prinodor.asn1.ASN1OctetString;
@@ -20,6 +18,9 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
     /// </summary>
     public partial class AnotherName : ASN1Sequence
     {
+        private static readonly br.com.prinodor.asn1.Tag VALUE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+        private ASN1ObjectIdentifier typeId;
+        private ASN1Any value;
         /// <summary>
         /// Recalcula o tamanho do conteúdo do objeto ASN.1
         /// </summary>

@@ -5,8 +5,6 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 	using ASN1Object = br.com.prinodor.asn1.ASN1Object;
 	using ASN1ObjectIdentifier = br.com.prinodor.asn1.ASN1ObjectIdentifier;
 	using ASN1SequenceOf = br.com.prinodor.asn1.ASN1SequenceOf;
-	using BERIODecoder = br.com.prinodor.asn1.BERIODecoder;
-	using DERIOEncoder = br.com.prinodor.asn1.DERIOEncoder;
 	using DecodingException = br.com.prinodor.asn1.DecodingException;
 	using EncodingException = br.com.prinodor.asn1.EncodingException;
 	/// <summary>

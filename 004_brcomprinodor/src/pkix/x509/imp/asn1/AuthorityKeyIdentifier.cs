@@ -7,9 +7,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 	using ASN1Integer = br.com.prinodor.asn1.ASN1Integer;
 	using ASN1Object = br.com.prinodor.asn1.ASN1Object;
 	using ASN1Sequence = br.com.prinodor.asn1.ASN1Sequence;
-	using BERIODecoder = br.com.prinodor.asn1.BERIODecoder;
 	using ByteSource = br.com.prinodor.asn1.ByteSource;
-	using DERIOEncoder = br.com.prinodor.asn1.DERIOEncoder;
 	using DecodingException = br.com.prinodor.asn1.DecodingException;
 	using EncodingException = br.com.prinodor.asn1.EncodingException;
 	using Encoder = br.com.prinodor.asn1.Encoder;
@@ -21,6 +19,12 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 	/// </summary>
 	public partial class AuthorityKeyIdentifier : ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag KEY_IDENTIFIER_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag AUTHORITY_CERT_ISSUER_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private static readonly br.com.prinodor.asn1.Tag AUTHORITY_CERT_SERIAL_NUMBER_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+		private KeyIdentifier keyIdentifier;
+		private GeneralNames authorityCertIssuer;
+		private CertificateSerialNumber authorityCertSerialNumber;
 		/// <summary>
 		/// Recalcula o tamanho do conteúdo do objeto ASN.1
 		/// </summary>

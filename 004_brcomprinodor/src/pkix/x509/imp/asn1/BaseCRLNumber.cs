@@ -3,8 +3,6 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 	using ASN1Constants = br.com.prinodor.asn1.ASN1Constants;
 	using ASN1Integer = br.com.prinodor.asn1.ASN1Integer;
 	using ASN1Object = br.com.prinodor.asn1.ASN1Object;
-	using BERIODecoder = br.com.prinodor.asn1.BERIODecoder;
-	using DERIOEncoder = br.com.prinodor.asn1.DERIOEncoder;
 	using DecodingException = br.com.prinodor.asn1.DecodingException;
 	using EncodingException = br.com.prinodor.asn1.EncodingException;
 	using BigInteger = br.com.prinodor.math.BigInteger;

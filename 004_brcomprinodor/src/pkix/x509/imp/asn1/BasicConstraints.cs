@@ -6,6 +6,12 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 {
 	public partial class BasicConstraints:ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.ASN1Boolean CA_DEFAULT = new br.com.prinodor.asn1.ASN1Boolean(false);
+		private ASN1Boolean cA;
+		private ASN1Boolean _cA;
+		private ASN1Integer pathLenConstraint;
+		private static readonly ASN1Boolean CA_PROTO = new ASN1Boolean();
+		private static readonly ASN1Integer PATH_LEN_CONSTRAINT_PROTO = new ASN1Integer();
 		/// <summary>
 		/// Sums only the fields encodeContent will write, so the size and the encoding must use the
 		/// same rules for skipping cA.
@@ -69,7 +75,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 					cA._decode(decoder);
 					// A copy of the decoded value is kept so that an explicit default on the wire
 					// is written again on re-encoding.
-					_cA = (ASN1Boolean) cA.MemberwiseClone();
+					_cA = (ASN1Boolean) cA.Clone();
 				}
 				else
 					cA = CA_DEFAULT;
@@ -169,7 +175,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 		{
 			// Starts with its own copy of the default, so that changes to this instance do not
 			// touch CA_DEFAULT.
-			cA = (ASN1Boolean) CA_DEFAULT.MemberwiseClone();
+			cA = (ASN1Boolean) CA_DEFAULT.Clone();
 		}
 	}
 }

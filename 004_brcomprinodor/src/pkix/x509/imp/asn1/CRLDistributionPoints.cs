@@ -4,6 +4,13 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 {
 	public partial class CRLDistributionPoints:ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static CRLDistributionPoints()
+		{
+			new DistributionPoint()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// A typed list of DistributionPoint; the mutators return this so calls can be chained.
 		/// </summary>

@@ -4,6 +4,13 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 {
 	public partial class CertificatePolicies:ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static CertificatePolicies()
+		{
+			new PolicyInformation()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// A typed list of PolicyInformation over the element map in _map; each mutator returns
 		/// this so calls can be chained.

@@ -6,6 +6,17 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 	
 	public partial class DisplayText:ASN1Choice
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+		private static readonly br.com.prinodor.asn1.ASN1ChoiceElementInfo[] _info = { new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo(), new br.com.prinodor.asn1.ASN1ChoiceElementInfo() };
+
+		static DisplayText()
+		{
+			new ASN1IA5String()._fillTagMap(_map, 0);
+			new ASN1VisibleString()._fillTagMap(_map, 1);
+			new ASN1BMPString()._fillTagMap(_map, 2);
+			new ASN1UTF8String()._fillTagMap(_map, 3);
+		}
+
 		/// <summary>
 		/// A choice with alternative indexes 0 IA5, 1 Visible, 2 BMP and 3 UTF8; the set methods
 		/// and the is methods must use the same index.

@@ -6,6 +6,12 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 {
 	public partial class DistributionPoint:ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag DISTRIBUTION_POINT_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag REASONS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private static readonly br.com.prinodor.asn1.Tag CRLISSUER_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+		private DistributionPointName distributionPoint;
+		private ReasonFlags reasons;
+		private GeneralNames cRLIssuer;
 		/// <summary>
 		/// Each optional field adds its tagged size only when present, in the same order as
 		/// encodeContent.

@@ -6,6 +6,10 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 {
 	public partial class EDIPartyName:ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag NAME_ASSIGNER_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag PARTY_NAME_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private DirectoryString nameAssigner;
+		private DirectoryString partyName;
 		/// <summary>
 		/// partyName is required and nameAssigner is optional; both are tagged in explicit form.
 		/// </summary>

@@ -29,6 +29,26 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 	/// </version>
 	public partial class IssuingDistributionPoint : ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.ASN1Boolean ONLY_CONTAINS_USER_CERTS_DEFAULT = new br.com.prinodor.asn1.ASN1Boolean(false);
+		private static readonly br.com.prinodor.asn1.ASN1Boolean ONLY_CONTAINS_CACERTS_DEFAULT = new br.com.prinodor.asn1.ASN1Boolean(false);
+		private static readonly br.com.prinodor.asn1.ASN1Boolean INDIRECT_CRL_DEFAULT = new br.com.prinodor.asn1.ASN1Boolean(false);
+		private static readonly br.com.prinodor.asn1.ASN1Boolean ONLY_CONTAINS_ATTRIBUTE_CERTS_DEFAULT = new br.com.prinodor.asn1.ASN1Boolean(false);
+		private static readonly br.com.prinodor.asn1.Tag ONLY_CONTAINS_ATTRIBUTE_CERTS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 5);
+		private DistributionPointName distributionPoint;
+		private static readonly br.com.prinodor.asn1.Tag DISTRIBUTION_POINT_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private ASN1Boolean onlyContainsUserCerts;
+		private ASN1Boolean _onlyContainsUserCerts;
+		private static readonly br.com.prinodor.asn1.Tag ONLY_CONTAINS_USER_CERTS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private ASN1Boolean onlyContainsCACerts;
+		private ASN1Boolean _onlyContainsCACerts;
+		private static readonly br.com.prinodor.asn1.Tag ONLY_CONTAINS_CACERTS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 2);
+		private ReasonFlags onlySomeReasons;
+		private static readonly br.com.prinodor.asn1.Tag ONLY_SOME_REASONS_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 3);
+		private ASN1Boolean indirectCRL;
+		private ASN1Boolean _indirectCRL;
+		private static readonly br.com.prinodor.asn1.Tag INDIRECT_CRL_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 4);
+		private ASN1Boolean onlyContainsAttributeCerts;
+		private ASN1Boolean _onlyContainsAttributeCerts;
 		/// <seealso cref="ASN1Sequence.recalculateContentSize">
 		/// </seealso>
 		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]

@@ -21,6 +21,10 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 	/// </version>
 	public partial class NameConstraints : ASN1Sequence
 	{
+		private GeneralSubtrees permittedSubtrees;
+		private static readonly br.com.prinodor.asn1.Tag PERMITTED_SUBTREES_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private GeneralSubtrees excludedSubtrees;
+		private static readonly br.com.prinodor.asn1.Tag EXCLUDED_SUBTREES_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
 		/// <seealso cref="ASN1Sequence.recalculateContentSize">
 		/// </seealso>
 		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]

@@ -6,6 +6,13 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 {
 	public partial class NoticeNumbers : ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static NoticeNumbers()
+		{
+			new ASN1Integer()._fillTagMap(_map, 0);
+		}
+
 		/// <summary> Create empty collection of integers.
 		/// 
 		/// </summary>

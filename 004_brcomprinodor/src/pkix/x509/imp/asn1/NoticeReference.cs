@@ -2,6 +2,8 @@ using java.lang;
 using br.com.prinodor.asn1;
 namespace br.com.prinodor.pkix.x509.imp.asn1 {
 	public partial class NoticeReference : ASN1Sequence {
+		private DisplayText organization;
+		private NoticeNumbers noticeNumbers;
 		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 public override void recalculateContentSize(Encoder encoder)
 		{

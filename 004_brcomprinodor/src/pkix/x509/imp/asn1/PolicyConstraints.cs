@@ -4,6 +4,10 @@ using br.com.prinodor.math;
 using br.com.prinodor.asn1;
 namespace br.com.prinodor.pkix.x509.imp.asn1 {
 	public partial class PolicyConstraints : ASN1Sequence {
+		private static readonly br.com.prinodor.asn1.Tag REQUIRE_EXPLICIT_POLICY_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag INHIBIT_POLICY_MAPPING_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private SkipCerts requireExplicitPolicy;
+		private SkipCerts inhibitPolicyMapping;
 		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 public override void recalculateContentSize(Encoder encoder)
 		{

@@ -3,6 +3,9 @@ using java.lang;
 using br.com.prinodor.asn1;
 namespace br.com.prinodor.pkix.x509.imp.asn1 {
 	public partial class PolicyInformation : ASN1Sequence {
+		private CertPolicyId policyIdentifier;
+		private PolicyQualifiers policyQualifiers;
+		private static readonly PolicyQualifiers POLICY_QUALIFIERS_PROTO = new PolicyQualifiers();
 		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 public override void recalculateContentSize(Encoder encoder)
 		{

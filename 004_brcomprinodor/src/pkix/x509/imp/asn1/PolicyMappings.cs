@@ -1,6 +1,13 @@
 using br.com.prinodor.asn1;
 namespace br.com.prinodor.pkix.x509.imp.asn1 {
 	public partial class PolicyMappings : ASN1SequenceOf {
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static PolicyMappings()
+		{
+			new PolicyMappingsElement()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// The list is built over the shared _map element prototype, which the base class uses when
 		/// it creates elements during decoding.

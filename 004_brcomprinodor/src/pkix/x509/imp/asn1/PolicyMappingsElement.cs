@@ -2,6 +2,8 @@ using java.lang;
 using br.com.prinodor.asn1;
 namespace br.com.prinodor.pkix.x509.imp.asn1 {
 	public partial class PolicyMappingsElement : ASN1Sequence {
+		private CertPolicyId issuerDomainPolicy;
+		private CertPolicyId subjectDomainPolicy;
 		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 public override void recalculateContentSize(Encoder encoder)
 		{

@@ -5,6 +5,8 @@ namespace br.com.prinodor.pkix.x509.imp.asn1{
 	
     public partial class PolicyQualifierInfo:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private PolicyQualifierId policyQualifierId;
+		private ASN1Any qualifier;
 		/// <summary>
 		/// Both fields are mandatory, so a missing one fails here instead of yielding a sequence
 		/// that could not be encoded. Each child's size is recomputed before it is summed, because

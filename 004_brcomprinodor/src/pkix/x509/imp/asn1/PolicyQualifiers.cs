@@ -3,6 +3,13 @@ namespace br.com.prinodor.pkix.x509.imp.asn1{
 	
     public partial class PolicyQualifiers : br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static PolicyQualifiers()
+		{
+			new PolicyQualifierInfo()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// The element map passed to the base comes from the partial part of this class. The typed
 		/// methods below only cast or forward to the untyped base list.

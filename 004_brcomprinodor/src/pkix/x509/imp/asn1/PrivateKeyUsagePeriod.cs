@@ -6,6 +6,10 @@ namespace br.com.prinodor.pkix.x509.imp.asn1{
 
     public partial class PrivateKeyUsagePeriod:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private static readonly br.com.prinodor.asn1.Tag NOT_BEFORE_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 0);
+		private static readonly br.com.prinodor.asn1.Tag NOT_AFTER_TAG = new br.com.prinodor.asn1.Tag(br.com.prinodor.asn1.Tag.CONTEXT_SPECIFIC_CLASS, 1);
+		private ASN1GeneralizedTime notBefore;
+		private ASN1GeneralizedTime notAfter;
 		/// <summary>
 		/// Both fields are optional, so an empty period gives a content size of zero. Sizes use the
 		/// context tags, with false presumably selecting implicit tagging as in encode and decode.

@@ -8,6 +8,13 @@ namespace br.com.prinodor.pkix.x509.imp.asn1{
 	
     public partial class SubjectDirectoryAttributes:br.com.prinodor.asn1.ASN1SequenceOf
 	{
+		private static readonly br.com.prinodor.asn1.TagMap _map = new br.com.prinodor.asn1.TagMap();
+
+		static SubjectDirectoryAttributes()
+		{
+			new Attribute()._fillTagMap(_map, 0);
+		}
+
 		/// <summary>
 		/// These are typed wrappers over the untyped sequence using the element map from the
 		/// partial part. get casts, so elements are assumed to be Attribute.

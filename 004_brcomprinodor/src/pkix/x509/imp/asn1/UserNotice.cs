@@ -5,6 +5,10 @@ namespace br.com.prinodor.pkix.x509.imp.asn1{
 	
     public partial class UserNotice:br.com.prinodor.asn1.ASN1Sequence
 	{
+		private NoticeReference noticeRef;
+		private DisplayText explicitText;
+		private static readonly NoticeReference NOTICE_REF_PROTO = new NoticeReference();
+		private static readonly DisplayText EXPLICIT_TEXT_PROTO = new DisplayText();
 		/// <summary>
 		/// Both fields are optional; an absent field contributes nothing, so an empty notice has
 		/// content size zero.

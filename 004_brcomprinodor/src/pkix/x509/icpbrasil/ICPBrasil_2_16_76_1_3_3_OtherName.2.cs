@@ -1,0 +1,44 @@
+using System;
+
+namespace br.com.prinodor.pkix.x509.icpbrasil
+{
+	/// <summary>
+	/// The value half: the CNPJ, 14 digits.
+	/// </summary>
+	public partial class ICPBrasil_2_16_76_1_3_3_OtherName
+	{
+		public static readonly System.String OID = "2.16.76.1.3.3";
+		/// <summary>The encoded value; the setters clear it so getValue encodes again.</summary>
+		private sbyte[] encoded;
+		private System.String cnpj;
+		private const int CNPJ_MAX_LENGTH = 14;
+		private static readonly org.apache.log4j.Category log = org.apache.log4j.Category.getInstance(typeof(ICPBrasil_2_16_76_1_3_3_OtherName));
+
+		public override sbyte[] getValue()
+		{
+			if (encoded == null)
+				encoded = encodeText(ICPBrasil_2_16_76_1_3_1_OtherName.completeWithZeros(cnpj == null ? "" : cnpj, CNPJ_MAX_LENGTH, true));
+			return encoded;
+		}
+
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
+		public override void decode(sbyte[] value)
+		{
+			try
+			{
+				System.String text = decodeText(value);
+				cnpj = text;
+			}
+			catch (System.Exception e)
+			{
+				throw new br.com.prinodor.pkix.x509.X509Exception("Invalid ICP-Brasil value for " + OID + ": " + e.Message);
+			}
+			encoded = value;
+		}
+
+		public virtual object Clone()
+		{
+			return MemberwiseClone();
+		}
+	}
+}
