@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Microsoft.VisualBasic;
 
 namespace sdk_base_com
 {

@@ -157,7 +157,7 @@ namespace sdk_base_com
         /// </summary>
         private void verifyCertificate(bool checkCRL)
         {
-            CertificateVerifier verifier = new CertificateVerifier(true, certManager, crlManager);
+            br.com.prinodor.sdk.certificate.CertificateVerifier verifier = new br.com.prinodor.sdk.certificate.CertificateVerifier(true, certManager, crlManager);
             // Static setting, so it affects every verifier in the process, not only this one.
             RevocationStateVerifier.setVerifyCRL(checkCRL);
 

@@ -54,7 +54,7 @@ namespace sdk_base_com
             Cipher cripto;
             sbyte[] hashSign;
             
-            MessageDigest dig = CryptoFactory.getFactory().createMessageDigest("SHA");
+            java.security.MessageDigest dig = CryptoFactory.getFactory().createMessageDigest("SHA");
             hashSign = dig.digest(Util.convertToSByte(System.Text.Encoding.Default.GetBytes((register.getEncoded()))));
             
             cert = new X509CertificateImpl(Util.convertToSByte(System.Text.Encoding.Default.GetBytes(certificateStr)));

@@ -14,12 +14,10 @@ using br.com.prinodor.pkcs.pkcs7.asn1;
 using br.com.prinodor.sdk.date;
 using java.security;
 using java.security.cert;
-using br.com.prinodor.sdk.xml;
 using Microsoft.VisualBasic;
 using br.com.prinodor.jca;
 using br.com.prinodor.asn1;
 using System.Runtime.InteropServices;
-using br.com.prinodor.sdk.timestamp;
 using br.com.prinodor.math;
 
 namespace sdk_base_com
@@ -160,7 +158,7 @@ namespace sdk_base_com
         private string makeHashDoc(sbyte[] document)
         {
             String retorno;
-            MessageDigest md = CryptoFactory.getFactory().createMessageDigest("SHA1");
+            java.security.MessageDigest md = CryptoFactory.getFactory().createMessageDigest("SHA1");
             retorno = System.Text.Encoding.Default.GetString(Util.convertToByte(md.digest(document)));
             return retorno;
         }
