@@ -70,6 +70,15 @@ namespace br.com.prinodor.jca
 			throw new UnknownEngineTypeException(engineClass);
 		}
 
+		/// <summary>The engine type named as in provider properties, for table rows that name no class.</summary>
+		public static EngineType forName(string propertyName)
+		{
+			foreach (EngineType e in all)
+				if (e.propertyName == propertyName)
+					return e;
+			throw new java.lang.IllegalArgumentException("unknown engine type: " + propertyName);
+		}
+
 		/// <summary>The name the engine type has in provider properties, as in "Cipher.DES".</summary>
 		public string getPropertyName()
 		{

@@ -880,8 +880,16 @@ namespace br.com.prinodor.j128.provider {
         /// "OID.1.2..."); oids may be null. engineType names the kind as the provider tables do
         /// and is not needed to find it, since the class tells it.
         /// </summary>
+        /// <summary>A row that names no class: it only adds its aliases under the given type.</summary>
+        private DefaultEngineInformation(EngineType type, EngineNameSpec nameSpec) {
+            this.type = type;
+            this.nameSpec = nameSpec;
+        }
+
         [JavaThrownExceptions("1;java/lang/ClassNotFoundException;")]
         public static EngineInformation newEngineInformation(string engineType, string name, string className, string[] oids, params string[] aliases) {
+            if (className == null)
+                return new DefaultEngineInformation(EngineType.forName(engineType), new EngineNameSpec(name, aliases, oids));
             return new DefaultEngineInformation(java.lang.Class.forName(className), new EngineNameSpec(name, aliases, oids));
         }
 
@@ -890,7 +898,7 @@ namespace br.com.prinodor.j128.provider {
             sb.append((((tab + ("\ttype:" 
                             + (type + "\n"))))));
             sb.append((((tab + ("\tclass:" 
-                            + (this.engineClass.getName() + "\n"))))));
+                            + ((this.engineClass == null ? "none" : this.engineClass.getName()) + "\n"))))));
             sb.append((tab + "\tname spec:"));
             this.nameSpec.toString(sb, tab + "\t\t");
             sb.append((("\n" + (tab + "]"))));

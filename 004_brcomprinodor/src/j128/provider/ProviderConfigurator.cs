@@ -36,14 +36,16 @@ namespace br.com.prinodor.j128.provider
 		private void  updateEngine(EngineInformation info)
 		{
 			EngineNameSpec ns = info.getNameSpec();
-			string itfName = info.getEngineClass().getName();
+			string itfName = info.getEngineClass() == null ? null : info.getEngineClass().getName();
 			br.com.prinodor.jca.EngineType type = info.getEngineType();
 			string propertyName = type.getPropertyName();
 			string defName = ns.getName();
 			
 			/* set default entry i.e.: Cipher.Blowfish
 			*/
-			provider.put(propertyName + "." + defName, itfName);
+			// A row that names no class only adds aliases to the default entry another row sets.
+			if (itfName != null)
+				provider.put(propertyName + "." + defName, itfName);
 
 			string[] aliases = ns.getAliases();
 
