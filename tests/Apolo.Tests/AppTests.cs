@@ -27,6 +27,30 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void AutenticaBematechImprimeOTextoNaImpressoraDeRecibos()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "apolo-impressora");
+            DateTime antes = DateTime.Now.AddSeconds(-1);
+            DicionarioApolo adicionais = new DicionarioApolo();
+            adicionais["textoparaimpressao"] = "PROTOCOLO 456";
+            new App().OpenForm(DadosTests.Conexao, "AutenticaBematech", 1, "1VC", adicionais);
+            Assert.Contains(Directory.GetFiles(pasta, "impressora-*").Where(f => File.GetLastWriteTime(f) >= antes),
+                f => File.ReadAllText(f).Contains("PROTOCOLO 456"));
+        }
+
+        [Fact]
+        public void BaixarClipAnexoGravaOIconeComoJpeg()
+        {
+            string caminho = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".jpg");
+            DicionarioApolo adicionais = new DicionarioApolo();
+            adicionais["caminhoaplicacao"] = caminho;
+            new App().OpenForm(DadosTests.Conexao, "BaixarClipAnexo", 1, "1VC", adicionais);
+            byte[] imagem = File.ReadAllBytes(caminho);
+            Assert.Equal(0xFF, imagem[0]);
+            Assert.Equal(0xD8, imagem[1]);
+        }
+
+        [Fact]
         public void CarregaLotacaoPjeDevolveAVaraDoServicoDeArrecadacao()
         {
             // The setting that points the arrecadação API at the web-service stand-in on this machine.
