@@ -875,17 +875,17 @@ namespace br.com.prinodor.j128.provider {
         /// Appends a multi-line description indented by tab. The name spec is nested two tabs
         /// deeper.
         /// </summary>
-        /// <summary>
-        /// The engine of the named class, under name and its aliases (OIDs included, as
-        /// "OID.1.2..."); oids may be null. engineType names the kind as the provider tables do
-        /// and is not needed to find it, since the class tells it.
-        /// </summary>
         /// <summary>A row that names no class: it only adds its aliases under the given type.</summary>
         private DefaultEngineInformation(EngineType type, EngineNameSpec nameSpec) {
             this.type = type;
             this.nameSpec = nameSpec;
         }
 
+        /// <summary>
+        /// The engine of the named class, under name and its aliases (OIDs included, as
+        /// "OID.1.2..."); oids may be null. engineType names the kind as the provider tables do
+        /// and is not needed to find it, since the class tells it.
+        /// </summary>
         [JavaThrownExceptions("1;java/lang/ClassNotFoundException;")]
         public static EngineInformation newEngineInformation(string engineType, string name, string className, string[] oids, params string[] aliases) {
             if (className == null)
