@@ -28,3 +28,36 @@ INSERT INTO usuarioxpermissao (cod_usuario, cod_permissao, cod_comarca)
 INSERT INTO grupos_de_tipo_de_parte (cod_grupo_tipo_parte, grupo_tipo_parte) VALUES (1, 'Autores'), (2, 'Réus'), (3, 'Outros') ON CONFLICT DO NOTHING;
 INSERT INTO tipo_de_parte (cod_tipo_parte, tipo_parte, cod_grupo_tipo_parte) VALUES (1, 'Autor', 1), (2, 'Réu', 2), (3, 'Testemunha', 3) ON CONFLICT DO NOTHING;
 INSERT INTO cidade (idcidade, cidadenome, uf) VALUES (1, 'Exemplo', 'MT') ON CONFLICT DO NOTHING;
+
+-- VerificarAssinatura (id_anexo 900001): an attachment signed as PKCS#7 with the document inside, by a self-signed
+-- test certificate carrying the e-CPF otherName (birth date 01/01/1980, CPF 000.000.001-91).
+INSERT INTO documentos_anexados (id_anexo, protocolo, chave_ocorrencia, descricao_doc_anexo, documento_anexo, nome_arquivo, extensao_arquivo, tipo_assinatura, desentranhado, cod_comarca, replicar, autenticidade, datainclusao, ordem)
+  VALUES (900001, 1, 0, 'Petição assinada', decode('308206aa06092a864886f70d010702a082069b30820697020101310d300b0609608648016503040201303806092a864886f70d010701a02b0429255044462d312e340a2520646f63756d656e746f20617373696e61646f206465206578656d706c6f0aa08203d5308203d1308202b9a00302010202142ff5cdb2fdef2f24dc472f146c725c8c71de49f6300d06092a864886f70d01010b05003046310b300906035504061302425231133011060355040a0c0a4943502d42726173696c3122302006035504030c1946554c414e4f2044452054414c3a3030303030303030313931301e170d3236313231333133323135345a170d3336313231303133323135345a3046310b300906035504061302425231133011060355040a0c0a4943502d42726173696c3122302006035504030c1946554c414e4f2044452054414c3a303030303030303031393130820122300d06092a864886f70d01010105000382010f003082010a028201010092f778a2e7425ccaba4eeeddfc3f7130bc722f28ef9a875c4bfba477487ce225495ef15f6dc866a462ae957f98e60446782061dc21775bff89cf921f7e6370402fbe967236020db2d27e95662eec2358bfd8a384abf785e299952c240c1639dc75e4233520c1509e76e97619c10d16b0b44717232d3912e8adc61616760b41716ad91c60c4dee79d352cfab7aebbde8582835cab003bcd89c181d04591db5b664b2451fc25091791d2076b28dcf021ab7389a9eb231442cece649d2763c97d75d5aa4a2f8b4393c0e02273ab2f9a9122cb4837e8991faeef7ee57a555964141685b20d5f05d5077e5d2b22e5d3df1acd3792707bc2a98533e8110bed666b163b0203010001a381b63081b3301d0603551d0e04160414fbdb94db3c3dda3a4e8685442f2668396f374f88301f0603551d23041830168014fbdb94db3c3dda3a4e8685442f2668396f374f88300f0603551d130101ff040530030101ff30600603551d1104593057a03e0605604c010301a0350c33303130313139383030303030303030303139313030303030303030303030303030303030303030303132333435365353504d54811566756c616e6f406578656d706c6f2e6a75732e6272300d06092a864886f70d01010b0500038201010013bd583f10e6e41fb8516d1d79e19073ca30e1ec276274dc1e1d91f47700bf51f76ba66bf874a1eca0ba28b73d14cdb15d00ac8a14826e2a71253697917277fa234ece53e9f65a55aa4b5e447c7e50126917a17b6a768cb9e1e1b5081e810ada6fda2b6d2b1229d396c467b31f655e7e43599fa28b10aa6aaa480137857410186ee081fdb54eac8a544b766d1562db8651b79246836d8f410fd651fc609837733764b2ee69d67a3030a78ce9201677fcd0dce2bda394a9faeb69c88b6e2547579cb2ad380b8307840c8a79cd75682c15ad71983a69f53e62eff33adf8d966703ebe3cffa972781e8cbf047a228b5bf032021194ca7dab873f4e1ae35c446666e3182026e3082026a020101305e3046310b300906035504061302425231133011060355040a0c0a4943502d42726173696c3122302006035504030c1946554c414e4f2044452054414c3a303030303030303031393102142ff5cdb2fdef2f24dc472f146c725c8c71de49f6300b0609608648016503040201a081e4301806092a864886f70d010903310b06092a864886f70d010701301c06092a864886f70d010905310f170d3236313231333133323135345a302f06092a864886f70d010904312204204d605b1a6ef8231980201e28307581366c38cff7f847f5bc9fe133ab81a09e8f307906092a864886f70d01090f316c306a300b060960864801650304012a300b0609608648016503040116300b0609608648016503040102300a06082a864886f70d0307300e06082a864886f70d030202020080300d06082a864886f70d0302020140300706052b0e030207300d06082a864886f70d0302020128300d06092a864886f70d0101010500048201004ad3f333c14bbaeda1f323458718e1155322035d26ccda47b0c577ac171198dae9215d53892d68eba44f92babf86c298696ebd4534a8f3f752f13c8c0454174bf6ba65aff8bf8daa70b18905686f0d387eaa6bca0e915db280361e38ee0ad7acd7f0262bf04a4b022a420e7dc80374736d81b3b0618be587de722b03213ff791e33ded88652630937c7fd80dc7a173df2fc59d53c280cc6825a23915f02e76532cbdb10c5991164249ce99adf1093d05f562476baa3f68600bb13b8641c7fe395038b02fc3f089201121041e5e30346cf3ba8e17acc078b42f5964f6dd654c5e8e4ea861bc8f6e9ead840c5a83a5dc3bfbe8ebc05e690860373a0a0c347fe3b2', 'hex'), 'peticao.pdf.p7s', 'p7s', 1, 0, 1, 0, '00000000-0000-0000-0000-000000900001', '2020-01-01', 0)
+  ON CONFLICT DO NOTHING;
+
+-- LoadApp 1013 (agendar praça/leilão): one active auctioneer of each kind (entity type 53 urban, 55 rural);
+-- the form's AjustarLeiloeiros registers them in HastaPublicaLeiloeiro.
+INSERT INTO outras_entidades (cod_entidade, nome_entidade, cod_tipo_entidade, ativo, cod_comarca)
+  VALUES (900001, 'Leiloeiro Urbano de Exemplo', 53, 1, 1), (900002, 'Leiloeiro Rural de Exemplo', 55, 1, 1)
+  ON CONFLICT DO NOTHING;
+
+-- One case (protocolo 1) for the screens that open a case: LoadApp 1070 (viewer) and 1071 (virtual remittance).
+INSERT INTO classes_cnj (seq_classe, desc_classe) VALUES (7, 'Procedimento Comum Cível') ON CONFLICT DO NOTHING;
+INSERT INTO tipo_de_processo (cod_tipo_feito, cod_tipo_processo, tipo_processo, seq_classe_cnj)
+  SELECT 1, 7, 'Procedimento Comum', 7 WHERE NOT EXISTS (SELECT 1 FROM tipo_de_processo WHERE cod_tipo_feito = 1 AND cod_tipo_processo = 7);
+INSERT INTO processo (protocolo, numerounico, cod_lotacao, cod_comarca, cod_tipo_feito, cod_tipo_processo, cod_escaninho, seq_carga, virtual,
+                      executando_proprios_autos, cod_classe_urgencia, nao_pode_retirar_cartorio, data_distribuicao)
+  VALUES (1, '0000001-23.2020.8.11.0001', '1VC', 1, 1, 7, 1, 0, 1, 0, 0, 0, '2020-01-01')
+  ON CONFLICT DO NOTHING;
+
+-- CorreicaoFluxo opens only while the unit has a correição: one for 1VC, begun in 2020 and not closed.
+INSERT INTO correicao (numero_correicao, cod_lotacao, data_inicio, portaria, cod_lotacao_carga, tipocorreicao)
+  VALUES (900001, '1VC', '2020-01-01', 'Portaria 1/2020', '1VC', 0)
+  ON CONFLICT DO NOTHING;
+
+-- A flow defined in the database (OpenForm's fallback through MiniFluxoCaller): "VisualizarAndamentoFluxo",
+-- the sample first screen, then the movement-details screen, which only a stored flow reaches.
+INSERT INTO fluxo (idfluxo, name, chave) VALUES (900001, 'Visualizar andamento', 'VisualizarAndamentoFluxo') ON CONFLICT DO NOTHING;
+INSERT INTO fluxostep (idfluxostep, idfluxo, idnextstep, tipo, params)
+  VALUES (900001, 900001, 900002, 'FormView', 'UCExemploFluxo1'), (900002, 900001, NULL, 'FormView', 'VisualizarAndamento')
+  ON CONFLICT DO NOTHING;

@@ -256,6 +256,7 @@ namespace SqlServerStandIn
                     return t == null ? "NULL" : "CAST(NULL AS " + t + ")";
                 case string s: return "'" + s.Replace("'", "''") + "'";
                 case bool b: return b ? "1" : "0";
+                case short sh: return "CAST(" + sh.ToString(inv) + " AS smallint)";
                 case byte[] bs: return "'\\x" + Convert.ToHexString(bs) + "'::bytea";
                 case DateTime d: return "CAST('" + d.ToString("yyyy-MM-dd HH:mm:ss.fff", inv) + "' AS timestamp)";
                 case DateOnly d: return "CAST('" + d.ToString("yyyy-MM-dd", inv) + "' AS timestamp)";
@@ -286,6 +287,26 @@ namespace SqlServerStandIn
             var tr = new Tradutor(this, e);
             var l = ConsultarT("SELECT CASE WHEN " + tr.Tr(e) + " THEN 1 ELSE 0 END");
             return Convert.ToInt32(l[0][0]) == 1;
+        }
+
+        /// <summary>The PostgreSQL type of column i of a query (run with no rows); null if it does not run.</summary>
+        public string TipoDaColuna(string sql, int i)
+        {
+            if (emTransacao) Comando("SAVEPOINT sp_tipo");
+            try
+            {
+                string tipo;
+                using (var cmd = new NpgsqlCommand("SELECT * FROM (" + sql + ") _t LIMIT 0", pg))
+                using (var rd = cmd.ExecuteReader())
+                    tipo = i < rd.FieldCount ? rd.GetDataTypeName(i) : null;
+                if (emTransacao) Comando("RELEASE SAVEPOINT sp_tipo");
+                return tipo;
+            }
+            catch (PostgresException)
+            {
+                if (emTransacao) Comando("ROLLBACK TO SAVEPOINT sp_tipo");
+                return null;
+            }
         }
 
         List<object[]> ConsultarT(string sql)
@@ -615,7 +636,7 @@ namespace SqlServerStandIn
                 var l = ConsultarT(sql + " RETURNING " + id);
                 contagem = l.Count;
                 if (l.Count > 0) identidade = l[l.Count - 1][0];
-                if (!semContagem) Done(contagem, true);
+                if (!semContagem) Done(contagem, true, 0xC3);
                 return;
             }
             Sql(sql, null, false);
@@ -677,7 +698,12 @@ namespace SqlServerStandIn
             }
             if (cols.Count == 0) return;
             string sql, com = up.WithCtesAndXmlNamespaces != null ? tr.Tr(up.WithCtesAndXmlNamespaces) + " " : "";
-            if (alias != null)
+            // UPDATE TOP (n): only n of the rows found
+            string top = spec.TopRowFilter != null ? " LIMIT " + new Tradutor(this, spec.TopRowFilter.Expression).Tr(spec.TopRowFilter.Expression) : "";
+            if (top != "" && alias == null && spec.FromClause == null)
+                sql = com + "UPDATE " + tabela + " SET " + string.Join(", ", cols.Select((c, i) => c + " = " + vals[i]))
+                    + " WHERE ctid IN (SELECT ctid FROM " + tabela + (where != null ? " WHERE " + where : "") + top + ")";
+            else if (alias != null)
             {
                 // the target is one of the FROM tables: its rows are found by ctid, and the values that read columns come
                 // from a correlated select over the whole FROM, where unqualified names resolve as in T-SQL
@@ -687,7 +713,7 @@ namespace SqlServerStandIn
                     simples.Add("(" + string.Join(", ", lidos.Select(i => cols[i])) + ") = (SELECT " + string.Join(", ", lidos.Select(i => vals[i])) + " " + from
                         + " WHERE " + alias + ".ctid = _u.ctid" + (where != null ? " AND (" + where + ")" : "") + " LIMIT 1)");
                 sql = com + "UPDATE " + tabela + " AS _u SET " + string.Join(", ", simples)
-                    + " WHERE _u.ctid IN (SELECT " + alias + ".ctid " + from + (where != null ? " WHERE " + where : "") + ")";
+                    + " WHERE _u.ctid IN (SELECT " + alias + ".ctid " + from + (where != null ? " WHERE " + where : "") + top + ")";
             }
             else
                 sql = com + "UPDATE " + tabela + " SET " + string.Join(", ", cols.Select((c, i) => c + " = " + vals[i])) + (spec.FromClause != null ? " " + from : "") + (where != null ? " WHERE " + where : "");
@@ -712,9 +738,10 @@ namespace SqlServerStandIn
         #endregion
 
         #region execucao
-        void Done(long linhas, bool conta)
+        /// <summary>DONE of one statement; the client takes the count as rows affected only when the command is not a SELECT (0xC1).</summary>
+        void Done(long linhas, bool conta, int comando = 0xC1)
         {
-            r.Done(emRpc ? (byte)0xFF : (byte)0xFD, 0x01 | (conta ? 0x10 : 0), 0xC1, linhas);
+            r.Done(emRpc ? (byte)0xFF : (byte)0xFD, 0x01 | (conta ? 0x10 : 0), comando, linhas);
         }
 
         /// <summary>Runs translated SQL; result sets go to the client (unless only counting).</summary>
@@ -734,7 +761,7 @@ namespace SqlServerStandIn
                     {
                         while (rd.Read()) { }
                         contagem = Math.Max(0, rd.RecordsAffected);
-                        if (rd.RecordsAffected >= 0 && !semContagem) Done(contagem, true);
+                        if (rd.RecordsAffected >= 0 && !semContagem) Done(contagem, true, 0xC5);
                         continue;
                     }
                     var cols = new List<Coluna>();

@@ -22,6 +22,7 @@ namespace SqlServerStandIn
         public SchemaObjectName TabelaInto;
         readonly HashSet<TSqlFragment> emUniao = new HashSet<TSqlFragment>();
         readonly HashSet<TSqlFragment> vaziosNumericos = new HashSet<TSqlFragment>();
+        readonly Dictionary<SelectScalarExpression, (List<QuerySpecification> ramos, int i)> nulosEmUniao = new Dictionary<SelectScalarExpression, (List<QuerySpecification>, int)>();
 
         static readonly HashSet<string> Reservadas = new HashSet<string>(("all analyse analyze and any array as asc asymmetric both case cast check collate column constraint create " +
             "current_catalog current_date current_role current_time current_timestamp current_user default deferrable desc distinct do else end except false fetch for " +
@@ -42,7 +43,15 @@ namespace SqlServerStandIn
             public override void Visit(TSqlFragment f)
             {
                 if (f.FirstTokenIndex < 0) return;
-                if (f is BinaryQueryExpression bq) { t.emUniao.Add(bq.FirstQueryExpression); t.emUniao.Add(bq.SecondQueryExpression); }
+                if (f is BinaryQueryExpression bq)
+                {
+                    t.emUniao.Add(bq.FirstQueryExpression); t.emUniao.Add(bq.SecondQueryExpression);
+                    // a bare NULL in a branch takes the type of the same column in another branch (PostgreSQL would type it text)
+                    var ramos = new List<QuerySpecification>(); Ramos(bq, ramos);
+                    foreach (var q in ramos)
+                        for (int i = 0; i < q.SelectElements.Count; i++)
+                            if (q.SelectElements[i] is SelectScalarExpression se && se.Expression is NullLiteral && !t.nulosEmUniao.ContainsKey(se)) t.nulosEmUniao[se] = (ramos, i);
+                }
                 if (f is CaseExpression ce)
                 {
                     // CASE ... THEN '' ELSE Year(d) END is an int in T-SQL, where '' converts to 0
@@ -60,6 +69,25 @@ namespace SqlServerStandIn
                     l.Add(f);
                 }
             }
+        }
+
+        static void Ramos(QueryExpression q, List<QuerySpecification> l)
+        {
+            if (q is BinaryQueryExpression b) { Ramos(b.FirstQueryExpression, l); Ramos(b.SecondQueryExpression, l); }
+            else if (q is QueryParenthesisExpression p) Ramos(p.QueryExpression, l);
+            else if (q is QuerySpecification s) l.Add(s);
+        }
+
+        /// <summary>CAST(NULL AS type), the type read from the first branch with a value in column i; null if none.</summary>
+        string NuloTipado(List<QuerySpecification> ramos, int i)
+        {
+            foreach (var q in ramos)
+                if (!emCurso.Contains(q) && q.SelectElements.Count > i && q.SelectElements[i] is SelectScalarExpression se && !(se.Expression is NullLiteral))
+                {
+                    string tipo = sessao.TipoDaColuna(Tr(q), i);
+                    if (tipo != null) return "CAST(NULL AS " + tipo + ")";
+                }
+            return null;
         }
 
         static bool Numerico(ScalarExpression e) => e is IntegerLiteral || e is NumericLiteral
@@ -182,7 +210,7 @@ namespace SqlServerStandIn
                 case IIfCall ii:
                     return "(CASE WHEN " + Tr(ii.Predicate) + " THEN " + Tr(ii.ThenExpression) + " ELSE " + Tr(ii.ElseExpression) + " END)";
                 case SelectScalarExpression se:
-                    return Tr(se.Expression) + (se.ColumnName != null ? " AS " + Nome(se.ColumnName.Value ?? se.ColumnName.Identifier?.Value) : "");
+                    return (nulosEmUniao.TryGetValue(se, out var nu) ? NuloTipado(nu.ramos, nu.i) ?? "NULL" : Tr(se.Expression)) + (se.ColumnName != null ? " AS " + Nome(se.ColumnName.Value ?? se.ColumnName.Identifier?.Value) : "");
                 case SelectSetVariable sv:
                     return Tr(sv.Expression);
                 case TopRowFilter _:

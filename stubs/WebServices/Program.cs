@@ -30,7 +30,7 @@ namespace Stubs.WebServices
 
             // Caminho (início, sem diferença de maiúsculas) -> serviço.
             var rotas = new List<KeyValuePair<string, Func<HttpListenerRequest, string, Resposta>>>();
-            var selos = new SeloDigitalService(dados);
+            var selos = new SeloDigitalService(dados, Path.Combine(Path.GetDirectoryName(Path.GetFullPath(arquivoDados)), "selos-emitidos.xml"));
             var bnmp = new MandadoPrisaoService();
             var receita = new ConsultaCpfService(dados);
             var oab = new ConsultaAdvogadoService(dados);

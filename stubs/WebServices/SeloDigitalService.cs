@@ -1,6 +1,8 @@
-// Stand-in for the GIF digital-seal service (GifJudicialService.svc, WCF BasicHttpBinding): issues seal numbers in sequence to each court unit, records the acts that use them and the cancellations, lists the court units of dados.xml.
+// Stand-in for the GIF digital-seal service (GifJudicialService.svc, WCF BasicHttpBinding): issues seal numbers in sequence to each court unit, records the acts that use them and the cancellations (kept in a file, so a restart goes on from the seals already issued), lists the court units of dados.xml.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -24,11 +26,32 @@ namespace Stubs.WebServices
 
         readonly List<Selo> selos = new List<Selo>();
         readonly XElement dados;
+        readonly string arquivo;
         int ultimoLote;
 
-        public SeloDigitalService(XElement dados)
+        public SeloDigitalService(XElement dados, string arquivo)
         {
             this.dados = dados;
+            this.arquivo = arquivo;
+            if (File.Exists(arquivo))
+                foreach (var e in XDocument.Load(arquivo).Root.Elements("selo"))
+                {
+                    var selo = new Selo();
+                    foreach (var a in e.Attributes())
+                    {
+                        var campo = typeof(Selo).GetField(a.Name.LocalName);
+                        campo.SetValue(selo, campo.FieldType == typeof(int) ? int.Parse(a.Value) : campo.FieldType == typeof(DateTime) ? DateTime.Parse(a.Value, null, DateTimeStyles.RoundtripKind) : (object)a.Value);
+                    }
+                    selos.Add(selo);
+                }
+            ultimoLote = selos.Select(s => s.Lote).DefaultIfEmpty().Max();
+        }
+
+        /// <summary>Grava os selos emitidos, com o uso e o cancelamento de cada um.</summary>
+        void Gravar()
+        {
+            new XElement("selos", selos.Select(s => new XElement("selo", typeof(Selo).GetFields().Where(c => c.GetValue(s) != null)
+                .Select(c => new XAttribute(c.Name, c.GetValue(s) is DateTime d ? d.ToString("o") : c.GetValue(s)))))).Save(arquivo);
         }
 
         public XElement Atender(XElement cabecalho, XElement operacao)
@@ -36,11 +59,17 @@ namespace Stubs.WebServices
             switch (operacao.Name.LocalName)
             {
                 case "ObterSelosDigitais":
-                    return Resultado(operacao, ObterSelosDigitais(Int(operacao, "IDComarca"), Int(operacao, "IDVara"), Int(operacao, "Matricula")));
+                    var obtidos = Resultado(operacao, ObterSelosDigitais(Int(operacao, "IDComarca"), Int(operacao, "IDVara"), Int(operacao, "Matricula")));
+                    Gravar();
+                    return obtidos;
                 case "IncluirAtoJudicial":
-                    return Resultado(operacao, IncluirAtoJudicial(operacao.Elements().First(), Int(operacao, "IDComarca"), Int(operacao, "IDVara"), Int(operacao, "Matricula"), (string)operacao.Element(Tempuri + "Cpf")));
+                    var incluido = Resultado(operacao, IncluirAtoJudicial(operacao.Elements().First(), Int(operacao, "IDComarca"), Int(operacao, "IDVara"), Int(operacao, "Matricula"), (string)operacao.Element(Tempuri + "Cpf")));
+                    Gravar();
+                    return incluido;
                 case "CancelarSelosDigitais":
-                    return Resultado(operacao, CancelarSelosDigitais(operacao.Descendants().Where(x => x.Name.LocalName == "SeloDigitalCancelado").ToList()));
+                    var cancelados = Resultado(operacao, CancelarSelosDigitais(operacao.Descendants().Where(x => x.Name.LocalName == "SeloDigitalCancelado").ToList()));
+                    Gravar();
+                    return cancelados;
                 case "ObterListaServentias":
                     return Resultado(operacao, dados.Elements("serventia").Select(s => new XElement(NsModelo + "DadosComarcaServentiaVo",
                         new XElement(NsModelo + "Comarca", (string)s.Attribute("comarca")),

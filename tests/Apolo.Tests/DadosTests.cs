@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
+using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo.Model.JECRIM;
 using Xunit;
 
@@ -10,6 +12,7 @@ namespace Apolo.Tests
     /// <summary>
     /// Against the SQL Server stand-in of the README's setup (stubs/SqlServer/start.sh).
     /// </summary>
+    [Collection("Servicos")]
     public class DadosTests
     {
         internal const string Conexao = "Data Source=127.0.0.1;Initial Catalog=Apolo;User ID=sa;Password=apolo";
@@ -69,6 +72,91 @@ namespace Apolo.Tests
                     Assert.Equal(new byte[] { 37, 80, 68, 70, 0, 255 }, (byte[])leitor[1]);
                     Assert.Equal("Processo", leitor.GetString(2));
                 }
+            }
+        }
+
+        [Fact]
+        public void ConversaoParaVirtualGravaAndamentoEDocumentosNumaTransacao()
+        {
+            Executar("DELETE FROM Processo WHERE Protocolo IN (990101, 990102); INSERT INTO Processo (Protocolo, Virtual) VALUES (990101, 0), (990102, 0)");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            // the court's machines run in pt-BR, where the andamento's date string parses back
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            var pdf = new DocumentoConversao { NomeArquivo = "inicial.pdf", Descricao = "Inicial", Arquivo = new byte[] { 37, 80, 68, 70 } };
+            int chave = BizApolo.ConverterProcessoParaVirtual(990101, "1VC", 1, false, new List<DocumentoConversao> { pdf });
+
+            Assert.True(chave > 0);
+            Assert.Equal(1, Escalar("SELECT COUNT(*) FROM Documentos_Anexados WHERE Chave_ocorrencia = " + chave + " AND Protocolo = 990101"));
+            Assert.Equal(true, Escalar("SELECT Virtual FROM Processo WHERE Protocolo = 990101"));
+
+            // a document that fails undoes the andamento already submitted in the scope
+            var semArquivo = new DocumentoConversao { NomeArquivo = "vazio.pdf", Descricao = "Vazio" };
+            Assert.ThrowsAny<System.Exception>(() => BizApolo.ConverterProcessoParaVirtual(990102, "1VC", 1, false, new List<DocumentoConversao> { semArquivo }));
+            Assert.Equal(0, Escalar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 990102"));
+            Assert.Equal(false, Escalar("SELECT Virtual FROM Processo WHERE Protocolo = 990102"));
+        }
+
+        [Fact]
+        public void EnderecoDaParteVinculadoAoProcessoPeloLoteSql()
+        {
+            Executar("DELETE FROM Enderecos_Parte WHERE Cod_parte = 990201; DELETE FROM Processo_Parte WHERE Protocolo = 990201; DELETE FROM Parte WHERE Cod_parte = 990201; DELETE FROM Bairro WHERE IDBairro = 990201;"
+                + " INSERT INTO Parte (Cod_parte, Nome_parte, Endereco, Bairro, Cidade, Cep, Uf) VALUES (990201, @nome, 'Rua A, 10', 'Centro', 'Cidade de Teste', 78000000, 'MT');"
+                + " INSERT INTO Processo_Parte (Protocolo, Seq_parte, Cod_parte) VALUES (990201, 1, 990201);"
+                + " IF NOT EXISTS (SELECT 1 FROM Cidade WHERE CidadeNome = 'Cidade de Teste') INSERT INTO Cidade (CidadeNome, UF) VALUES ('Cidade de Teste', 'MT');"
+                + " INSERT INTO Bairro (IDBairro, IDCidade, BairroNome) SELECT 990201, IdCidade, 'Centro' FROM Cidade WHERE CidadeNome = 'Cidade de Teste'");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            BizParte.VinculaEnderecoProcesso2(990201);
+
+            object endereco = Escalar("SELECT Seq_endereco FROM Enderecos_Parte WHERE Cod_parte = 990201 AND Tipo = 4 AND IDBairro = 990201");
+            Assert.NotNull(endereco);
+            Assert.Equal(endereco, Escalar("SELECT Seq_endereco FROM Processo_Parte WHERE Protocolo = 990201"));
+            Assert.Equal(endereco, Escalar("SELECT Seq_endereco FROM Parte WHERE Cod_parte = 990201"));
+        }
+
+        [Fact]
+        public void ClassesDeUrgenciaDoEscaninhoComAsLinhasTodos()
+        {
+            Executar("DELETE FROM Processo WHERE Protocolo IN (990401, 990402); "
+                + " IF NOT EXISTS (SELECT 1 FROM Classe_Urgencia WHERE Cod_classe_urgencia = 0) INSERT INTO Classe_Urgencia (Cod_classe_urgencia, Classe_urgencia, Grau_urgencia) VALUES (0, 'Normal', 0);"
+                + " INSERT INTO Processo (Protocolo, Cod_lotacao, Tipo_Destinatario, Cod_Destinatario, Seq_Carga, Seq_carga2, Cod_classe_urgencia)"
+                + " VALUES (990401, '1VC', 1, 'T-991', 1, 1, 0), (990402, '1VC', 1, 'T-991', 1, 1, 0)");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            TALNOBEX.Apolo.ApoloApp.CodigoLotacao = "T-991";
+            var classes = new BizEscaninho().GetClasseUrgencia(0, true).OrderBy(c => c.CodClasseUrgencia).ToList();
+
+            Assert.Equal(new[] { -2, -1, 0 }, classes.Select(c => c.CodClasseUrgencia));
+            Assert.Equal("Todos os Urgentes", classes[1].Classe_Urgencia);
+            Assert.Null(classes[0].QTD);
+            Assert.Equal(2, classes[2].QTD);
+        }
+
+        [Fact]
+        public void CadaAdvogadoSemEnderecoGanhaOSeu()
+        {
+            Executar("DELETE FROM Enderecos_Parte WHERE Cod_parte IN (990411, 990412) AND Tipo = 2; DELETE FROM Advogado_da_Parte WHERE Protocolo = 990410; DELETE FROM Advogado WHERE Cod_advogado IN (990411, 990412);"
+                + " INSERT INTO Advogado (Cod_advogado, Nome_advogado, Endereco, Bairro, Cidade, Uf) VALUES (990411, 'Dra. Ana', 'Rua 1', 'Centro', 'Cuiabá', 'MT'), (990412, 'Dr. Beto', 'Rua 2', 'Centro', 'Cuiabá', 'MT');"
+                + " INSERT INTO Advogado_da_Parte (Protocolo, Seq_parte, Seq_advogado, Cod_advogado) VALUES (990410, 1, 1, 990411), (990410, 1, 2, 990412)");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            BizParte.VinculaEnderecoAdvogadoProcesso(990410);
+
+            Assert.Equal("Rua 1", Escalar("SELECT e.Endereco FROM Advogado a INNER JOIN Enderecos_Parte e ON e.Seq_endereco = a.Seq_endereco WHERE a.Cod_advogado = 990411 AND e.Cod_parte = 990411"));
+            Assert.Equal("Rua 2", Escalar("SELECT e.Endereco FROM Advogado a INNER JOIN Enderecos_Parte e ON e.Seq_endereco = a.Seq_endereco WHERE a.Cod_advogado = 990412 AND e.Cod_parte = 990412"));
+        }
+
+        [Fact]
+        public void ExclusaoDoAndamentoGeradoContaAsLinhas()
+        {
+            int chave = System.Convert.ToInt32(Escalar("INSERT INTO Andamento (Protocolo, Descricao_ocorrencia) VALUES (990420, 'Gerado'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            Assert.Equal(1, BizAndamento.excluiAndamentoGerado(Conexao, chave));
+            Assert.Equal(0, BizAndamento.excluiAndamentoGerado(Conexao, chave));
+        }
+
+        private static object Escalar(string sql)
+        {
+            using (SqlConnection cnx = new SqlConnection(Conexao))
+            {
+                cnx.Open();
+                return new SqlCommand(sql, cnx).ExecuteScalar();
             }
         }
 

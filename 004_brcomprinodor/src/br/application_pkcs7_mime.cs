@@ -15,8 +15,8 @@ namespace br{
 public  class application_pkcs7_mime
 		: javax.activation.DataContentHandler
 {
-	private static javax.activation.ActivationDataFlavor myDF;
-	private static java.awt.datatransfer.DataFlavor[] dataFlavors;
+	private static javax.activation.ActivationDataFlavor myDF = new javax.activation.ActivationDataFlavor(java.lang.Class.FromType(typeof(sbyte[])), "application/pkcs7-mime", "Encrypted Signed Data");
+	private static java.awt.datatransfer.DataFlavor[] dataFlavors = { myDF };
 	
 	public application_pkcs7_mime()
 	{
@@ -38,7 +38,7 @@ public  class application_pkcs7_mime
 	[JavaThrownExceptions("2;java/awt/datatransfer/UnsupportedFlavorException;java/io/IOException;")]
 	public virtual object getTransferData(java.awt.datatransfer.DataFlavor df, javax.activation.DataSource ds)
 	{
-		// Returns null for any flavor other than myDF; it throws if myDF was never assigned.
+		// Returns null for any flavor other than myDF.
 		if (myDF.equals(df))
 			return getContent(ds);
 		return null;

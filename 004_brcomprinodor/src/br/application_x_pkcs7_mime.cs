@@ -14,8 +14,8 @@ namespace br{
 public  class application_x_pkcs7_mime
 		: javax.activation.DataContentHandler
 {
-	private static javax.activation.ActivationDataFlavor myDF;
-	private static java.awt.datatransfer.DataFlavor[] dataFlavors;
+	private static javax.activation.ActivationDataFlavor myDF = new javax.activation.ActivationDataFlavor(java.lang.Class.FromType(typeof(sbyte[])), "application/x-pkcs7-mime", "Encrypted Signed Data");
+	private static java.awt.datatransfer.DataFlavor[] dataFlavors = { myDF };
 	
 	public application_x_pkcs7_mime()
 	{
@@ -36,7 +36,7 @@ public  class application_x_pkcs7_mime
 	[JavaThrownExceptions("2;java/awt/datatransfer/UnsupportedFlavorException;java/io/IOException;")]
 	public virtual object getTransferData(java.awt.datatransfer.DataFlavor df, javax.activation.DataSource ds)
 	{
-		// Flavors other than myDF yield null; a null myDF throws.
+		// Flavors other than myDF yield null.
 		if (myDF.equals(df))
 			return getContent(ds);
 		return null;

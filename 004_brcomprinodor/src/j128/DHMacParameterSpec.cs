@@ -15,6 +15,11 @@ namespace br.com.prinodor.j128
                            , System.ICloneable
     {
         /// <summary>
+        /// Registered spec classes by "digest name/mac name".
+        /// </summary>
+        private static readonly java.util.HashMap specMap = new java.util.HashMap();
+
+        /// <summary>
         /// Custom macs don't need to call this.
         /// </summary> 
         /// <param name="digestName">

@@ -3,6 +3,9 @@ namespace br.com.prinodor.j128
 {
 	public class DHMacSHA1WithHMACWithSHA1Spec:DHMacParameterSpec
 	{
+		/// <summary> Algorithm name of the keys of this specification.</summary>
+		public const System.String ALGORITHM_NAME = "DHMacSHA1WithHMACWithSHA1";
+		
 		/// <summary>
 		/// Fixes the digest to SHA1 and the mac to HMACwithSHA1 for every instance.
 		/// </summary>

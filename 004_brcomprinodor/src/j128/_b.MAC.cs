@@ -140,6 +140,22 @@ namespace br.com.prinodor.j128
 			return macAlgorithmParameters.getParameterSpec(specClass);
 		}
 				
+		/// <summary> Returns the concrete spec registered for this message digest and mac algorithm pair.</summary>
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/security/NoSuchAlgorithmException;")]
+		public abstract AbstractComposedMacAlgorithmParameterSpec getSpec();
+		
+		/// <summary> Size of the mac key built from the base key.</summary>
+		public abstract int getKeySize();
+		
+		/// <summary> The SecretKey algorithm name of this specification.</summary>
+		public abstract System.String getAlgorithm();
+		
+		/// <summary> The OID of the message digest algorithm.</summary>
+		public abstract System.String getMessageDigestOid();
+		
+		/// <summary> The OID of the mac algorithm.</summary>
+		public abstract System.String getMacOid();
+		
 		/// <summary> Returns the message digest algorithm associated with this AbstractComposedMacAlgorithmParameterSpec.</summary>
 		/// <returns> message digest algorithm associated with this AbstractComposedMacAlgorithmParameterSpec or <code>null</code> if it doesn't have one.
 		/// 

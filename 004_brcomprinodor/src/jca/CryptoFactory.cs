@@ -19,14 +19,13 @@ namespace br.com.prinodor.jca
 		/// <summary> Obtain the crypto factory. </summary>
 		public static ICryptoFactory getFactory()
 		{
-			// Returns null until setFactory has been called; DEFAULT_FACTORY is not returned here.
-			return factory;
+			// DEFAULT_FACTORY until setFactory has given another one.
+			return factory != null ? factory : DEFAULT_FACTORY;
 		}
 
 		public static void  setFactory(ICryptoFactory fac)
 		{
-			// Replaces the factory for all later callers. Passing null is accepted and makes
-			// getFactory return null.
+			// Replaces the factory for all later callers. Passing null goes back to DEFAULT_FACTORY.
 			factory = fac;
 		}
 

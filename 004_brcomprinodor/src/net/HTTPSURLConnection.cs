@@ -83,7 +83,7 @@ namespace br.com.prinodor.net
 			statusCode = strc.nextToken();
 			// Any proxy status other than 200 fails the connection, and the exception message uses
 			// the proxy's first reason word.
-			if (Integer.parseInt(statusCode) != 200)
+			if (java.lang.Integer.parseInt(statusCode) != 200)
 				throw new IOException("Connection refused: " + strc.nextToken());
 			
 			// Reads up to the blank line that ends the proxy response. If the stream ends first,

@@ -72,6 +72,15 @@ namespace br.com.prinodor.net
 			}
 		}
 		
+		/// <summary>
+		/// A proxy is used once proxyHost has been set.
+		/// </summary>
+		[JavaFlags(4)]
+		public virtual bool useProxy()
+		{
+			return proxyHost != null && proxyHost.Length > 0;
+		}
+		
 		[JavaFlags(4), JavaThrownExceptions("1;java/io/IOException;")]
 		public virtual void  sendRequest(Socket s)
 		{

@@ -83,7 +83,7 @@ namespace br.com.prinodor.queue
 			return instance;
 		}
 
-		private static global::br.com.prinodor.queue.Check instance;
+		private static global::br.com.prinodor.queue.Check instance = new global::br.com.prinodor.queue.Check();
 
 		private java.util.Map status;
 	}

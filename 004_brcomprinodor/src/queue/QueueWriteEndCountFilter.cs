@@ -109,7 +109,7 @@ namespace br.com.prinodor.queue
                     listeners.toArray(array);
                     for (int i = 0; i < array.Length; i++)
                     {
-                        array[i].countModified(this);
+                        array[i].countChanged(count);
                     }
 
                     changed = false;

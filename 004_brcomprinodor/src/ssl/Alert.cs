@@ -3,6 +3,11 @@ namespace br.com.prinodor.ssl
   public class Alert
   {
     /**
+     * Returned by ChangeCipherSpec.writeMsg: no alert to send, the handshake goes on.
+     */
+    public const sbyte SKIP_ALERT = 0;
+
+    /**
      * The alert has a warning level.
      */
     public const sbyte MSGLEVEL_WARNING = 1;

@@ -202,6 +202,184 @@ namespace br.com.prinodor.ssl
         }
 
         /// <summary>
+        /// Server certificate to send: the first own chain whose certificate is of the type the
+        /// ciphersuite needs.
+        /// </summary>
+        public CertificateMsg(SSLX509Certificate[][] ownCertificateList, Ciphersuite ciphersuite, SSLProviderConfiguration providerConf)
+            : base(providerConf)
+        {
+            Log.println(Log.TYPE_PROTOCOL, "Message sending: SERVER_CERTIFICATE");
+            this.type = false;
+            this.certificateChain = new SSLX509Certificate[0];
+            for (int i = 0; ownCertificateList != null && i < ownCertificateList.Length; i++)
+            {
+                if (ownCertificateList[i].Length > 0 && ownCertificateList[i][0].getType() == ciphersuite.getCertificateType())
+                {
+                    this.certificateChain = ownCertificateList[i];
+                    break;
+                }
+            }
+            if (certificateChain.Length == 0)
+                throw new HandshakeMsgException("No own certificate of the type the ciphersuite needs !", (sbyte) 34);
+            this.showMessageLog();
+        }
+
+        /// <summary>
+        /// Reads the chain: a 3-byte total length, then each DER certificate with a 3-byte length.
+        /// </summary>
+        private void readMsg(SSLSocket sock, Messages messages)
+        {
+            java.util.Vector chain = new java.util.Vector(CHAIN_INCREMENT, CHAIN_INCREMENT);
+            try
+            {
+                int total = readLength(messages);
+                int read = 0;
+                while (read < total)
+                {
+                    int certLength = readLength(messages);
+                    chain.addElement(new SSLX509Certificate(messages.readBuffer(0, certLength)));
+                    read += certLength + 3;
+                }
+            }
+            catch (MessageException)
+            {
+                throw new HandshakeMsgException("Incomplete Certificate message !", AlertDescription.BAD_CERTIFICATE);
+            }
+            this.certificateChain = new SSLX509Certificate[chain.size()];
+            chain.copyInto(this.certificateChain);
+            this.showMessageLog();
+        }
+
+        private static int readLength(Messages messages)
+        {
+            int length = (messages.readByte() & 0xff) << 16;
+            length |= (messages.readByte() & 0xff) << 8;
+            return length | (messages.readByte() & 0xff);
+        }
+
+        public override sbyte[] getMessage()
+        {
+            java.io.ByteArrayOutputStream certs = new java.io.ByteArrayOutputStream();
+            try
+            {
+                for (int i = 0; i < certificateChain.Length; i++)
+                    HandshakeMsg.addVector(certs, certificateChain[i].getEncoded(), 3);
+            }
+            catch (java.security.cert.CertificateEncodingException e)
+            {
+                throw new java.lang.IllegalStateException(e.getMessage());
+            }
+            java.io.ByteArrayOutputStream body = new java.io.ByteArrayOutputStream();
+            HandshakeMsg.addVector(body, certs.toByteArray(), 3);
+            return HandshakeMsg.toMessage(HandshakeMsg.MSGTYPE_CERTIFICATE, body.toByteArray());
+        }
+
+        /// <summary>
+        /// Every certificate must be in its validity period and signed by the next one in the
+        /// chain; whether the top is trusted is isSecureCaSigned's question.
+        /// </summary>
+        private void verifyChain(SSLX509Certificate[] chain, SSLX509Certificate[] caList)
+        {
+            for (int i = 0; i < chain.Length; i++)
+            {
+                try
+                {
+                    chain[i].checkValidity(new java.util.Date());
+                }
+                catch (java.security.cert.CertificateException)
+                {
+                    throw new HandshakeMsgException("Certificate out of its validity period !", (sbyte) 39);
+                }
+                if (i + 1 < chain.Length)
+                {
+                    try
+                    {
+                        chain[i].verify(chain[i + 1].getPublicKey());
+                    }
+                    catch (java.security.GeneralSecurityException)
+                    {
+                        throw new HandshakeMsgException("Invalid signature in the certificate chain !", AlertDescription.BAD_CERTIFICATE);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// True when the top of the chain is, or is signed by, one of the socket's CAs. Otherwise
+        /// the listener is asked (ISSUER_UNKNOWN) and its answer is returned.
+        /// </summary>
+        public virtual bool isSecureCaSigned(SSLSocket sock)
+        {
+            if (certificateChain.Length == 0)
+                return false;
+            SSLX509Certificate top = certificateChain[certificateChain.Length - 1];
+            SSLX509Certificate[] caList = sock.caCertificateList;
+            for (int i = 0; caList != null && i < caList.Length; i++)
+            {
+                if (caList[i].Equals(top))
+                    return true;
+                if (caList[i].getSubjectDN().Equals(top.getIssuerDN()))
+                {
+                    try
+                    {
+                        top.verify(caList[i].getPublicKey());
+                        return true;
+                    }
+                    catch (java.security.GeneralSecurityException)
+                    {
+                    }
+                }
+            }
+            SSLCertificationEvent certEvent = new SSLCertificationEvent(this, SSLCertificationEvent.ISSUER_UNKNOWN, certificateChain[0], null, top, null);
+            certEvent.setStatus(false);
+            sock.fireEvent(certEvent);
+            return certEvent.getStatus();
+        }
+
+        /// <summary>
+        /// True when the certificate's issuer is one of the DER names (an empty list takes any).
+        /// </summary>
+        private bool isIssueredBy(SSLX509Certificate cert, java.util.List dNames)
+        {
+            if (dNames == null || dNames.size() == 0)
+                return true;
+            sbyte[] issuer;
+            try
+            {
+                issuer = new br.com.prinodor.pkix.x509.X509Principal(cert.getIssuerDN()).getEncoded();
+            }
+            catch (br.com.prinodor.pkix.x509.X509Exception)
+            {
+                return false;
+            }
+            java.util.Iterator it = dNames.iterator();
+            while (it.hasNext())
+            {
+                if (br.com.prinodor.misc.Arrays.equals(issuer, (sbyte[]) it.next()))
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// A ServerKeyExchange is needed for ephemeral D-H and for an exportable RSA suite whose
+        /// certificate key is longer than the export limit.
+        /// </summary>
+        public virtual bool requireKeyExchange(Ciphersuite ciphersuite)
+        {
+            sbyte certType = ciphersuite.getCertificateType();
+            if (certType == SSLX509Certificate.CERTTYPE_RSA_EPHEMERAL_DH || certType == SSLX509Certificate.CERTTYPE_DSS_EPHEMERAL_DH)
+                return true;
+            if (ciphersuite.getKeyExchAlgorithm().Equals(Ciphersuite.KEA_RSA) && ciphersuite.getCipherSpec().isExportable())
+            {
+                java.security.PublicKey key = this.getPublicKey();
+                if (key is java.security.interfaces.RSAPublicKey)
+                    return ((java.security.interfaces.RSAPublicKey) key).getModulus().bitLength() > ciphersuite.getKeyExchSizeLimit();
+            }
+            return false;
+        }
+
+        /// <summary>
         /// Method which returns the certificate type
         /// </summary>
         ///

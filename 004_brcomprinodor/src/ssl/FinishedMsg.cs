@@ -2,6 +2,7 @@ namespace br.com.prinodor.ssl
 {
 	using System;
     using Sfx;
+    using MessageDigest = java.security.MessageDigest;
 
 	public partial class FinishedMsg : HandshakeMsg
 	{
@@ -71,6 +72,40 @@ namespace br.com.prinodor.ssl
 				throw new HandshakeMsgException("Finished message does not match!", (sbyte) 34);
 			}
 			this.showMessageLog();
+		}
+
+		/// <summary>
+		/// SSL3: hash(master + pad_2 + hash(handshake messages + sender + master + pad_1)), with
+		/// MD5 (48-byte pads) or SHA (40-byte pads).
+		/// </summary>
+		private sbyte[] computeHash(string algorithm)
+		{
+			int padLength = algorithm.Equals("MD5") ? 48 : 40;
+			MessageDigest md;
+			try
+			{
+				md = (algorithm.Equals("MD5") ? this.providerConf.getMD5GeneralHash() : this.providerConf.getSHAGeneralHash()).createMessageDigest(algorithm);
+			}
+			catch (java.security.GeneralSecurityException e)
+			{
+				throw new HandshakeMsgException(e.getMessage(), (sbyte) 34);
+			}
+			this.includeHandshakeMessages(md);
+			this.includeSender(md);
+			md.update(this.handshake.masterSecret);
+			md.update(Encrypt.pad(0x36, padLength));
+			sbyte[] inner = md.digest();
+			md.update(this.handshake.masterSecret);
+			md.update(Encrypt.pad(0x5c, padLength));
+			return md.digest(inner);
+		}
+
+		public override sbyte[] getMessage()
+		{
+			sbyte[] body = new sbyte[this.md5Hash.Length + this.shaHash.Length];
+			Array.Copy(this.md5Hash, 0, body, 0, this.md5Hash.Length);
+			Array.Copy(this.shaHash, 0, body, this.md5Hash.Length, this.shaHash.Length);
+			return HandshakeMsg.toMessage(HandshakeMsg.MSGTYPE_FINISHED, body);
 		}
 
 		private void includeSender(MessageDigest md)

@@ -66,6 +66,51 @@ namespace br.com.prinodor.ssl
 			return state;
 		}
 
+		/// <summary>
+		/// SSL3 master secret: MD5(pre + SHA("A" + pre + client random + server random)), then
+		/// the same with "BB" and "CCC"; kept on the session for resumption.
+		/// </summary>
+		public virtual sbyte[] genMasterSecret(sbyte[] preMasterSecret)
+		{
+			sbyte[] master = new sbyte[48];
+			try
+			{
+				java.security.MessageDigest md5 = this.providerConf.getMD5GeneralHash().createMessageDigest("MD5");
+				java.security.MessageDigest sha = this.providerConf.getSHAGeneralHash().createMessageDigest("SHA");
+				for (int i = 0; i < 3; i++)
+				{
+					for (int j = 0; j <= i; j++)
+						sha.update((sbyte) ('A' + i));
+					sha.update(preMasterSecret);
+					sha.update(this.clientHelloMsg.random);
+					sha.update(this.serverHelloMsg.random);
+					md5.update(preMasterSecret);
+					global::System.Array.Copy(md5.digest(sha.digest()), 0, master, 16 * i, 16);
+				}
+			}
+			catch (java.security.GeneralSecurityException e)
+			{
+				throw new HandshakeMsgException(e.getMessage(), (sbyte) 34);
+			}
+			this.sslManager.getSSLSocket().getSession().setMasterSecret(master);
+			return master;
+		}
+
+		/// <summary>
+		/// The keys of this side (keyBlockID) from the master secret and both randoms.
+		/// </summary>
+		public virtual KeyBlock genKeyBlock()
+		{
+			try
+			{
+				return new KeyBlock(this.masterSecret, this.clientHelloMsg.random, this.serverHelloMsg.random, this.ciphersuite.getCipherSpec(), this.keyBlockID, this.providerConf);
+			}
+			catch (java.security.GeneralSecurityException e)
+			{
+				throw new HandshakeMsgException(e.getMessage(), (sbyte) 34);
+			}
+		}
+
 		public virtual sbyte[] getMasterSecret()
 		{
 			return this.masterSecret;

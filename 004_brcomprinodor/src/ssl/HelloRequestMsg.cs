@@ -23,6 +23,11 @@ namespace br.com.prinodor.ssl
 			Log.println(8, "Message receiving: HELLO_REQUEST");
 			helloRequestMsg.showMessageLog();
 		}
+		public override sbyte[] getMessage()
+		{
+			return HandshakeMsg.toMessage(HandshakeMsg.MSGTYPE_HELLO_REQUEST, new sbyte[0]);
+		}
+
 		private void showMessageLog()
 		{
 			if ((Log.getLevel() & 16) == 16)

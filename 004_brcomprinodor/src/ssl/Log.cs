@@ -27,6 +27,20 @@ namespace br.com.prinodor.ssl
 
 		public const int FULL = 65535;
 
+		/// <summary>
+		/// The names the protocol classes log under: entry trace, handshake messages, their
+		/// certificate details, record bytes in hex, errors.
+		/// </summary>
+		public const int TYPE_TRACE = ENT;
+
+		public const int TYPE_PROTOCOL = MSG_HL;
+
+		public const int TYPE_CERT = MSG_HL_DT;
+
+		public const int BIN = MSG_LL_DT;
+
+		public const int TYPE_ERROR = ERROR;
+
 		[JavaFlags(12)]
 		public static int level;
 

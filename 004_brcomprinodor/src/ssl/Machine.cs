@@ -53,7 +53,9 @@ namespace br.com.prinodor.ssl
 		public const sbyte ERR10 = 40;
 		public const sbyte ERR11 = 41;
 		public const sbyte ERR12 = 42;
-		public const sbyte FINISH = -1;
+		public const sbyte FINISH = -1;		public const sbyte SSL_CLIENT_CHANGE_CIPHER_SPEC = RCV_CCS;
+		public const sbyte SSL_ERROR = ERR1;
+
 		public sbyte state;
 
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]

@@ -313,6 +313,54 @@ namespace br.com.prinodor.ssl
 		}
 
 
+		[JavaThrownExceptions("1;br/com/prinodor/ssl/MessageException;")]
+		public virtual char getChar(int off)
+		{
+			int new_off = firstByte + off;
+			if (buffer == null)
+				throw new MessageException("Buffer null.");
+			if (new_off < firstByte || new_off + 2 > buffer.Length)
+				throw new MessageException("Index out of Bounds");
+			return (char) (((buffer[new_off] & 0xff) << 8) | (buffer[new_off + 1] & 0xff));
+		}
+
+
+		[JavaThrownExceptions("1;br/com/prinodor/ssl/MessageException;")]
+		public virtual long getLong(int off)
+		{
+			int new_off = firstByte + off;
+			if (buffer == null)
+				throw new MessageException("Buffer null.");
+			if (new_off < firstByte || new_off + 8 > buffer.Length)
+				throw new MessageException("Index out of Bounds");
+			long ret = 0;
+			for (int n = 0; n < 8; n++)
+				ret = (ret << 8) | (long) (buffer[new_off + n] & 0xff);
+			return ret;
+		}
+
+
+		[JavaThrownExceptions("1;br/com/prinodor/ssl/MessageException;")]
+		public virtual char readChar()
+		{
+			char ret = (char) (((readByte() & 0xff) << 8));
+			return (char) (ret | (readByte() & 0xff));
+		}
+
+
+		[JavaThrownExceptions("1;br/com/prinodor/ssl/MessageException;")]
+		public virtual long readLong()
+		{
+			if (buffer == null)
+				throw new MessageException("Buffer null.");
+			if (firstByte + 8 > buffer.Length)
+				throw new MessageException("Index out of Bounds");
+			long ret = 0;
+			for (int n = 0; n < 8; n++)
+				ret = (ret << 8) | (long) (readByte() & 0xff);
+			return ret;
+		}
+
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		[JavaFlags(0x408004)]
 

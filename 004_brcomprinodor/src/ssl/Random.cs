@@ -49,6 +49,17 @@ namespace br.com.prinodor.ssl
 				this.number[k + i] = aux1[k];
 		}
 
+		/// <summary> gmt_unix_time: seconds since 1970 as 4 bytes, most significant first.
+		/// </summary>
+		private sbyte[] getTimeInBytes()
+		{
+			long seconds = java.lang.System.currentTimeMillis() / 1000;
+			sbyte[] time = new sbyte[4];
+			for (int i = 0; i < 4; i++)
+				time[i] = (sbyte) (seconds >> ((3 - i) * 8));
+			return time;
+		}
+
 		public sbyte[] getNumber()
 		{
 			return number;

@@ -222,7 +222,7 @@ namespace br.com.prinodor.ssl
         [MethodImplAttribute(MethodImplOptions.Synchronized)]
         [JavaFlags(0x20)]
 
-		public override void add(sbyte[] b)
+		public virtual void add(sbyte[] b)
 		{
 			int i = firstByte + availableBytes;
 
@@ -276,7 +276,7 @@ namespace br.com.prinodor.ssl
         [MethodImplAttribute(MethodImplOptions.Synchronized)]
         [JavaFlags(0x20)]
 
-		public override void addException(sbyte[] b)
+		public virtual void addException(sbyte[] b)
 		{
 			if (state == CLOSE_CONNECTION)
 				return;
@@ -291,7 +291,7 @@ namespace br.com.prinodor.ssl
         [MethodImplAttribute(MethodImplOptions.Synchronized)]
         [JavaFlags(0x20)]
 
-		public override void closeConnection()
+		public virtual void closeConnection()
 		{
 			state = CLOSE_CONNECTION;
 			Log.println(4, "ReadPort sinalization - connection closed");
@@ -303,13 +303,13 @@ namespace br.com.prinodor.ssl
         [MethodImplAttribute(MethodImplOptions.Synchronized)]
         [JavaFlags(0x20)]
 
-		public override void open()
+		public virtual void open()
 		{
 			state = OPENED;
 		}
 
 
-		public override void setTimeout(int timeout)
+		public virtual void setTimeout(int timeout)
 		{
 			timer.setDelay(timeout);
 		}

@@ -63,6 +63,52 @@ namespace br.com.prinodor.ssl
 		{
 			sslManager.readMsg(messages);
 		}
+		
+		/// <summary>Content type of the ChangeCipherSpec protocol.</summary>
+		public const sbyte CHANGE_CIPHER_MSG_TYPE = ContentType.CCS;
+		
+		/// <summary>Largest plaintext fragment of one record (2^14).</summary>
+		private const int MAX_FRAGMENT = 16384;
+		
+		/// <summary>
+		/// Cuts the messages into records of at most 2^14 bytes; each is compressed, protected
+		/// (MAC and cipher of the current write state) and written with its 5-byte header
+		/// (type, version 3.0, length).
+		/// </summary>
+		private void  fragment(Messages messages)
+		{
+			sbyte contentType = messages.contentType;
+			lock (this)
+			{
+				while (messages.getLength() > 0)
+				{
+					RecordMsg recordMsg = new RecordMsg();
+					recordMsg.contentType = contentType;
+					recordMsg.protocolVersion[0] = 3;
+					recordMsg.protocolVersion[1] = 0;
+					recordMsg.buffer = messages.readBuffer(0, MAX_FRAGMENT);
+					recordMsg.length = recordMsg.buffer.Length;
+					compress.write(recordMsg);
+					encrypt.write(recordMsg);
+					int length = recordMsg.buffer.Length;
+					recordHeader[0] = contentType;
+					recordHeader[1] = recordMsg.protocolVersion[0];
+					recordHeader[2] = recordMsg.protocolVersion[1];
+					recordHeader[3] = (sbyte) (length >> 8);
+					recordHeader[4] = (sbyte) length;
+					System.Array.Copy(recordMsg.buffer, 0, recordHeader, 5, length);
+					outSocket.write(recordHeader, 0, length + 5);
+				}
+				outSocket.flush();
+			}
+		}
+		
+		/// <summary>Stops the reading thread after the record it is reading.</summary>
+		public virtual void  stop()
+		{
+			Log.println(32, "Stopping the reading thread");
+			readTCP.cancel();
+		}
 	}
 	public class RecordException:global::java.lang.Exception
 	{
@@ -135,6 +181,29 @@ namespace br.com.prinodor.ssl
 			}
 			preMasterSecret = runRSAAlgorithm(encryptedPreMasterSecret, prvKey, 2);
 			showMessageLog();
+		}
+		
+		/// <summary>
+		/// RSA over the pre-master secret: mode 1 encrypts with the server's public key (client),
+		/// mode 2 decrypts with its private key (server).
+		/// </summary>
+		private sbyte[] runRSAAlgorithm(sbyte[] data, global::java.security.Key key, int mode)
+		{
+			try
+			{
+				global::javax.crypto.Cipher cipher = mode == 1 ? providerConf.getRSAEncryptOnClient().createCipher("RSA") : providerConf.getRSADecryptOnServer().createCipher("RSA");
+				cipher.init(mode, key);
+				return cipher.doFinal(data);
+			}
+			catch (global::java.security.GeneralSecurityException e)
+			{
+				throw new HandshakeMsgException(e.getMessage(), 34);
+			}
+		}
+		
+		public override sbyte[] getMessage()
+		{
+			return HandshakeMsg.toMessage(HandshakeMsg.MSGTYPE_CLIENT_KEY_EXCHANGE, encryptedPreMasterSecret);
 		}
 		
 		private sbyte[] genPreMasterSecret()
@@ -213,6 +282,43 @@ namespace br.com.prinodor.ssl
 			showMessageLog();
 		}
 		
+		/// <summary>
+		/// Reads the server's temporary RSA key (modulus, exponent) and, when the server sent its
+		/// certificate, checks the signature over it.
+		/// </summary>
+		public RSAServerKeyExchangeMsg(Messages messages, sbyte[] clientRandom, sbyte[] serverRandom, Ciphersuite ciphersuite, SSLX509Certificate certificate, SSLProviderConfiguration providerConf):base(messages, clientRandom, serverRandom, providerConf)
+		{
+			try
+			{
+				modulus = messages.readBuffer(0, messages.readChar());
+				publicExponent = messages.readBuffer(0, messages.readChar());
+				if (certificate != null)
+					signature = messages.readBuffer(0, messages.readChar());
+				global::java.security.KeyFactory keyFactory = providerConf.getRSAKeyFacServerKeyExchOnClient().createKeyFactory(ciphersuite.getKeyExchAlgorithm());
+				publicKey = keyFactory.generatePublic(new global::java.security.spec.RSAPublicKeySpec(new br.com.prinodor.math.BigInteger(1, modulus), new br.com.prinodor.math.BigInteger(1, publicExponent)));
+			}
+			catch (MessageException)
+			{
+				throw new HandshakeMsgException("Received an incomplete SERVER_KEY_EXCHANGE !", 34);
+			}
+			catch (global::java.security.GeneralSecurityException e)
+			{
+				throw new HandshakeMsgException(e.getMessage(), 34);
+			}
+			if (certificate != null)
+				verifySignature(certificate);
+			showMessageLog();
+		}
+		
+		/// <summary>ServerRSAParams: rsa_modulus and rsa_exponent, each with a 2-byte length.</summary>
+		public override sbyte[] paramsToArray()
+		{
+			global::java.io.ByteArrayOutputStream @params = new global::java.io.ByteArrayOutputStream();
+			HandshakeMsg.addVector(@params, modulus, 2);
+			HandshakeMsg.addVector(@params, publicExponent, 2);
+			return @params.toByteArray();
+		}
+		
 		private void  showMessageLog()
 		{
 			if ((Log.getLevel() & 16) == 16)
@@ -274,6 +380,36 @@ namespace br.com.prinodor.ssl
 			if (aux == null)
 				throw new HandshakeMsgException("No common cipher could be stablish between client and server !", 41);
 			showMessageLog();
+		}
+		
+		/// <summary>
+		/// The server's answer: the first of the client's cipher suites it also has (a resumed
+		/// session keeps its own), the common compression and the session's ID.
+		/// </summary>
+		public ServerHelloMsg(CiphersuiteList ciphersuiteList, CompressionMethodList compressionMethodList, SSLSession session, ClientHelloMsg clientHelloMsg, SSLProviderConfiguration providerConf) : base(providerConf)
+		{
+			Log.println(8, "Message sending: SERVER_HELLO");
+			if (session.getType() == 0 && session.getCiphersuite() != null)
+				ciphersuiteID = new sbyte[]{(sbyte) (session.getCiphersuite().getID() >> 8), (sbyte) session.getCiphersuite().getID()};
+			else
+				ciphersuiteID = ciphersuiteList.getCommonID(clientHelloMsg.ciphersuiteIDs);
+			if (ciphersuiteID == null)
+				throw new HandshakeMsgException("No common cipher could be stablish between client and server !", 34);
+			compressionMethodID = compressionMethodList.getCommonID(clientHelloMsg.compressionMethodIDs);
+			sessionID = session.getID();
+			length = 2 + 32 + 1 + (sessionID == null ? 0 : sessionID.Length) + 2 + 1;
+			showMessageLog();
+		}
+		
+		public override sbyte[] getMessage()
+		{
+			global::java.io.ByteArrayOutputStream body = new global::java.io.ByteArrayOutputStream();
+			body.write(version, 0, 2);
+			body.write(random, 0, random.Length);
+			HandshakeMsg.addVector(body, sessionID == null ? new sbyte[0] : sessionID, 1);
+			body.write(ciphersuiteID, 0, 2);
+			body.write(compressionMethodID);
+			return HandshakeMsg.toMessage(HandshakeMsg.MSGTYPE_SERVER_HELLO, body.toByteArray());
 		}
 		
 		public override void  buildMsg(Messages messages)
@@ -371,6 +507,75 @@ namespace br.com.prinodor.ssl
 			dig.update(serverRandom);
 			
 			return dig.digest(serverParams);
+		}
+		
+		/// <summary>
+		/// Signs (or checks) the server params: with an RSA certificate the RSA block over
+		/// MD5 and SHA of randoms and params, with a DSS certificate a DSA signature.
+		/// </summary>
+		private void  runSignature(SSLX509Certificate certificate, bool apply)
+		{
+			sbyte[] serverParams = paramsToArray();
+			try
+			{
+				if (((global::java.security.Key) certificate.getPublicKey()).getAlgorithm().Equals("RSA"))
+				{
+					sbyte[] md5 = applyHash("MD5", serverParams);
+					sbyte[] sha = applyHash("SHA", serverParams);
+					sbyte[] hashes = new sbyte[md5.Length + sha.Length];
+					global::System.Array.Copy(md5, 0, hashes, 0, md5.Length);
+					global::System.Array.Copy(sha, 0, hashes, md5.Length, sha.Length);
+					if (apply)
+					{
+						global::javax.crypto.Cipher cipher = providerConf.getRSASignServerKeyExch().createCipher("RSA");
+						cipher.init(1, (global::java.security.Key) certificate.getPrivateKey());
+						signature = cipher.doFinal(hashes);
+					}
+					else
+					{
+						global::javax.crypto.Cipher cipher = providerConf.getRSAVerServerKeyExch().createCipher("RSA");
+						cipher.init(2, (global::java.security.Key) certificate.getPublicKey());
+						if (!br.com.prinodor.misc.Arrays.equals(cipher.doFinal(signature), hashes))
+							throw new HandshakeMsgException("SERVER_KEY_EXCHANGE signature does not match !", 36);
+					}
+				}
+				else
+				{
+					global::java.security.Signature dsa;
+					if (apply)
+					{
+						dsa = providerConf.getDSASignSrvKeyExchange().createSignature("DSA");
+						dsa.initSign(certificate.getPrivateKey());
+					}
+					else
+					{
+						dsa = providerConf.getDSAVerSrvKeyExchange().createSignature("DSA");
+						dsa.initVerify(certificate.getPublicKey());
+					}
+					dsa.update(clientRandom);
+					dsa.update(serverRandom);
+					dsa.update(serverParams);
+					if (apply)
+						signature = dsa.sign();
+					else if (!dsa.verify(signature))
+						throw new HandshakeMsgException("SERVER_KEY_EXCHANGE signature does not match !", 36);
+				}
+			}
+			catch (global::java.security.GeneralSecurityException e)
+			{
+				throw new HandshakeMsgException(e.getMessage(), 34);
+			}
+		}
+		
+		/// <summary>The params, then the signature (2-byte length) when there is one.</summary>
+		public override sbyte[] getMessage()
+		{
+			global::java.io.ByteArrayOutputStream body = new global::java.io.ByteArrayOutputStream();
+			sbyte[] serverParams = paramsToArray();
+			body.write(serverParams, 0, serverParams.Length);
+			if (signature != null)
+				HandshakeMsg.addVector(body, signature, 2);
+			return HandshakeMsg.toMessage(HandshakeMsg.MSGTYPE_SERVER_KEY_EXCHANGE, body.toByteArray());
 		}
 		
 		public virtual void  applySignature(SSLX509Certificate certificate)
@@ -546,6 +751,217 @@ namespace br.com.prinodor.ssl
 		public SSLFileSessionFactory(System.String dirName, sbyte[] secretKey):this(dirName)
 		{
 			initCipher(secretKey);
+		}
+		
+		/// <summary>Sessions are kept, encrypted, in this file of the directory.</summary>
+		private const System.String fileName = "sslsessions.dat";
+		
+		/// <summary>
+		/// One IDEA/ECB cipher per direction over the fixed-size records; the key is the first
+		/// 16 bytes of the secret (zero-filled when shorter).
+		/// </summary>
+		private void  initCipher(sbyte[] secretKey)
+		{
+			sbyte[] key = new sbyte[16];
+			global::System.Array.Copy(secretKey, 0, key, 0, global::System.Math.Min(16, secretKey.Length));
+			try
+			{
+				global::javax.crypto.spec.SecretKeySpec spec = new global::javax.crypto.spec.SecretKeySpec(key, cipherAlgorithmName);
+				encCipher = global::javax.crypto.Cipher.getInstance(cipherAlgorithmName + "/" + cipherAlgorithmMode + "/NoPadding");
+				encCipher.init(1, spec);
+				decCipher = global::javax.crypto.Cipher.getInstance(cipherAlgorithmName + "/" + cipherAlgorithmMode + "/NoPadding");
+				decCipher.init(2, spec);
+			}
+			catch (global::java.security.GeneralSecurityException e)
+			{
+				throw new global::java.lang.IllegalArgumentException("Invalid session key: " + e.getMessage());
+			}
+		}
+		
+		/// <summary>The session stored at this position of the file, or null past its end.</summary>
+		public override SSLSession loadSession(int index)
+		{
+			lock (this)
+			{
+				try
+				{
+					open();
+					if ((long) (index + 1) * RECORD_LGTH > file.length())
+						return null;
+					sbyte[] record = new sbyte[RECORD_LGTH];
+					file.seek((long) index * RECORD_LGTH);
+					for (int got = 0, n; got < RECORD_LGTH; got += n)
+					{
+						if ((n = file.read(record, got, RECORD_LGTH - got)) < 0)
+							return null;
+					}
+					return fromRecord(decCipher.doFinal(record));
+				}
+				catch (global::java.io.IOException)
+				{
+					return null;
+				}
+				catch (global::java.security.GeneralSecurityException)
+				{
+					return null;
+				}
+				finally
+				{
+					close();
+				}
+			}
+		}
+		
+		/// <summary>The first stored session with this key, or null.</summary>
+		public override SSLSession loadSession(sbyte[] key)
+		{
+			return key == null ? null : loadSession(indexOf(key));
+		}
+		
+		/// <summary>Stores the session as not resumable.</summary>
+		public override bool invalidateSession(SSLSession session)
+		{
+			session.setIsResumable((sbyte) SSLSession.IS_NOT_RESUMABLE);
+			return saveSession(session);
+		}
+		
+		/// <summary>Overwrites the record of the same key, or appends a new one.</summary>
+		public override bool saveSession(SSLSession session)
+		{
+			lock (this)
+			{
+				int index = indexOf(session.getKey());
+				try
+				{
+					open();
+					if (index < 0)
+						index = (int) (file.length() / RECORD_LGTH);
+					file.seek((long) index * RECORD_LGTH);
+					file.write(encCipher.doFinal(toRecord(session)));
+					return true;
+				}
+				catch (global::java.io.IOException)
+				{
+					return false;
+				}
+				catch (global::java.security.GeneralSecurityException)
+				{
+					return false;
+				}
+				finally
+				{
+					close();
+				}
+			}
+		}
+		
+		private int indexOf(sbyte[] key)
+		{
+			for (int i = 0; ; i++)
+			{
+				SSLSession session = loadSession(i);
+				if (session == null)
+					return - 1;
+				if (sameKey(session.getKey(), key))
+					return i;
+			}
+		}
+		
+		/// <summary>Keys are stored with their length and at most 21 bytes, so they are compared so.</summary>
+		private static bool sameKey(sbyte[] stored, sbyte[] key)
+		{
+			if (stored == null || key == null || stored.Length != key.Length)
+				return false;
+			for (int i = 0; i < global::System.Math.Min(21, key.Length); i++)
+				if (stored[i] != key[i])
+					return false;
+			return true;
+		}
+		
+		/// <summary>
+		/// Record layout (120 bytes): resumable, type, ip (4), last modified (8), cipher suite (2),
+		/// compression, ID length, ID (32), key length, key (21), master secret (48).
+		/// </summary>
+		private static sbyte[] toRecord(SSLSession session)
+		{
+			sbyte[] r = new sbyte[RECORD_LGTH];
+			r[0] = session.getIsResumable();
+			r[1] = session.getType();
+			putLong(r, 2, session.getIP(), 4);
+			putLong(r, 6, session.getLastModified() == null ? 0 : session.getLastModified().getTime(), 8);
+			putLong(r, 14, session.getCiphersuite() == null ? 0 : session.getCiphersuite().getID(), 2);
+			r[16] = session.getCompressionMethod() == null ? CompressionMethod.COMPRESSION_NULL : session.getCompressionMethod().getID();
+			sbyte[] id = session.getID();
+			r[17] = (sbyte) (id == null ? 0 : id.Length);
+			if (id != null)
+				global::System.Array.Copy(id, 0, r, 18, global::System.Math.Min(32, id.Length));
+			sbyte[] key = session.getKey();
+			r[50] = (sbyte) (key == null ? 0 : key.Length);
+			if (key != null)
+				global::System.Array.Copy(key, 0, r, 51, global::System.Math.Min(21, key.Length));
+			if (session.getMasterSecret() != null)
+				global::System.Array.Copy(session.getMasterSecret(), 0, r, 72, 48);
+			return r;
+		}
+		
+		private static SSLSession fromRecord(sbyte[] r)
+		{
+			SSLSession session = new SSLSession();
+			session.setIsResumable(r[0]);
+			session.setType(r[1]);
+			session.setIP((int) getLong(r, 2, 4));
+			session.setLastModified(new global::java.util.Date(getLong(r, 6, 8)));
+			session.setCiphersuite(new Ciphersuite((short) getLong(r, 14, 2)));
+			session.setCompressionMethod(new CompressionMethod(r[16]));
+			int idLength = r[17] & 0xff;
+			if (idLength > 0)
+			{
+				sbyte[] id = new sbyte[idLength];
+				global::System.Array.Copy(r, 18, id, 0, idLength);
+				session.setID(id);
+			}
+			sbyte[] key = new sbyte[r[50] & 0xff];
+			global::System.Array.Copy(r, 51, key, 0, global::System.Math.Min(21, key.Length));
+			session.setKey(key);
+			sbyte[] master = new sbyte[48];
+			global::System.Array.Copy(r, 72, master, 0, 48);
+			session.setMasterSecret(master);
+			return session;
+		}
+		
+		private static void putLong(sbyte[] r, int offset, long value, int size)
+		{
+			for (int i = 0; i < size; i++)
+				r[offset + i] = (sbyte) (value >> (8 * (size - 1 - i)));
+		}
+		
+		private static long getLong(sbyte[] r, int offset, int size)
+		{
+			long value = 0;
+			for (int i = 0; i < size; i++)
+				value = (value << 8) | (long) (r[offset + i] & 0xff);
+			return size == 4 ? (long) (int) value : value;
+		}
+		
+		private void  open()
+		{
+			global::java.io.File dir = new global::java.io.File(dirName);
+			if (!dir.exists())
+				dir.mkdirs();
+			file = new global::java.io.RandomAccessFile(new global::java.io.File(dir, fileName), "rw");
+		}
+		
+		private void  close()
+		{
+			try
+			{
+				if (file != null)
+					file.close();
+			}
+			catch (global::java.io.IOException)
+			{
+			}
+			file = null;
 		}
 		
 		public virtual System.String getDirName()

@@ -12,6 +12,31 @@ namespace br.com.prinodor.ssl
 		{
 		}
 
+		/// <summary>
+		/// A SSLv2 CLIENT-HELLO (content type -128) comes in clear and whole; anything else is an
+		/// SSL3 record.
+		/// </summary>
+		[JavaThrownExceptions("2;java/io/IOException;br/com/prinodor/ssl/RecordException;")]
+		[JavaFlags(4)]
+		public override int fillBody(RecordMsg recordMsg)
+		{
+			if ((int)recordMsg.contentType != -128)
+			{
+				return this.fillSSL3Body(recordMsg);
+			}
+			recordMsg.buffer = new sbyte[recordMsg.length];
+			int read = 0;
+			while (read < recordMsg.length)
+			{
+				int ret = this.inSocket.read(recordMsg.buffer, read, recordMsg.length - read);
+				if (ret == -1)
+				{
+					return -1;
+				}
+				read += ret;
+			}
+			return read;
+		}
 		[JavaThrownExceptions("2;java/io/IOException;br/com/prinodor/ssl/RecordException;")]
 		[JavaFlags(4)]
 		public override int fillHeader(RecordMsg recordMsg)

@@ -306,6 +306,163 @@ namespace br.com.prinodor.ssl
 			}
 		}
 
+		/// <summary>
+		/// A message of the reading thread (content type -1): the peer closed the connection or a
+		/// record could not be read. Its text ends the connection.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		[JavaFlags(0)]
+		public virtual void execute(Messages msg)
+		{
+			sbyte[] text = msg.readBuffer();
+			abortConnection(text == null ? "Connection closed" : StringImpl.createString(text), ACTION_EXCEPTION);
+		}
+
+		/// <summary>
+		/// Works through the collected records by protocol: a ChangeCipherSpec switches the read
+		/// state, an alert is answered, handshake messages are read one by one as soon as each is
+		/// complete. Each answer (action) is then carried out.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		[JavaFlags(0)]
+		public virtual void deliverMessages()
+		{
+			sbyte action = ACTION_NONE;
+			try
+			{
+				switch (messages.contentType)
+				{
+					case ContentType.CCS:
+						action = changeCipherSpec.readMsg(messages);
+						if (action == ACTION_NONE)
+						{
+							record.changeReadState(handshake.getKeyBlock(), handshake.getCiphersuite().getCipherSpec(), handshake.getCompressionMethod());
+						}
+						doAction(action);
+						break;
+					case ContentType.ALERT:
+						doAction(alert.readMsg(messages));
+						break;
+					default:
+						while (messages.getLength() > 0 && machine.state != -1 && isHandshakeMsgComplete())
+						{
+							int before = messages.getLength();
+							doAction(handshake.readHandshakeMsg(messages));
+							// A message of a type the handshake does not take is left unread.
+							if (messages.getLength() == before)
+							{
+								break;
+							}
+						}
+						break;
+				}
+			}
+			catch (java.io.IOException e)
+			{
+				abortConnection(e.getMessage(), ACTION_EXCEPTION);
+			}
+			catch (RecordException e)
+			{
+				abortConnection(e.getMessage(), ACTION_EXCEPTION);
+			}
+		}
+
+		/// <summary>
+		/// A handshake message is complete when its 4-byte header and its whole body are here; a
+		/// SSLv2 CLIENT-HELLO always comes whole in its record.
+		/// </summary>
+		private bool isHandshakeMsgComplete()
+		{
+			if (messages.contentType != ContentType.HNDSHK)
+			{
+				return true;
+			}
+			if (messages.getLength() < 4)
+			{
+				return false;
+			}
+			int length = ((messages.getByte(1) & 0xff) << 16) | ((messages.getByte(2) & 0xff) << 8) | (messages.getByte(3) & 0xff);
+			return messages.getLength() >= length + 4;
+		}
+
+		/// <summary>
+		/// Carries out what a protocol asked for: write the next handshake messages, a
+		/// ChangeCipherSpec (then the write state changes and Finished follows), an alert; finish
+		/// the handshake; or end the connection.
+		/// </summary>
+		private void doAction(sbyte action)
+		{
+			Messages msg;
+			switch (action)
+			{
+				case ACTION_HNDSHK_WRITE:
+					msg = new Messages();
+					sbyte next = handshake.writeMsg(msg);
+					if (msg.getLength() > 0)
+					{
+						writeMsg(msg);
+					}
+					doAction(next);
+					break;
+				case ACTION_CCS_WRITE:
+					msg = new Messages();
+					changeCipherSpec.writeMsg(msg);
+					writeMsg(msg);
+					record.changeWriteState(handshake.getKeyBlock(), handshake.getCiphersuite().getCipherSpec(), handshake.getCompressionMethod());
+					doAction(ACTION_HNDSHK_WRITE);
+					break;
+				case ACTION_ALERT_WRITE:
+					msg = new Messages();
+					sbyte afterAlert = alert.writeMsg(msg);
+					if (msg.getLength() > 0)
+					{
+						writeMsg(msg);
+					}
+					if (afterAlert == ACTION_EXCEPTION || afterAlert == ACTION_CLOSE_CONNECTION)
+					{
+						abortConnection(alert.getAlertText(), afterAlert);
+					}
+					else
+					{
+						doAction(afterAlert);
+					}
+					break;
+				case ACTION_HNDSHK_FINISH:
+					finishHandshake();
+					break;
+				case ACTION_EXCEPTION:
+				case ACTION_CLOSE_CONNECTION:
+					abortConnection(alert.getAlertText(), action);
+					break;
+			}
+		}
+
+		/// <summary>
+		/// Keeps the session for resumption, tells the listener and lets the waiting reader and
+		/// writers go on.
+		/// </summary>
+		private void finishHandshake()
+		{
+			SSLSession session = sslSocket.getSession();
+			session.setCiphersuite(handshake.getCiphersuite());
+			session.setCompressionMethod(handshake.getCompressionMethod());
+			session.setLastModified(new java.util.Date());
+			session.setIsResumable(SSLSession.IS_RESUMABLE);
+			sslSocket.getSessionFactory().saveSession(session);
+			sslSocket.fireEvent(new SSLHandshakeEvent(this, session, "Handshake finished!", session.getType() == SSLSession.HNDSHK_RESUMED ? SSLHandshakeEvent.SCSS_HDSHK_WITH_SESSION : SSLHandshakeEvent.SCSS_HDSHK));
+			Log.println(2, "Handshake finished...");
+			if (startedHandshake)
+			{
+				startedHandshake = false;
+				ObjectImpl.notify(this);
+			}
+			else
+			{
+				sslSocket.getReadPort().open();
+				sslSocket.getWritePort().unLock();
+			}
+		}
+
 		[JavaFlags(0)]
 		public virtual SSLSocket getSSLSocket()
 		{

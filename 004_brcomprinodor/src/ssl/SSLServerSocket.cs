@@ -11,7 +11,7 @@ namespace br.com.prinodor.ssl
 		/// Keeps a clone of the factory, so later changes to the caller's object do not reach this
 		/// server.
 		/// </summary>
-		public override void setSSLFactory(SSLServerSocketFactory factory)
+		public virtual void setSSLFactory(SSLServerSocketFactory factory)
 		{
 			sslFactory = (SSLServerSocketFactory)factory.MemberwiseClone();
 		}
@@ -62,7 +62,7 @@ namespace br.com.prinodor.ssl
 		/// <summary>
 		/// Read live from the factory, so it follows later setSSLFactory calls.
 		/// </summary>
-		public override sbyte getClientAuth()
+		public virtual sbyte getClientAuth()
 		{
 			return sslFactory.clientAuth;
 		}
@@ -71,14 +71,14 @@ namespace br.com.prinodor.ssl
 		/// Returns a new list holding only the enabled suites, so callers cannot change the
 		/// factory's list through it.
 		/// </summary>
-		public override CiphersuiteList getCiphersuiteList()
+		public virtual CiphersuiteList getCiphersuiteList()
 		{
 			CiphersuiteList list = new CiphersuiteList();
 			list.setCiphersuites(sslFactory.ciphersuiteList.getEnabledCiphers());
 			return list;
 		}
 
-		public override CompressionMethodList getCompressionMethodList()
+		public virtual CompressionMethodList getCompressionMethodList()
 		{
 			CompressionMethodList list = new CompressionMethodList();
 			list.setMethods(sslFactory.compressionMethodList.getEnabledCompressions());
@@ -89,7 +89,7 @@ namespace br.com.prinodor.ssl
 		/// Gives back a copy of the array, or null when no certificates are configured; callers
 		/// have to handle null as well as empty.
 		/// </summary>
-		public override SSLX509Certificate[] getOwnCertificateList()
+		public virtual SSLX509Certificate[] getOwnCertificateList()
 		{
 			SSLX509Certificate[] own = null;
 			if (sslFactory.ownCertificateList != null)
@@ -105,7 +105,7 @@ namespace br.com.prinodor.ssl
 		/// Copied the same way as the own certificates; the certificate objects themselves are
 		/// shared, not duplicated.
 		/// </summary>
-		public override SSLX509Certificate[] getCACertificateList()
+		public virtual SSLX509Certificate[] getCACertificateList()
 		{
 			SSLX509Certificate[] copy = null;
 			if (sslFactory.caCertificateList != null)
@@ -125,4 +125,5 @@ namespace br.com.prinodor.ssl
 			return base.MemberwiseClone();
 		}
 	}
+
 }

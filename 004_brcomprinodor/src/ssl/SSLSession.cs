@@ -221,6 +221,15 @@ namespace br.com.prinodor.ssl
 			return tmp;
 		}
 		
+		/// <summary> O IP do peer em texto: com pontos (a.b.c.d) ou como o numero guardado.
+		/// </summary>
+		public virtual System.String getIPString(bool dotted)
+		{
+			if (!dotted)
+				return "" + ip;
+			return ((ip >> 24) & 0xff) + "." + ((ip >> 16) & 0xff) + "." + ((ip >> 8) & 0xff) + "." + (ip & 0xff);
+		}
+		
 		/// <summary> Obtem o IP do peer. 
 		/// 
 		/// </summary>

@@ -395,6 +395,21 @@ namespace br.com.prinodor.ssl
 			this.compressionMethodList = compressionMethodList;
 		}
 		
+		/// <summary> Coloca a lista de cadeias de certificados do proprio peer; o primeiro
+		/// certificado de cada cadeia precisa trazer a chave privada.
+		/// </summary>
+		/// <param name="ownCertificateList">cadeias de certificados, o do peer primeiro
+		/// </param>
+		public virtual void  setOwnCertificateList(SSLX509Certificate[][] ownCertificateList)
+		{
+			for (int i = 0; ownCertificateList != null && i < ownCertificateList.Length; i++)
+			{
+				if (ownCertificateList[i] == null || ownCertificateList[i].Length == 0 || ownCertificateList[i][0].getPrivateKey() == null)
+					throw new SSLSocketException("Own certificate chain without certificate or private key !");
+			}
+			this.ownCertificateList = ownCertificateList;
+		}
+		
 		/// <summary> Coloca a lista de certificados de autoridade. </summary>
 		/// <param name="caCertificateList">lista de certificados de autoridade 
 		/// 

@@ -353,6 +353,46 @@ namespace br.com.prinodor.ssl
 			return bf64;
 		}
 		
+		/// <summary>
+		/// The value of one field (e.g. "CN") in the text form of a DN ("CN=a, O=b"), or null.
+		/// </summary>
+		public virtual string getDNValue(string dn, string fieldName)
+		{
+			java.util.StringTokenizer st = new java.util.StringTokenizer(dn, ",");
+			while (st.hasMoreTokens())
+			{
+				string item = st.nextToken().Trim();
+				int eq = item.IndexOf('=');
+				if (eq > 0 && StringImpl.equalsIgnoreCase(item.Substring(0, eq).Trim(), fieldName))
+					return item.Substring(eq + 1).Trim();
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// The certificate in PEM: the BEGIN line, its Base64 in lines of 64 characters, the END
+		/// line.
+		/// </summary>
+		public virtual string[] toArrayString()
+		{
+			string b64;
+			try
+			{
+				b64 = StringImpl.createString(br.com.prinodor.misc.Base64.base64Encode(getEncoded()));
+			}
+			catch (java.security.cert.CertificateEncodingException)
+			{
+				b64 = "";
+			}
+			int lines = (b64.Length + 63) / 64;
+			string[] result = new string[lines + 2];
+			result[0] = "-----BEGIN CERTIFICATE-----";
+			for (int i = 0; i < lines; i++)
+				result[i + 1] = b64.Substring(i * 64, java.lang.Math.min(64, b64.Length - i * 64));
+			result[lines + 1] = "-----END CERTIFICATE-----";
+			return result;
+		}
+		
 		public virtual X509Certificate toX509Certificate()
 		{
 			return certificate;

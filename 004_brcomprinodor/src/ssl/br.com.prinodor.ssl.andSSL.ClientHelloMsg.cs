@@ -70,6 +70,27 @@ namespace br.com.prinodor.ssl
 			showMessageLog();
 		}
 		
+		/// <summary> A mensagem como enviada; um ClientHello SSLv2 recebido volta como veio (tipo 1 e
+		/// corpo), pois e o que entra nos hashes do Finished.
+		/// </summary>
+		public override sbyte[] getMessage()
+		{
+			if (clientHelloV2 != null)
+			{
+				sbyte[] v2 = new sbyte[clientHelloV2.Length + 1];
+				v2[0] = HandshakeMsg.MSGTYPE_CLIENT_HELLO;
+				global::System.Array.Copy(clientHelloV2, 0, v2, 1, clientHelloV2.Length);
+				return v2;
+			}
+			java.io.ByteArrayOutputStream body = new java.io.ByteArrayOutputStream();
+			body.write(version, 0, 2);
+			body.write(random, 0, random.Length);
+			HandshakeMsg.addVector(body, sessionID == null ? new sbyte[0] : sessionID, 1);
+			HandshakeMsg.addVector(body, ciphersuiteIDs == null ? new sbyte[0] : ciphersuiteIDs, 2);
+			HandshakeMsg.addVector(body, compressionMethodIDs == null ? new sbyte[0] : compressionMethodIDs, 1);
+			return HandshakeMsg.toMessage(HandshakeMsg.MSGTYPE_CLIENT_HELLO, body.toByteArray());
+		}
+		
 		/// <summary> Monta a mensagem a partir do byte stream
 		/// 
 		/// </summary>

@@ -90,6 +90,47 @@ namespace br.com.prinodor.ssl
 			showMessageLog();
 		}
 
+		/// <summary> Le os parametros D-H do servidor (p, g, Ys) e, se o servidor mandou o
+		/// certificado, confere a assinatura sobre eles.
+		/// </summary>
+		[vjco.JavaThrownExceptions("1;br/com/prinodor/ssl/HandshakeMsgException;")]
+		[vjco.JavaFlags(0)]
+		public DHServerKeyExchangeMsg(Messages messages, sbyte[] clientRandom, sbyte[] serverRandom, Ciphersuite ciphersuite, SSLX509Certificate certificate, SSLProviderConfiguration providerConf):base(messages, clientRandom, serverRandom, providerConf)
+		{
+			try
+			{
+				dh_p = messages.readBuffer(0, messages.readChar());
+				dh_g = messages.readBuffer(0, messages.readChar());
+				dh_Ys = messages.readBuffer(0, messages.readChar());
+				if (certificate != null)
+					signature = messages.readBuffer(0, messages.readChar());
+				KeyFactory fac = this.providerConf.getDHKeyFacServerKeyExchOnClient().createKeyFactory(ciphersuite.getKeyExchAlgorithm());
+				publicKey = fac.generatePublic(new DHPublicKeySpec(new br.com.prinodor.math.BigInteger(1, dh_Ys), new br.com.prinodor.math.BigInteger(1, dh_p), new br.com.prinodor.math.BigInteger(1, dh_g)));
+			}
+			catch (br.com.prinodor.ssl.MessageException)
+			{
+				throw new HandshakeMsgException("Received an incomplete SERVER_KEY_EXCHANGE !", (sbyte) 34);
+			}
+			catch (GeneralSecurityException e)
+			{
+				throw new HandshakeMsgException(e.getMessage(), (sbyte) 34);
+			}
+			if (certificate != null)
+				verifySignature(certificate);
+			showMessageLog();
+		}
+		
+		/// <summary> ServerDHParams: dh_p, dh_g e dh_Ys, cada um com tamanho de 2 bytes.
+		/// </summary>
+		public override sbyte[] paramsToArray()
+		{
+			java.io.ByteArrayOutputStream @params = new java.io.ByteArrayOutputStream();
+			HandshakeMsg.addVector(@params, dh_p, 2);
+			HandshakeMsg.addVector(@params, dh_g, 2);
+			HandshakeMsg.addVector(@params, dh_Ys, 2);
+			return @params.toByteArray();
+		}
+		
         private void showMessageLog()
         {
             if ((Log.getLevel() & 16) == 16)

@@ -94,6 +94,88 @@ namespace br.com.prinodor.ssl
 			return result;
 		}
 		
+		/// <summary> Le o resto do cabecalho SSL3 (versao e tamanho); o content type ja foi lido.
+		/// </summary>
+		[vjco.JavaFlags(0x0004)]
+		[vjco.JavaThrownExceptions("2;java/io/IOException;br/com/prinodor/ssl/RecordException;")]
+		public virtual int fillSSL3Header(RecordMsg recordMsg)
+		{
+			int b0, b1;
+			if ((b0 = inSocket.read()) == - 1 || (b1 = inSocket.read()) == - 1)
+				return - 1;
+			recordMsg.protocolVersion[0] = (sbyte) b0;
+			recordMsg.protocolVersion[1] = (sbyte) b1;
+			if ((b0 = inSocket.read()) == - 1 || (b1 = inSocket.read()) == - 1)
+				return - 1;
+			recordMsg.length = (b0 << 8) | b1;
+			recordMsg.bytesLidos = 0;
+			if (recordMsg.length > MAX_MSG_SIZE)
+				throw new RecordException("Ciphertext is larger than specified !");
+			return recordMsg.length;
+		}
+		
+		/// <summary> Passa a decifrar com as chaves de leitura do key block e a cipher spec
+		/// negociada; o numero de sequencia recomeca em zero.
+		/// </summary>
+		[vjco.JavaFlags(0)]
+		[vjco.JavaThrownExceptions("1;br/com/prinodor/ssl/RecordException;")]
+		public virtual void changeCurrentState(KeyBlock keyBlock, CipherSpec cipherSpec)
+		{
+			this.cipherSpec = cipherSpec;
+			sequenceNumber = 0;
+			try
+			{
+				macSize = cipherSpec.getHashSize();
+				hash = macSize > 0 ? providerConf.getCipherSpecHash().createMessageDigest(cipherSpec.getMacAlgorithm()) : null;
+				macSecret = keyBlock == null ? null : keyBlock.readMACSecret;
+				pad_1 = Encrypt.pad(0x36, cipherSpec.getHashPaddingSize());
+				pad_2 = Encrypt.pad(0x5c, cipherSpec.getHashPaddingSize());
+				cipher = Encrypt.createCipher(providerConf, cipherSpec, Cipher.DECRYPT_MODE, keyBlock == null ? null : keyBlock.readKey, keyBlock == null ? null : keyBlock.readIV);
+			}
+			catch (GeneralSecurityException e)
+			{
+				throw new RecordException(e.getMessage());
+			}
+		}
+		
+		/// <summary> Decifra o registro, tira o padding (cifras de bloco) e confere o MAC SSL3.
+		/// </summary>
+		[vjco.JavaFlags(0x0004)]
+		[vjco.JavaThrownExceptions("1;br/com/prinodor/ssl/RecordException;")]
+		public virtual void decrypt(RecordMsg recordMsg)
+		{
+			sbyte[] data = recordMsg.buffer;
+			if (cipher != null)
+			{
+				data = cipher.update(data);
+				if (cipherSpec.getCipherType() == CipherSpec.CIPHERTYPE_BLOCK)
+				{
+					int padLength = data[data.Length - 1] & 0xff;
+					if (padLength + 1 > data.Length || padLength >= cipherSpec.getBlockSize())
+						throw new RecordException("Bad record padding !", (sbyte) 32, (sbyte) 5);
+					sbyte[] unpadded = new sbyte[data.Length - padLength - 1];
+					global::System.Array.Copy(data, 0, unpadded, 0, unpadded.Length);
+					data = unpadded;
+				}
+			}
+			if (macSize > 0)
+			{
+				if (data.Length < macSize)
+					throw new RecordException("Bad record MAC !", (sbyte) 32, (sbyte) 5);
+				sbyte[] content = new sbyte[data.Length - macSize];
+				global::System.Array.Copy(data, 0, content, 0, content.Length);
+				sbyte[] mac = Encrypt.computeMAC(hash, macSecret, pad_1, pad_2, getSeqNumber(), recordMsg.contentType, content);
+				int diff = 0;
+				for (int i = 0; i < macSize; i++)
+					diff |= mac[i] ^ data[content.Length + i];
+				if (diff != 0)
+					throw new RecordException("Bad record MAC !", (sbyte) 32, (sbyte) 5);
+				data = content;
+			}
+			recordMsg.buffer = data;
+			sequenceNumber++;
+		}
+		
 		/// <summary> Describe the fillSSL3Body
 		/// 
 		/// </summary>

@@ -83,6 +83,112 @@ namespace br.com.prinodor.ssl
 			return result;
 		}
 		
+		/// <summary> Passa a cifrar com as chaves de escrita do key block e a cipher spec
+		/// negociada; o numero de sequencia recomeca em zero.
+		/// </summary>
+		[vjco.JavaFlags(0)]
+		[vjco.JavaThrownExceptions("1;java/io/IOException;")]
+		public void  changeCurrentState(KeyBlock keyBlock, CipherSpec cipherSpec)
+		{
+			this.cipherSpec = cipherSpec;
+			sequenceNumber = 0;
+			try
+			{
+				macSize = cipherSpec.getHashSize();
+				hash = macSize > 0 ? providerConf.getCipherSpecHash().createMessageDigest(cipherSpec.getMacAlgorithm()) : null;
+				macSecret = keyBlock == null ? null : keyBlock.writeMACSecret;
+				pad_1 = pad(0x36, cipherSpec.getHashPaddingSize());
+				pad_2 = pad(0x5c, cipherSpec.getHashPaddingSize());
+				cipher = createCipher(providerConf, cipherSpec, Cipher.ENCRYPT_MODE, keyBlock == null ? null : keyBlock.writeKey, keyBlock == null ? null : keyBlock.writeIV);
+			}
+			catch (GeneralSecurityException e)
+			{
+				throw new IOException(e.getMessage());
+			}
+		}
+		
+		/// <summary> Acrescenta o MAC SSL3 e o padding (cifras de bloco) e cifra o registro.
+		/// </summary>
+		[vjco.JavaFlags(0x0004)]
+		public void  encrypt(RecordMsg msg)
+		{
+			sbyte[] data = msg.buffer;
+			if (macSize > 0)
+			{
+				sbyte[] mac = computeMAC(hash, macSecret, pad_1, pad_2, getSeqNumber(), msg.contentType, data);
+				sbyte[] withMac = new sbyte[data.Length + macSize];
+				global::System.Array.Copy(data, 0, withMac, 0, data.Length);
+				global::System.Array.Copy(mac, 0, withMac, data.Length, macSize);
+				data = withMac;
+			}
+			if (cipher != null)
+			{
+				if (cipherSpec.getCipherType() == CipherSpec.CIPHERTYPE_BLOCK)
+				{
+					int blockSize = cipherSpec.getBlockSize();
+					int padLength = blockSize - 1 - (data.Length % blockSize);
+					sbyte[] padded = new sbyte[data.Length + padLength + 1];
+					global::System.Array.Copy(data, 0, padded, 0, data.Length);
+					padded[padded.Length - 1] = (sbyte) padLength;
+					data = padded;
+				}
+				data = cipher.update(data);
+			}
+			msg.buffer = data;
+			sequenceNumber++;
+		}
+		
+		/// <summary> MAC SSL3: hash(segredo + pad_2 + hash(segredo + pad_1 + seq + tipo + tamanho + dados)).
+		/// </summary>
+		[vjco.JavaFlags(0x0008)]
+		public static sbyte[] computeMAC(MessageDigest hash, sbyte[] macSecret, sbyte[] pad_1, sbyte[] pad_2, sbyte[] seqNumber, sbyte contentType, sbyte[] data)
+		{
+			hash.reset();
+			hash.update(macSecret);
+			hash.update(pad_1);
+			hash.update(seqNumber);
+			hash.update(contentType);
+			hash.update((sbyte) (data.Length >> 8));
+			hash.update((sbyte) data.Length);
+			sbyte[] inner = hash.digest(data);
+			hash.update(macSecret);
+			hash.update(pad_2);
+			return hash.digest(inner);
+		}
+		
+		[vjco.JavaFlags(0x0008)]
+		public static sbyte[] pad(int value, int size)
+		{
+			sbyte[] result = new sbyte[size];
+			for (int i = 0; i < size; i++)
+				result[i] = (sbyte) value;
+			return result;
+		}
+		
+		/// <summary> A cifra da cipher spec, ou null para NULL. As cifras de bloco vao sem padding
+		/// (o registro faz o seu) e encadeiam o CBC de um registro ao seguinte.
+		/// </summary>
+		[vjco.JavaFlags(0x0008)]
+		[vjco.JavaThrownExceptions("1;java/security/GeneralSecurityException;")]
+		public static Cipher createCipher(SSLProviderConfiguration providerConf, CipherSpec cipherSpec, int mode, sbyte[] key, sbyte[] iv)
+		{
+			string algorithm = cipherSpec.getCipherAlgorithm();
+			if (algorithm.Equals(CipherSpec.CIPHERALG_NULL))
+				return null;
+			int slash = algorithm.IndexOf('/');
+			string keyAlgorithm = slash < 0 ? algorithm : algorithm.Substring(0, slash);
+			if (keyAlgorithm.Equals("3DES"))
+				keyAlgorithm = "DESede";
+			string transformation = (slash < 0 ? algorithm : keyAlgorithm + algorithm.Substring(slash)) + (cipherSpec.getCipherType() == CipherSpec.CIPHERTYPE_BLOCK ? "/NoPadding" : "");
+			Cipher c = providerConf.getSymmetricCipher().createCipher(transformation);
+			javax.crypto.SecretKey secretKey = providerConf.getSecretKeyFactoryRecord().createSecretKeyFactory(keyAlgorithm).generateSecret(new javax.crypto.spec.SecretKeySpec(key, keyAlgorithm));
+			if (cipherSpec.getCipherType() == CipherSpec.CIPHERTYPE_BLOCK)
+				c.init(mode, (Key) secretKey, new javax.crypto.spec.IvParameterSpec(iv));
+			else
+				c.init(mode, (Key) secretKey);
+			return c;
+		}
+		
 		/// <summary> Realiza a escrita no socket
 		/// 
 		/// 

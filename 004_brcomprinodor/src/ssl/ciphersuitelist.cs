@@ -143,6 +143,23 @@ namespace br.com.prinodor.ssl
 			return len;
 		}
 		
+		/// <summary> The IDs of the enabled cipher suites, two bytes each, in list order.
+		/// </summary>
+		public sbyte[] getIDList()
+		{
+			sbyte[] ids = new sbyte[getLength() * 2];
+			int j = 0;
+			for (int i = 0; i < NUM_CIPHERSUITES; i++)
+			{
+				if (items[i].getEnabled())
+				{
+					ids[j++] = (sbyte) (items[i].getID() >> 8);
+					ids[j++] = (sbyte) items[i].getID();
+				}
+			}
+			return ids;
+		}
+		
 		public sbyte[] getCommonID(sbyte[] idList)
 		{
             int i = 0;

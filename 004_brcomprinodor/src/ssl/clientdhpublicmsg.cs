@@ -48,6 +48,84 @@ namespace br.com.prinodor.ssl
 			showMessageLog();
 		}
 		
+		/// <summary>
+		/// Client side: with a fixed-DH client certificate its key is used and nothing is sent
+		/// (implicit); otherwise a key pair in the server's group is made and its Y is sent.
+		/// </summary>
+		public ClientDHPublicMsg(CertificateMsg clientCert, PublicKey serverDHPublicKey, Ciphersuite ciphersuite, SSLProviderConfiguration providerConf):base(providerConf)
+		{
+			peerPublicKey = (DHPublicKey) serverDHPublicKey;
+			try
+			{
+				if (clientCert != null && (clientCert.getCertType() == SSLX509Certificate.CERTTYPE_RSA_FIXED_DH || clientCert.getCertType() == SSLX509Certificate.CERTTYPE_DSS_FIXED_DH))
+				{
+					@implicit = true;
+					ownPrivateKey = (DHPrivateKey) clientCert.getPrivateKey();
+					publicValue = (DHPublicKey) clientCert.getPublicKey();
+					length = 0;
+				}
+				else
+				{
+					java.security.KeyPairGenerator generator = providerConf.getDHKeyPairGenOnClient().createKeyPairGenerator(ciphersuite.getKeyExchAlgorithm());
+					generator.initialize(peerPublicKey.getParams());
+					java.security.KeyPair pair = generator.generateKeyPair();
+					ownPrivateKey = (DHPrivateKey) pair.getPrivate();
+					publicValue = (DHPublicKey) pair.getPublic();
+					length = publicValue.getY().toByteArray().Length + 2;
+				}
+			}
+			catch (java.security.GeneralSecurityException e)
+			{
+				throw new HandshakeMsgException(e.getMessage(), 34);
+			}
+			preMasterSecret = genPreMasterSecret();
+			showMessageLog();
+		}
+		
+		/// <summary>Server side: the client's Y in the group of the server's own private key.</summary>
+		private DHPublicKey getDHPublicKey(Messages messages, DHPrivateKey ownKey)
+		{
+			try
+			{
+				sbyte[] y = messages.readBuffer(0, messages.readChar());
+				javax.crypto.spec.DHParameterSpec dhParams = ownKey.getParams();
+				java.security.KeyFactory factory = providerConf.getDHKeyFacClientKeyExch().createKeyFactory("DH");
+				return (DHPublicKey) factory.generatePublic(new javax.crypto.spec.DHPublicKeySpec(new br.com.prinodor.math.BigInteger(1, y), dhParams.getP(), dhParams.getG()));
+			}
+			catch (MessageException)
+			{
+				throw new HandshakeMsgException("Received an incomplete CLIENT_KEY_EXCHANGE !", 34);
+			}
+			catch (java.security.GeneralSecurityException e)
+			{
+				throw new HandshakeMsgException(e.getMessage(), 34);
+			}
+		}
+		
+		/// <summary>The D-H agreement of our private key with the peer's public value.</summary>
+		private sbyte[] genPreMasterSecret()
+		{
+			try
+			{
+				javax.crypto.KeyAgreement agreement = providerConf.getDHKeyAgreement().createKeyAgreement("DH");
+				agreement.init(ownPrivateKey);
+				agreement.doPhase(peerPublicKey, true);
+				return agreement.generateSecret();
+			}
+			catch (java.security.GeneralSecurityException e)
+			{
+				throw new HandshakeMsgException(e.getMessage(), 34);
+			}
+		}
+		
+		public override sbyte[] getMessage()
+		{
+			java.io.ByteArrayOutputStream body = new java.io.ByteArrayOutputStream();
+			if (!@implicit)
+				HandshakeMsg.addVector(body, publicValue.getY().toByteArray(), 2);
+			return HandshakeMsg.toMessage(HandshakeMsg.MSGTYPE_CLIENT_KEY_EXCHANGE, body.toByteArray());
+		}
+		
 		public override sbyte[] getPreMasterSecret()
 		{
 			return preMasterSecret;

@@ -24,7 +24,7 @@ namespace br.com.prinodor.threadpool
 		private static int threadCount = 0;
 
 		[JavaFlags(32778)]
-		private static Class ju;
+		private static Class ju = Class.FromType(typeof(BoundedThreadPool));
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		private static string getThreadName()
 		{
@@ -181,6 +181,44 @@ namespace br.com.prinodor.threadpool
 					BoundedThreadPool.cat.debug("execute: got wakeLock");
 					this.task = task;
 					ObjectImpl.notifyAll(this.wakeLock);
+				}
+			}
+			
+			/// <summary>
+			/// Waits for a task, runs it and hands the thread back to the pool; ends once killed.
+			/// A failing task is logged and does not end the thread.
+			/// </summary>
+			public override void  run()
+			{
+				while (true)
+				{
+					Runnable current;
+					lock (this.wakeLock)
+					{
+						while (task == null && !killed)
+						{
+							try
+							{
+								ObjectImpl.wait(this.wakeLock);
+							}
+							catch (InterruptedException ie)
+							{
+							}
+						}
+						if (killed)
+							return;
+						current = task;
+						task = null;
+					}
+					try
+					{
+						current.run();
+					}
+					catch (Throwable t)
+					{
+						BoundedThreadPool.cat.error(new StringBuffer().append("task ").append(current).append(" failed").ToString(), t);
+					}
+					pool.releaseThread(this);
 				}
 			}
 			

@@ -30,6 +30,7 @@ namespace TALNOBEX.Apolo.Interface
         public void Abrir(string textoBusca, string conexao, string codLotacao, int codUsuario, int chaveAndamento)
         {
             TextoBusca = textoBusca ?? "";
+            ApoloApp.GetConnection = () => conexao;
             listPalavras.DataSource = BizPadroes.GetPalavraChaveDispositivo(codLotacao).Select(x => x.PalavraChave).Distinct().ToList();
             var gravada = chaveAndamento > 0 ? BizAndamento.GetParteDispositiva(chaveAndamento).Rows.Cast<DataRow>().FirstOrDefault() : null;
             if (gravada != null)

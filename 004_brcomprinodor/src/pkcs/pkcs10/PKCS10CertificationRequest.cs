@@ -512,6 +512,22 @@ public virtual sbyte[] getBase64Encoded()
 }
 
 /// <summary>
+/// The PEM form read back by decodeBase64: the header line, the Base64 of the DER in lines of 64
+/// characters, the footer line.
+/// </summary>
+[global::com.ms.vjsharp.cor.JavaThrownExceptions(@"1;br/com/prinodor/pkcs/pkcs10/PKCS10Exception;")]
+public virtual sbyte[] getBase64Encoded(string header, string footer)
+{
+    string base64 = global::com.ms.vjsharp.lang.StringImpl.createString(br.com.prinodor.misc.Base64.base64Encode(getEncoded()));
+    java.lang.StringBuffer strBuf = new java.lang.StringBuffer();
+    strBuf.append(header).append("\n");
+    for(int i = 0; i < base64.Length; i += 64)
+        strBuf.append(base64.Substring(i, System.Math.Min(64, base64.Length - i))).append("\n");
+    strBuf.append(footer).append("\n");
+    return global::com.ms.vjsharp.lang.StringImpl.getBytes(strBuf.ToString());
+}
+
+/// <summary>
 /// Any GeneralSecurityException while building the text, including PKCS10Exception, falls back to
 /// the bare class name.
 /// </summary>

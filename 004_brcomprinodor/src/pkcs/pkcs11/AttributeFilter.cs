@@ -39,6 +39,17 @@ public class AttributeFilter : java.io.Serializable
         } //if
     } //filterFromByteArray
 
+    public virtual void filterToByteArray(TemplateAttribute[] attributes)
+    {
+        if (attributes != null)
+        {
+            for (int ix = 0; ix < attributes.Length; ix ++)
+            {
+                attributes[ix].transformIntoByteArray(encoder);
+            } //for
+        } //if
+    } //filterToByteArray
+
     [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
     [JavaFlags(4227076)]
     public virtual Object MemberwiseClone()

@@ -19,20 +19,18 @@ namespace br.com.prinodor.pkcs.pkcs11
 		/// Each field holds one shared instance of its own subclass, and that subclass supplies the
 		/// encode and decode logic for its format.
 		/// </summary>
-		public static readonly AttributeFormat BYTE_ARRAY = new AttributeFormat1("BYTE_ARRAY");
-		public static readonly AttributeFormat ULONG = new AttributeFormat2("ULONG");
-		public static readonly AttributeFormat BIG_INTEGER = new AttributeFormat3("BIG_INTEGER");
-		public static readonly AttributeFormat BBOOL = new AttributeFormat4("BBOOL");
-		public static readonly AttributeFormat DATE = new AttributeFormat5("DATE");
+		public static readonly AttributeFormat BYTE_ARRAY = ByteArrayAttributeFormat.FORMAT;
+		public static readonly AttributeFormat ULONG = ULongAttributeFormat.FORMAT;
+		public static readonly AttributeFormat BIG_INTEGER = BigIntegerAttributeFormat.FORMAT;
+		public static readonly AttributeFormat BBOOL = BBoolAttributeFormat.FORMAT;
+		public static readonly AttributeFormat DATE = DateAttributeFormat.FORMAT;
+		public static readonly AttributeFormat TIME = TimeAttributeFormat.FORMAT;
+		public static readonly AttributeFormat STRING = StringAttributeFormat.FORMAT;
+		public static readonly AttributeFormat OID = OIDAttributeFormat.FORMAT;
 		/// <summary>
-		/// TIME is built from AttributeFormat9 although it sits between DATE and STRING, so the
-		/// subclass numbers do not follow field order; find a format's subclass by the name passed
-		/// in, not by position.
+		/// PRINCIPAL is X509NameAttributeFormat, whose own name is "X509Name".
 		/// </summary>
-		public static readonly AttributeFormat TIME = new AttributeFormat9("TIME");
-		public static readonly AttributeFormat STRING = new AttributeFormat6("STRING");
-		public static readonly AttributeFormat OID = new AttributeFormat7("OID");
-		public static readonly AttributeFormat PRINCIPAL = new AttributeFormat8("PRINCIPAL");
+		public static readonly AttributeFormat PRINCIPAL = X509NameAttributeFormat.FORMAT;
 		private System.String name;
 
 		/// <summary> Encode the value according to this AttributeFormat.

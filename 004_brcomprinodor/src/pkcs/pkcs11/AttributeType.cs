@@ -143,6 +143,82 @@ public class AttributeType : java.io.Serializable
     private AttributeFormat format;
 
     /// <summary>
+    /// Registers the format and the description of every CKA_* code this class names; codes
+    /// outside the list decode as BYTE_ARRAY.
+    /// </summary>
+    static AttributeType()
+    {
+        formats = new HashMap();
+        descriptions = new HashMap();
+        CLASS = define(CODE_CLASS, AttributeFormat.ULONG, "CLASS");
+        TOKEN = define(CODE_TOKEN, AttributeFormat.BBOOL, "TOKEN");
+        PRIVATE = define(CODE_PRIVATE, AttributeFormat.BBOOL, "PRIVATE");
+        LABEL = define(CODE_LABEL, AttributeFormat.STRING, "LABEL");
+        APPLICATION = define(CODE_APPLICATION, AttributeFormat.STRING, "APPLICATION");
+        VALUE = define(CODE_VALUE, AttributeFormat.BYTE_ARRAY, "VALUE");
+        OBJECT_ID = define(CODE_OBJECT_ID, AttributeFormat.BYTE_ARRAY, "OBJECT_ID");
+        CERTIFICATE_TYPE = define(CODE_CERTIFICATE_TYPE, AttributeFormat.ULONG, "CERTIFICATE_TYPE");
+        ISSUER = define(CODE_ISSUER, AttributeFormat.BYTE_ARRAY, "ISSUER");
+        SERIAL_NUMBER = define(CODE_SERIAL_NUMBER, AttributeFormat.BYTE_ARRAY, "SERIAL_NUMBER");
+        AC_ISSUER = define(CODE_AC_ISSUER, AttributeFormat.BYTE_ARRAY, "AC_ISSUER");
+        OWNER = define(CODE_OWNER, AttributeFormat.BYTE_ARRAY, "OWNER");
+        ATTR_TYPES = define(CODE_ATTR_TYPES, AttributeFormat.BYTE_ARRAY, "ATTR_TYPES");
+        TRUSTED = define(CODE_TRUSTED, AttributeFormat.BBOOL, "TRUSTED");
+        KEY_TYPE = define(CODE_KEY_TYPE, AttributeFormat.ULONG, "KEY_TYPE");
+        SUBJECT = define(CODE_SUBJECT, AttributeFormat.BYTE_ARRAY, "SUBJECT");
+        ID = define(CODE_ID, AttributeFormat.BYTE_ARRAY, "ID");
+        SENSITIVE = define(CODE_SENSITIVE, AttributeFormat.BBOOL, "SENSITIVE");
+        ENCRYPT = define(CODE_ENCRYPT, AttributeFormat.BBOOL, "ENCRYPT");
+        DECRYPT = define(CODE_DECRYPT, AttributeFormat.BBOOL, "DECRYPT");
+        WRAP = define(CODE_WRAP, AttributeFormat.BBOOL, "WRAP");
+        UNWRAP = define(CODE_UNWRAP, AttributeFormat.BBOOL, "UNWRAP");
+        SIGN = define(CODE_SIGN, AttributeFormat.BBOOL, "SIGN");
+        SIGN_RECOVER = define(CODE_SIGN_RECOVER, AttributeFormat.BBOOL, "SIGN_RECOVER");
+        VERIFY = define(CODE_VERIFY, AttributeFormat.BBOOL, "VERIFY");
+        VERIFY_RECOVER = define(CODE_VERIFY_RECOVER, AttributeFormat.BBOOL, "VERIFY_RECOVER");
+        DERIVE = define(CODE_DERIVE, AttributeFormat.BBOOL, "DERIVE");
+        START_DATE = define(CODE_START_DATE, AttributeFormat.DATE, "START_DATE");
+        END_DATE = define(CODE_END_DATE, AttributeFormat.DATE, "END_DATE");
+        MODULUS = define(CODE_MODULUS, AttributeFormat.BIG_INTEGER, "MODULUS");
+        MODULUS_BITS = define(CODE_MODULUS_BITS, AttributeFormat.ULONG, "MODULUS_BITS");
+        PUBLIC_EXPONENT = define(CODE_PUBLIC_EXPONENT, AttributeFormat.BIG_INTEGER, "PUBLIC_EXPONENT");
+        PRIVATE_EXPONENT = define(CODE_PRIVATE_EXPONENT, AttributeFormat.BIG_INTEGER, "PRIVATE_EXPONENT");
+        PRIME_1 = define(CODE_PRIME_1, AttributeFormat.BIG_INTEGER, "PRIME_1");
+        PRIME_2 = define(CODE_PRIME_2, AttributeFormat.BIG_INTEGER, "PRIME_2");
+        EXPONENT_1 = define(CODE_EXPONENT_1, AttributeFormat.BIG_INTEGER, "EXPONENT_1");
+        EXPONENT_2 = define(CODE_EXPONENT_2, AttributeFormat.BIG_INTEGER, "EXPONENT_2");
+        COEFFICIENT = define(CODE_COEFFICIENT, AttributeFormat.BIG_INTEGER, "COEFFICIENT");
+        PRIME = define(CODE_PRIME, AttributeFormat.BIG_INTEGER, "PRIME");
+        SUBPRIME = define(CODE_SUBPRIME, AttributeFormat.BIG_INTEGER, "SUBPRIME");
+        BASE = define(CODE_BASE, AttributeFormat.BIG_INTEGER, "BASE");
+        PRIME_BITS = define(CODE_PRIME_BITS, AttributeFormat.ULONG, "PRIME_BITS");
+        SUB_PRIME_BITS = define(CODE_SUB_PRIME_BITS, AttributeFormat.ULONG, "SUB_PRIME_BITS");
+        VALUE_BITS = define(CODE_VALUE_BITS, AttributeFormat.ULONG, "VALUE_BITS");
+        VALUE_LEN = define(CODE_VALUE_LEN, AttributeFormat.ULONG, "VALUE_LEN");
+        EXTRACTABLE = define(CODE_EXTRACTABLE, AttributeFormat.BBOOL, "EXTRACTABLE");
+        LOCAL = define(CODE_LOCAL, AttributeFormat.BBOOL, "LOCAL");
+        NEVER_EXTRACTABLE = define(CODE_NEVER_EXTRACTABLE, AttributeFormat.BBOOL, "NEVER_EXTRACTABLE");
+        ALWAYS_SENSITIVE = define(CODE_ALWAYS_SENSITIVE, AttributeFormat.BBOOL, "ALWAYS_SENSITIVE");
+        KEY_GEN_MECHANISM = define(CODE_KEY_GEN_MECHANISM, AttributeFormat.ULONG, "KEY_GEN_MECHANISM");
+        MODIFIABLE = define(CODE_MODIFIABLE, AttributeFormat.BBOOL, "MODIFIABLE");
+        ECDSA_PARAMS = define(CODE_ECDSA_PARAMS, AttributeFormat.BYTE_ARRAY, "ECDSA_PARAMS");
+        EC_PARAMS = define(CODE_EC_PARAMS, AttributeFormat.BYTE_ARRAY, "EC_PARAMS");
+        EC_POINT = define(CODE_EC_POINT, AttributeFormat.BYTE_ARRAY, "EC_POINT");
+        SECONDARY_AUTH = define(CODE_SECONDARY_AUTH, AttributeFormat.BBOOL, "SECONDARY_AUTH");
+        AUTH_PIN_FLAGS = define(CODE_AUTH_PIN_FLAGS, AttributeFormat.ULONG, "AUTH_PIN_FLAGS");
+        HW_FEATURE_TYPE = define(CODE_HW_FEATURE_TYPE, AttributeFormat.ULONG, "HW_FEATURE_TYPE");
+        RESET_ON_INIT = define(CODE_RESET_ON_INIT, AttributeFormat.BBOOL, "RESET_ON_INIT");
+        HAS_RESET = define(CODE_HAS_RESET, AttributeFormat.BBOOL, "HAS_RESET");
+        VENDOR_DEFINED = define(CODE_VENDOR_DEFINED, AttributeFormat.BYTE_ARRAY, "VENDOR_DEFINED");
+    }
+
+    private static AttributeType define(long code, AttributeFormat format, String description)
+    {
+        descriptions.put(new Long(code), description);
+        return new AttributeType(code, format);
+    }
+
+    /// <summary>
     /// Looks up the format registered for this code by the two-argument constructor. Codes with no
     /// registered format fall back to BYTE_ARRAY, so the two-argument form must run first for a
     /// code to decode as a typed value.

@@ -11,7 +11,7 @@ namespace br.com.prinodor.pkcs.pkcs11
 public class BBoolAttributeFormat : AttributeFormat, java.io.Serializable
 {
     [JavaFlags(24)]
-    static public BBoolAttributeFormat FORMAT;
+    static public BBoolAttributeFormat FORMAT = new BBoolAttributeFormat();
 
     private BBoolAttributeFormat()
         : base("BBOOL")

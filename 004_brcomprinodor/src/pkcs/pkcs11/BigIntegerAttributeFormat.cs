@@ -12,7 +12,7 @@ namespace br.com.prinodor.pkcs.pkcs11
 public class BigIntegerAttributeFormat : AttributeFormat, java.io.Serializable
 {
     [JavaFlags(24)]
-    static public BigIntegerAttributeFormat FORMAT;
+    static public BigIntegerAttributeFormat FORMAT = new BigIntegerAttributeFormat();
 
 
     private BigIntegerAttributeFormat()

@@ -13,7 +13,7 @@ namespace br.com.prinodor.pkcs.pkcs11
 public class ByteArrayAttributeFormat : AttributeFormat, java.io.Serializable
 {
     [JavaFlags(24)]
-    static public ByteArrayAttributeFormat FORMAT;
+    static public ByteArrayAttributeFormat FORMAT = new ByteArrayAttributeFormat();
 
 
     private ByteArrayAttributeFormat()

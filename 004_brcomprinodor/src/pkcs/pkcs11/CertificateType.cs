@@ -15,8 +15,8 @@ public class CertificateType : java.io.Serializable
     public const long TYPE_X_509_ATTR_CERT = 1;
     private static String[] desc = new String[] { "X_509", "X_509_ATTR_CERT" };
 
-    public static CertificateType X_509;
-    public static CertificateType X_509_ATTR_CERT;
+    public static CertificateType X_509 = new CertificateType(TYPE_X_509);
+    public static CertificateType X_509_ATTR_CERT = new CertificateType(TYPE_X_509_ATTR_CERT);
 
     private long type;
 

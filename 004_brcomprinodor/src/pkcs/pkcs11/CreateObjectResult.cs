@@ -48,7 +48,7 @@ namespace br.com.prinodor.pkcs.pkcs11
 			// Builds text such as "[CreateObjectResult handle:<handle> result:<result>]", where
 			// each part is the ToString of that field; a null field is appended as the text "null"
 			// by StringBuffer.
-			return new StringBuffer().append(new StringBuffer().append(new StringBuffer().append(new StringBuffer().append("[CreateObjectResult handle:").append(objectHandle).ToString()).append(" result:").ToString()).append(result).ToString()).append("]").ToString();
+			return new java.lang.StringBuffer().append(new java.lang.StringBuffer().append(new java.lang.StringBuffer().append(new java.lang.StringBuffer().append("[CreateObjectResult handle:").append(objectHandle).ToString()).append(" result:").ToString()).append(result).ToString()).append("]").ToString();
 		}
 		
 		/// <summary>

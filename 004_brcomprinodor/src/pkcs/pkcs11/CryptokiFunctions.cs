@@ -70,9 +70,25 @@ namespace br.com.prinodor.pkcs.pkcs11
 
 		ReturnValue logout(SessionHandle session);
 		
+		CreateObjectResult createObject(SessionHandle session, TemplateAttribute[] template);
+
+		CopyObjectResult copyObject(SessionHandle session, Handle sourceHandle, TemplateAttribute[] template);
+
 		ReturnValue destroyObject(SessionHandle session, Handle @object);
 		
 		GetObjectSizeResult getObjectSize(SessionHandle session, Handle @object);
+
+		/// <summary>
+		/// Fills the values of the template's attributes from the object.
+		/// </summary>
+		ReturnValue getAttributeValue(SessionHandle session, Handle @object, TemplateAttribute[] template);
+
+		ReturnValue setAttributeValue(SessionHandle session, Handle @object, TemplateAttribute[] template);
+
+		/// <summary>
+		/// Starts a search for the objects that match the template; findObjects returns them.
+		/// </summary>
+		ReturnValue findObjectsInit(SessionHandle session, TemplateAttribute[] template);
 		
 		/// <summary>
 		/// The array length limits how many handles a single call can return. A search is closed
@@ -156,7 +172,15 @@ namespace br.com.prinodor.pkcs.pkcs11
 		
 		CipherResult decryptVerifyUpdate(SessionHandle session, sbyte[] encryptedData, int offset, int len);
 		
+		GenerateKeyResult generateKey(SessionHandle session, MechanismType mechanism, sbyte[] @params, TemplateAttribute[] template);
+
+		GenerateKeyPairResult generateKeyPair(SessionHandle session, MechanismType mechanism, sbyte[] @params, TemplateAttribute[] publicKeyTemplate, TemplateAttribute[] privateKeyTemplate);
+
 		WrapKeyResult wrapKey(SessionHandle session, MechanismType mechanism, sbyte[] @params, Handle wrappingKey, Handle key);
+
+		GenerateKeyResult unwrapKey(SessionHandle session, MechanismType mechanism, sbyte[] @params, Handle unwrappingKey, sbyte[] wrappedKey, TemplateAttribute[] template);
+
+		GenerateKeyResult deriveKey(SessionHandle session, MechanismType mechanism, sbyte[] @params, Handle baseKey, TemplateAttribute[] template);
 
 		ReturnValue seedRandom(SessionHandle session, sbyte[] seed);
 		

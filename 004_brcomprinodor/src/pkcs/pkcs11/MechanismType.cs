@@ -541,6 +541,26 @@ namespace br.com.prinodor.pkcs.pkcs11
 
         private static Map    descriptions;
         public  static readonly MechanismType[] ALL_MECHANISMS;
+
+        /// <summary>
+        /// Every MechanismType field above, in declaration order, and the field name as the
+        /// description of its code (the first name wins for codes two fields share).
+        /// </summary>
+        static MechanismType()
+        {
+            descriptions = new HashMap();
+            ArrayList all = new ArrayList();
+            foreach (System.Reflection.FieldInfo field in typeof(MechanismType).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+            {
+                if (field.FieldType != typeof(MechanismType))
+                    continue;
+                MechanismType mechanism = (MechanismType) field.GetValue(null);
+                if (!descriptions.containsKey(new Long(mechanism.type)))
+                    descriptions.put(new Long(mechanism.type), field.Name);
+                all.add(mechanism);
+            }
+            ALL_MECHANISMS = (MechanismType[]) all.toArray(new MechanismType[all.size()]);
+        }
         /// <summary>
         /// Written only by the constructor. Equals and GetHashCode both read it, so a later change
         /// would lose an instance already stored in a hashed collection.

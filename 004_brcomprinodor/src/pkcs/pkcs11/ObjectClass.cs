@@ -34,6 +34,19 @@ namespace br.com.prinodor.pkcs.pkcs11
         public const long CLASS_VENDOR_DEFINED = unchecked((int)0x80000000);
 
         private static Map    descriptions;
+
+        static ObjectClass()
+        {
+            descriptions = new HashMap();
+            descriptions.put(new Long(CLASS_DATA), "DATA");
+            descriptions.put(new Long(CLASS_CERTIFICATE), "CERTIFICATE");
+            descriptions.put(new Long(CLASS_PUBLIC_KEY), "PUBLIC_KEY");
+            descriptions.put(new Long(CLASS_PRIVATE_KEY), "PRIVATE_KEY");
+            descriptions.put(new Long(CLASS_SECRET_KEY), "SECRET_KEY");
+            descriptions.put(new Long(CLASS_HARDWARE_FEATURE), "HARDWARE_FEATURE");
+            descriptions.put(new Long(CLASS_DOMAIN_PARAMETERS), "DOMAIN_PARAMETERS");
+            descriptions.put(new Long(CLASS_VENDOR_DEFINED), "VENDOR_DEFINED");
+        }
         private              long cls;
 
         public ObjectClass(long cls)

@@ -44,7 +44,7 @@ namespace br.com.prinodor.pkcs.pkcs11
 
 		public override System.String ToString()
 		{
-			return ((new java.lang.StringBuffer((new java.lang.StringBuffer((new java.lang.StringBuffer("[UserType num:").append(this.num).ToString())).append(" desc:").ToString())).append(this.description).ToString())).append("]").ToString();
+			return new java.lang.StringBuffer("[UserType num:").append(this.num).append(" desc:").append(this.description).append("]").ToString();
 		}
 
 		public virtual System.Object MemberwiseClone()

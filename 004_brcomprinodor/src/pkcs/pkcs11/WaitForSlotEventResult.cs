@@ -50,7 +50,7 @@ namespace br.com.prinodor.pkcs.pkcs11
 		{
 			// The prefix text reads WaitForSlotEventResul; code that parses this output must match
 			// it as written.
-			return ((new java.lang.StringBuffer((new java.lang.StringBuffer((new java.lang.StringBuffer((new java.lang.StringBuffer("[WaitForSlotEventResul slotId:").append((object)this.id)).ToString())).append(" result:").ToString())).append((object)this.result)).ToString())).append("]").ToString();
+			return new java.lang.StringBuffer("[WaitForSlotEventResul slotId:").append((object)this.id).append(" result:").append((object)this.result).append("]").ToString();
 		}
 
 		public virtual System.Object MemberwiseClone()

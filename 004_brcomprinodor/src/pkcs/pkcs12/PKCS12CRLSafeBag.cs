@@ -90,7 +90,8 @@ namespace br.com.prinodor.pkcs.pkcs12
 			toStringCrl(sb, new java.lang.StringBuffer().append(tab).append("\t\t").ToString());
 			sb.append(new java.lang.StringBuffer().append(new java.lang.StringBuffer().append("\n").append(tab).ToString()).append("]").ToString());
 		}
-		public static readonly String OID = (new java.lang.StringBuffer().append(PKCS12.OID).append(".10.1.3") as java.lang.StringBuffer).ToString();
+		public static readonly String OID = (new java.lang.StringBuffer().append(PKCS12.OID).append(".10.1.4") as java.lang.StringBuffer).ToString();
+		public static readonly PKCS12SafeBagFactory FACTORY = new Factory();
 		[JavaInterfaces("1;br/com/prinodor/pkcs/pkcs12/PKCS12SafeBagFactory;")]
 		[JavaFlags(42)]
 		private class Factory : PKCS12SafeBagFactory

@@ -107,6 +107,7 @@ namespace br.com.prinodor.pkcs.pkcs12
 		/// Same suffix as PKCS12CertBag.OID, so both classes resolve to the same bag type OID.
 		/// </summary>
 		public static readonly String OID = (new java.lang.StringBuffer().append(PKCS12.OID).append(".10.1.2") as java.lang.StringBuffer).ToString();
+		public static readonly PKCS12SafeBagFactory FACTORY = new Factory();
 		[JavaInterfaces("1;br/com/prinodor/pkcs/pkcs12/PKCS12SafeBagFactory;")]
 		[JavaFlags(42)]
 		private class Factory : PKCS12SafeBagFactory

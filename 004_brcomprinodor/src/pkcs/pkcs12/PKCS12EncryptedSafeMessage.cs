@@ -36,7 +36,7 @@ namespace br.com.prinodor.pkcs.pkcs12
 			this.safeContents = safeContents;
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs12/PKCS12Exception;")]
-		public override void decrypt(char[] password)
+		public virtual void decrypt(char[] password)
 		{
 			// Each char is narrowed to its low byte, so only characters up to U+00FF keep their
 			// value; higher ones collide.
@@ -46,7 +46,7 @@ namespace br.com.prinodor.pkcs.pkcs12
 			decrypt(encoded);
 		}
 		[JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs12/PKCS12Exception;")]
-		public override void decrypt(sbyte[] password)
+		public virtual void decrypt(sbyte[] password)
 		{
 			try
 			{

@@ -9,7 +9,7 @@ namespace br.com.prinodor.pkcs.pkcs12
 	/// </summary>
 	public class PKCS12PlainKeyBag : PKCS12KeyBag
 	{
-		public static readonly string OID;
+		public static readonly string OID = PKCS12.OID + ".10.1.1";
 		private PKCS8PrivateKeyInfo privateKey;
 		/// <summary>
 		/// The empty constructor leaves privateKey null, so encodeValue, getPrivateKey and
@@ -67,6 +67,7 @@ namespace br.com.prinodor.pkcs.pkcs12
 			privateKey.toString(sb, tab);
 		}
 
+		public static readonly PKCS12SafeBagFactory FACTORY = new Factory();
 		/// <summary>
 		/// Turns a decoded SafeBag with this bag's OID into a PKCS12PlainKeyBag.
 		/// </summary>

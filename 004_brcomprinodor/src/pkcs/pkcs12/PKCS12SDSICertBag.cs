@@ -11,7 +11,7 @@ namespace br.com.prinodor.pkcs.pkcs12
 	/// </summary>
 	public class PKCS12SDSICertBag : PKCS12CertBag
 	{
-		public static readonly string OID;
+		public static readonly string OID = "1.2.840.113549.1.9.22.2";
 		private string cert;
 
 		/// <exception cref="PKCS12Exception"/>

@@ -10,7 +10,7 @@ namespace br.com.prinodor.pkcs.pkcs12
 	/// </summary>
 	public class PKCS12SafeContentsBag : PKCS12SafeBag
 	{
-		public static readonly string OID;
+		public static readonly string OID = PKCS12.OID + ".10.1.6";
 		private PKCS12SafeContents safeContents = new PKCS12SafeContents();
 
 		/// <exception cref="PKCS12Exception"/>
@@ -51,6 +51,7 @@ namespace br.com.prinodor.pkcs.pkcs12
 			safeContents.toString(sb, tab);
 		}
 
+		public static readonly PKCS12SafeBagFactory FACTORY = new Factory();
 		private class Factory : PKCS12SafeBagFactory
 		{
 			/// <exception cref="PKCS12Exception"/>

@@ -59,6 +59,7 @@ namespace br.com.prinodor.pkcs.pkcs12
 			Tools.toHex(sb, tab, data);
 			}
 		
+		public static readonly PKCS12SafeBagFactory FACTORY = new Factory();
 		[JavaFlags(42)]
 		[JavaInterfaces("1;br/com/prinodor/pkcs/pkcs12/PKCS12SafeBagFactory;")]
 		private class Factory:PKCS12SafeBagFactory

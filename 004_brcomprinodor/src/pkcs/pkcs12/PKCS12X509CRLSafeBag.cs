@@ -16,7 +16,7 @@ namespace br.com.prinodor.pkcs.pkcs12
 	/// </summary>
 	public class PKCS12X509CRLSafeBag:PKCS12CRLSafeBag
 	{
-		public static readonly System.String OID;
+		public static readonly System.String OID = "1.2.840.113549.1.9.23.1";
 		private java.security.cert.X509CRL crl;
 	
 		public PKCS12X509CRLSafeBag(java.security.cert.X509CRL crl):base(0, OID)

@@ -16,7 +16,7 @@ namespace br.com.prinodor.pkcs.pkcs12
 	/// </summary>
 	public class PKCS12X509CertBag:PKCS12CertBag
 	{
-		public static readonly System.String OID;
+		public static readonly System.String OID = "1.2.840.113549.1.9.22.1";
 		private X509CertificateImpl cert;
 
 
@@ -36,6 +36,23 @@ namespace br.com.prinodor.pkcs.pkcs12
             {
                 throw new PKCS12Exception("Error decoding certificate", x);
             }
+		}
+		
+		/// <summary>
+		/// Writing path: the certificate is kept as an X509CertificateImpl, copied or decoded from
+		/// its encoding.
+		/// </summary>
+		[JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs12/PKCS12Exception;")]
+		public PKCS12X509CertBag(java.security.cert.X509Certificate cert):base(X509_CERT, OID)
+		{
+			try
+			{
+				this.cert = new X509CertificateImpl(cert);
+			}
+			catch (br.com.prinodor.pkix.x509.X509Exception x)
+			{
+				throw new PKCS12Exception("Error decoding certificate", x);
+			}
 		}
 		
 		public virtual java.security.cert.X509Certificate getX509Certificate()

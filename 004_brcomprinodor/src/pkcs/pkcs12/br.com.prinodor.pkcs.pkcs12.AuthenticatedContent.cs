@@ -10,6 +10,9 @@ namespace br.com.prinodor.pkcs.pkcs12
 	{
 		PKCS12SafeContents getSafeContents();
 		
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/security/GeneralSecurityException;")]
+		br.com.prinodor.pkcs.pkcs7.asn1.ContentInfo getContentInfo();
+		
 		void  toString(java.lang.StringBuffer sb, System.String tab);
 	}
 }

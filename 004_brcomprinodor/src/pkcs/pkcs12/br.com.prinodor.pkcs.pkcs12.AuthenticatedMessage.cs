@@ -13,5 +13,8 @@ namespace br.com.prinodor.pkcs.pkcs12
 		PKCS12AuthSafe getAuthSafe();
 		
 		void  setAuthSafe(PKCS12AuthSafe authSafe);
+		
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs12/PKCS12Exception;")]
+		br.com.prinodor.pkcs.pkcs12.asn1.PFX encodePFX();
 	}
 }

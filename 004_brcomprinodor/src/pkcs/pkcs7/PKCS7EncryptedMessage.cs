@@ -27,6 +27,11 @@ namespace br.com.prinodor.pkcs.pkcs7
 		
 		private java.lang.Class paramSpec;
 		
+		/// <summary>
+		/// Type of the encrypted inner content, read by decode.
+		/// </summary>
+		private br.com.prinodor.pkcs.pkcs7.asn1.ContentType contentType;
+		
 		public PKCS7EncryptedMessage():base()
 		{
 			// RSA is only the starting value. decode replaces it with the algorithm taken from the

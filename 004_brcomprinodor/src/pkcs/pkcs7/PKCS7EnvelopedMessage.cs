@@ -28,6 +28,11 @@ namespace br.com.prinodor.pkcs.pkcs7
         
 		private System.String keyEncryptionProvider;
 		
+		/// <summary>
+		/// Type of the encrypted inner content, read by decode; decrypt rebuilds that ContentInfo.
+		/// </summary>
+		private br.com.prinodor.pkcs.pkcs7.asn1.ContentType contentType;
+		
 		public PKCS7EnvelopedMessage():base()
 		{
             recipients = new java.util.ArrayList();
@@ -96,6 +101,58 @@ namespace br.com.prinodor.pkcs.pkcs7
 				new br.com.prinodor.pkcs.pkcs7.asn1.ContentType(br.com.prinodor.pkcs.pkcs7.asn1.PKCS7Constants.ENVELOPEDDATA.ToString());
 			
 			return ct;
+		}
+		
+		/// <summary>
+		/// Reads recipients, content algorithm and parameters and the still encrypted content; the
+		/// sub-message is set only by decrypt.
+		/// </summary>
+		[JavaFlags(0x4)]
+		[JavaThrownExceptions("2;java/security/GeneralSecurityException;br/com/prinodor/pkcs/pkcs7/PKCS7MessageException;")]
+		public override void decode(br.com.prinodor.asn1.ASN1Any content, PKCS7ProviderConfiguration providerconf)
+		{
+			try
+			{
+				br.com.prinodor.pkcs.pkcs7.asn1.EnvelopedData envelopedData = new br.com.prinodor.pkcs.pkcs7.asn1.EnvelopedData();
+				content.copyContent(envelopedData);
+				
+				int edVersion = envelopedData.getVersion().getValue().intValue();
+				if (edVersion != ED_VER_0 && edVersion != ED_VER_1)
+					throw new PKCS7MessageException("Unsupported EnvelopedData version (" + edVersion + ")");
+				// The reverse of getEnvelopedDataVersion.
+				setVersion(edVersion == ED_VER_1 ? 2 : 1);
+				
+				br.com.prinodor.pkcs.pkcs7.asn1.RecipientInfos recipientInfos = envelopedData.getRecipientInfos();
+				if (recipientInfos.which() == 1)
+				{
+					br.com.prinodor.pkcs.pkcs7.asn1.RiSequence rs = recipientInfos.getRiSequence();
+					for (int i = 0; i < rs.size(); i++)
+						recipients.add(new RecipientInformation((br.com.prinodor.pkcs.pkcs7.asn1.RecipientInfo) rs.get(i)));
+				}
+				else
+				{
+					br.com.prinodor.pkcs.pkcs7.asn1.RiSet rs = recipientInfos.getRiSet();
+					for (int i = 0; i < rs.size(); i++)
+						recipients.add(new RecipientInformation((br.com.prinodor.pkcs.pkcs7.asn1.RecipientInfo) rs.get(i)));
+				}
+				
+				br.com.prinodor.pkcs.pkcs7.asn1.EncryptedContentInfo encryptedContentInfo = envelopedData.getEncryptedContentInfo();
+				br.com.prinodor.pkix.x509.AlgorithmMap algorithmMap = br.com.prinodor.pkix.x509.AlgorithmMap.getInstance();
+				contentEncryptionAlgorithm = algorithmMap.getAlgorithm((br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier) encryptedContentInfo.getContentEncryptionAlgorithm());
+				algorithm = contentEncryptionAlgorithm;
+				algorithmParameters = algorithmMap.getAlgorithmParameters((br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier) encryptedContentInfo.getContentEncryptionAlgorithm());
+				if (encryptedContentInfo.hasEncryptedContent())
+					encryptedContent = ((br.com.prinodor.asn1.ASN1OctetString) encryptedContentInfo.getEncryptedContent()).getByteSourceContent();
+				contentType = encryptedContentInfo.getContentType();
+			}
+			catch (br.com.prinodor.asn1.ASN1Exception e)
+			{
+				throw new PKCS7MessageException(e);
+			}
+			catch (java.io.IOException e)
+			{
+				throw new PKCS7MessageException(e);
+			}
 		}
 		
 		public virtual void  setContentEncryption(System.String algorithm, javax.crypto.SecretKey key, java.security.AlgorithmParameters algParams)

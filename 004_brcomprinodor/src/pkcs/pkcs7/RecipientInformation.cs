@@ -174,8 +174,23 @@ namespace br.com.prinodor.pkcs.pkcs7
         }
 
         /// <summary>
-        /// The secretKey field is never assigned by the code shown here, so this returns null
-        /// unless it is set elsewhere.
+        /// Unwraps the content key with the recipient's private key (kept for getDecryptedKey),
+        /// then decrypts the content with it.
+        /// </summary>
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("2;br/com/prinodor/pkcs/pkcs7/PKCS7MessageException;java/security/GeneralSecurityException;")]
+        public virtual br.com.prinodor.asn1.ASN1Any decrypt(br.com.prinodor.asn1.ByteSource encryptedContent, java.security.PrivateKey key, string encryptionAlgorithm, java.security.spec.AlgorithmParameterSpec algorithmParameterSpec, PKCS7ProviderConfiguration providerconf)
+        {
+            javax.crypto.Cipher cipher = providerconf.getRecipeintInfoDecKeyCipherFactory().createCipher(algorithm);
+            cipher.init(2, (java.security.Key)key);
+            sbyte[] keyBytes = cipher.doFinal(encryptedKey);
+            javax.crypto.SecretKeyFactory keyFactory = providerconf.getRecipientInfoSecretKeyFacFactory().createSecretKeyFactory(encryptionAlgorithm);
+            secretKey = keyFactory.generateSecret(new javax.crypto.spec.SecretKeySpec(keyBytes, encryptionAlgorithm));
+            br.com.prinodor.asn1.CipherByteSource content = new br.com.prinodor.asn1.CipherByteSource(encryptionAlgorithm, 2, secretKey, algorithmParameterSpec, providerconf.getRecipeintInfoDecCipherFactory(), encryptedContent);
+            return new br.com.prinodor.asn1.ASN1Any(content);
+        }
+
+        /// <summary>
+        /// Set by decrypt; null before a message has been decrypted with this recipient.
         /// </summary>
         public virtual javax.crypto.SecretKey getDecryptedKey()
         {

@@ -8,8 +8,7 @@ using br.com.prinodor.pkix.x509;
 namespace br.com.prinodor.pkcs.pkcs9
 {
 	/// <summary>
-	/// Only type and text form are defined here; decoding and value encoding come from
-	/// X509Attribute.
+	/// Holds one PKCS#8 EncryptedPrivateKeyInfo as its value.
 	/// </summary>
 	public class EncryptedPrivateKeyInfoAttribute : X509Attribute
 	{
@@ -44,6 +43,19 @@ return ;
 		public override ASN1ObjectIdentifier getAttributeType()
 		{
 			return PKCS9Constants.PKCS_9_AT_ENCRYPTEDPRIVATEKEYINFO;
+		}
+		
+		[JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
+		public override void  decodeValues(br.com.prinodor.pkix.x509.exp.asn1.Values values)
+		{
+			br.com.prinodor.pkcs.pkcs8.asn1.EncryptedPrivateKeyInfo info = new br.com.prinodor.pkcs.pkcs8.asn1.EncryptedPrivateKeyInfo();
+			((ASN1Any) values.get(0)).copyContent((ASN1Object) info);
+			encPrvKeyInfo = new PKCS8EncryptedPrivateKeyInfo(info);
+		}
+		
+		public override ASN1Object[] getAttributeValues()
+		{
+			return new ASN1Object[]{encPrvKeyInfo.getEncryptedPrivateKeyInfo()};
 		}
 		
 		[JavaFlags(4)]

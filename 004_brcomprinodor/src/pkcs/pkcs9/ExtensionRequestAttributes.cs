@@ -7,7 +7,7 @@ using br.com.prinodor.pkix.x509;
 namespace br.com.prinodor.pkcs.pkcs9
 {
 	/// <summary>
-	/// Holds the requested extensions; decoding and value encoding come from X509Attribute.
+	/// Holds the requested extensions (one Extensions value).
 	/// </summary>
 	public class ExtensionRequestAttributes : X509Attribute
 	{
@@ -42,6 +42,22 @@ return ;
 		public override ASN1ObjectIdentifier getAttributeType()
 		{
 			return PKCS9Constants.PKCS_9_AT_EXTENSIONREQUEST;
+		}
+		
+		/// <summary>
+		/// Unsupported extensions are kept rather than refused: the request only asks for them.
+		/// </summary>
+		[JavaThrownExceptions("1;br/com/prinodor/asn1/DecodingException;")]
+		public override void  decodeValues(br.com.prinodor.pkix.x509.exp.asn1.Values values)
+		{
+			br.com.prinodor.pkix.x509.exp.asn1.Extensions ext = new br.com.prinodor.pkix.x509.exp.asn1.Extensions();
+			((ASN1Any) values.get(0)).copyContent((ASN1Object) ext);
+			x509Extensions = new X509Extensions(ext, true);
+		}
+		
+		public override ASN1Object[] getAttributeValues()
+		{
+			return new ASN1Object[]{x509Extensions.getASN1Extensions()};
 		}
 		
 		[JavaFlags(4)]

@@ -11,6 +11,9 @@ namespace br.com.prinodor.pkix.cmp
 		
 		internal br.com.prinodor.pkix.crmf.CRMFCertificateRequestMessages certReqMessages;
 		
+		/// <summary>Puts the request messages into the body choice of the message type.</summary>
+		public abstract void  setupPKIBodyType(br.com.prinodor.pkix.cmp.asn1.PKIBody body, br.com.prinodor.pkix.crmf.asn1.CertReqMessages msgs);
+		
 		public CMPCertificateRequestMessage(int type) : base(type)
 		{
 			certReqMessages = new br.com.prinodor.pkix.crmf.CRMFCertificateRequestMessages();

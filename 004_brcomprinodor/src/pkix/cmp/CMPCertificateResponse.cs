@@ -13,7 +13,7 @@ namespace br.com.prinodor.pkix.cmp
 		/// that the certificate request id is unspecified.</p>
 		/// 
 		/// </summary>
-		public static readonly br.com.prinodor.math.BigInteger CERT_REQ_ID_UNSPECIFIED;
+		public static readonly br.com.prinodor.math.BigInteger CERT_REQ_ID_UNSPECIFIED = br.com.prinodor.math.BigInteger.valueOf(-1);
 		
 		internal CMPStatusInfo status;
 		

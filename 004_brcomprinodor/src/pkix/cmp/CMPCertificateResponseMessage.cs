@@ -67,6 +67,9 @@ namespace br.com.prinodor.pkix.cmp
 			return body;
 		}
 		
+		/// <summary>Puts the response content into the body choice of the message type.</summary>
+		public abstract void  setupPKIBodyType(br.com.prinodor.pkix.cmp.asn1.PKIBody body, br.com.prinodor.pkix.cmp.asn1.CertRepMessage content);
+		
 		public CMPCertificateResponseMessage(int type) : base(type)
 		{
 			responses = new java.util.ArrayList();

@@ -29,6 +29,29 @@ namespace br.com.prinodor.pkix.cmp
 			return body;
 		}
 		
+		/// <summary>
+		/// Reads every CertificateList of the announcement; the first one that cannot be read
+		/// aborts the decoding with CMPException.
+		/// </summary>
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions(new System.String[]{"1;br/com/prinodor/pkix/cmp/CMPException;"})]
+		public override void  decodeBody(br.com.prinodor.pkix.cmp.asn1.PKIBody body, CMPProviderConfiguration providerConf)
+		{
+			global::br.com.prinodor.debug.Debug.checkParam(body != null, "body cannot be null");
+			br.com.prinodor.pkix.cmp.asn1.CRLAnnContent content = body.getCrlann();
+			for (int i = 0; i < content.size(); i++)
+			{
+				try
+				{
+					crls.add(new br.com.prinodor.pkix.x509.X509CRLImpl(content.get(i)));
+				}
+				catch (br.com.prinodor.pkix.x509.X509Exception e)
+				{
+					throw new CMPException("Error decoding certificate list", e);
+				}
+			}
+		}
+		
 		private global::java.util.Set crls;
 		
 		public CMPCrlAnnMessage() : base( 18)

@@ -39,7 +39,7 @@ namespace br.com.prinodor.pkix.cmp {
             this.nestedException = nestedException;
         }
 
-        public override Throwable getNestedException()
+        public virtual Throwable getNestedException()
         {
             return nestedException;
         }

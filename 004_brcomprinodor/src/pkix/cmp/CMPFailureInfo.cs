@@ -44,7 +44,7 @@ namespace br.com.prinodor.pkix.cmp {
         /// Flag names indexed by the same constants; toString relies on it having at least
         /// NUM_FLAGS entries.
         /// </summary>
-        private static readonly string[] names;
+        private static readonly string[] names = { "badAlg", "badMessageCheck", "badRequest", "badTime", "badCertId", "badDataFormat", "wrongAuthority", "incorrectData", "missingTimeStamp", "badPOP", "certRevoked", "certConfirmed", "wrongIntegrity", "badRecipientNonce", "timeNotAvailable", "unacceptedPolicy", "unacceptedExtension", "addInfoNotAvailable", "badSenderNonce", "badCertTemplate", "signerNotTrusted", "transactionIdInUse", "unsupportedVersion", "notAuthorized", "systemUnavail", "systemFailure", "duplicateCertReq" };
         private bool[] flags;
 
         /// <summary>

@@ -62,6 +62,12 @@ namespace br.com.prinodor.pkix.cmp
 		/// <summary>Implementation of the abstract CMPMessage.getBody() method.</summary>
 		/// <seealso cref="br.com.prinodor.pkix.cmp.CMPMessage.getBody(CMPProviderConfiguration)">
 		/// </seealso>
+		/// <summary>Creates the empty container of the body type of the subclass.</summary>
+		public abstract GeneralInfo createGeneralInfo();
+		
+		/// <summary>Puts the filled container into the body choice of the subclass.</summary>
+		public abstract void  fillPKIBody(PKIBody body, GeneralInfo gi);
+		
 		public override PKIBody getBody(CMPProviderConfiguration providerConf)
 		{
 			//set the generalInfo for the body

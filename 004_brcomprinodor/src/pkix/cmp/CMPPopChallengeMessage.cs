@@ -43,6 +43,23 @@ namespace br.com.prinodor.pkix.cmp
 			return body;
 		}
 
+		/// <summary>
+		/// A challenge can only be sent for a key that encrypts: true when the challenge cipher
+		/// factory has a cipher for the key algorithm (RSA, not DSA).
+		/// </summary>
+		private static bool checkAlgorithm(string algorithm, CMPProviderConfiguration providerconf)
+		{
+			try
+			{
+				providerconf.getPopChallAssymCipherFactory().createCipher(algorithm);
+				return true;
+			}
+			catch (java.security.GeneralSecurityException)
+			{
+				return false;
+			}
+		}
+		
 		[JavaFlags(4)]
 		override public void  decodeBody(PKIBody body, CMPProviderConfiguration providerConf)
 		{

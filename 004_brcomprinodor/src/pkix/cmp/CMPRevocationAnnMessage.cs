@@ -14,7 +14,7 @@ namespace br.com.prinodor.pkix.cmp
     /// and the serial number are all written by getBody and read back by decodeBody.
     /// </summary>
     public class CMPRevocationAnnMessage
-        : CMPMessage, CMPStatus
+        : CMPMessage
     {
         private int status;
 

@@ -238,6 +238,6 @@ namespace br.com.prinodor.pkix.cmp{
 		public virtual sbyte[] getSignature() {
 			return signature;
 		}
-		private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(signing)); 
+		private static readonly Category cat = org.apache.log4j.Category.getInstance(typeof(CMPSignatureProtection)); 
 	}
 }

@@ -51,6 +51,21 @@ namespace br.com.prinodor.pkix.cmp{
 				sb.append(('\n'));
 			}
 		}
+		/// <summary>The messages as the PKIMessages of the info value.</summary>
+		public override br.com.prinodor.asn1.ASN1Object getObject() {
+			br.com.prinodor.pkix.cmp.asn1.PKIMessages pkiMessages = new br.com.prinodor.pkix.cmp.asn1.PKIMessages();
+			for(int i = 0; i < messages.size(); i++)
+				pkiMessages.add(((CMPMessage)messages.get(i)).getPKIMessage(new CMPProviderConfiguration()));
+			return pkiMessages;
+		}
+		/// <summary>Replaces the messages with those of the decoded PKIMessages.</summary>
+		public override void decode(br.com.prinodor.asn1.ASN1Any value) {
+			br.com.prinodor.pkix.cmp.asn1.PKIMessages pkiMessages = new br.com.prinodor.pkix.cmp.asn1.PKIMessages();
+			value.copyContent(pkiMessages);
+			messages.clear();
+			for(int i = 0; i < pkiMessages.size(); i++)
+				messages.add(CMPMessage.getInstance(pkiMessages.get(i), new CMPProviderConfiguration()));
+		}
 		public static readonly System.String OID=br.com.prinodor.pkix.cmp.asn1.CMPOID.ORIGPKIMESSAGE;
 		private List messages;
 	}

@@ -3,21 +3,21 @@ namespace br.com.prinodor.pkix.cmp
 	using System;
 	
 	/// <summary>
-	/// CMP status codes; statusDescription holds a text for each code.
+	/// CMP status codes; statusDescription holds a text for each code. A class, since C#
+	/// interfaces cannot hold fields on .NET Framework.
 	/// </summary>
-	[global::com.ms.vjsharp.cor.JavaInterface]
-	public interface CMPStatus
+	public abstract class CMPStatus
 	{
-		public static readonly int STATUS_ACCEPTED;
-		public static readonly int STATUS_GRANTED_WITH_MODS;
-		public static readonly int STATUS_REJECTION;
-		public static readonly int STATUS_WAITING;
-		public static readonly int STATUS_REVOCATION_WARNING;
-		public static readonly int STATUS_REVOCATION_NOTIFICATION;
-		public static readonly int STATUS_KEY_UPDATE_WARNING;
+		public static readonly int STATUS_ACCEPTED = 0;
+		public static readonly int STATUS_GRANTED_WITH_MODS = 1;
+		public static readonly int STATUS_REJECTION = 2;
+		public static readonly int STATUS_WAITING = 3;
+		public static readonly int STATUS_REVOCATION_WARNING = 4;
+		public static readonly int STATUS_REVOCATION_NOTIFICATION = 5;
+		public static readonly int STATUS_KEY_UPDATE_WARNING = 6;
 		/// <summary>
 		/// Descriptions of the status codes above.
 		/// </summary>
-		public static readonly System.String[] statusDescription;
+		public static readonly System.String[] statusDescription = {"accepted", "granted with mods", "rejection", "waiting", "revocation warning", "revocation notification", "key update warning"};
 	}
 }

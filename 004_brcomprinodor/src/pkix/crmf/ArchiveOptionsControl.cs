@@ -14,7 +14,7 @@ namespace br.com.prinodor.pkix.crmf
 	{
 		/// <summary> OID of the control</summary>
 
-		public static readonly System.String OID;
+		public static readonly System.String OID = "1.3.6.1.5.5.7.5.1.4";
 		private ArchiveOptionsStrategy strat;
 		
 		public ArchiveOptionsControl() : base(OID)

@@ -47,7 +47,7 @@ namespace br.com.prinodor.pkix.crmf {
 		/// <summary>
 		/// This override is spelt with a capital P, unlike the other two overloads.
 		/// </summary>
-		public override void PrintStackTrace(java.io.PrintWriter p) {
+		public override void printStackTrace(java.io.PrintWriter p) {
 			if( nestedException != null ) {
 				nestedException.printStackTrace(p);
 				base.printStackTrace(p);

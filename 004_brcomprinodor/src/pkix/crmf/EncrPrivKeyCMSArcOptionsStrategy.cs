@@ -33,7 +33,7 @@ namespace br.com.prinodor.pkix.crmf
 		/// 
 		/// <throws>  br.com.prinodor.asn1.EncodingException thrown when unable to Encode DFormat </throws>
 		/// <throws>  br.com.prinodor.pkix.crmf.CRMFException thrown when unable to build or decode </throws>
-		protected internal override void  fillPKIArchiveOptions(PKIArchiveOptions opt)
+		public override void  fillPKIArchiveOptions(PKIArchiveOptions opt)
 		{
 		}
 
@@ -45,7 +45,7 @@ namespace br.com.prinodor.pkix.crmf
 		/// <param name="tab">
 		/// TAB value
 		/// </param>
-		protected internal override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
+		public override void  toStringValue(java.lang.StringBuffer sb, System.String tab)
 		{
 		}
 	}

@@ -9,7 +9,7 @@ namespace br.com.prinodor.pkix.crmf
     /// </summary>
     public class OldCertIdControl : CRMFControl
     {
-        public static readonly string OID = "1.3.6.1.5.5.7.5.1.4";
+        public static readonly string OID = "1.3.6.1.5.5.7.5.1.5";
         private X509GeneralName issuer;
         private BigInteger serialNumber;
         [global::com.ms.vjsharp.cor.JavaFlags(0)]

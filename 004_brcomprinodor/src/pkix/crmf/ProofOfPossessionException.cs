@@ -40,7 +40,7 @@ namespace br.com.prinodor.pkix.crmf
 		/*<summary>Print the embedded stack trace followed by the stack trace
 		* of this exception</summary>
 		*/
-		public override void  PrintStackTrace()
+		public override void  printStackTrace()
 		{
 			// The nested trace prints first and this exception's own trace follows it; without a
 			// nested exception only the own trace is printed.

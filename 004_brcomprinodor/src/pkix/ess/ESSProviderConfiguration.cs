@@ -11,7 +11,7 @@ namespace br.com.prinodor.pkix.ess
         /// default from DefaultFactories.
         /// </summary>
         private br.com.prinodor.providerconf.MessageDigestFactory certHashMessageDigestFactory;
-        public static readonly br.com.prinodor.pkix.ess.ESSProviderConfiguration REFERENCE;
+        public static readonly br.com.prinodor.pkix.ess.ESSProviderConfiguration REFERENCE = new br.com.prinodor.pkix.ess.ESSProviderConfiguration();
         
         public ESSProviderConfiguration()
         {

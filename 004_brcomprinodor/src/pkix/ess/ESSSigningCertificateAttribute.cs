@@ -5,7 +5,7 @@ namespace br.com.prinodor.pkix.ess
     // Namespace: br.com.prinodor.pkix.ess
     public class ESSSigningCertificateAttribute : br.com.prinodor.pkix.x509.X509Attribute 
     {
-        public static readonly string OID;
+        public static readonly string OID = "1.2.840.113549.1.9.16.2.12";
         private br.com.prinodor.pkix.ess.ESSSigningCertificate signingCertificate;
         [global::com.ms.vjsharp.cor.JavaFlags(74)]
         private static bool registered;

@@ -111,6 +111,18 @@ namespace br.com.prinodor.pkix.ocsp
 			serialNumber = cert.getSerialNumber();
 		}
 		
+		/// <summary>
+		/// The certificate must have been issued under the issuer certificate's subject name; that
+		/// name is returned for hashing.
+		/// </summary>
+		private static X509Principal checkCerts(X509CertificateImpl cert, X509CertificateImpl issuerCert)
+		{
+			X509Principal issuerName = issuerCert.getSubject();
+			if (!issuerName.Equals(cert.getIssuer()))
+				throw new java.lang.IllegalArgumentException("issuerCert is not the issuer of cert");
+			return issuerName;
+		}
+		
 		private static AlgorithmIdentifier getHashAlgorithmFromCert(java.security.cert.X509Certificate cert)
 		{
 			System.String algId = AlgorithmMap.getInstance().getMessageDigestAlgorithm(cert.getSigAlgName());

@@ -10,6 +10,8 @@ namespace br.com.prinodor.pkix.ocsp
 		[global::com.ms.vjsharp.cor.JavaFlags(1028)]
 		public abstract System.String _toString();
 		public abstract System.Boolean identifyThisCert(java.security.cert.X509Certificate cert);
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/ocsp/OCSPEncodingException;")]
+		public abstract br.com.prinodor.pkix.ocsp.asn1.ResponderID getResponderID();
 		public override System.String ToString()
 		{
 			java.lang.StringBuffer sb = new java.lang.StringBuffer();

@@ -74,6 +74,25 @@ namespace br.com.prinodor.pkix.ocsp
 			sbyte[] subPubKey = subPubKeyInfo.getSubjectPublicKey().getContent();
 			return subPubKey;
 		}
+		/// <summary>
+		/// True when the SHA-1 of the certificate's public key is this key hash.
+		/// </summary>
+		public override System.Boolean identifyThisCert(java.security.cert.X509Certificate cert)
+		{
+			try
+			{
+				return br.com.prinodor.misc.Arrays.equals(keyHash, new ResponderKeyHash(cert).getKeyHash());
+			}
+			catch (OCSPEncodingException)
+			{
+				return false;
+			}
+			catch (java.security.NoSuchAlgorithmException)
+			{
+				return false;
+			}
+		}
+		
 		public virtual sbyte[] getKeyHash()
 		{
 			return keyHash;

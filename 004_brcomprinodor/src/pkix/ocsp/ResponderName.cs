@@ -48,6 +48,14 @@ namespace br.com.prinodor.pkix.ocsp
 			}
 			return responderID;
 		}
+		/// <summary>
+		/// True when the certificate's subject is this name.
+		/// </summary>
+		public override System.Boolean identifyThisCert(java.security.cert.X509Certificate cert)
+		{
+			return name.Equals(new br.com.prinodor.pkix.x509.X509Principal(cert.getSubjectDN()));
+		}
+		
 		public virtual br.com.prinodor.pkix.x509.X509Principal getName()
 		{
 			return name;

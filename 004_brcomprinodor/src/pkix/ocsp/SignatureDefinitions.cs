@@ -33,6 +33,41 @@ namespace br.com.prinodor.pkix.ocsp
 			setSigningAlgorithm(signingAlgorithm);
 		}
         
+		/// <summary>
+		/// The algorithm's encryption part must be the key's own algorithm (the lookups main shows);
+		/// its identifier is kept for the request signature.
+		/// </summary>
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/ocsp/OCSPException;")]
+		public virtual void setSigningAlgorithm(System.String signingAlgorithm)
+		{
+			br.com.prinodor.pkix.x509.AlgorithmMap map = br.com.prinodor.pkix.x509.AlgorithmMap.getInstance();
+			System.String algorithmOid = map.getEncryptionOid(signingAlgorithm);
+			if (algorithmOid == null)
+			{
+				algorithmOid = map.getAlgorithmOid(signingAlgorithm);
+			}
+			System.String providerAlgorithmOid = map.getAlgorithmOid(prvKey.getAlgorithm());
+			if (algorithmOid == null || providerAlgorithmOid == null || !algorithmOid.Equals(providerAlgorithmOid))
+			{
+				throw new br.com.prinodor.pkix.ocsp.OCSPException("The signingAlgorithm doesn't match key's algorithm");
+			}
+			br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier algId = new br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier();
+			try
+			{
+				map.getAlgorithmIdentifier(signingAlgorithm, algId);
+			}
+			catch (br.com.prinodor.asn1.EncodingException e)
+			{
+				throw new br.com.prinodor.pkix.ocsp.OCSPException("Invalid signingAlgorithm", e);
+			}
+			catch (java.security.NoSuchAlgorithmException e)
+			{
+				throw new br.com.prinodor.pkix.ocsp.OCSPException("Invalid signingAlgorithm", e);
+			}
+			this.signingAlgorithmOID = algId;
+			this.signingAlgName = signingAlgorithm;
+		}
+        
 		public virtual java.security.PrivateKey getPrivateKey()
 		{
 			return prvKey;

@@ -17,7 +17,7 @@ namespace br.com.prinodor.pkix.ocsp
 			this.status = status;
 		}
 
-		public override ResponseStatus getStatus()
+		public virtual ResponseStatus getStatus()
 		{
 			return status;
 		}

@@ -14,6 +14,8 @@ namespace br.com.prinodor.pkix.tsp
 	/// </summary>
 	public class CertificateCannotSignException:TSPException
 	{
+		internal static readonly ErrorCode CERT_EXPIRED_OR_NOT_VALID_YET = new ErrorCode("certificate expired or not valid yet");
+		internal static readonly ErrorCode WRONG_EXTENDED_KEY_USAGE = new ErrorCode("wrong extended key usage");
 		
 		private readonly object error;
 		private java.security.cert.CertificateException cause;
@@ -25,7 +27,7 @@ namespace br.com.prinodor.pkix.tsp
 		/// </summary>
 		/// <param name="error">the error code indicating the reason of error
 		/// </param>
-		private CertificateCannotSignException(ErrorCode error)
+		internal CertificateCannotSignException(ErrorCode error)
 		{
 			this.error = error;
 		}
@@ -34,7 +36,7 @@ namespace br.com.prinodor.pkix.tsp
 		/// Keeps the cause in a field of its own as well as passing it to the base class, so
 		/// getCertificateException can return it with its specific type.
 		/// </summary>
-		private CertificateCannotSignException(ErrorCode error, java.security.cert.CertificateException cause) : base(cause)
+		internal CertificateCannotSignException(ErrorCode error, java.security.cert.CertificateException cause) : base(cause)
 		{
 			
 			this.cause = cause;
@@ -42,7 +44,7 @@ namespace br.com.prinodor.pkix.tsp
 		}
 		
 		
-		public override object getError()
+		public virtual object getError()
 		{
 			return error;
 		}
@@ -54,13 +56,13 @@ namespace br.com.prinodor.pkix.tsp
 			return (error == null ? null : ObjectImpl.toString(error));
 		}
 		
-		public override java.security.cert.CertificateException getCertificateException()
+		public virtual java.security.cert.CertificateException getCertificateException()
 		{
 			return cause;
 		}
 		
 		/// <summary> inner error code definition</summary>
-		private class ErrorCode:TSPException.ErrorCodeEnum
+		internal class ErrorCode:TSPException.ErrorCodeEnum
 		{
 			public ErrorCode(System.String code):base(code)
 			{

@@ -10,7 +10,7 @@ namespace br.com.prinodor.pkix.tsp
 	/// </summary>
 	public class RequesterFactory
 	{
-		private static java.util.HashMap requesters;
+		private static java.util.HashMap requesters = new java.util.HashMap();
 		
 		public static Requester getRequester(System.String requesterName)
 		{

@@ -18,6 +18,11 @@ namespace br.com.prinodor.pkix.tsp
 			oid = new ASN1ObjectIdentifier(oidArray).ToString();
 		}
 		
+		public TSPPolicy(System.String oid)
+		{
+			this.oid = oid;
+		}
+		
 		public TSPPolicy(br.com.prinodor.pkix.tsp.asn1.TSAPolicyId policyId)
 		{
 			oid = policyId.ToString();

@@ -29,14 +29,13 @@ namespace br.com.prinodor.pkix.tsp
 		
 		public static TSPProviderConfiguration getReference()
 		{
-			// Returns the shared static instance used by constructors that take no configuration;
-			// it is never assigned here, so callers may get null.
+			// Returns the shared static instance used by constructors that take no configuration.
 			return reference;
 		}
 		
 		private MessageDigestFactory imprintMessageDigestFactory;
 		
-		private static readonly TSPProviderConfiguration reference;
+		private static readonly TSPProviderConfiguration reference = new TSPProviderConfiguration();
 		
 		
 		public new virtual System.Object MemberwiseClone()

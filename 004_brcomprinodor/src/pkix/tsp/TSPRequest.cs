@@ -18,7 +18,7 @@ namespace br.com.prinodor.pkix.tsp
 	public class TSPRequest:RequestMessage
 	{
 		/// <summary>
-		/// Declared but never used by this class.
+		/// Source of the nonces made by generateNonce; created on first use.
 		/// </summary>
 		private static SecureRandom random;
 		
@@ -166,6 +166,16 @@ namespace br.com.prinodor.pkix.tsp
 				throw new TSPEncodingException(ee);
 			}
 		}
+
+        /// <summary> Sets a new random 64-bit positive nonce.</summary>
+        public virtual void generateNonce()
+        {
+            if (random == null)
+                random = new SecureRandom();
+            sbyte[] bytes = new sbyte[8];
+            random.nextBytes(bytes);
+            nonce = new Integer(1, bytes);
+        }
 
         public virtual bool hasReqPolicy()
         {

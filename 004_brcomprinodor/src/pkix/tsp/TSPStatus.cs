@@ -29,10 +29,23 @@ namespace br.com.prinodor.pkix.tsp
 		public const int NUM_STATUS = 6;
 		
 		/// <summary>
-		/// Indexed by status code; it and the constants are never filled here, so lookups may find
-		/// null.
+		/// Indexed by status code.
 		/// </summary>
 		private static TSPStatus[] statusArray;
+		
+		/// <summary>
+		/// The PKIStatus values of RFC 3161.
+		/// </summary>
+		static TSPStatus()
+		{
+			GRANTED = new TSPStatus(0, "granted");
+			GRANTED_WITH_MODS = new TSPStatus(1, "grantedWithMods");
+			REJECTION = new TSPStatus(2, "rejection");
+			WAITING = new TSPStatus(3, "waiting");
+			REVOCATION_WARNING = new TSPStatus(4, "revocationWarning");
+			REVOCATION_NOTIFICATION = new TSPStatus(5, "revocationNotification");
+			statusArray = new TSPStatus[] { GRANTED, GRANTED_WITH_MODS, REJECTION, WAITING, REVOCATION_WARNING, REVOCATION_NOTIFICATION };
+		}
 		
 		private TSPStatus(int value, System.String nome)
 		{

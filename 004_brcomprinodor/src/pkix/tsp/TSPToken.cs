@@ -18,7 +18,7 @@ namespace br.com.prinodor.pkix.tsp
 	public partial class TSPToken
 	{
 		//CAMPOS
-		private static org.apache.log4j.Logger log;
+		private static org.apache.log4j.Logger log = org.apache.log4j.Logger.getLogger(typeof(TSPToken));
 		/// <summary> Estrutura que guarda o token de tempo.</summary>
 		private PKCS7SignedMessage signedMessage;
 

@@ -26,6 +26,21 @@ namespace br.com.prinodor.pkix.x509
 			return ret;
 		}
 
+		/// <summary>
+		/// The certificate with this issuer and serial number, or null when none is held.
+		/// </summary>
+		public virtual java.security.cert.X509Certificate getCertificate(java.security.Principal issuer, br.com.prinodor.math.BigInteger serialNumber)
+		{
+			java.util.Iterator it = certificates.iterator();
+			while (it.hasNext())
+			{
+				java.security.cert.X509Certificate cert = (java.security.cert.X509Certificate) it.next();
+				if (cert.getIssuerDN().Equals(issuer) && cert.getSerialNumber().Equals(serialNumber))
+					return cert;
+			}
+			return null;
+		}
+
 		public virtual int size()
 		{
 			return certificates.size();

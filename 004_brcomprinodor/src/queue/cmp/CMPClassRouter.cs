@@ -221,7 +221,7 @@ using br.com.prinodor.queue.cmp;
 		{
 			private CMPClassRouter enclosingInstance;
 
-			public override void  messageArrived()
+			public override void  messageArrived(QueueReadEnd readEnd, QueueMessage msg)
 			{
                 lock (enclosingInstance.routingThread)
 				{

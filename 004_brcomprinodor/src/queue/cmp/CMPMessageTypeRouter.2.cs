@@ -6,7 +6,6 @@ using br.com.prinodor.queue.cmp;
 
 namespace br.com.prinodor.queue.cmp
 {
-	[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/QueueWriteEnd;")]
 	public partial class CMPMessageTypeRouter : global::br.com.prinodor.queue.QueueWriteEnd
 	{
 		/// <summary>

@@ -10,7 +10,7 @@ namespace br.com.prinodor.queue.cmp
 	/// call putMessage on an instance of this class with the desired CMP message.
 	/// </remarks>
 	[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/queue/QueueWriteEnd;")]
-	public class CMPMessageTypeRouter:QueueWriteEnd{
+	public partial class CMPMessageTypeRouter:QueueWriteEnd{
 		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(br.com.prinodor.queue.cmp.CMPMessageTypeRouter));
 		/// <summary>
 		/// Shared by every router instance and indexed directly by CMP message type number; a type
@@ -29,6 +29,39 @@ namespace br.com.prinodor.queue.cmp
 		}
 		private static CMPMessageTypeRouter.MessageHandler getHandlerFor(int type){
 			return CMPMessageTypeRouter.handlers[type];
+		}
+		
+		/// <summary>
+		/// Fills the table with one handler per CMP message type.
+		/// </summary>
+		static CMPMessageTypeRouter()
+		{
+			CMPMessageTypeRouter.handlers = new CMPMessageTypeRouter.MessageHandler[br.com.prinodor.pkix.cmp.CMPMessage.NUM_MESSAGE_TYPES];
+			register(br.com.prinodor.pkix.cmp.CMPMessage.INITIALIZATION_REQUEST, new InitializationRequestHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.INITIALIZATION_RESPONSE, new InitializationResponseHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.CERTIFICATION_REQUEST, new CertificationRequestHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.CERTIFICATION_RESPONSE, new CertificationResponseHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.PKCS10_CERTIFICATION_REQUEST, new PKCS10CertificationRequestHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.POP_CHALLENGE, new PopChallengeHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.POP_RESPONSE, new PopResponseHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.KEY_UPDATE_REQUEST, new KeyUpdateRequestHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.KEY_UPDATE_RESPONSE, new KeyUpdateResponseHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.KEY_RECOVERY_REQUEST, new KeyRecoveryRequestHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.KEY_RECOVERY_RESPONSE, new KeyRecoveryResponseHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.REVOCATION_REQUEST, new RevocationRequestHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.REVOCATION_RESPONSE, new RevocationResponseHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.CROSS_CERTIFICATION_REQUEST, new CrossCertificationRequestHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.CROSS_CERTIFICATION_RESPONSE, new CrossCertificationResponseHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.KEY_UPDATE_ANNOUCEMENT, new CAKeyUpdateAnnHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.CERTIFICATE_ANNOUNCEMENT, new CertificateAnnHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.REVOCATION_ANNOUNCEMENT, new RevocationAnnHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.CRL_ANNOUNCEMENT, new CrlAnnHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.CONFIRM_MESSAGE, new ConfirmHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.NESTED_MESSAGE, new NestedHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.GENERAL_MESSAGE, new GeneralMessageHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.GENERAL_RESPONSE, new GeneralResponseHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.ERROR_MESSAGE, new ErrorHandler());
+			register(br.com.prinodor.pkix.cmp.CMPMessage.CERTIFICATE_CONFIRMATION, new CertificateConfirmationHandler());
 		}
 		
 		public CMPMessageTypeRouter(CMPMessageTypeHandler handler, System.String name)
@@ -74,7 +107,7 @@ namespace br.com.prinodor.queue.cmp
 		/// method of CMPMessageTypeHandler.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaFlags(1066)]
-		private abstract class MessageHandler
+		public abstract class MessageHandler
 		{
         
 			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/cmp/CMPMessageHandlerException;")]

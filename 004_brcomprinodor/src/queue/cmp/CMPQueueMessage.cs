@@ -70,6 +70,18 @@ namespace br.com.prinodor.queue.cmp
 			this.id = this.calculateQueueMessageIdentification(msg);
 		}
 		
+		/// <summary>
+		/// The identification is the sender nonce of the message header, which is fresh for every
+		/// message; a message without one cannot be queued.
+		/// </summary>
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/cmp/InvalidCMPMessageException;")]
+		private QueueMessageIdentification calculateQueueMessageIdentification(br.com.prinodor.pkix.cmp.CMPMessage msg){
+			sbyte[] nonce = msg.getHeader().getSenderNonce();
+			if (nonce == null || nonce.Length == 0)
+				throw new InvalidCMPMessageException("message has no senderNonce");
+			return new QueueMessageIdentification(nonce);
+		}
+		
 		public virtual QueueMessageIdentification getIdentification(){
 			return this.id;
 		}

@@ -25,6 +25,21 @@ namespace br.com.prinodor.queue.cmp
 			return new Packet(1001, enc);
 		}
 		
+		/// <summary>
+		/// Only packets of the CMP type are taken; their content is decoded as a CMP message.
+		/// </summary>
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/QueueMessageDecodingException;")]
+		public virtual QueueMessage decodeMessage(Packet packet){
+			if (packet.getType() != PACKET_TYPE_CMP)
+				throw new QueueMessageDecodingException("Not a CMP packet, type :" + packet.getType());
+			try{
+				return new CMPQueueMessage(packet.getContent());
+			}
+			catch(br.com.prinodor.pkix.cmp.CMPException e){
+				throw new QueueMessageDecodingException("Error decoding CMP Message :" + e.getMessage());
+			}
+		}
+		
 		public CMPQueueMessageFactory()
 		{
 			this.PACKET_TYPE_CMP = 1001;

@@ -38,7 +38,7 @@ namespace br.com.prinodor.queue.cmp
 
 			public override String ToString()
 			{
-				return "["+Tools.toHexLine(id)+"]";
+				return "["+br.com.prinodor.misc.Tools.toHexLine(id)+"]";
 			}
 		}
 

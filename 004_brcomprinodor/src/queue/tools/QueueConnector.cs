@@ -47,6 +47,7 @@ namespace br.com.prinodor.queue.tools
             // The listener is registered before the thread starts, so closing the input queue
             // always leads to disconnect.
             inQueue.registerQueueReadEndListener(new QueueConnector.ConnectorReadEndListener(this));
+            readEndSynchronizer = new QueueReadSynchronizer(inQueue);
             // The transfer thread is named after the creating thread plus a fixed suffix, so it
             // can be traced in logs and dumps.
             string threadName = java.lang.Thread.currentThread().getName();

@@ -154,6 +154,8 @@ namespace br.com.prinodor.queue.tools{
             /// </param>
             public virtual void handshakeStarted(SSLHandshakeEvent e) => SSLPacketStreamFactory.cat.debug((object)(new java.lang.StringBuffer()).append("Handshake started:").append((object)e).ToString());
 
+            public virtual void handshakeFinished(SSLHandshakeEvent e) => SSLPacketStreamFactory.cat.debug((object)(new java.lang.StringBuffer()).append("Handshake finished:").append((object)e).ToString());
+
             /// <summary>
             /// Initializes a new instance of the <see cref="HandshakeListener"/> class.
             /// </summary>

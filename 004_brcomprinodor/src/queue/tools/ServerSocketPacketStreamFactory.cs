@@ -32,6 +32,20 @@ namespace br.com.prinodor.queue.tools{
         /// <remarks>
         /// The stream can be null if no connection has arrived yet.
         /// </remarks>
+        /// <summary>
+        /// Waits for the next client on the listening socket and wraps its streams.
+        /// </summary>
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/tools/PacketStreamFactoryException;")]
+        public virtual void newConnection() {
+            try {
+                Socket s = this.ss.accept();
+                this.pis = new PacketInputStream(s.getInputStream());
+                this.pos = new PacketOutputStream(s.getOutputStream());
+            } catch (IOException e) {
+                throw new PacketStreamFactoryException("error accepting connection", e);
+            }
+        }
+
         public virtual PacketInputStream getPacketInputStream() => this.pis;
 
         /// <summary>

@@ -25,6 +25,21 @@ namespace br.com.prinodor.queue.tools{
         /// Gets and returns a PacketInputStream.
         /// </summary>
         /// <returns>The current input stream.</returns>
+        /// <summary>
+        /// Opens a new socket to host:port and wraps its streams; a failure to connect comes out
+        /// as PacketStreamFactoryException.
+        /// </summary>
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/queue/tools/PacketStreamFactoryException;")]
+        public virtual void newConnection() {
+            try {
+                java.net.Socket s = new java.net.Socket(this.host, this.port);
+                this.pis = new PacketInputStream(s.getInputStream());
+                this.pos = new PacketOutputStream(s.getOutputStream());
+            } catch (java.io.IOException e) {
+                throw new PacketStreamFactoryException("error connecting to " + this.host + ":" + this.port, e);
+            }
+        }
+
         public virtual PacketInputStream getPacketInputStream() => this.pis;
 
         /// <summary>

@@ -45,7 +45,7 @@ namespace br.com.prinodor.sdk.certificate
 					int keySize = ks.getModulus().bitLength();
 
 					/* Round up to the next multiple of 8 */
-					keySize = Utilities.doubleToInt(java.lang.Math.ceil(keySize / 8.0)) * 8;
+					keySize = (int) java.lang.Math.ceil(keySize / 8.0) * 8;
 					if (keySize < minimunKeySize)
 						throw new InvalidKeySizeException("invalid public key size");
 				}

@@ -7,7 +7,7 @@ namespace br.com.prinodor.sdk.identities
         /// the stored form.
         /// </summary>
         private br.com.prinodor.pkix.x509.X509CertificateImpl certificate;
-        private static string TYPE;
+        private static string TYPE = "BasicIdentity";
 
         /// <summary>
         /// The no-argument instance serves as the registered prototype whose getInstance builds
@@ -55,6 +55,16 @@ namespace br.com.prinodor.sdk.identities
             }
 
             return new BasicIdentity(certificate);
+        }
+
+        /// <summary>
+        /// Issuer name and serial number, which single out the certificate.
+        /// </summary>
+        public virtual string getId()
+        {
+            if(this.certificate==null)
+                return null;
+            return this.certificate.getIssuer().getName()+";"+this.certificate.getSerialNumber();
         }
 
         public virtual string getType() {

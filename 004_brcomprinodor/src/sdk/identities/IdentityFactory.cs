@@ -64,6 +64,12 @@ namespace br.com.prinodor.sdk.identities
             identities.put(identity.getType(), identity);
         }
 
+        static IdentityFactory()
+        {
+            identities = new java.util.HashMap();
+            registerDefaultIdentities();
+        }
+
         private static void registerDefaultIdentities()
         {
             register(new BasicIdentity());

@@ -26,6 +26,13 @@ namespace br.com.prinodor.ssl.@event
      */
     public const sbyte CONFIRM_DN = 4;
 
+    /// <summary>
+    /// The names the handshake messages use: choosing the client certificate is the client
+    /// certification request, and showing a received certificate asks to confirm its DN.
+    /// </summary>
+    public const sbyte CERTIFICATE_CHOICE = CLIENT_CERTIFICATION;
+    public const sbyte SHOW_CERTIFICATE = CONFIRM_DN;
+
     /**
      * Event identification.
      */

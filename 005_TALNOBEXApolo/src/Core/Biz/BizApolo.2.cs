@@ -138,7 +138,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 var _assuntoProcesso = assuntoProcesso.CloneAll().ToList();
 
                 _assuntoProcesso.ForEach(x => { x.Protocolo = protocolo; x.Cod_Comarca = ApoloApp.CodigoComarca; });
-                var andamentoN = andamentoS.CloneAll().ToList();
+                var andamentoN = andamentoS.CloneAll(true).ToList();
 
                 // This loops over the originals and finds each clone by its source
                 // Chave_ocorrencia. That lookup has to happen before the clone's key is reset to 0

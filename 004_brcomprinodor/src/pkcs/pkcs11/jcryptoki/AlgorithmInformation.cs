@@ -10,6 +10,19 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 		
 		private static java.util.Map infos;
 		
+		/// <summary>
+		/// The RSA mechanisms have their information; others give null.
+		/// </summary>
+		static AlgorithmInformation()
+		{
+			infos = new java.util.HashMap();
+			register(MechanismType.RSA_PKCS, RSAAlgorithmInformation.FACTORY);
+			register(MechanismType.RSA_X_509, RSAAlgorithmInformation.FACTORY);
+			register(MechanismType.MD2_RSA_PKCS, RSAAlgorithmInformation.FACTORY);
+			register(MechanismType.MD5_RSA_PKCS, RSAAlgorithmInformation.FACTORY);
+			register(MechanismType.SHA1_RSA_PKCS, RSAAlgorithmInformation.FACTORY);
+		}
+		
 		public abstract System.String getJavaName();
 		
 		/// <summary>

@@ -68,7 +68,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 			}
 		}
 		
-		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(Base64));
+		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(br.com.prinodor.misc.Base64));
 		
         private java.util.List bufferList;
 		private int bufSize;

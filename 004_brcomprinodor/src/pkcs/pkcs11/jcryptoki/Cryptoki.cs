@@ -22,6 +22,12 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 
         private SlotEventDispatcher slotEventDispatcher;
 
+        static Cryptoki()
+        {
+            aliasToCryptokiMap = java.util.Collections.synchronizedMap(new java.util.HashMap());
+            dllToCryptokiMap = java.util.Collections.synchronizedMap(new java.util.HashMap());
+        }
+
         public static void  setDebug(bool enable)
         {
             Cryptoki.debug = enable;

@@ -30,12 +30,12 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 		{
 		}
 		
-		override public ReturnValue getReturnValue()
+		public virtual ReturnValue getReturnValue()
 		{
 			return rv;
 		}
 		
-		override public java.lang.Exception getNestedException()
+		public virtual java.lang.Exception getNestedException()
 		{
 			return nestedException;
 		}

@@ -106,7 +106,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 		/// </summary>
 		/// <param name="slotId"> <seealso cref="CryptokiFunctions.getSlotInfo"> slotId </seealso> </param>
 		/// <returns> <seealso cref="CryptokiFunctions.getSlotInfo"> getSlotInfo </seealso> </returns>
-		public virtual GetSlotInfoResult getSlotInfo( CryptokiFunctions.SlotId slotId )
+		public virtual GetSlotInfoResult getSlotInfo( SlotId slotId )
 		{
 			GetSlotInfoResult ret = target.getSlotInfo( slotId );
         
@@ -120,7 +120,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 		/// </summary>
 		/// <param name="slotId"><seealso cref="CryptokiFunctions.getTokenInfo">slotId</seealso></param>
 		/// <returns><seealso cref="CryptokiFunctions.getTokenInfo">getTokenInfo</seealso> </returns>
-		public virtual CryptokiFunctions.GetTokenInfoResult getTokenInfo( CryptokiFunctions.SlotId slotId )
+		public virtual GetTokenInfoResult getTokenInfo( SlotId slotId )
 		{
 			GetTokenInfoResult ret = target.getTokenInfo( slotId );
         
@@ -309,6 +309,18 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 			ReturnValue ret = target.closeAllSessions( slotId );
         
 			CryptokiFunctionsLogFilter.cat.debug( "closeAllSessions: called with params:[slotId=" + slotId + ")#] res:" + ret );
+        
+			return ret;
+		}
+
+		/// <summary>
+		/// <seealso cref="CryptokiFunctions.getSessionInfo">getSessionInfo</seealso>
+		/// </summary>
+		public virtual GetSessionInfoResult getSessionInfo( SessionHandle handle )
+		{
+			GetSessionInfoResult ret = target.getSessionInfo( handle );
+        
+			CryptokiFunctionsLogFilter.cat.debug( "getSessionInfo: called with params:[handle=" + handle + ")#] res:" + ret );
         
 			return ret;
 		}

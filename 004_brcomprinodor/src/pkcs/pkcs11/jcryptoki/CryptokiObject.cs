@@ -27,7 +27,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             TemplateAttribute attr = getAttribute(br.com.prinodor.pkcs.pkcs11.AttributeType.CLASS);
             this.cls = new br.com.prinodor.pkcs.pkcs11.ObjectClass(((java.lang.Long)attr.getValue()).longValue());
         }
-        public virtual br.com.prinodor.pkcs.pkcs11.jcryptoki.Handle getHandle() {
+        public virtual br.com.prinodor.pkcs.pkcs11.Handle getHandle() {
             return this.handle;
         }
         public virtual br.com.prinodor.pkcs.pkcs11.jcryptoki.Token getToken() {
@@ -54,7 +54,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             if (Session == null) {
                 throw new br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiException("could not open readwrite session for update");
             }
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.ReturnValue rv = cf.setAttributeValue(Session.getHandle(), this.handle, attrs);
+            br.com.prinodor.pkcs.pkcs11.ReturnValue rv = cf.setAttributeValue(Session.getHandle(), this.handle, attrs);
             // Any nonzero return code is raised with the ReturnValue attached, so callers can
             // inspect the code.
             if (rv.getValue() != 0L) {
@@ -168,7 +168,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             br.com.prinodor.pkcs.pkcs11.TemplateAttribute[] tpl = {
                 new br.com.prinodor.pkcs.pkcs11.TemplateAttribute(type, new sbyte[0])
             };
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.ReturnValue rv = cf.getAttributeValue(Session.getHandle(), this.handle, tpl);
+            br.com.prinodor.pkcs.pkcs11.ReturnValue rv = cf.getAttributeValue(Session.getHandle(), this.handle, tpl);
             if (rv.getValue() != 0L) {
                 // Return code 18 yields an attribute with a null value instead of an exception, so
                 // callers must check getValue.
@@ -180,8 +180,8 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             return tpl[0];
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        public virtual br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttributeMap getAttributes(java.util.Set types) {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttributeMap retVal = new br.com.prinodor.pkcs.pkcs11.jcryptoki.TemplateAttributeMap();
+        public virtual br.com.prinodor.pkcs.pkcs11.TemplateAttributeMap getAttributes(java.util.Set types) {
+            br.com.prinodor.pkcs.pkcs11.TemplateAttributeMap retVal = new br.com.prinodor.pkcs.pkcs11.TemplateAttributeMap();
             java.util.Iterator it = types.iterator();
             while (it.hasNext()) {
                 br.com.prinodor.pkcs.pkcs11.AttributeType type = (br.com.prinodor.pkcs.pkcs11.AttributeType)it.next();

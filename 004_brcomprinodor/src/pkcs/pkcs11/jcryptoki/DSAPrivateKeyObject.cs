@@ -38,7 +38,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
             return null;
         }
         
-        public virtual BigInteger getX()
+        public virtual br.com.prinodor.math.BigInteger getX()
         {
             return null;
         }

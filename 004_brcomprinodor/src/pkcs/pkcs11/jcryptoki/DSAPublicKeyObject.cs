@@ -38,7 +38,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
             return null;
         }
         
-        public virtual BigInteger getY()
+        public virtual br.com.prinodor.math.BigInteger getY()
         {
             return null;
         }

@@ -23,15 +23,15 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             // Class codes map as 3 to PRIVATE, 2 to PUBLIC and 4 to SECRET.
             switch ((int)cls.getClassCode()) {
             case 3:
-                this.keyType = br.com.prinodor.pkcs.pkcs11.jcryptoki.KeyType.PRIVATE;
+                this.keyType = br.com.prinodor.pkcs.pkcs11.KeyType.PRIVATE;
                 break;
 
             case 2:
-                this.keyType = br.com.prinodor.pkcs.pkcs11.jcryptoki.KeyType.PUBLIC;
+                this.keyType = br.com.prinodor.pkcs.pkcs11.KeyType.PUBLIC;
                 break;
 
             case 4:
-                this.keyType = br.com.prinodor.pkcs.pkcs11.jcryptoki.KeyType.SECRET;
+                this.keyType = br.com.prinodor.pkcs.pkcs11.KeyType.SECRET;
                 break;
 
             default:
@@ -48,13 +48,13 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             if (attr == null) {
                 throw new br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiException(new java.lang.StringBuffer().append("Key without algorithm: handle:").append((object)this.getHandle()).append(" token:").append((object)this.getToken()).ToString());
             } else {
-                this.keyAlgorithm = new br.com.prinodor.pkcs.pkcs11.jcryptoki.KeyAlgType(attr.longValue());
+                this.keyAlgorithm = new br.com.prinodor.pkcs.pkcs11.KeyAlgType(attr.longValue());
             }
         }
-        public virtual br.com.prinodor.pkcs.pkcs11.jcryptoki.KeyType getKeyType() {
+        public virtual br.com.prinodor.pkcs.pkcs11.KeyType getKeyType() {
             return this.keyType;
         }
-        public virtual br.com.prinodor.pkcs.pkcs11.jcryptoki.KeyAlgType getKeyAlgorithm() {
+        public virtual br.com.prinodor.pkcs.pkcs11.KeyAlgType getKeyAlgorithm() {
             return this.keyAlgorithm;
         }
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]

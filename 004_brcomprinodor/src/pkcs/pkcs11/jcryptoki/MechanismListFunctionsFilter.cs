@@ -13,8 +13,8 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
                 this.mechMask.add(maskedMechs[i]);
             }
         }
-        public override br.com.prinodor.pkcs.pkcs11.jcryptoki.GetMechanismListResult getMechanismList(br.com.prinodor.pkcs.pkcs11.jcryptoki.SlotId id) {
-            br.com.prinodor.pkcs.pkcs11.jcryptoki.GetMechanismListResult tkMechanismsResult = base.getMechanismList(id);
+        public override br.com.prinodor.pkcs.pkcs11.GetMechanismListResult getMechanismList(br.com.prinodor.pkcs.pkcs11.SlotId id) {
+            br.com.prinodor.pkcs.pkcs11.GetMechanismListResult tkMechanismsResult = base.getMechanismList(id);
             // A failed listing is passed through untouched, without filtering.
             if (tkMechanismsResult.getResult().getValue() != 0L) {
                 return tkMechanismsResult;
@@ -25,7 +25,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki {
             java.util.Set mechs = new java.util.HashSet(br.com.prinodor.misc.Arrays.asList(tkMechanismsResult.getMechanisms()));
             mechs.retainAll(mechMask);
             MechanismType[] res = (MechanismType[])mechs.toArray(new br.com.prinodor.pkcs.pkcs11.MechanismType[0]);
-            return new br.com.prinodor.pkcs.pkcs11.jcryptoki.GetMechanismListResult(res, tkMechanismsResult.getResult());
+            return new br.com.prinodor.pkcs.pkcs11.GetMechanismListResult(res, tkMechanismsResult.getResult());
         }
     }
 }

@@ -17,6 +17,17 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
         private readonly SessionHandle handle;
         private System.String tokenLabel;
 
+        /// <summary>
+        /// Wraps a session the token opened; the token label is read once, for the log lines.
+        /// </summary>
+        public Session(Token token, SessionHandle handle, bool readwrite)
+        {
+            this.token = token;
+            this.handle = handle;
+            this.readwrite = readwrite;
+            this.tokenLabel = token.getLabel();
+        }
+
         public virtual CipherOperation getCipherOperation(int mode, MechanismType type, KeyObject key, sbyte[] params_Renamed)
         {
             return new CipherOperation(mode, this, type, key, params_Renamed);

@@ -48,6 +48,17 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
             }
         }
 
+        /// <summary>
+        /// Tells every listener of the event; called with the listeners lock held.
+        /// </summary>
+        private void dispatch()
+        {
+            for (int i = 0; i < listeners.size(); i++)
+            {
+                ((SlotEventListener) listeners.get(i)).slotEventHappened(lib);
+            }
+        }
+
         public virtual void run()
         {
             while (true)

@@ -164,7 +164,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
             /// </summary>
             [StructLayout(LayoutKind.Sequential, Pack=8)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private class SignFinalRVHelper {
+            internal class SignFinalRVHelper {
                 [MarshalAs(UnmanagedType.I4)]            
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public int signLen;
@@ -190,7 +190,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
             /// </summary>
             [ StructLayout(LayoutKind.Sequential,  Pack=8)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private class SignUpdateRVHelper {
+            internal class SignUpdateRVHelper {
                 [MarshalAs(UnmanagedType.I8)]            
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public long returnValue;
@@ -355,7 +355,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
             /// </summary>
             [StructLayout(LayoutKind.Sequential, Pack=8)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private class GenerateKeyPairNativeRVHelper {
+            internal class GenerateKeyPairNativeRVHelper {
                 [MarshalAs(UnmanagedType.I8)]            
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public long publicHandle;

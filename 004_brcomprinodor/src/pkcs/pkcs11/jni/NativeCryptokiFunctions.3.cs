@@ -2,14 +2,6 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
     
     
     public partial class NativeCryptokiFunctions : br.com.prinodor.pkcs.pkcs11.CryptokiFunctions {
-        /// <summary>
-        /// Allocates a native array that will hold the given number of template elements and
-        /// returns its handle as a number. The caller owns that handle and must release it.
-        /// </summary>
-        [System.Runtime.InteropServices.DllImport("wcryptoki.dll", EntryPoint = "createNativeTemplateArray", CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
-        [global::com.ms.vjsharp.cor.JavaFlags(266)]
-        private static extern long createNativeTemplateArray(int length);
-        
         [global::com.ms.vjsharp.cor.JavaFlags(34)]
         [global::com.ms.vjsharp.cor.InnerAttribute()]
         [global::com.ms.vjsharp.cor.JavaStruct("br.com.prinodor.pkcs.pkcs11.jni.NativeCryptokiFunctions+DoInitializeRV+DoInitializeRVHelper")]
@@ -68,7 +60,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
             [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [global::com.ms.vjsharp.cor.JavaFlags(32810)]
-            private class DoInitializeRVHelper {
+            internal class DoInitializeRVHelper {
                 [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I8)]
                 [global::com.ms.vjsharp.cor.JavaFlags(32769)]
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -563,7 +555,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
             [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [global::com.ms.vjsharp.cor.JavaFlags(32810)]
-            private class GetSlotListRVHelper {
+            internal class GetSlotListRVHelper {
                 /// <summary>
                 /// The slot identifier array is marshaled inline with a fixed size of 30 elements,
                 /// so at most 30 identifiers fit. slotIdsLength tells how many of those entries are

@@ -162,7 +162,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8)]
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             [global::com.ms.vjsharp.cor.JavaFlags(32810)]
-            private class GetSlotInfoRVHelper
+            internal class GetSlotInfoRVHelper
             {
                 /// <summary>
                 /// ByValArray stores the 64 bytes inline in the structure instead of as a pointer.

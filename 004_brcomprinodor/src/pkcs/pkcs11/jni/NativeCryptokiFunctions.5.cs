@@ -21,7 +21,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             [StructLayout(LayoutKind.Sequential, Pack=8)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [ JavaFlags( 32810 ) ]
-            private class GetTokenInfoResultRVHelper
+            internal class GetTokenInfoResultRVHelper
             {
                 /// <summary>
                 /// Fixed 32-byte buffer, copied inline rather than as a pointer. The marshaller
@@ -288,7 +288,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             [StructLayout(LayoutKind.Sequential, Pack=8)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [ JavaFlags( 32810 ) ]
-            private class GetMechanismListRVHelper
+            internal class GetMechanismListRVHelper
             {
                 /// <summary>
                 /// The native side always sees exactly 256 inline 64-bit slots.

@@ -184,7 +184,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             [StructLayout(LayoutKind.Sequential, Pack = 8, CharSet = CharSet.Ansi)]
             [JavaFlags(32810)]
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            private class GetMechanismInfoRVHelper
+            internal class GetMechanismInfoRVHelper
             {
                 /// <summary>
                 /// Reordering, adding or removing a field shifts every offset after it and breaks
@@ -461,7 +461,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             [StructLayout(LayoutKind.Sequential, Pack = 8, CharSet = CharSet.Ansi)]
             [JavaFlags(32810)]
-            private class OpenSessionRVHelper
+            internal class OpenSessionRVHelper
             {
                 [MarshalAs(UnmanagedType.I8)]
                 [JavaFlags(32769)]

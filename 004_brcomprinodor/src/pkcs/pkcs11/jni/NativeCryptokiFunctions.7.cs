@@ -151,7 +151,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             /// the field order here must match the native structure exactly.
             /// </summary>
             [StructLayout(LayoutKind.Sequential, Pack=8), EditorBrowsable(EditorBrowsableState.Never), JavaFlags(0x802A)]
-            private class LogoutRVHelper
+            internal class LogoutRVHelper
             {
                 /// <summary>
                 /// Marshalled as a signed 64-bit integer, so the native side must use an 8-byte
@@ -297,7 +297,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             /// layout.
             /// </summary>
             [StructLayout(LayoutKind.Sequential, Pack=8), JavaFlags(0x802A), EditorBrowsable(EditorBrowsableState.Never)]
-            private class LoginRVHelper
+            internal class LoginRVHelper
             {
                 [EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I8), JavaFlags(0x8001)]
                 public long returnValue;
@@ -323,7 +323,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             /// login and logout helpers.
             /// </summary>
             [StructLayout(LayoutKind.Sequential, Pack=8), EditorBrowsable(EditorBrowsableState.Never), JavaFlags(0x802A)]
-            private class CloseSessionRVHelper
+            internal class CloseSessionRVHelper
             {
                 [MarshalAs(UnmanagedType.I8), JavaFlags(0x8001), EditorBrowsable(EditorBrowsableState.Never)]
                 public long returnValue;
@@ -498,7 +498,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
             /// and returnValue as 8-byte integers, each aligned to at most 8 bytes.
             /// </summary>
             [JavaFlags(0x802A), StructLayout(LayoutKind.Sequential, Pack=8), EditorBrowsable(EditorBrowsableState.Never)]
-            private class GetSessionInfoResultRVHelper
+            internal class GetSessionInfoResultRVHelper
             {
                 /// <summary>
                 /// UnmanagedType.Bool marshals as a 4-byte integer, not a single byte, so each flag

@@ -121,7 +121,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
 			[JavaFlags(32810)]
 			[StructLayout(LayoutKind.Sequential, Pack = 8)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			private class CreateObjectNativeRVHelper
+			internal class CreateObjectNativeRVHelper
 			{
 				/// <summary>
 				/// Marshaled as a 64-bit integer, matching the C# `long`.
@@ -318,7 +318,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
 			[JavaFlags(32810)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[StructLayout(LayoutKind.Sequential, Pack = 8)]
-			private class GetAttributeValueNativeRVHelper
+			internal class GetAttributeValueNativeRVHelper
 			{
 				[JavaFlags(32769)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -367,6 +367,25 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
 			public int[] uValueLens;
 
 			private NativeCryptokiFunctions owner;
+
+			/// <summary>
+			/// Splits the template into the arrays; a value must be null or already an sbyte
+			/// array (a null value has length 0).
+			/// </summary>
+			public NativeTemplateAttribute(NativeCryptokiFunctions owner, TemplateAttribute[] template)
+			{
+				this.owner = owner;
+				this.length = template.Length;
+				this.types = new long[length];
+				this.pValues = new sbyte[length][];
+				this.uValueLens = new int[length];
+				for (int i = 0; i < length; i++)
+				{
+					types[i] = template[i].getType().getCode();
+					pValues[i] = (sbyte[]) template[i].getValue();
+					uValueLens[i] = pValues[i] == null ? 0 : pValues[i].Length;
+				}
+			}
 
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			[JavaFlags(4227076)]
@@ -529,7 +548,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
 			[StructLayout(LayoutKind.Sequential, Pack = 8)]
 			[JavaFlags(32810)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			private class FindObjectsInitNativeRVHelper
+			internal class FindObjectsInitNativeRVHelper
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[JavaFlags(32769)]
@@ -696,7 +715,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
 			[JavaFlags(32810)]
 			[StructLayout(LayoutKind.Sequential, Pack = 8)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			private partial class FindObjectsRVHelper
+			internal partial class FindObjectsRVHelper
 			{
 				/// <summary>
 				/// `count` is 4 bytes at offset 0 and is followed by 4 bytes of padding under `Pack

@@ -163,7 +163,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
 			/// </summary>
 			[StructLayout(LayoutKind.Sequential, Pack = 8)]
 			[JavaFlags(32810), EditorBrowsable(EditorBrowsableState.Never)]
-			private class FindObjectsFinalRVHelper
+			internal class FindObjectsFinalRVHelper
 			{
 				[MarshalAs(UnmanagedType.I8), JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 				public long returnValue;
@@ -185,7 +185,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
 
 		private partial class FindObjectsRV : IJavaStruct
 		{
-			private partial class FindObjectsRVHelper
+			internal partial class FindObjectsRVHelper
 			{
 				[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227076)]
 				public virtual object MemberwiseClone()
@@ -324,7 +324,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
 
 			[StructLayout(LayoutKind.Sequential, Pack = 8)]
 			[JavaFlags(32810), EditorBrowsable(EditorBrowsableState.Never)]
-			private class SignInitRVHelper
+			internal class SignInitRVHelper
 			{
 				[MarshalAs(UnmanagedType.I8), JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 				public long returnValue;
@@ -478,7 +478,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni
 			/// </summary>
 			[StructLayout(LayoutKind.Sequential, Pack = 8)]
 			[JavaFlags(32810), EditorBrowsable(EditorBrowsableState.Never)]
-			private class SignRVHelper
+			internal class SignRVHelper
 			{
 				/// <summary>
 				/// I4 and I8 fix the native widths at 32 and 64 bits, whatever the platform pointer

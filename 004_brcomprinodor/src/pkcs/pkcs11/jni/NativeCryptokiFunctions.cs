@@ -17,7 +17,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 	{
 		private static readonly org.apache.log4j.Logger cat = org.apache.log4j.Logger.getLogger(typeof(NativeCryptokiFunctions));
 		private java.util.Set unsupportedFunctions;
-		private static java.text.SimpleDateFormat uctTimeParser;
+		private static java.text.SimpleDateFormat uctTimeParser = new java.text.SimpleDateFormat("yyyyMMddHHmmss");
 		private long functionsPtr;
 		private int tokenType;
 		private long libraryHandlePtr;
@@ -641,5 +641,31 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 		///</para>
 		///</summary>
 		[DllImport("wcryptoki.dll", EntryPoint="destroyNativeTemplateArray", CharSet=CharSet.Ansi), JavaFlags(0x10A)]private static extern void destroyNativeTemplateArray(long nativeTemplatesHandle, int length)			;
+
+		// The bridge entry points the PInvokeHelper methods above call; each fills the helper struct.
+		[DllImport("wcryptoki.dll", EntryPoint="doInitialize", CharSet=CharSet.Ansi)]private static extern bool hf(string libname, [In, Out]DoInitializeRV.DoInitializeRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getSlotList", CharSet=CharSet.Ansi)]private static extern bool hq(long functionsPtr, bool onlyIfTokenPresent, [In, Out]GetSlotListRV.GetSlotListRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getSlotInfo", CharSet=CharSet.Ansi)]private static extern void hp(long functionsPtr, long slotId, [In, Out]GetSlotInfoRV.GetSlotInfoRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getTokenInfo", CharSet=CharSet.Ansi)]private static extern void hr(long functionsPtr, long slotId, [In, Out]GetTokenInfoResultRV.GetTokenInfoResultRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getMechanismList", CharSet=CharSet.Ansi)]private static extern bool hn(long functionsPtr, long id, [In, Out]GetMechanismListRV.GetMechanismListRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getMechanismInfo", CharSet=CharSet.Ansi)]private static extern bool hm(long functionsPtr, long slotId, long mechanismType, [In, Out]int[] keySizes, [In, Out]GetMechanismInfoRV.GetMechanismInfoRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="openSession", CharSet=CharSet.Ansi)]private static extern void hu(long functionsPtr, long id, long flags, [In, Out]OpenSessionRV.OpenSessionRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="closeSession", CharSet=CharSet.Ansi)]private static extern void hd(long functionsPtr, long session, [In, Out]CloseSessionRV.CloseSessionRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getSessionInfo", CharSet=CharSet.Ansi)]private static extern void ho(long functionsPtr, long session, [In, Out]GetSessionInfoResultRV.GetSessionInfoResultRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="login", CharSet=CharSet.Ansi)]private static extern void hs(long functionsPtr, long session, int userType, string pin, int pinSize, [In, Out]LoginRV.LoginRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="logout", CharSet=CharSet.Ansi)]private static extern void ht(long functionsPtr, long session, [In, Out]LogoutRV.LogoutRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="generateKeyPairNative", CharSet=CharSet.Ansi)]private static extern void hk(long functionsPtr, long session, long mechanismType, [In, Out]sbyte[] @params, int paramsLength, long publicKeyTemplateHandle, int publicKeyTemplateLength, long privateKeyTemplateHandle, int privateKeyTemplateLength, [In, Out]GenerateKeyPairNativeRV.GenerateKeyPairNativeRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="createObjectNative", CharSet=CharSet.Ansi)]private static extern void createObjectNativeImport(long functionsPtr, long session, long templatesHandle, int templatesLength, [In, Out]CreateObjectNativeRV.CreateObjectNativeRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="preGetAttributeValueNative", CharSet=CharSet.Ansi)]private static extern bool preGetAttributeValueNativeImport(long functionsPtr, long session, long objHandle, int len, [In, Out]long[] types, [In, Out]int[] uValueLens, [In, Out]GetAttributeValueNativeRV.GetAttributeValueNativeRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getAttributeValueNative", CharSet=CharSet.Ansi)]private static extern bool getAttributeValueNativeImport(long functionsPtr, long session, long objHandle, long type, [In, Out]sbyte[] pValue, int uValueLen, [In, Out]GetAttributeValueNativeRV.GetAttributeValueNativeRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="findObjectsInitNative", CharSet=CharSet.Ansi)]private static extern bool findObjectsInitNativeImport(long functionsPtr, long session, long type, [In, Out]sbyte[] pValue, int uValueLen, [In, Out]FindObjectsInitNativeRV.FindObjectsInitNativeRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="findObjects", CharSet=CharSet.Ansi)]private static extern bool findObjectsImport(long functionsPtr, long session, [In, Out]long[] handles, int handlesLen, [In, Out]FindObjectsRV.FindObjectsRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="findObjectsFinal", CharSet=CharSet.Ansi)]private static extern void findObjectsFinalImport(long functionsPtr, long session, [In, Out]FindObjectsFinalRV.FindObjectsFinalRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="signInit", CharSet=CharSet.Ansi)]private static extern void signInitImport(long functionsPtr, long session, long mechanismType, [In, Out]sbyte[] @params, int paramsLength, long keyValue, [In, Out]SignInitRV.SignInitRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="preSign", CharSet=CharSet.Ansi)]private static extern bool preSignImport(long functionsPtr, long session, [In, Out]sbyte[] data, int dataLength, [In, Out]SignRV.SignRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="sign", CharSet=CharSet.Ansi)]private static extern void signImport(long functionsPtr, long session, [In, Out]sbyte[] data, int dataLength, [In, Out]sbyte[] signature, int signatureLength, [In, Out]SignRV.SignRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="signUpdate", CharSet=CharSet.Ansi)]private static extern bool signUpdateImport(long functionsPtr, long session, [In, Out]sbyte[] data, int dataLength, int offset, int len, [In, Out]SignUpdateRV.SignUpdateRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="preSignFinal", CharSet=CharSet.Ansi)]private static extern void preSignFinalImport(long functionsPtr, long session, [In, Out]SignFinalRV.SignFinalRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="signFinal", CharSet=CharSet.Ansi)]private static extern void signFinalImport(long functionsPtr, long session, [In, Out]sbyte[] signature, int sigLen, [In, Out]SignFinalRV.SignFinalRVHelper rv);
 	}
 }

@@ -119,7 +119,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
 		{
 			java.util.List list = new java.util.ArrayList();
 			if (ms.hasMechanism(MechanismType.RSA_X_509))
-				list.add(new PKCS11CipherEngineInfo(EngineInformations.RSA_RAW_NAME, new RSAX509CipherChainFactory(), new SimpleStatusVerifier(MechanismType.RSA_X_509), new DefaultKeyWrapStrategyFactory(MechanismType.RSA_X_509)));
+				list.add(new PKCS11CipherEngineInfo(EngineInformations.RSA_RAW_NAME, new RSAX509CipherChainFactory(), new SimpleStatusVerifier(new MechanismType[]{MechanismType.RSA_X_509}), new DefaultKeyWrapStrategyFactory(MechanismType.RSA_X_509)));
 			if (ms.hasMechanism(MechanismType.RSA_PKCS))
 			{
 				System.String[] aliases;

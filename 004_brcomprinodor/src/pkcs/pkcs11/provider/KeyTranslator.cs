@@ -20,6 +20,13 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
 
 		private static readonly Map translators;
 
+		static KeyTranslator()
+		{
+			aliases = new HashMap();
+			translators = new HashMap();
+			register();
+		}
+
 		private System.String algorithm;
 
 		[JavaFlags(0x404)]

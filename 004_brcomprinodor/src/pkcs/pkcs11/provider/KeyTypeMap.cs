@@ -17,6 +17,18 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
 		private static readonly java.util.Map algNameToCode;
 
 		/// <summary>
+		/// Every key type KeyAlgType names, by its Java algorithm name.
+		/// </summary>
+		static KeyTypeMap()
+		{
+			algCodeToName = new java.util.HashMap();
+			algNameToCode = new java.util.HashMap();
+			KeyAlgType[] types = new KeyAlgType[] { KeyAlgType.TYPE_RSA, KeyAlgType.TYPE_RC2, KeyAlgType.TYPE_DES, KeyAlgType.TYPE_DES3, KeyAlgType.TYPE_CAST, KeyAlgType.TYPE_CAST3, KeyAlgType.TYPE_CAST5, KeyAlgType.TYPE_RC5, KeyAlgType.TYPE_IDEA, KeyAlgType.TYPE_CDMF, KeyAlgType.TYPE_AES };
+			for (int i = 0; i < types.Length; i++)
+				register(types[i].getJavaName(), types[i].getCode());
+		}
+
+		/// <summary>
 		/// Registering a code or name that is already present replaces its old entry in one map and
 		/// can leave the other map with a stale entry.
 		/// </summary>

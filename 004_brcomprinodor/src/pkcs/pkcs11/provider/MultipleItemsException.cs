@@ -16,7 +16,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
 			this.totalItems = totalItems;
 		}
 
-		public override int getTotalItems()
+		public virtual int getTotalItems()
 		{
 			return totalItems;
 		}

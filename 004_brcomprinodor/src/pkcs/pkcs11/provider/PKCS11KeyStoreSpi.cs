@@ -330,6 +330,26 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
         public override void engineSetKeyEntry(string alias, sbyte[] encryptedKey, Certificate[] certificates)
             => throw new KeyStoreException("This KeyStoreSpi does not accept encrypted keys");
 
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/security/KeyStoreException;")]
+        public override void engineSetKeyEntry(string alias, Key key, char[] password, Certificate[] chain)
+            => throw new KeyStoreException("This KeyStoreSpi does not accept software keys");
+
+        /// <summary>
+        /// The first alias whose certificate equals cert, or null.
+        /// </summary>
+        public override string engineGetCertificateAlias(Certificate cert)
+        {
+            vecnet.Enumeration aliases = engineAliases();
+            while (aliases.hasMoreElements())
+            {
+                string alias = (string)aliases.nextElement();
+                Certificate c = engineGetCertificate(alias);
+                if (c != null && c.Equals(cert))
+                    return alias;
+            }
+            return null;
+        }
+
         /// <summary>
         /// Writes a new certificate object to the token from the query's filled-in certificate
         /// attributes plus those taken from the certificate itself. The cast needs an

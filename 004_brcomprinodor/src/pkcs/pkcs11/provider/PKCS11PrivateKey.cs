@@ -54,6 +54,10 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
             return this.key;
         }
         
+        public virtual void toString(java.lang.StringBuffer sb, System.String tab) {
+            sb.append(tab).append("[PKCS11PrivateKey algorithm:").append(this.algorithm).append(" key:").append((object)this.key).append("]");
+        }
+        
         public override System.String ToString() {
             java.lang.StringBuffer sb = new java.lang.StringBuffer();
             this.toString(sb, "");

@@ -54,7 +54,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
             : this(token.getSlot()) {
         }
         
-        public override br.com.prinodor.pkcs.pkcs11.provider.TokenContext getTokenContext() {
+        public virtual br.com.prinodor.pkcs.pkcs11.provider.TokenContext getTokenContext() {
             return this.tokenContext;
         }
         

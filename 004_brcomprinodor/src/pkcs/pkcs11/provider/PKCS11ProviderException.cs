@@ -19,7 +19,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
             this.nestedException = nestedException;
         }
         
-        public override java.lang.Exception getNestedException() {
+        public virtual java.lang.Exception getNestedException() {
             return this.nestedException;
         }
         

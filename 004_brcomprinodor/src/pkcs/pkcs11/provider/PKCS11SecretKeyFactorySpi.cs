@@ -44,7 +44,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
                 // Plain specs get default attributes.
                 attributes = new br.com.prinodor.pkcs.pkcs11.provider.SecretKeyAttributes();
             }
-            br.com.prinodor.pkcs.pkcs11.provider.TemplateAttributeMap map = attributes.getCreationTemplateMap();
+            br.com.prinodor.pkcs.pkcs11.TemplateAttributeMap map = attributes.getCreationTemplateMap();
             this.strategy.createAttributes(map, keySpec);
             // The strategy fills its attributes first. Class and key type are set after it, so
             // they always override any values the strategy put in the map.
@@ -110,7 +110,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
         }
         
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/security/spec/InvalidKeySpecException;")]
-        private javax.crypto.SecretKey createKey(br.com.prinodor.pkcs.pkcs11.provider.TemplateAttributeMap map) {
+        private javax.crypto.SecretKey createKey(br.com.prinodor.pkcs.pkcs11.TemplateAttributeMap map) {
             try {
                 // The cast assumes the token returns a secret key object for a template with
                 // object class 4.
@@ -124,7 +124,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
         }
         
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/jcryptoki/CryptokiException;")]
-        private br.com.prinodor.pkcs.pkcs11.jcryptoki.SecretKeyObject getSecretKeyObject(br.com.prinodor.pkcs.pkcs11.provider.Handle handle) {
+        private br.com.prinodor.pkcs.pkcs11.jcryptoki.SecretKeyObject getSecretKeyObject(br.com.prinodor.pkcs.pkcs11.Handle handle) {
             br.com.prinodor.pkcs.pkcs11.jcryptoki.Token token = this.context.getToken();
             br.com.prinodor.pkcs.pkcs11.jcryptoki.ObjectStore store = token.getObjectStore();
             return (br.com.prinodor.pkcs.pkcs11.jcryptoki.SecretKeyObject)store.getByHandle(handle);

@@ -29,7 +29,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
         [global::com.ms.vjsharp.cor.JavaFlags(4)]
         public override void engineSetSeed(sbyte[] seed) {
             br.com.prinodor.pkcs.pkcs11.jcryptoki.Session session = this.getSession();
-            br.com.prinodor.pkcs.pkcs11.provider.ReturnValue retVal = this.functions.seedRandom(session.getHandle(), seed);
+            br.com.prinodor.pkcs.pkcs11.ReturnValue retVal = this.functions.seedRandom(session.getHandle(), seed);
             // Any non-zero return code from the token is treated as failure.
             if (retVal.getValue() != 0L) {
                 throw new java.lang.RuntimeException("Error setting token seed:" + (object)retVal);
@@ -40,7 +40,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
         public override void engineNextBytes(sbyte[] bytes) {
             br.com.prinodor.pkcs.pkcs11.jcryptoki.Session session = this.getSession();
             // The token fills the caller's array in place; its whole length is requested.
-            br.com.prinodor.pkcs.pkcs11.provider.ReturnValue retVal = this.functions.generateRandom(session.getHandle(), bytes);
+            br.com.prinodor.pkcs.pkcs11.ReturnValue retVal = this.functions.generateRandom(session.getHandle(), bytes);
             if (retVal.getValue() != 0L) {
                 throw new java.lang.RuntimeException("Error getting next random bnytes:" + (object)retVal);
             }

@@ -204,7 +204,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
 			this.paramSpec = paramSpec;
 		}
 
-		public override AlgorithmParameters engineGetParameters()
+		public virtual AlgorithmParameters engineGetParameters()
 		{
             cat.debug("engineGetParameters()");
             // No parameters are reported, whatever spec was set.

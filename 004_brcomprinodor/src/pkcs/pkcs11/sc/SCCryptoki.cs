@@ -32,6 +32,67 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
         /// Each counter method locks both the method and the class object, so the counter is
         /// changed and read only under that lock.
         /// </summary>
+        /// <summary>
+        /// One Cryptoki per reader; the license check runs in the base constructor.
+        /// </summary>
+        private SCCryptoki(SCTerminalInfo terminalInfo) : base()
+        {
+            this.terminalInfo = terminalInfo;
+        }
+
+        /// <summary>
+        /// The readers PC/SC lists, each with its position as slot number.
+        /// </summary>
+        public static SCTerminalInfo[] getTerminals()
+        {
+            if (!SmartCard.isStarted())
+            {
+                SmartCard.start();
+            }
+            string[] names = SmartCard.getTerminals();
+            SCTerminalInfo[] terminals = new SCTerminalInfo[names == null ? 0 : names.Length];
+            for (int i = 0; i < terminals.Length; i++)
+            {
+                terminals[i] = new SCTerminalInfo(i, names[i]);
+            }
+            return terminals;
+        }
+
+        /// <summary>
+        /// The functions of the PKCS#11 library that SCBinder binds to the ATR of the card in the
+        /// reader, loaded at the first call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        public override CryptokiFunctions getFunctions()
+        {
+            if (this.functions == null)
+            {
+                sbyte[] atr = SmartCard.getATR(this.terminalInfo.getTerminalName());
+                if (atr == null)
+                {
+                    throw new TokenNotPresentException(new StringBuffer().append("No card in ").append(this.terminalInfo.getTerminalName()).ToString());
+                }
+                string dllname = SCBinder.getInstance().getName(atr, this.terminalInfo.getTerminalName());
+                CryptokiFunctions funcs = new NativeCryptokiFunctions(dllname);
+                funcs.initialize();
+                this.functions = funcs;
+            }
+            return this.functions;
+        }
+
+        /// <summary>
+        /// The first slot with a token of the reader's library, or null when it lists none.
+        /// </summary>
+        public virtual Slot getSlot()
+        {
+            SlotListResult slots = this.getFunctions().getSlotList(true);
+            if (slots.getSlotIds() == null || slots.getSlotIds().Length == 0)
+            {
+                return null;
+            }
+            return new Slot(this, slots.getSlotIds()[0]);
+        }
+
         [MethodImpl(MethodImplOptions.Synchronized)]
         private static void incCount()
         {
@@ -145,5 +206,7 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
         private SCTerminalInfo terminalInfo;
         
         private bool inserted;
+
+        private CryptokiFunctions functions;
     }
 }

@@ -82,13 +82,41 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
 
         private SCTerminalInfo terminalInfo;
 
-        private static HashMap generators;
+        private static HashMap generators = new HashMap();
         
         public partial class TokenEventRunnable : Runnable
         {
             public TokenEventRunnable(SCEventGenerator generator)
             {
                 this.generator = generator;
+            }
+
+            /// <summary>
+            /// Polls the reader once a second and tells every listener when a card was inserted
+            /// or removed.
+            /// </summary>
+            public virtual void run()
+            {
+                bool present = generator.terminalInfo.isTokenPresent();
+                while (true)
+                {
+                    Thread.sleep(1000);
+                    bool now = generator.terminalInfo.isTokenPresent();
+                    if (now == present)
+                    {
+                        continue;
+                    }
+                    present = now;
+                    object[] current;
+                    lock (generator.listeners)
+                    {
+                        current = generator.listeners.toArray();
+                    }
+                    for (int i = 0; i < current.Length; i++)
+                    {
+                        ((SCCryptokiListener) current[i]).statusChanged(present);
+                    }
+                }
             }
             
             private SCEventGenerator generator;

@@ -98,6 +98,57 @@ public partial class TokenChangeDetector : object
     /// Queues the event and wakes the dispatch thread, so listeners run on that thread and never on
     /// the caller's thread.
     /// </summary>
+    /// <summary>
+    /// Reads the status again and fires a removal when the token left (or was swapped) and an
+    /// insertion when a token is now present that was not before.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.Synchronized)]
+    private void checkTokenStatus()
+    {
+        bool wasPresent = this.tokenPresent;
+        TokenId oldId = this.tokenId;
+        this.readTokenStatus();
+        bool changed = tokenPresent && (!wasPresent || !tokenId.Equals(oldId));
+        if (wasPresent && (!tokenPresent || changed))
+            this.fire(new RemovedAction(slot));
+        if (changed)
+            this.fire(new InsertedAction(slot.getToken()));
+    }
+
+    /// <summary>
+    /// Runs on the dispatch thread: waits for fired actions and hands each to every listener,
+    /// in the order they were fired.
+    /// </summary>
+    private void dispatchLoop()
+    {
+        while (true)
+        {
+            Action action;
+            lock(tokenEventList)
+            {
+                while (tokenEventList.isEmpty())
+                    ObjectImpl.wait(tokenEventList);
+                action = (Action) tokenEventList.remove(0);
+            }
+            object[] current;
+            lock(listeners)
+            {
+                current = listeners.toArray();
+            }
+            for (int i = 0; i < current.Length; i++)
+            {
+                try
+                {
+                    action.dispatch((TokenChangeListener) current[i]);
+                }
+                catch (RuntimeException ex)
+                {
+                    cat.warn(ex.getMessage(), ex);
+                }
+            }
+        }
+    }
+
     private void fire(Action action)
     {
         cat.info("Fire lançcando evento: " + action);

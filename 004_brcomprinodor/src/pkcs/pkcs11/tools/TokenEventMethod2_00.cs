@@ -71,6 +71,26 @@ public partial class TokenEventMethod2_00 : TokenEventMethod
         public readonly int poolInterval;
         TokenEventMethod2_00 owner;
 
+        /// <summary>
+        /// Every poolInterval milliseconds tells each listener to check the token again.
+        /// </summary>
+        public virtual void run()
+        {
+            while (true)
+            {
+                Thread.sleep(poolInterval);
+                Object[] current;
+                lock(owner.listeners)
+                {
+                    current = owner.listeners.toArray();
+                }
+                for (int i = 0; i < current.Length; i++)
+                {
+                    ((TokenEventMethodListener) current[i]).tokenStatusChanged();
+                }
+            }
+        }
+
         public PollTask(TokenEventMethod2_00 owner, int poolInterval)
         {
             this.owner = owner;

@@ -24,6 +24,26 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             private const int GENP_INDEX = 22;
             private const int ERROR_INDEX = 23;
             private const int CERT_CONF_INDEX = 24;
+            /// <summary>Values of which() for the alternatives of the body, by their field name.</summary>
+            public const int IP = 1;
+            public const int CP = 3;
+            public const int POPDECC = 5;
+            public const int POPDECR = 6;
+            public const int KUP = 8;
+            public const int KRP = KRP_INDEX;
+            public const int RR = RR_INDEX;
+            public const int RP = RP_INDEX;
+            public const int CCP = CCP_INDEX;
+            public const int CKUANN = CKUANN_INDEX;
+            public const int CANN = CANN_INDEX;
+            public const int RANN = RANN_INDEX;
+            public const int CRLANN = CRLANN_INDEX;
+            public const int PKICONF = PKICONF_INDEX;
+            public const int NESTED = NESTED_INDEX;
+            public const int GENM = GENM_INDEX;
+            public const int GENP = GENP_INDEX;
+            public const int ERROR = ERROR_INDEX;
+            public const int CERTCONF = CERT_CONF_INDEX;
 
             static PKIBody()
             {

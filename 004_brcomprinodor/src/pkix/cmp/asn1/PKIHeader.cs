@@ -384,9 +384,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             if (messageTime != null) {
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
                     .append("  messageTime :").ToString());
-                ((messageTime.toString((new
+                messageTime.toString((new
                     java.lang.StringBuffer().append(tab).append("  ").ToString()),
-                    stringbuffer)));
+                    stringbuffer);
                 stringbuffer.append('\n');
             } else
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
@@ -395,9 +395,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             if (protectionAlg != null) {
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
                     .append("  protectionAlg :").ToString());
-                ((protectionAlg.toString((new
+                protectionAlg.toString((new
                     java.lang.StringBuffer().append(tab).append("  ").ToString()),
-                    stringbuffer)));
+                    stringbuffer);
                 stringbuffer.append('\n');
             } else
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
@@ -428,9 +428,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             if (transactionID != null) {
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
                     .append("  transactionID :").ToString());
-                ((transactionID.toString((new
+                transactionID.toString((new
                     java.lang.StringBuffer().append(tab).append("  ").ToString()),
-                    stringbuffer)));
+                    stringbuffer);
                 stringbuffer.append('\n');
             } else
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
@@ -439,9 +439,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             if (senderNonce != null) {
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
                     .append("  senderNonce :").ToString());
-                ((senderNonce.toString((new
+                senderNonce.toString((new
                     java.lang.StringBuffer().append(tab).append("  ").ToString()),
-                    stringbuffer)));
+                    stringbuffer);
                 stringbuffer.append('\n');
             } else
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
@@ -450,9 +450,9 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             if (recipNonce != null) {
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)
                     .append("  recipNonce :").ToString());
-                ((recipNonce.toString((new
+                recipNonce.toString((new
                     java.lang.StringBuffer().append(tab).append("  ").ToString()),
-                    stringbuffer)));
+                    stringbuffer);
                 stringbuffer.append('\n');
             } else
                 stringbuffer.append(new java.lang.StringBuffer().append(tab)

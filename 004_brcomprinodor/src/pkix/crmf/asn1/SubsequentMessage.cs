@@ -11,6 +11,10 @@ namespace br.com.prinodor.pkix.crmf.asn1
 
 public class SubsequentMessage : ASN1Integer
 {
+	/// <summary>encrCert (0): the certificate comes back encrypted for the requester.</summary>
+	public static readonly br.com.prinodor.math.BigInteger ENCR_CERT = br.com.prinodor.math.BigInteger.valueOf(0);
+	/// <summary>challengeResp (1): a challenge-response exchange follows.</summary>
+	public static readonly br.com.prinodor.math.BigInteger CHALLENGE_RESP = br.com.prinodor.math.BigInteger.valueOf(1);
 	
 	/// <summary> Construtor para a classe SubsequentMessage. Inicializa o estado da classe. </summary>
 	

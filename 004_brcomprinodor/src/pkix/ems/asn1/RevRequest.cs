@@ -14,6 +14,9 @@ namespace br.com.prinodor.pkix.ems.asn1 {
 		private ASN1GeneralizedTime invalidityDate;
 		private ASN1OctetString passphrase;
 		private br.com.prinodor.asn1.ASN1UTF8String comment;
+		private static readonly br.com.prinodor.asn1.ASN1GeneralizedTime INVALIDITY_DATE_PROTO = new br.com.prinodor.asn1.ASN1GeneralizedTime();
+		private static readonly br.com.prinodor.asn1.ASN1OctetString PASSPHRASE_PROTO = new br.com.prinodor.asn1.ASN1OctetString();
+		private static readonly br.com.prinodor.asn1.ASN1UTF8String COMMENT_PROTO = new br.com.prinodor.asn1.ASN1UTF8String();
 		/// <summary>
 		/// The first three fields are required and always counted. The optional invalidityDate,
 		/// passphrase and comment add to the size only when present.

@@ -7,6 +7,7 @@ namespace br.com.prinodor.pkix.ess.asn1 {
   public partial class ESSCertID : ASN1Sequence {
       private Hash certHash;
       private IssuerSerial issuerSerial;
+      private static readonly IssuerSerial ISSUER_SERIAL_PROTO = new IssuerSerial();
       /// <summary>
       /// Required field certHash must be set before size or encode; issuerSerial is optional and
       /// adds nothing when null.

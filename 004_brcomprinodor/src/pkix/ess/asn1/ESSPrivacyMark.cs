@@ -4,6 +4,14 @@ using br.com.prinodor.asn1;
 namespace br.com.prinodor.pkix.ess.asn1 {
   
   public partial class ESSPrivacyMark : ASN1Choice {
+    private static readonly TagMap _map = new TagMap();
+    private static readonly ASN1ChoiceElementInfo[] _info = { new ASN1ChoiceElementInfo(), new ASN1ChoiceElementInfo() };
+
+    static ESSPrivacyMark () {
+      new ASN1PrintableString()._fillTagMap(_map, 0);
+      new ASN1UTF8String()._fillTagMap(_map, 1);
+    }
+
 
     /// <summary>
     /// A choice holds one alternative at a time; index 0 is pString and index 1 is utf8String.

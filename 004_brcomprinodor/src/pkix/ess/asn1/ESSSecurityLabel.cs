@@ -5,6 +5,7 @@ using br.com.prinodor.math;
 namespace br.com.prinodor.pkix.ess.asn1 {
   
   public partial class ESSSecurityLabel : ASN1Set {
+    private static readonly ASN1SetElement[] _elements = { new ASN1SetElement(new SecurityPolicyIdentifier(), false, null, 0, false, false), new ASN1SetElement(new SecurityClassification(), false, null, 1, true, false), new ASN1SetElement(new ESSPrivacyMark(), false, null, 2, true, false), new ASN1SetElement(new SecurityCategories(), false, null, 3, true, false) };
   
     /// <summary>
     /// A set with fixed slots: 0 policy identifier, 1 classification, 2 privacy mark, 3 categories.

@@ -3,10 +3,11 @@ using j = com.ms.vjsharp.lang;
 namespace br.com.prinodor.pkix.ess.asn1
 {
 		/// <summary>
-		/// Holds no members of its own; constructing it has no effect beyond an empty object.
+		/// Object identifiers of the ExtendedSecurityServices module (RFC 2634).
 		/// </summary>
 		public class ExtendedSecurityServicesConstants
 		{
+			public static readonly br.com.prinodor.asn1.ASN1ObjectIdentifier ID_AA_SIGNINGCERTIFICATE = new br.com.prinodor.asn1.ASN1ObjectIdentifier("1.2.840.113549.1.9.16.2.12");
 			public ExtendedSecurityServicesConstants()
 			{
 			}

@@ -5,6 +5,11 @@ using br.com.prinodor.pkix.x509.imp.asn1;
 namespace br.com.prinodor.pkix.ess.asn1 {
   
   public partial class InsteadOf : ASN1SequenceOf {
+    private static readonly TagMap _map = new TagMap();
+
+    static InsteadOf () {
+      new GeneralNames()._fillTagMap(_map, 0);
+    }
     
     /// <summary>
     /// Ordered list of GeneralNames; each mutator returns this so calls can be chained.

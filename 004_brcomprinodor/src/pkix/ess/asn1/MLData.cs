@@ -7,6 +7,7 @@ namespace br.com.prinodor.pkix.ess.asn1 {
     private EntityIdentifier mailListIdentifier;
     private ASN1GeneralizedTime expansionTime;
     private MLReceiptPolicy mlReceiptPolicy;
+    private static readonly MLReceiptPolicy ML_RECEIPT_POLICY_PROTO = new MLReceiptPolicy();
     /// <summary>
     /// mailListIdentifier and expansionTime are required; mlReceiptPolicy is optional.
     /// </summary>

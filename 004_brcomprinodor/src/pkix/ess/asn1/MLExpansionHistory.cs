@@ -4,6 +4,11 @@ using br.com.prinodor.asn1;
 namespace br.com.prinodor.pkix.ess.asn1 {
   
   public partial class MLExpansionHistory : ASN1SequenceOf {
+    private static readonly TagMap _map = new TagMap();
+
+    static MLExpansionHistory () {
+      new MLData()._fillTagMap(_map, 0);
+    }
     
     /// <summary>
     /// Ordered list of MLData entries; each mutator returns this so calls can be chained.

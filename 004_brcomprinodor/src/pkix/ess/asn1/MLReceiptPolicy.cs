@@ -4,6 +4,14 @@ using br.com.prinodor.asn1;
 namespace br.com.prinodor.pkix.ess.asn1 {
   
   public partial class MLReceiptPolicy : ASN1Choice {
+    private static readonly TagMap _map = new TagMap();
+    private static readonly ASN1ChoiceElementInfo[] _info = { new ASN1ChoiceElementInfo(false, new Tag(Tag.CONTEXT_SPECIFIC_CLASS, 0)), new ASN1ChoiceElementInfo(false, new Tag(Tag.CONTEXT_SPECIFIC_CLASS, 1)), new ASN1ChoiceElementInfo(false, new Tag(Tag.CONTEXT_SPECIFIC_CLASS, 2)) };
+
+    static MLReceiptPolicy () {
+      new ASN1Null().fillTagMap(_map, false, new Tag(Tag.CONTEXT_SPECIFIC_CLASS, 0), 0);
+      new InsteadOf().fillTagMap(_map, false, new Tag(Tag.CONTEXT_SPECIFIC_CLASS, 1), 1);
+      new InAdditionTo().fillTagMap(_map, false, new Tag(Tag.CONTEXT_SPECIFIC_CLASS, 2), 2);
+    }
     
     
 

@@ -208,7 +208,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
 						}
 						else
 						{
-							if (((br.com.prinodor.asn1.ASN1Tag) decoder.peekTag()).Equals(TSA_TAG))
+							if (((br.com.prinodor.asn1.Tag) decoder.peekTag()).Equals(TSA_TAG))
 							{
 								if (tsa == null)
 								    tsa = new br.com.prinodor.pkix.x509.imp.asn1.GeneralName();
@@ -221,7 +221,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
 							// consumed here.
 							if (decoder.getPosition() >= limit)
 							    extensions = null;
-							else if (((br.com.prinodor.asn1.ASN1Tag) decoder.peekTag()).Equals(EXTENSIONS_TAG))
+							else if (((br.com.prinodor.asn1.Tag) decoder.peekTag()).Equals(EXTENSIONS_TAG))
 							{
 								if (extensions == null)
 								    extensions = new br.com.prinodor.pkix.x509.exp.asn1.Extensions();

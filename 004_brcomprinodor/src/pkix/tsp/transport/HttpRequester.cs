@@ -48,6 +48,37 @@ namespace br.com.prinodor.pkix.tsp.transport
 			return (TSPResponse) queryOnce(request);
 		}
         
+		/// <summary>Opens the connection to the TSA address given to the constructor for a POST of a
+		/// timestamp query, through the proxy named by the connection parameters, if any.</summary>
+		/// <exception cref="TransportIOException">if the connection cannot be opened</exception>
+		public override void  prepareWriting()
+		{
+			if (@params.isProxyConnection())
+			{
+				Proxy proxy = Proxy.getInstance(url.getProtocol());
+				proxy.setHost(@params.getProxyHost());
+				proxy.setPort(@params.getProxyPort());
+				proxy.setUsername(@params.getProxyUserName());
+				proxy.setPassword(@params.getProxyUserPassword());
+				proxy.configure();
+			}
+			try
+			{
+				conn = (java.net.HttpURLConnection) url.openConnection();
+				conn.setRequestMethod("POST");
+			}
+			catch (java.io.IOException e)
+			{
+				throw new TransportIOException(e);
+			}
+			if (@params.isProxyConnection() && @params.isProxyAuthorization())
+				Proxy.getInstance(url.getProtocol()).configure(conn);
+			conn.setDoOutput(true);
+			conn.setDoInput(true);
+			conn.setUseCaches(false);
+			conn.setRequestProperty(Constants.CONTENT_TYPE, Constants.TIMESTAMP_QUERY);
+		}
+
 		/// <summary>An HTTP Reader must have a HTTP OK response 200</summary>
 		/// <exception cref="TransportValidatorException">if the answer is a negative response</exception>
 		public override void  validateReading()

@@ -94,6 +94,6 @@ namespace br.com.prinodor.pkix.tsp.transport
 			this.port = port;
 		}
 
-		private static java.util.HashMap proxies;
+		private static java.util.HashMap proxies = new java.util.HashMap();
 	}
 }

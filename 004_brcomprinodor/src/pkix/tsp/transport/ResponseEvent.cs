@@ -28,7 +28,7 @@ namespace br.com.prinodor.pkix.tsp.transport
         
 		/// <summary>gets it response</summary>
 		/// <exception cref="RequestHandlerException">if an exception was received while trying to reach the server</exception>
-		public override TSPResponse getResponse()
+		public virtual TSPResponse getResponse()
 		{
 			// A stored failure is rethrown to the caller here instead of a null response being
 			// returned.

@@ -16,6 +16,8 @@ namespace br.com.prinodor.pkix.tsp.validator
 	/// </summary>
 	public partial class ResponseTokenPresenceException:ValidatorException
 	{
+		internal static readonly ErrorCode GRANTED_AND_TOKEN_ABSENT = new ErrorCode("status granted and token absent");
+		internal static readonly ErrorCode NOT_GRANTED_AND_TOKEN_PRESENT = new ErrorCode("status not granted and token present");
 		/// <summary>
 		/// This is the base for the error codes this exception can carry.
 		/// </summary>
@@ -41,7 +43,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 			this.error = error;
 		}
 		
-		public override System.Object getError()
+		public virtual System.Object getError()
 		{
 			return error;
 		}

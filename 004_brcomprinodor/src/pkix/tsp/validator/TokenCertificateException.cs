@@ -15,6 +15,8 @@ namespace br.com.prinodor.pkix.tsp.validator
 	/// </summary>
 	public partial class TokenCertificateException:ValidatorException
 	{
+		internal static readonly ErrorCode WRONG_EXTENDED_KEY_USAGE = new ErrorCode("wrong extended key usage");
+		internal static readonly ErrorCode CERTIFICATE_NOT_TRUSTED = new ErrorCode("certificate not trusted");
 		/// <summary>
 		/// This is the base for the error codes this exception can carry.
 		/// </summary>
@@ -44,7 +46,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 			this.error = error;
 		}
 		
-		public override System.Object getError()
+		public virtual System.Object getError()
 		{
 			return error;
 		}

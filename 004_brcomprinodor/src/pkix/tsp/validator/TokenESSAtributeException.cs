@@ -15,11 +15,15 @@ namespace br.com.prinodor.pkix.tsp.validator
 	/// </summary>
 	public partial class TokenESSAtributeException:ValidatorException
 	{
+		internal static readonly ErrorCode ATTRIBUTE_ABSENT = new ErrorCode("signing certificate attribute absent");
+		internal static readonly ErrorCode ISSUER_DN_ABSENT = new ErrorCode("issuer DN absent");
+		internal static readonly ErrorCode MISMATCH_ISSUER_SERIAL = new ErrorCode("issuer serial mismatch");
+		internal static readonly ErrorCode MISMATCH_CERT_HASH = new ErrorCode("certificate hash mismatch");
 		/// <summary>
 		/// This is the base for the error codes this exception can carry.
 		/// </summary>
 		[JavaFlags(42)]
-        private class ErrorCode:TSPException.ErrorCodeEnum
+        internal class ErrorCode:TSPException.ErrorCodeEnum
 		{
 			public ErrorCode(System.String code):base(code)
 			{
@@ -29,15 +33,15 @@ namespace br.com.prinodor.pkix.tsp.validator
         private object error;
 
         /// <summary>
-        /// The constructor is private, so it can only be created inside this class, for example
-        /// from its other partial part.
+        /// The constructor is internal, so only the validators in this assembly raise it, with one
+        /// of the codes defined here.
         /// </summary>
-        private TokenESSAtributeException(ErrorCode error)
+        internal TokenESSAtributeException(ErrorCode error)
         {
             this.error = error;
         }
 
-        public override System.Object getError()
+        public virtual System.Object getError()
         {
             return error;
         }

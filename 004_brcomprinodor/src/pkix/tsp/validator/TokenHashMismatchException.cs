@@ -37,7 +37,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 		/// 
 		/// </returns>
 		
-		public override sbyte[] getGivenHash()
+		public virtual sbyte[] getGivenHash()
 		{
 			return givenHash;
 		}
@@ -47,7 +47,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 		/// <returns> Value of property tokenHash.
 		/// 
 		/// </returns>
-		public override sbyte[] getTokenHash()
+		public virtual sbyte[] getTokenHash()
 		{
 			return tokenHash;
 		}

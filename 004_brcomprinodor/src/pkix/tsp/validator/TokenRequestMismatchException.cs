@@ -13,6 +13,12 @@ namespace br.com.prinodor.pkix.tsp.validator
 	/// </seealso>
 	public class TokenRequestMismatchException:ValidatorException
 	{
+		internal static readonly ErrorCode MISMATCH_MESSAGE_IMPRINT = new ErrorCode("message imprint mismatch");
+		internal static readonly ErrorCode MISMATCH_POLICY = new ErrorCode("policy mismatch");
+		internal static readonly ErrorCode MISSING_NONCE = new ErrorCode("nonce missing");
+		internal static readonly ErrorCode MISMATCH_NONCE = new ErrorCode("nonce mismatch");
+		internal static readonly ErrorCode CERT_ABSENT = new ErrorCode("certificate absent");
+		internal static readonly ErrorCode CERTSET_PRESENT = new ErrorCode("certificate set present");
 		
 		private readonly TSPRequest request;
 		private readonly object error;
@@ -33,7 +39,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 		/// <returns> request
 		/// 
 		/// </returns>
-		public override TSPRequest getRequest()
+		public virtual TSPRequest getRequest()
 		{
 			return this.request;
 		}
@@ -42,7 +48,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 		/// <returns> code indicating the mismatch within the request and the token
 		/// 
 		/// </returns>
-		public override object getError()
+		public virtual object getError()
 		{
 			return error;
 		}

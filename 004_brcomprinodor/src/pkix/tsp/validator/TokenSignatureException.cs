@@ -12,6 +12,8 @@ namespace br.com.prinodor.pkix.tsp.validator
 	/// </seealso>
 	public class TokenSignatureException:ValidatorException
 	{
+		internal static readonly ErrorCode CERT_EXPIRED_OR_NOT_VALID_YET = new ErrorCode("certificate expired or not valid yet");
+		internal static readonly ErrorCode INVALID_SIGNATURE = new ErrorCode("invalid signature");
 		
 		
 		private readonly object error;
@@ -30,7 +32,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 			this.error = error;
 		}
 		
-		public override object getError()
+		public virtual object getError()
 		{
 			return error;
 		}

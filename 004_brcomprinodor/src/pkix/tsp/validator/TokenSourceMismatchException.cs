@@ -29,7 +29,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 		/// <returns> the stream given as parameter when calling the validator's method
 		/// 
 		/// </returns>
-		public override java.io.InputStream getSource()
+		public virtual java.io.InputStream getSource()
 		{
 			return source;
 		}

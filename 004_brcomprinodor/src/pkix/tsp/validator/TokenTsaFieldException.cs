@@ -12,6 +12,8 @@ namespace br.com.prinodor.pkix.tsp.validator
 	/// </seealso>
 	public class TokenTsaFieldException:ValidatorException
 	{
+		internal static readonly ErrorCode WRONG_CHOICE = new ErrorCode("tsa field is not a directory name");
+		internal static readonly ErrorCode MISMATCH_FIELD = new ErrorCode("tsa field differs from certificate subject");
 		
 		
 		private readonly object error;
@@ -31,7 +33,7 @@ namespace br.com.prinodor.pkix.tsp.validator
 		/// <returns> TokenTsaFieldException.ErrorCode
 		/// 
 		/// </returns>
-		public override object getError()
+		public virtual object getError()
 		{
 			return error;
 		}

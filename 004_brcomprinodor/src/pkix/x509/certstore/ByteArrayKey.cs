@@ -57,5 +57,13 @@ namespace br.com.prinodor.pkix.x509.certstore
 			// before {1,2}.
 			return value.Length - key.value.Length;
 		}
+		
+		private static int calcHashCode(sbyte[] value)
+		{
+			int h = 1;
+			for (int i = 0; i < value.Length; i++)
+				h = 31 * h + value[i];
+			return h;
+		}
 	}
 }

@@ -15,12 +15,12 @@ namespace br.com.prinodor.pkix.x509.certstore
 			this.issuerCert = issuerCert;
 		}
 		
-		public override X509CertificateImpl getSubjectCert()
+		public virtual X509CertificateImpl getSubjectCert()
 		{
 			return subjectCert;
 		}
 		
-		public override X509CertificateImpl getIssuerCert()
+		public virtual X509CertificateImpl getIssuerCert()
 		{
 			return issuerCert;
 		}

@@ -13,7 +13,7 @@ namespace br.com.prinodor.pkix.x509.certstore
 			this.cert = cert;
 		}
 		
-		public override X509CertificateImpl getCert()
+		public virtual X509CertificateImpl getCert()
 		{
 			return cert;
 		}

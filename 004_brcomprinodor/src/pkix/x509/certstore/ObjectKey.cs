@@ -33,6 +33,14 @@ namespace br.com.prinodor.pkix.x509.certstore
 			return this.hashCode;
 		}
 		
+		/// <summary>
+		/// Orders by the wrapped values, which must themselves be Comparable.
+		/// </summary>
+		public virtual int compareTo(System.Object o)
+		{
+			return ((java.lang.Comparable) value).compareTo(((ObjectKey) o).value);
+		}
+		
 		public override String ToString()
 		{
 			return "[ObjectKey " + value + "]";

@@ -130,8 +130,11 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
         /// </summary>
         public static List<ParteExpedicao> GetTestemunha(int protocolo, List<int> codParte, int grupoParte)
         {
+            // LINQ to SQL cannot translate Contains on a null list, so "all" is a flag of its own.
+            bool todas = codParte == null;
+            codParte = codParte ?? new List<int>();
             return DataContext.Testemunhas_da_partes.Where(te => te.Protocolo == protocolo && te.Parte != null &&
-                                                                 (codParte == null || codParte.Contains(te.Cod_parte ?? 0)) &&
+                                                                 (todas || codParte.Contains(te.Cod_parte ?? 0)) &&
                                                                  (grupoParte == 0 || te.Processo_Parte.Tipo_de_Parte.Cod_grupo_tipo_parte == grupoParte))
                 .Select(te => new ParteExpedicao
                 {

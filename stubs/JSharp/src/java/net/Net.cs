@@ -195,6 +195,7 @@ namespace java.net
 
         public virtual void setSoTimeout(int timeout) { this.timeout = timeout; }
         public virtual int getLocalPort() { return ((System.Net.IPEndPoint)listener.LocalEndpoint).Port; }
+        public virtual InetAddress getInetAddress() { return new InetAddress(((System.Net.IPEndPoint)listener.LocalEndpoint).Address, null); }
         public virtual void close() { listener.Stop(); }
         /// <summary>Object.clone() as the J# runtime exposed it: a shallow copy.</summary>
         public virtual object MemberwiseClone() { return base.MemberwiseClone(); }

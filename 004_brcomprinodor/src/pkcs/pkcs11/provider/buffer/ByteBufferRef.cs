@@ -22,6 +22,12 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer {
         }
 
         /// <summary>
+        /// A window onto a new zero-filled array of the given size.
+        /// </summary>
+        public ByteBufferRef(System.Int32 size) : this(new sbyte[size]) {
+        }
+
+        /// <summary>
         /// Bounds are not checked here. Out-of-range values surface later as arraycopy exceptions.
         /// </summary>
         public ByteBufferRef(sbyte[] buf, System.Int32 offset, System.Int32 len) {

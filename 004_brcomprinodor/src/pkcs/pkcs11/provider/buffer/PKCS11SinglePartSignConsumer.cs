@@ -8,7 +8,7 @@ using java.lang;
 using Params = br.com.prinodor.pkcs.pkcs11.provider.buffer.PKCS11SignParams;
 using CipherResult = br.com.prinodor.pkcs.pkcs11.CipherResult;
 using Functions = br.com.prinodor.pkcs.pkcs11.CryptokiFunctions;
-using Result = br.com.prinodor.pkcs.pkcs11.provider.SignResult;
+using Result = br.com.prinodor.pkcs.pkcs11.SignResult;
 
 #endregion
 

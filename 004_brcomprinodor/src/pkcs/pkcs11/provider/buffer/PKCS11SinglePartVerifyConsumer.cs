@@ -1,6 +1,6 @@
 namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 {
-	using ReturnValue = br.com.prinodor.pkcs.pkcs11.wrap.ReturnValue;
+	using ReturnValue = br.com.prinodor.pkcs.pkcs11.ReturnValue;
 
 	/// <summary>
 	/// Verifies a signature over the last consumed block in a single token call.
@@ -53,11 +53,11 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 			ReturnValue ret = functions.verify(@params.getSession(), lastBlock.getBuffer(), lastBlock.getOffset(), lastBlock.getLen(), sigBuf.extractContents());
 			// An invalid signature is a normal false result; any other non-OK code is reported as
 			// an error.
-			if (ret.getValue() == br.com.prinodor.pkcs.pkcs11.wrap.PKCS11Constants.CKR_SIGNATURE_INVALID)
+			if (ret.getValue() == br.com.prinodor.pkcs.pkcs11.PKCS11Constants.CKR_SIGNATURE_INVALID)
 			{
 				return false;
 			}
-			else if (ret.getValue() != br.com.prinodor.pkcs.pkcs11.wrap.PKCS11Constants.CKR_OK)
+			else if (ret.getValue() != br.com.prinodor.pkcs.pkcs11.PKCS11Constants.CKR_OK)
 			{
 				throw new DataConsumerException("Error during verify peration :" + ret);
 			}

@@ -1,6 +1,6 @@
 namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 {
-	using ReturnValue = br.com.prinodor.pkcs.pkcs11.wrap.ReturnValue;
+	using ReturnValue = br.com.prinodor.pkcs.pkcs11.ReturnValue;
 
 
 	/// <summary>
@@ -39,7 +39,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 			br.com.prinodor.pkcs.pkcs11.CryptokiFunctions pkcs11 = @params.getFunctions();
 			// Must succeed before the token accepts any verify call on this session.
 			ReturnValue ret = pkcs11.verifyInit(@params.getSession(), @params.getMechanism(), @params.getParams(), @params.getKey());
-			if (ret.getValue() != br.com.prinodor.pkcs.pkcs11.wrap.PKCS11Constants.CKR_OK)
+			if (ret.getValue() != br.com.prinodor.pkcs.pkcs11.PKCS11Constants.CKR_OK)
 			{
 				throw new DataConsumerException("Error initializing token  for verification. Return value:" + ret);
 			}

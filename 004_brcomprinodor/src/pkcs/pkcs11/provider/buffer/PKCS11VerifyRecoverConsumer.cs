@@ -1,6 +1,6 @@
 namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 {
-	using ReturnValue = br.com.prinodor.pkcs.pkcs11.wrap.ReturnValue;
+	using ReturnValue = br.com.prinodor.pkcs.pkcs11.ReturnValue;
 
 	using CipherResult = br.com.prinodor.pkcs.pkcs11.CipherResult;
 
@@ -35,7 +35,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 			// Each consumed buffer starts its own verify-recover operation, so every buffer must
 			// hold one complete signature.
 			ReturnValue ret = pkcs11.verifyRecoverInit(params_Renamed.getSession(), params_Renamed.getMechanism(), params_Renamed.getParams(), params_Renamed.getKey());
-			if (ret.getValue() != br.com.prinodor.pkcs.pkcs11.wrap.PKCS11Constants.CKR_OK)
+			if (ret.getValue() != br.com.prinodor.pkcs.pkcs11.PKCS11Constants.CKR_OK)
 			{
 				throw new DataConsumerException("Error initializing token for sign recover:" + ret);
 			}
@@ -43,7 +43,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 			// The token returns the recovered data; only then is it passed on, so the next
 			// consumer never sees data from a failed recovery.
 			CipherResult result = pkcs11.verifyRecover(params_Renamed.getSession(), buf.extractCompleteArray());
-			if (result.getResult().getValue() != br.com.prinodor.pkcs.pkcs11.wrap.PKCS11Constants.CKR_OK)
+			if (result.getResult().getValue() != br.com.prinodor.pkcs.pkcs11.PKCS11Constants.CKR_OK)
 			{
 				throw new DataConsumerException("Error executing sign recover:" + result.getResult());
 			}

@@ -29,5 +29,14 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
             // Only updates the digest; nothing is passed to the next consumer in this method.
             digest.update(ref_Renamed.getBuffer(), ref_Renamed.getOffset(), ref_Renamed.getLen());
 		}
+
+		/// <summary>
+		/// Passes the digest to the next consumer and flushes it; the digest starts again.
+		/// </summary>
+		public override void  flush()
+		{
+			nextConsumer.consume(new ByteBufferRef(digest.digest()));
+			nextConsumer.flush();
+		}
 	}
 }

@@ -17,6 +17,26 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
 
 		private static Set keyAttrs;
 
+		/// <summary>
+		/// The boolean attributes a query can name, by the lower-case CKA_ name; all but trusted
+		/// (a certificate attribute) belong to keys.
+		/// </summary>
+		static QueryBooleanOptionConstraint()
+		{
+			optionNames = new HashMap();
+			attributeMap = new HashMap();
+			certAttrs = new HashSet();
+			keyAttrs = new HashSet();
+			AttributeType[] types = new AttributeType[] { AttributeType.TRUSTED, AttributeType.SENSITIVE, AttributeType.ENCRYPT, AttributeType.DECRYPT, AttributeType.WRAP, AttributeType.UNWRAP, AttributeType.SIGN, AttributeType.SIGN_RECOVER, AttributeType.VERIFY, AttributeType.VERIFY_RECOVER, AttributeType.DERIVE, AttributeType.EXTRACTABLE };
+			string[] names = new string[] { "trusted", "sensitive", "encrypt", "decrypt", "wrap", "unwrap", "sign", "sign_recover", "verify", "verify_recover", "derive", "extractable" };
+			for (int i = 0; i < types.Length; i++)
+			{
+				optionNames.put(types[i], names[i]);
+				attributeMap.put(names[i], types[i]);
+				(i == 0 ? certAttrs : keyAttrs).add(types[i]);
+			}
+		}
+
 		private string optionName;
 
 		private AttributeType type;

@@ -11,6 +11,16 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
         private static readonly Set keyAttributeTypes;
         private static readonly Set certAttributeTypes;
 
+        /// <summary>
+        /// The attributes build() reads from a key or from a certificate: those buildConstraint
+        /// turns into constraints.
+        /// </summary>
+        static QueryChainBuilder()
+        {
+            keyAttributeTypes = new HashSet(Arrays.asList(new object[] { AttributeType.CLASS, AttributeType.KEY_TYPE, AttributeType.ID, AttributeType.LABEL, AttributeType.START_DATE, AttributeType.END_DATE, AttributeType.SENSITIVE, AttributeType.ENCRYPT, AttributeType.DECRYPT, AttributeType.WRAP, AttributeType.UNWRAP, AttributeType.SIGN, AttributeType.SIGN_RECOVER, AttributeType.VERIFY, AttributeType.VERIFY_RECOVER, AttributeType.DERIVE, AttributeType.EXTRACTABLE }));
+            certAttributeTypes = new HashSet(Arrays.asList(new object[] { AttributeType.CLASS, AttributeType.ID, AttributeType.LABEL, AttributeType.SUBJECT, AttributeType.ISSUER, AttributeType.SERIAL_NUMBER, AttributeType.TRUSTED }));
+        }
+
         /// <returns>constraint from an entry type value</returns>
         private static QueryConstraint buildEntryTypeConstraint(long value)
         {
@@ -87,6 +97,21 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
             {
                 return null;
             }
+        }
+
+        /// <returns>constraint from a DER-encoded serial number; null when it does not decode</returns>
+        private static QueryConstraint buildSerialConstraint(sbyte[] value)
+        {
+            br.com.prinodor.asn1.ASN1Integer serial = new br.com.prinodor.asn1.ASN1Integer();
+            try
+            {
+                ((br.com.prinodor.asn1.ASN1Object)serial).decode(value);
+            }
+            catch (br.com.prinodor.asn1.DecodingException)
+            {
+                return null;
+            }
+            return new QuerySerialConstraint(serial.getValue());
         }
 
         /// <returns>constraint from an attribute</returns>

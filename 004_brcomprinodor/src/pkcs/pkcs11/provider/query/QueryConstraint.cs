@@ -5,7 +5,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
 {
 	public abstract class QueryConstraint
 	{
-		public abstract br.com.prinodor.pkcs.pkcs11.provider.query.QueryAnswer check(br.com.prinodor.pkcs.pkcs11.provider.query.TemplateAttributeMap
+		public abstract br.com.prinodor.pkcs.pkcs11.provider.query.QueryAnswer check(br.com.prinodor.pkcs.pkcs11.TemplateAttributeMap
 			 attributes);
 
 		public abstract string getExpression();

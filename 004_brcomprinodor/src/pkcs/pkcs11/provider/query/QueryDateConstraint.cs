@@ -19,6 +19,8 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query{
 		private int  option;
 		
 		public abstract  java.util.Date getDateAttribute(TemplateAttributeMap attributes);
+
+		public abstract void getFilledAttributes(java.util.Set set, java.util.Date value);
 		
 		public abstract  String getConstraintName();
 		

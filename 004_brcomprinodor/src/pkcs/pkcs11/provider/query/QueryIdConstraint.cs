@@ -24,9 +24,9 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
 			}
 			// Square brackets are optional, so "[0a1b]" and "0a1b" give the same id.
 			if (text[0] == '[' && text[text.Length - 1] == ']')
-				value = fromHex(text.Substring(1, (text.Length - 1) - (1)));
+				value = BaseConvertion.fromHex(text.Substring(1, (text.Length - 1) - (1)));
 			else
-				value = fromHex(text);
+				value = BaseConvertion.fromHex(text);
 		}
 		
 		public override QueryAnswer check(TemplateAttributeMap attributes)

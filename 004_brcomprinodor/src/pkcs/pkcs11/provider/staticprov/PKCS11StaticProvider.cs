@@ -16,7 +16,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.staticprov
 		private const System.String INFO = "Static PKCS11 Provider";
 		public const System.String NAME = "PKCS11";
 		
-		private static readonly EngineInformation[] engines;
+		private static readonly EngineInformation[] engines = EngineInformations.getEngines();
 		
 		/// <summary>
 		/// The slot and context are static, so every instance and every SPI share one token.
@@ -25,7 +25,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.staticprov
 		
 		private static TokenContext tokenContext;
 		
-		public override void  setSlot/*throws TokenNotPresentException, CryptokiException*/(/*final*/ Slot slot)
+		public static void  setSlot/*throws TokenNotPresentException, CryptokiException*/(/*final*/ Slot slot)
 		{
 			PKCS11StaticProvider.slot = slot;
 			// A new context is made on every call; SPIs built before this keep the context they

@@ -12,6 +12,20 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies {
 	public abstract partial class RSACipherChainFactory : CipherChainFactory {
 		
 		/// <summary>
+		/// The length in bytes of the modulus of the RSA key the handle names on the token.
+		/// </summary>
+		[JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/provider/ChainFactoryException;")]
+		public static int getModulusSize(TokenContext context, Handle key) {
+			try {
+				br.com.prinodor.math.BigInteger modulus = new br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiObject(context.getToken(), key).getBigIntegerAttribute(AttributeType.MODULUS);
+				return (modulus.bitLength() + 7) / 8;
+			}
+			catch (br.com.prinodor.pkcs.pkcs11.jcryptoki.CryptokiException e) {
+				throw new ChainFactoryException("Could not read the key modulus", e);
+			}
+		}
+		
+		/// <summary>
 		/// Mechanism-specific pipeline builders; each returns the first consumer of a chain that
 		/// ends in endConsumer.
 		/// </summary>
@@ -56,7 +70,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies {
 			RSACipherChainFactory that = this;
 			// The modulus is read before the key class is checked, so even an unsupported key type
 			// queries the token here.
-			int modulusSize = this.getModulusSize(context, key);
+			int modulusSize = getModulusSize(context, key);
 			switch (keyType) {
 				case PKCS11Constants.CKO_PRIVATE_KEY: 
 					return that.createPrivateChain(context, endConsumer, mode, key, modulusSize, secureRandom);

@@ -16,7 +16,7 @@ namespace br.com.prinodor.pkix.tsp.validator.profile
 			this.validator = validator;
 		}
 
-		public override ProfileValidator getValidator()
+		public virtual ProfileValidator getValidator()
 		{
 			return validator;
 		}

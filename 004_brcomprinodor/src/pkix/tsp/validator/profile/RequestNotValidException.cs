@@ -25,7 +25,7 @@ namespace br.com.prinodor.pkix.tsp.validator.profile
 		/// </summary>
 		/// <returns> the response.
 		/// </returns>
-		public override TSPResponse getResponse()
+		public virtual TSPResponse getResponse()
 		{
 			return response;
 		}

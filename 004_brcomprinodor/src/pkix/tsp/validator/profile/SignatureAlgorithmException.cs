@@ -18,6 +18,8 @@ namespace br.com.prinodor.pkix.tsp.validator.profile
 	/// </seealso>
 	public partial class SignatureAlgorithmException:ProfileValidatorException
 	{
+		internal static readonly ErrorCode SIGNATURE_ALGORITHM_NOT_SUPPORTED = new ErrorCode("signature algorithm not supported");
+		internal static readonly ErrorCode KEY_LENGTH_NOT_SUPPORTED = new ErrorCode("key length not supported");
 		/// <summary>
 		/// This is the base for the error codes this exception can carry.
 		/// </summary>
@@ -43,7 +45,7 @@ namespace br.com.prinodor.pkix.tsp.validator.profile
 			this.error = error;
 		}
 
-		public override System.Object getError()
+		public virtual System.Object getError()
 		{
 			return error;
 		}

@@ -44,6 +44,14 @@ namespace com.ibm.opencard.terminal.pcsc10
     [JavaFlags(265)]
     public static extern void initTrace();
 
+    /// <summary>
+    /// Loads the native library that holds the PC/SC calls.
+    /// </summary>
+    public static void loadLib()
+    {
+      java.lang.System.loadLibrary("wcryptoki");
+    }
+
     [JavaThrownExceptions("1;com/ibm/opencard/terminal/pcsc10/PcscException;")]
     public OCFPCSC1()
     {

@@ -630,6 +630,36 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query.parser {
                 return (jj_next_kind = jj_nt.kind);
         }
 
+        /// <summary>
+        /// The error for the current token, listing the token kinds the parser expected there.
+        /// </summary>
+        [JavaFlags(17)]
+        public global::br.com.prinodor.pkcs.pkcs11.provider.query.parser.ParseException generateParseException() {
+            jj_expentries.removeAllElements();
+            bool[] la1tokens = new bool[34];
+            if (jj_kind >= 0) {
+                la1tokens[jj_kind] = true;
+                jj_kind = -1;
+            }
+            for (int i = 0; i < 6; i++) {
+                if (jj_la1[i] == jj_gen) {
+                    for (int j = 0; j < 32; j++) {
+                        if ((jj_la1_0[i] & (1 << j)) != 0) la1tokens[j] = true;
+                        if ((jj_la1_1[i] & (1 << j)) != 0) la1tokens[32 + j] = true;
+                    }
+                }
+            }
+            for (int i = 0; i < 34; i++) {
+                if (la1tokens[i]) {
+                    jj_expentry = new int[] { i };
+                    jj_expentries.addElement(jj_expentry);
+                }
+            }
+            int[][] exptokseq = new int[jj_expentries.size()][];
+            for (int i = 0; i < jj_expentries.size(); i++) exptokseq[i] = (int[]) jj_expentries.elementAt(i);
+            return new global::br.com.prinodor.pkcs.pkcs11.provider.query.parser.ParseException(token, exptokseq, tokenImage);
+        }
+
         [JavaFlags(17)]
         public void enable_tracing() {
         }

@@ -4,7 +4,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query.parser
 {
 	/// <summary>Token literal values and constants. </summary>
 	[JavaInterface()]
-	public interface QueryParserConstants
+	public class QueryParserConstants
 	{
 		
 		/// <summary>End of File. </summary>

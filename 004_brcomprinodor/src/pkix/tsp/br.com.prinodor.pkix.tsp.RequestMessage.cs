@@ -1,0 +1,11 @@
+namespace br.com.prinodor.pkix.tsp
+{
+	/// <summary>
+	/// Timestamp protocol message sent to the TSA.
+	/// </summary>
+	[global::com.ms.vjsharp.cor.JavaInterface]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/pkix/tsp/TransactionMessage;")]
+	public interface RequestMessage : TransactionMessage
+	{
+	}
+}

@@ -1,0 +1,447 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using TALNOBEX.Apolo.Base;
+using TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo;
+using WizardFlow;
+using Xunit;
+
+namespace Apolo.Tests
+{
+    /// <summary>
+    /// Each flow opened as the host opens it (App.OpenForm) and walked as a user walks it: every
+    /// step is shown by the wizard, filled by the test where it needs input, its search button
+    /// pressed and the first row of its grid taken, then "Finalizar" (which advances, or closes on
+    /// the last step). Message boxes and report windows are noted and closed. Under Xvfb.
+    /// </summary>
+    [Collection("Servicos")]
+    public class FluxoTests
+    {
+        /// <summary>
+        /// As the host passes it (README): the program compares it with the connection's own string.
+        /// </summary>
+        private const string Conexao = DadosTests.Conexao + ";Persist Security Info=True";
+
+        private class Caminho
+        {
+            public readonly List<string> Passos = new List<string>();
+            public readonly List<string> Mensagens = new List<string>();
+            public readonly List<string> Janelas = new List<string>();
+            public bool Finalizado;
+        }
+
+        private static readonly string[] Pesquisas = { "Consultar", "Pesquisar", "Buscar", "Listar" };
+
+        /// <summary>
+        /// The windows' thread: one for every walk, as in the host, which has one UI thread.
+        /// </summary>
+        private static readonly BlockingCollection<Action> Fila = IniciarFila();
+
+        private static BlockingCollection<Action> IniciarFila()
+        {
+            BlockingCollection<Action> fila = new BlockingCollection<Action>();
+            Thread janelas = new Thread(() => { foreach (Action acao in fila.GetConsumingEnumerable()) acao(); }) { IsBackground = true };
+            janelas.SetApartmentState(ApartmentState.STA);
+            janelas.Start();
+            return fila;
+        }
+
+        /// <summary>
+        /// Opens the flow and walks it on the windows' thread; a step that does not move on within
+        /// the time limit ends the walk.
+        /// </summary>
+        private static Caminho Caminhar(string fluxo, DicionarioApolo adicionais = null, Action<Control> preencher = null)
+        {
+            Caminho caminho = null;
+            Exception erro = null;
+            using (ManualResetEventSlim feito = new ManualResetEventSlim())
+            {
+                Fila.Add(() =>
+                {
+                    try { caminho = CaminharNaTela(fluxo, adicionais, preencher); }
+                    catch (Exception ex) { erro = ex; }
+                    feito.Set();
+                });
+                feito.Wait();
+            }
+            if (erro != null) throw new Exception(erro.Message, erro);
+            return caminho;
+        }
+
+        private static Caminho CaminharNaTela(string fluxo, DicionarioApolo adicionais, Action<Control> preencher)
+        {
+            GC.KeepAlive(typeof(ExemploFluxo));
+            Caminho caminho = new Caminho();
+            object passoAtual = null;
+            bool preenchendo = false, preenchido = true;
+            int parado = 0, tiques = 0;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 250 };
+            timer.Tick += (s, e) =>
+            {
+                tiques++;
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form.GetType().Name.Contains("MessageBox"))
+                    {
+                        FieldInfo texto = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        caminho.Mensagens.Add(texto == null ? form.Text : (string)texto.GetValue(form));
+                        form.Close();
+                        return;
+                    }
+                    if (!(form is WizardBaseForm))
+                    {
+                        // A window the step opens (a report): noted and closed.
+                        caminho.Janelas.Add(form.Text);
+                        form.Close();
+                        return;
+                    }
+                }
+                WizardBaseForm wizard = Application.OpenForms.OfType<WizardBaseForm>().FirstOrDefault();
+                if (wizard == null || tiques > 240)
+                {
+                    Application.OpenForms.Cast<Form>().ToList().ForEach(f => f.Close());
+                    return;
+                }
+                object passo = wizard.Flow.Current;
+                PropertyInfo tela = passo.GetType().GetProperty("FlowControl");
+                if (tela == null) return;
+                Control controle = (Control)tela.GetValue(passo);
+                if (passo != passoAtual)
+                {
+                    passoAtual = passo;
+                    parado = 0;
+                    caminho.Passos.Add(controle.GetType().Name);
+                    preenchido = false;
+                    return;
+                }
+                if (!preenchido)
+                {
+                    // A tick after the step was shown, and through the message queue, so that a
+                    // message box the step opens runs its own loop.
+                    preenchido = preenchendo = true;
+                    wizard.BeginInvoke((Action)(() =>
+                    {
+                        try { Preencher(controle, preencher); }
+                        catch (Exception ex) { caminho.Mensagens.Add("Erro no teste: " + ex.Message); }
+                        finally { preenchendo = false; }
+                    }));
+                    return;
+                }
+                if (preenchendo) return;
+                if (parado++ > 8)
+                {
+                    wizard.Close();
+                    return;
+                }
+                Button finalizar = (Button)typeof(WizardBaseForm).GetField("btnFinalizar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
+                if ((string)finalizar.Tag == "1") caminho.Finalizado = true;
+                wizard.BeginInvoke((Action)finalizar.PerformClick);
+            };
+            timer.Start();
+            try
+            {
+                new App().OpenForm(Conexao, fluxo, 1, "1VC", adicionais ?? new DicionarioApolo());
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            // Finalizado was set before the last click; the wizard must then have closed itself.
+            caminho.Finalizado &= !Application.OpenForms.OfType<WizardBaseForm>().Any();
+            return caminho;
+        }
+
+        private static void Preencher(Control controle, Action<Control> preencher)
+        {
+            (preencher ?? (c => { }))(controle);
+            Button pesquisa = Todos(controle).OfType<Button>().FirstOrDefault(b => Pesquisas.Any(p => b.Text.StartsWith(p)));
+            if (pesquisa != null) pesquisa.PerformClick();
+            foreach (DataGridView grade in Todos(controle).OfType<DataGridView>().Where(g => g.Rows.Count > 0 && g.SelectedRows.Count == 0))
+            {
+                grade.CurrentCell = grade.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                grade.Rows[0].Selected = true;
+            }
+        }
+
+        private static object Executar(string sql, object valor = null)
+        {
+            using (SqlConnection cnx = new SqlConnection(DadosTests.Conexao))
+            {
+                cnx.Open();
+                SqlCommand comando = new SqlCommand(sql, cnx);
+                if (valor != null) comando.Parameters.AddWithValue("@valor", valor);
+                return comando.ExecuteScalar();
+            }
+        }
+
+        private static IEnumerable<Control> Todos(Control controle)
+        {
+            foreach (Control filho in controle.Controls)
+            {
+                yield return filho;
+                foreach (Control neto in Todos(filho)) yield return neto;
+            }
+        }
+
+        [Fact]
+        public void ExemploPassaPelasTresTelasEFecha()
+        {
+            Caminho caminho = Caminhar("ExemploFluxo");
+            Assert.Equal(new[] { "UCExemploFluxo1", "UCExemploFluxo2", "UCExemploFluxo1" }, caminho.Passos);
+            Assert.True(caminho.Finalizado);
+        }
+
+        [Theory]
+        [InlineData("IndiceCorrecaoMonetariaFluxo", "IndiceCorrecaoMonetaria")]
+        [InlineData("DistribuicaoMandado", "ListaMandados")]
+        [InlineData("CadastroEscaninhoCaller", "CadastroEscaninho")]
+        [InlineData("EscaninhoFluxo", "DocEscaninho2")]
+        [InlineData("ProcessoEscaninho", "EscaninhoProcesso")]
+        [InlineData("MacoArquivamentoCaller", "LocalizacaoMaco")]
+        [InlineData("BensApreendidosEtiquetaFluxo", "Etiqueta")]
+        [InlineData("BensApreendidosRelatoriosFluxo", "RelatorioBensApreendidos")]
+        [InlineData("AssinadorFluxoAssinantes", "AssinadorFluxoAssinantes")]
+        public void FluxoDeUmaTelaFinalizaSemErro(string fluxo, string tela)
+        {
+            Caminho caminho = Caminhar(fluxo);
+            Assert.Equal(new[] { tela }, caminho.Passos);
+            Assert.Equal(new string[0], caminho.Mensagens);
+            Assert.True(caminho.Finalizado);
+        }
+
+        [Fact]
+        public void ConfigurarExpedicaoGravaAoFinalizar()
+        {
+            Caminho caminho = Caminhar("ConfigurarExpedicao");
+            Assert.Equal(new[] { "ConfigExpedicao" }, caminho.Passos);
+            Assert.Contains("Configuração gravada com sucesso.", caminho.Mensagens);
+            Assert.True(caminho.Finalizado);
+        }
+
+        [Fact]
+        public void LocalizacaoDoBemGravadaPeloCodigo()
+        {
+            Executar("DELETE FROM BensApreendidosMovimentoItem WHERE BensApreendidosMovimentoItemID = 990301; DELETE FROM BensApreendidosMovimento WHERE BensApreendidosMovimentoID = 990301; DELETE FROM BensApreendidosItem WHERE BensApreendidosItemID = 990301;"
+                + " INSERT INTO BensApreendidosItem (BensApreendidosItemID, Descricao, Quantidade, Codigo, Localizacao) VALUES (990301, 'Bicicleta', 1, 990301, 'DEPOSITO');"
+                + " INSERT INTO BensApreendidosMovimento (BensApreendidosMovimentoID, NumeroOficio, Destinatario) VALUES (990301, '1/2020', 'Delegacia');"
+                + " INSERT INTO BensApreendidosMovimentoItem (BensApreendidosMovimentoItemID, BensApreendidosMovimentoID, BensApreendidosItemID) VALUES (990301, 990301, 990301)");
+            Caminho caminho = Caminhar("BensApreendidosLocalizacaoBemFluxo", null, tela =>
+            {
+                TextBox[] campos = Todos(tela).OfType<TextBox>().ToArray();
+                campos[0].Text = "990301";
+                campos[1].Text = "Sala 2, armário 3";
+                Todos(tela).OfType<Button>().Single(b => b.Text == "Salvar").PerformClick();
+            });
+            Assert.Equal(new[] { "LocalizacaoBem" }, caminho.Passos);
+            Assert.Equal(new[] { "Localização gravada." }, caminho.Mensagens);
+            Assert.True(caminho.Finalizado);
+            Assert.Equal("SALA 2, ARMÁRIO 3", Executar("SELECT Localizacao FROM BensApreendidosItem WHERE BensApreendidosItemID = 990301"));
+        }
+
+        /// <summary>
+        /// A PKCS#7 with the document inside, signed by a self-signed certificate with the e-CPF
+        /// otherName (birth date 01/01/1980, CPF 000.000.001-91).
+        /// </summary>
+        private const string AnexoAssinado = "MIIGqgYJKoZIhvcNAQcCoIIGmzCCBpcCAQExDTALBglghkgBZQMEAgEwOAYJKoZIhvcNAQcBoCsEKSVQREYtMS40CiUgZG9jdW1lbnRvIGFzc2luYWRvIGRlIGV4ZW1wbG8KoIID1TCCA9EwggK5oAMCAQICFC/1zbL97y8k3EcvFGxyXIxx3kn2MA0GCSqGSIb3DQEBCwUAMEYxCzAJBgNVBAYTAkJSMRMwEQYDVQQKDApJQ1AtQnJhc2lsMSIwIAYDVQQDDBlGVUxBTk8gREUgVEFMOjAwMDAwMDAwMTkxMB4XDTI2MTIxMzEzMjE1NFoXDTM2MTIxMDEzMjE1NFowRjELMAkGA1UEBhMCQlIxEzARBgNVBAoMCklDUC1CcmFzaWwxIjAgBgNVBAMMGUZVTEFOTyBERSBUQUw6MDAwMDAwMDAxOTEwggEiMA0GCSqGSIb3DQEBAQUAA4IBDwAwggEKAoIBAQCS93ii50JcyrpO7t38P3EwvHIvKO+ah1xL+6R3SHziJUle8V9tyGakYq6Vf5jmBEZ4IGHcIXdb/4nPkh9+Y3BAL76WcjYCDbLSfpVmLuwjWL/Yo4Sr94XimZUsJAwWOdx15CM1IMFQnnbpdhnBDRawtEcXIy05EuitxhYWdgtBcWrZHGDE3uedNSz6t6673oWCg1yrADvNicGB0EWR21tmSyRR/CUJF5HSB2so3PAhq3OJqesjFELOzmSdJ2PJfXXVqkovi0OTwOAic6svmpEiy0g36Jkfru9+5XpVWWQUFoWyDV8F1Qd+XSsi5dPfGs03knB7wqmFM+gRC+1maxY7AgMBAAGjgbYwgbMwHQYDVR0OBBYEFPvblNs8Pdo6ToaFRC8maDlvN0+IMB8GA1UdIwQYMBaAFPvblNs8Pdo6ToaFRC8maDlvN0+IMA8GA1UdEwEB/wQFMAMBAf8wYAYDVR0RBFkwV6A+BgVgTAEDAaA1DDMwMTAxMTk4MDAwMDAwMDAwMTkxMDAwMDAwMDAwMDAwMDAwMDAwMDAwMTIzNDU2U1NQTVSBFWZ1bGFub0BleGVtcGxvLmp1cy5icjANBgkqhkiG9w0BAQsFAAOCAQEAE71YPxDm5B+4UW0deeGQc8ow4ewnYnTcHh2R9HcAv1H3a6Zr+HSh7KC6KLc9FM2xXQCsihSCbipxJTaXkXJ3+iNOzlPp9lpVqkteRHx+UBJpF6F7anaMueHhtQgegQrab9orbSsSKdOWxGezH2VefkNZn6KLEKpqqkgBN4V0EBhu4IH9tU6silRLdm0VYtuGUbeSRoNtj0EP1lH8YJg3czdksu5p1nowMKeM6SAWd/zQ3OK9o5Sp+utpyItuJUdXnLKtOAuDB4QMinnNdWgsFa1xmDpp9T5i7/M6342WZwPr48/6lyeB6MvwR6Iotb8DICEZTKfauHP04a41xEZmbjGCAm4wggJqAgEBMF4wRjELMAkGA1UEBhMCQlIxEzARBgNVBAoMCklDUC1CcmFzaWwxIjAgBgNVBAMMGUZVTEFOTyBERSBUQUw6MDAwMDAwMDAxOTECFC/1zbL97y8k3EcvFGxyXIxx3kn2MAsGCWCGSAFlAwQCAaCB5DAYBgkqhkiG9w0BCQMxCwYJKoZIhvcNAQcBMBwGCSqGSIb3DQEJBTEPFw0yNjEyMTMxMzIxNTRaMC8GCSqGSIb3DQEJBDEiBCBNYFsabvgjGYAgHigwdYE2bDjP9/hH9byf4TOrgaCejzB5BgkqhkiG9w0BCQ8xbDBqMAsGCWCGSAFlAwQBKjALBglghkgBZQMEARYwCwYJYIZIAWUDBAECMAoGCCqGSIb3DQMHMA4GCCqGSIb3DQMCAgIAgDANBggqhkiG9w0DAgIBQDAHBgUrDgMCBzANBggqhkiG9w0DAgIBKDANBgkqhkiG9w0BAQEFAASCAQBK0/MzwUu67aHzI0WHGOEVUyIDXSbM2kewxXesFxGY2ukhXVOJLWjrpE+Sur+Gwphpbr1FNKjz91LxPIwEVBdL9rplr/i/japwsYkFaG8NOH6qa8oOkV2ygDYeOO4K16zX8CYr8EpLAipCDn3IA3RzbYGzsGGL5YfecisDIT/3keM97YhlJjCTfH/YDcehc98vxZ1TwoDMaCWiORXwLnZTLL2xDFmRFkJJzpmt8Qk9BfViR2uqP2hgC7E7hkHH/jlQOLAvw/CJIBEhBB5eMDRs87qOF6zAeLQvWWT23WVMXo5OqGG8j26erYQMWoOl3Dv76OvAXmkIYDc6Cgw0f+Oy";
+
+        [Fact]
+        public void VerificarAssinaturaMostraOAssinanteDoAnexo()
+        {
+            Executar("DELETE FROM Documentos_Anexados WHERE Id_anexo = 990302; SET IDENTITY_INSERT Documentos_Anexados ON;"
+                + " INSERT INTO Documentos_Anexados (Id_anexo, Protocolo, Chave_ocorrencia, Documento_anexo, Nome_arquivo, Tipo_assinatura, Desentranhado, Cod_comarca, Replicar, Autenticidade, DataInclusao, Ordem)"
+                + " VALUES (990302, 990302, 0, @valor, 'peticao.pdf.p7s', 1, 0, 1, 0, NEWID(), GETDATE(), 0); SET IDENTITY_INSERT Documentos_Anexados OFF",
+                Convert.FromBase64String(AnexoAssinado));
+            List<string> assinantes = new List<string>();
+            DicionarioApolo adicionais = new DicionarioApolo();
+            adicionais["id_anexo"] = 990302;
+            Caminho caminho = Caminhar("VerificarAssinatura", adicionais, tela =>
+                assinantes.AddRange(((IEnumerable<TALNOBEX.Apolo.Model.InfoAssinatura>)Todos(tela).OfType<DataGridView>().Single().DataSource).Select(a => a.Assinante + " " + a.CPF + " " + a.SituacaoDaAssinaturaString)));
+            Assert.Equal(new[] { "AssinadorFluxoAssinantes" }, caminho.Passos);
+            Assert.Equal(new[] { "FULANO DE TAL:00000000191 00000000191 1" }, assinantes);
+            Assert.True(caminho.Finalizado);
+        }
+
+        [Fact]
+        public void CorreicaoRegistraEDepoisMostraORelatorio()
+        {
+            Executar("DELETE FROM Correicao WHERE Numero_correicao = 990401; SET IDENTITY_INSERT Correicao ON;"
+                + " INSERT INTO Correicao (Numero_correicao, Cod_lotacao, Data_inicio, Portaria, Cod_lotacao_carga, TipoCorreicao) VALUES (990401, '1VC', '2019-01-01', 'Portaria 990401', '1VC', 0); SET IDENTITY_INSERT Correicao OFF");
+            Caminho caminho = Caminhar("CorreicaoFluxo");
+            Assert.Equal(new[] { "Correicao", "RelatorioCorreicao" }, caminho.Passos);
+            Assert.Equal(new string[0], caminho.Mensagens);
+            Assert.True(caminho.Finalizado);
+        }
+
+        [Fact]
+        public void NovaCorreicaoDoUsuarioGravadaAoFinalizar()
+        {
+            string portaria = "Portaria " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Caminho caminho = Caminhar("CorreicaoUsuario", null, tela =>
+            {
+                if (tela.GetType().Name == "CorreicaoAtiva")
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Nova correição").PerformClick();
+                else
+                    Todos(tela).OfType<TextBox>().First().Text = portaria;
+            });
+            try
+            {
+                Assert.Equal(new[] { "CorreicaoAtiva", "CtrlCadastroCorreicao" }, caminho.Passos);
+                Assert.Equal(new[] { "Correição gravada com sucesso." }, caminho.Mensagens);
+                Assert.True(caminho.Finalizado);
+                Assert.Equal("1VC", Executar("SELECT Cod_lotacao FROM Correicao WHERE Portaria = @valor", portaria));
+            }
+            finally
+            {
+                Executar("DELETE FROM Correicao WHERE Portaria = @valor", portaria);
+            }
+        }
+
+        [Fact]
+        public void FluxoGuardadoNoBancoAbrePeloMiniFluxoCaller()
+        {
+            Executar("DELETE FROM FluxoStep WHERE IdFluxo = 990501; DELETE FROM Fluxo WHERE IdFluxo = 990501;"
+                + " SET IDENTITY_INSERT Fluxo ON; INSERT INTO Fluxo (IdFluxo, Name, Chave) VALUES (990501, 'Fluxo de teste', 'FluxoDeTeste990501'); SET IDENTITY_INSERT Fluxo OFF;"
+                + " SET IDENTITY_INSERT FluxoStep ON; INSERT INTO FluxoStep (IdFluxoStep, IdFluxo, IdNextStep, Tipo, Params) VALUES (990501, 990501, 990502, 'FormView', 'UCExemploFluxo1'), (990502, 990501, NULL, 'FormView', 'VisualizarAndamento'); SET IDENTITY_INSERT FluxoStep OFF");
+            Caminho caminho = Caminhar("FluxoDeTeste990501");
+            Assert.Equal(new[] { "UCExemploFluxo1", "VisualizarAndamento" }, caminho.Passos);
+            Assert.True(caminho.Finalizado);
+        }
+
+        /// <summary>
+        /// The JECRIM report flows end at their report: the filter screen (without the wizard's
+        /// buttons) builds it from the interviews and shows it.
+        /// </summary>
+        [Theory]
+        [InlineData("JecrimRelatorioIdentificacaoFluxo", "ReportJecrimRelatorioIdentificacao")]
+        [InlineData("JecrimRelatorioDadosSocioEconomicoCulturalFluxo", "JECRIM - DADOS SOCIOECONÔMICOS E CULTURAIS")]
+        [InlineData("JecrimRelatorioDadosCoportamentaisESaudeFluxo", "JECRIM - DADOS COMPORTAMENTAIS E DE SAÚDE")]
+        [InlineData("JecrimRelatorioHistoricoUsoDrogasFluxo", "JECRIM - HISTÓRICO DE USO DE DROGAS")]
+        [InlineData("JecrimRelatorioUsoDrogasEscolaridadeFluxo", "JECRIM - USO DE DROGAS E ESCOLARIDADE")]
+        [InlineData("JecrimRelatorioTratamentoUsoDrogasFluxo", "JECRIM - TRATAMENTO DO USO DE DROGAS")]
+        [InlineData("JecrimRelatorioTratamentoAbstinenciaFluxo", "JECRIM - TRATAMENTO E ABSTINÊNCIA")]
+        [InlineData("JecrimRelatorioTratamentoAbstinencia2Fluxo", "JECRIM - TRATAMENTO E ABSTINÊNCIA II")]
+        [InlineData("JecrimRelatorioUsoDrogasRelacionamentoInterpessoalFluxo", "JECRIM - USO DE DROGAS E RELACIONAMENTO INTERPESSOAL")]
+        [InlineData("JecrimRelatorioFichaEncerramentoUsoDrogasFluxo", "JECRIM - FICHA DE ENCERRAMENTO: USO DE DROGAS")]
+        [InlineData("JecrimRelatorioFichaEncerramentoAspectoPsicossocialFluxo", "JECRIM - FICHA DE ENCERRAMENTO: ASPECTO PSICOSSOCIAL")]
+        [InlineData("JecrimRelatorioFluxo", "JECRIM - USUÁRIO, NATUREZA E PROCEDIMENTO")]
+        [InlineData("JecrimIdentificacaoProcedimentosDiversosFluxo", "JECRIM - IDENTIFICAÇÃO EM PROCEDIMENTOS DIVERSOS")]
+        public void RelatorioJecrimGeradoPeloFiltro(string fluxo, string relatorio)
+        {
+            Caminho caminho = Caminhar(fluxo, null, tela => Todos(tela).OfType<Button>().First(b => b.Text.StartsWith("Gerar")).PerformClick());
+            Assert.Single(caminho.Passos);
+            Assert.Equal(new string[0], caminho.Mensagens);
+            Assert.Equal(new[] { relatorio }, caminho.Janelas);
+        }
+
+        [Fact]
+        public void ProcessoConclusoEntraNaListaDeJulgamentoEAPosicaoEAlterada()
+        {
+            Executar("DELETE FROM ProcessoConcluso WHERE IdProcessoConcluso = 990601; DELETE FROM Processo WHERE Protocolo = 990601;"
+                + " IF NOT EXISTS (SELECT 1 FROM Classes_CNJ WHERE seq_classe = 9916) INSERT INTO Classes_CNJ (seq_classe, desc_classe) VALUES (9916, 'Classe de teste');"
+                + " IF NOT EXISTS (SELECT 1 FROM Tipo_de_processo WHERE Cod_tipo_feito = 9 AND Cod_tipo_processo = 9916) INSERT INTO Tipo_de_processo (Cod_tipo_feito, Cod_tipo_processo, Tipo_processo, Seq_classe_cnj) VALUES (9, 9916, 'Processo de teste', 9916);"
+                + " INSERT INTO Processo (Protocolo, NumeroUnico, Cod_lotacao, Cod_comarca, Cod_tipo_feito, Cod_tipo_processo, Cod_escaninho, Seq_Carga, Virtual, Executando_proprios_autos, Cod_classe_urgencia, Nao_Pode_retirar_cartorio)"
+                + " VALUES (990601, '0990601-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
+                + " SET IDENTITY_INSERT ProcessoConcluso ON; INSERT INTO ProcessoConcluso (IdProcessoConcluso, Cod_comarca, Protocolo, DataConclusao, CodConclusao, IdMotivoExclusao, DataInclusao) VALUES (990601, 1, 990601, '2020-02-01', 36, 0, '2020-02-01'); SET IDENTITY_INSERT ProcessoConcluso OFF");
+            Caminho caminho = Caminhar("JulgamentoCPC", null, tela =>
+            {
+                DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                if (tela.GetType().Name != "ControleListaJulgamento") return;
+                DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["Protocolo"].Value == 990601);
+                grade.CurrentCell = linha.Cells["Protocolo"];
+                linha.Selected = true;
+            });
+            Assert.Equal(new[] { "ProcessoConcluso", "ControleListaJulgamento", "ControleAlterarLista" }, caminho.Passos);
+            Assert.Equal(new[] { "Lista alterada com sucesso." }, caminho.Mensagens);
+            Assert.True(caminho.Finalizado);
+        }
+
+        [Fact]
+        public void NovaEntrevistaJecrimGravadaAoFinalizar()
+        {
+            object entrevista = null;
+            Caminho caminho = Caminhar("JecrimFluxo", null, tela =>
+            {
+                if (tela.GetType().Name == "JecrimEntrevistaListar")
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Nova entrevista").PerformClick();
+                else
+                    entrevista = Todos(tela).OfType<PropertyGrid>().First().SelectedObject;
+            });
+            Assert.Equal(new[] { "JecrimEntrevistaListar", "JecrimEntrevista" }, caminho.Passos);
+            Assert.Equal(new[] { "Entrevista gravada com sucesso." }, caminho.Mensagens);
+            Assert.True(caminho.Finalizado);
+            int id = ((TALNOBEX.Apolo.Model.JECRIM.JecrimEntrevistaInicial)entrevista).EntrevistaInicialID;
+            Assert.True(id > 0);
+            Executar("DELETE FROM JecrimEntrevistaInicial WHERE EntrevistaInicialID = @valor", id);
+        }
+
+        [Fact]
+        public void TextosDaExpedicaoAbertosPeloFormularioEscolhido()
+        {
+            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4901;"
+                + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados)"
+                + " VALUES (4901, 'Mandado de teste 4901', 'Mandado de teste', 1, 1, 0, 0, 2, 1, 0, 0, 0, 0)");
+            Caminho caminho = Caminhar("ExpedicaoCriacao", null, tela =>
+            {
+                if (tela.GetType().Name != "ControleLista") return;
+                DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["IDExpedicaoFormulario"].Value == 4901);
+                grade.CurrentCell = linha.Cells["IDExpedicaoFormulario"];
+                linha.Selected = true;
+            });
+            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4901");
+            Assert.Equal(new string[0], caminho.Mensagens);
+            Assert.Equal(new[] { "ControleLista", "ControleTextos" }, caminho.Passos);
+            Assert.True(caminho.Finalizado);
+        }
+
+        [Fact]
+        public void AntecedentesConsultadosEmitemACertidao()
+        {
+            Caminho caminho = Caminhar("AntecedentesCriminais", null, tela =>
+            {
+                if (tela.GetType().Name == "ControleConsultaAntecedentes")
+                    Todos(tela).OfType<TextBox>().First().Text = "Fulano de Tal";
+                else
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Emitir certidão").PerformClick();
+            });
+            Assert.Equal(new string[0], caminho.Mensagens);
+            Assert.Equal(new[] { "ControleConsultaAntecedentes", "ControleExpedicaoSP" }, caminho.Passos);
+            Assert.Single(caminho.Janelas);
+            Assert.True(caminho.Finalizado);
+        }
+
+        [Fact]
+        public void DocumentoPendenteJuntadoNumNovoAndamento()
+        {
+            Executar("DELETE FROM Andamento WHERE Protocolo = 990701; DELETE FROM Documentos WHERE Id_documento = 990701; DELETE FROM Processo WHERE Protocolo = 990701; DELETE FROM Tipo_de_andamento WHERE Cod_tipo_andamento = 990701;"
+                + " IF NOT EXISTS (SELECT 1 FROM Classes_CNJ WHERE seq_classe = 9916) INSERT INTO Classes_CNJ (seq_classe, desc_classe) VALUES (9916, 'Classe de teste');"
+                + " IF NOT EXISTS (SELECT 1 FROM Tipo_de_processo WHERE Cod_tipo_feito = 9 AND Cod_tipo_processo = 9916) INSERT INTO Tipo_de_processo (Cod_tipo_feito, Cod_tipo_processo, Tipo_processo, Seq_classe_cnj) VALUES (9, 9916, 'Processo de teste', 9916);"
+                + " INSERT INTO Processo (Protocolo, NumeroUnico, Cod_lotacao, Cod_comarca, Cod_tipo_feito, Cod_tipo_processo, Cod_escaninho, Seq_Carga, Virtual, Executando_proprios_autos, Cod_classe_urgencia, Nao_Pode_retirar_cartorio)"
+                + " VALUES (990701, '0990701-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 1, 0, 0, 0);"
+                + " INSERT INTO Tipo_de_andamento (Cod_tipo_andamento, Tipo_andamento, Segredo, Agendar, Estagio, Automatico, bloquear_andamento, Carga, Imprensa, Interno) VALUES (990701, 'Juntada de documento', 0, 0, 0, 0, 0, 0, 0, 0);"
+                + " INSERT INTO Documentos (Id_documento, Protocolo, Protocolo_vinculado, Numero_documento, Data_protocolo, Descricao, Cod_situacao, Localizacao, Tipo_vinculo, Cod_comarca)"
+                + " VALUES (990701, 990701, 990701, 990701, '2020-03-01', 'Petição intermediária', 3, '1VC', 0, 1)");
+            Caminho caminho = Caminhar("DocumentosPendentes", null, tela =>
+            {
+                if (tela.GetType().Name == "ControleDocumentosWizard")
+                {
+                    DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                    DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["Id_documento"].Value == 990701);
+                    grade.CurrentCell = linha.Cells["Id_documento"];
+                    linha.Selected = true;
+                }
+                else if (tela.GetType().Name == "ControleGerarAndamento")
+                    Todos(tela).OfType<ComboBox>().Single().SelectedValue = 990701;
+            });
+            Assert.Equal(new[] { "Documento juntado com sucesso." }, caminho.Mensagens);
+            Assert.Equal(new[] { "ControleDocumentosWizard", "ControleListaArquivos", "ListaAndamento", "ControleGerarAndamento" }, caminho.Passos);
+            Assert.True(caminho.Finalizado);
+            Assert.Equal("Juntada do documento n.º 990701", Executar("SELECT Descricao_ocorrencia FROM Andamento WHERE Protocolo = 990701"));
+        }
+    }
+}

@@ -1,0 +1,230 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using TALNOBEX.Apolo;
+using TALNOBEX.Apolo.Base;
+using TALNOBEX.Apolo.Core.Biz;
+using TALNOBEX.Apolo.Core.Data;
+using TALNOBEX.Apolo.Interop.Interface.Expedicao.Helpers;
+using TALNOBEX.Apolo.Model;
+using TALNOBEX.Apolo.Modulos;
+using TALNOBEX.Apolo.Modulos.Expedicao.Enum;
+using Xunit;
+
+namespace Apolo.Tests
+{
+    /// <summary>
+    /// The jobs that call outside services, against the web-service stand-in of the README's setup
+    /// (stubs/WebServices on 127.0.0.1:8095) and the SQL Server stand-in.
+    /// </summary>
+    [Collection("Servicos")]
+    public class ServicosTests
+    {
+        public ServicosTests()
+        {
+            ApontarServicos();
+        }
+
+        /// <summary>
+        /// The settings that point each service proxy at the web-service stand-in on this machine.
+        /// </summary>
+        internal static void ApontarServicos()
+        {
+            System.Configuration.ApplicationSettingsBase settings = (System.Configuration.ApplicationSettingsBase)typeof(ApoloApp).Assembly
+                .GetType("TALNOBEX.Apolo.Properties.Settings").GetProperty("Default").GetValue(null);
+            foreach (string sufixo in new[] { "", "Homologacao" })
+            {
+                settings["GifJudicialService" + sufixo] = "http://127.0.0.1:8095/Privado/GIF/GifJudicialService.svc";
+                settings["MandadoPrisaoService" + sufixo] = "http://127.0.0.1:8095/MPWS/mandadoPrisaoService";
+                settings["ConsultarCPFService" + sufixo] = "http://127.0.0.1:8095/testeReceitaFederal/serverEndPoint.php";
+            }
+            settings["ConsultaNacionalOAB"] = "http://127.0.0.1:8095/cnaws/service.asmx";
+            settings["ArrecadacaoApi"] = "http://127.0.0.1:8095/";
+        }
+
+        /// <summary>
+        /// A court unit of its own for each run, so the seal service issues it a fresh stock.
+        /// </summary>
+        internal static int NovaVara()
+        {
+            return 100000 + (int)(DateTime.Now.Ticks / TimeSpan.TicksPerSecond % 800000);
+        }
+
+        /// <summary>
+        /// An act of the process waiting to be sent with a seal the service issued to a new court unit;
+        /// returns its document item.
+        /// </summary>
+        internal static int AtoDeSeloPendente(int protocolo)
+        {
+            ApontarServicos();
+            int vara = NovaVara();
+            ApoloApp.GetConnection = () => DadosTests.Conexao;
+            BizSeloDigital.ObterSelosDigitais(0, vara, 1);
+            Banco.Executar("DELETE FROM SeloDigitalAto WHERE Protocolo = @protocolo; DELETE FROM ExpedicaoDocumento WHERE Protocolo = @protocolo; DELETE FROM Processo WHERE Protocolo = @protocolo;"
+                + Banco.Processo(protocolo)
+                + " INSERT INTO ExpedicaoDocumento (Protocolo, ChaveCumprimento, IDExpedicaoFormulario, DataExpedicao, CodigoUsuario, Cod_comarca, IDExpedicaoTextoVersao) VALUES (@protocolo, 1, 0, GETDATE(), 1, 1, 0);"
+                + " INSERT INTO ExpedicaoDocumentoItem (IDExpedicaoDocumento) SELECT MAX(IDExpedicaoDocumento) FROM ExpedicaoDocumento WHERE Protocolo = @protocolo;"
+                + " INSERT INTO SeloDigitalAto (IDSituacaoAtoSelo, IDSeloDigital, NumeroSeloDigital, Protocolo, TipoAto, IDExpedicaoDocumentoItem)"
+                + " SELECT TOP 1 0, c.IDSeloDigital, c.NumeroSeloDigital, @protocolo, 'Certidão', (SELECT MAX(i.IDExpedicaoDocumentoItem) FROM ExpedicaoDocumentoItem i JOIN ExpedicaoDocumento d ON d.IDExpedicaoDocumento = i.IDExpedicaoDocumento WHERE d.Protocolo = @protocolo)"
+                + " FROM SeloDigitalControle c WHERE c.IDVara = " + vara + " ORDER BY c.IDSeloDigital", protocolo);
+            return Convert.ToInt32(Banco.Escalar("SELECT IDExpedicaoDocumentoItem FROM SeloDigitalAto WHERE Protocolo = " + protocolo));
+        }
+
+        [Fact]
+        public void SeloDigitalRegistraOAtoEChancelaOPdf()
+        {
+            // FormControleSelo's session (SetVariaveis) and its save (Gravar): the act is saved with
+            // a seal of the court unit, sent to the seal service and the PDF gets the seal's stamp.
+            int vara = NovaVara();
+            Banco.Executar("DELETE FROM SeloDigitalAto WHERE Protocolo = 991601; DELETE FROM ExpedicaoDocumento WHERE Protocolo = 991601; DELETE FROM Processo WHERE Protocolo = 991601;"
+                + Banco.Processo(991601)
+                + " IF NOT EXISTS (SELECT 1 FROM Juiz WHERE Cod_juiz = 9916) INSERT INTO Juiz (Cod_juiz, Nome_juiz, Cargo) VALUES (9916, 'Juíza de Teste', 'Juíza de Direito');"
+                + " IF NOT EXISTS (SELECT 1 FROM Substituicao_juiz WHERE Cod_juiz = 9916) INSERT INTO Substituicao_juiz (Cod_lotacao, Cod_juiz, Juiz_simultaneo, Data_inicio) VALUES ('1VC', 9916, 0, '2020-01-01')");
+            ApoloApp.GetConnection = () => DadosTests.Conexao;
+            ApoloApp.CodigoUsuario = 1;
+            ApoloApp.CodigoLotacao = "1VC";
+            ApoloApp.Matricula = 1;
+            ApoloApp.Cod_lotacao_peg = vara;
+            ApoloApp.seloDigitalLiberado = true;
+
+            Dialogos.Fechar(() =>
+            {
+                Expedidor b = new Expedidor();
+                b.Protocolo = 991601;
+                b.CamposPreDefinidos["TipoAto"] = "Certidão";
+                SeloDigitalTipoAto novoAto = new SeloDigitalTipoAto { TipoAto = "Certidão", Ato = "Certidão" };
+                ExpedicaoDocumentoItem item = new ExpedicaoDocumentoItem { IDZona = 0 };
+                b.EDocumento.ExpedicaoDocumentoItems.Add(item);
+                ConteudoHelper.PopulaDadosDocumento(b);
+                Assert.True(b.SalvarDados(novoAto) > 0);
+
+                Assert.Equal("", BizSeloDigital.IncluirAtoJudicial(item.IDExpedicaoDocumentoItem, b.Processo));
+                SeloDigitalAto ato = BizSeloDigital.GetSelo(item.IDExpedicaoDocumentoItem);
+                Assert.Equal(1, (int)ato.IDSituacaoAtoSelo);
+
+                byte[] selado = BizSeloDigital.InserirChancelAto(Pdf(), EnumPosicaoChancela.Ultima);
+                Assert.Contains(ato.NumeroSeloDigital, Encoding.ASCII.GetString(new iTextSharp.text.pdf.PdfReader(selado).GetPageContent(1)));
+            });
+        }
+
+        [Fact]
+        public void ReenvioBnmpRenumeraOsMandadosRepetidosDoProcesso()
+        {
+            Banco.Executar("DELETE FROM Mandados WHERE Protocolo = 991602; DELETE FROM Processo WHERE Protocolo = 991602;"
+                + Banco.Processo(991602)
+                + " INSERT INTO Mandados (Numero_mandado, Protocolo, Cod_parte, SeqMandadoProcesso, SituacaoMandado, Chave_ocorrencia) VALUES (991602, 991602, 1, 1, 11, 5), (991603, 991602, 1, 1, 1, 6)");
+            ApoloApp.GetConnection = () => DadosTests.Conexao;
+            Dialogos.Fechar(() => new AjustarBNMP().ReenviarSituacao());
+            Assert.Equal(2, Convert.ToInt32(Banco.Escalar("SELECT SeqMandadoProcesso FROM Mandados WHERE Numero_mandado = 991603")));
+            Assert.Equal(-1, Convert.ToInt32(Banco.Escalar("SELECT Chave_ocorrencia FROM Mandados WHERE Numero_mandado = 991602")));
+        }
+
+        [Fact]
+        public void ConsultaOabPorInscricaoPreencheOAdvogado()
+        {
+            using (BizOAB oab = new BizOAB("12345", "ES", ""))
+            {
+                Assert.Equal("Ana Paula Advogada Teste", oab.Advogado.Single().Nome);
+                Assert.Equal("52998224725", oab.Advogado.Single().Cpf);
+            }
+        }
+
+        [Fact]
+        public void ConsultaCpfNaReceitaResponde()
+        {
+            Assert.Null(Record.Exception(() => BizParte.ConsultarCpf()));
+        }
+
+        [Fact]
+        public void ArrecadacaoDevolveAsGuiasDoProcessoEASituacaoDaGuia()
+        {
+            Arrecadacao arrecadacao = new Arrecadacao();
+            Assert.Equal("2020000000011", arrecadacao.GetGuiaProcesso("0001234-56.2020.8.08.0024").NumeroUnicoGuia);
+            Assert.Equal(2, arrecadacao.Quantidade());
+            Assert.Equal("2020000000029", arrecadacao.MoveNext().NumeroUnicoGuia);
+            arrecadacao.MoveNext();
+            Assert.True(arrecadacao.EOF());
+
+            GuiaArrecadacaoApi paga = arrecadacao.GetGuia("2021000000037");
+            Assert.Equal("Paga", paga.SituacaoGuia);
+            Assert.Equal(320.10m, paga.ValorArrecadadoDecimal);
+        }
+
+        static byte[] Pdf()
+        {
+            using (MemoryStream ms = new MemoryStream())
+            {
+                iTextSharp.text.Document documento = new iTextSharp.text.Document();
+                iTextSharp.text.pdf.PdfWriter.GetInstance(documento, ms);
+                documento.Open();
+                documento.Add(new iTextSharp.text.Paragraph("Certidão"));
+                documento.Close();
+                return ms.ToArray();
+            }
+        }
+    }
+
+    internal static class Banco
+    {
+        internal static void Executar(string sql, object valor = null)
+        {
+            using (SqlConnection cnx = new SqlConnection(DadosTests.Conexao))
+            {
+                cnx.Open();
+                SqlCommand comando = new SqlCommand(sql, cnx);
+                foreach (string nome in new[] { "@protocolo", "@maquina" }.Where(sql.Contains))
+                    comando.Parameters.AddWithValue(nome, valor);
+                comando.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// The INSERT of a process with the columns the LINQ entity reads as non-nullable.
+        /// </summary>
+        internal static string Processo(int protocolo, int comarca = 1)
+        {
+            return " IF NOT EXISTS (SELECT 1 FROM Classes_CNJ WHERE seq_classe = 9916) INSERT INTO Classes_CNJ (seq_classe, desc_classe) VALUES (9916, 'Classe de teste');"
+                + " IF NOT EXISTS (SELECT 1 FROM Tipo_de_processo WHERE Cod_tipo_feito = 9 AND Cod_tipo_processo = 9916) INSERT INTO Tipo_de_processo (Cod_tipo_feito, Cod_tipo_processo, Tipo_processo, Seq_classe_cnj) VALUES (9, 9916, 'Processo de teste', 9916);"
+                + string.Format(" INSERT INTO Processo (Protocolo, NumeroUnico, Cod_lotacao, Cod_comarca, Cod_tipo_feito, Cod_tipo_processo, Cod_escaninho, Seq_Carga, Virtual, Executando_proprios_autos, Cod_classe_urgencia, Nao_Pode_retirar_cartorio)"
+                + " VALUES ({0}, '0001234-56.2020.8.08.0024', '1VC', {1}, 9, 9916, 1, 0, 0, 0, 0, 0);", protocolo, comarca);
+        }
+
+        internal static object Escalar(string sql)
+        {
+            using (SqlConnection cnx = new SqlConnection(DadosTests.Conexao))
+            {
+                cnx.Open();
+                return new SqlCommand(sql, cnx).ExecuteScalar();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Runs a call that opens modal windows (message boxes, dialogs) and answers each one: by the
+    /// given action, or by closing it.
+    /// </summary>
+    internal static class Dialogos
+    {
+        internal static void Fechar(Action chamada, Action<Form> resposta = null)
+        {
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (resposta != null)
+                            resposta(form);
+                        else
+                            form.Close();
+                    }
+                };
+                timer.Start();
+                chamada();
+            }
+        }
+    }
+}
