@@ -272,12 +272,16 @@ namespace SqlServerStandIn
 
         public bool VariavelTexto(string nome) => vars.TryGetValue(nome.ToLowerInvariant(), out var v) && v.Texto;
 
+        public bool VariavelData(string nome) => vars.TryGetValue(nome.ToLowerInvariant(), out var v) && Tds.DoSql(v.TipoSql) == Tipo.DateTime;
+
         public bool ProjecaoBit(TSqlFragment no) => projecoes.Contains(no);
 
         object Avaliar(ScalarExpression e, string tipoPg = null)
         {
             var tr = new Tradutor(this, e);
             string x = tr.Tr(e);
+            // T-SQL reads an empty string as the datetime 1900-01-01
+            if (x == "''" && tipoPg != null && tipoPg.StartsWith("timestamp")) x = "'1900-01-01'";
             var l = ConsultarT("SELECT " + (tipoPg != null && tipoPg != "t_bit" ? "CAST(" + x + " AS " + tipoPg + ")" : x));
             return l.Count > 0 ? l[0][0] : null;
         }
@@ -693,7 +697,9 @@ namespace SqlServerStandIn
                 }
                 if (a == null) throw new ErroSql(102, "SET de UPDATE nao suportado.");
                 cols.Add(Tradutor.Nome(a.Column.MultiPartIdentifier.Identifiers.Last()));
-                vals.Add(new Tradutor(this, a.NewValue).Tr(a.NewValue));
+                // a NULL parameter the client typed nvarchar goes into a column of any type, as in T-SQL
+                string valor = new Tradutor(this, a.NewValue).Tr(a.NewValue);
+                vals.Add(valor == "CAST(NULL AS text)" ? "NULL" : valor);
                 var refs = new List<ColumnReferenceExpression>(); a.NewValue.Accept(new Colunas(refs)); constantes.Add(refs.Count == 0);
             }
             if (cols.Count == 0) return;

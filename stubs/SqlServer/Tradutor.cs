@@ -21,7 +21,7 @@ namespace SqlServerStandIn
         readonly HashSet<TSqlFragment> emCurso = new HashSet<TSqlFragment>();
         public SchemaObjectName TabelaInto;
         readonly HashSet<TSqlFragment> emUniao = new HashSet<TSqlFragment>();
-        readonly HashSet<TSqlFragment> vaziosNumericos = new HashSet<TSqlFragment>();
+        readonly HashSet<TSqlFragment> vaziosNumericos = new HashSet<TSqlFragment>(), vaziosData = new HashSet<TSqlFragment>();
         readonly Dictionary<SelectScalarExpression, (List<QuerySpecification> ramos, int i)> nulosEmUniao = new Dictionary<SelectScalarExpression, (List<QuerySpecification>, int)>();
 
         static readonly HashSet<string> Reservadas = new HashSet<string>(("all analyse analyze and any array as asc asymmetric both case cast check collate column constraint create " +
@@ -59,6 +59,9 @@ namespace SqlServerStandIn
                     if (ce.ElseExpression != null) ramos.Add(ce.ElseExpression);
                     if (ramos.Any(Numerico)) foreach (var r in ramos.OfType<StringLiteral>().Where(x => x.Value == "")) t.vaziosNumericos.Add(r);
                 }
+                // ISNULL(@data, '') = '': each '' is the datetime 1900-01-01 in T-SQL
+                if (f is BooleanComparisonExpression bc && bc.SecondExpression is StringLiteral { Value: "" } vazio && t.Data(bc.FirstExpression)) t.vaziosData.Add(vazio);
+                if (f is FunctionCall fn && fn.Parameters.Count == 2 && fn.Parameters[1] is StringLiteral { Value: "" } vazioIsNull && t.Data(fn)) t.vaziosData.Add(vazioIsNull);
                 if (f is SchemaObjectName || f is NamedTableReference || f is FunctionCall || f is ConvertCall || f is CastCall || f is TryConvertCall || f is TryCastCall
                     || f is QuerySpecification || (f is BinaryExpression b && b.BinaryExpressionType == BinaryExpressionType.Add) || f is VariableReference
                     || f is GlobalVariableExpression || f is StringLiteral || f is DataTypeReference || f is UnqualifiedJoin || f is ColumnReferenceExpression
@@ -89,6 +92,8 @@ namespace SqlServerStandIn
                 }
             return null;
         }
+
+        bool Data(ScalarExpression e) => e is VariableReference v ? sessao.VariavelData(v.Name) : e is FunctionCall fc && fc.FunctionName.Value.ToLowerInvariant() == "isnull" && Data(fc.Parameters[0]);
 
         static bool Numerico(ScalarExpression e) => e is IntegerLiteral || e is NumericLiteral
             || (e is FunctionCall fc && fc.FunctionName.Value.ToLowerInvariant() is "year" or "month" or "day" or "datepart" or "count" or "len" or "datediff" or "charindex")
@@ -193,6 +198,7 @@ namespace SqlServerStandIn
                     return "1";
                 case StringLiteral s:
                     if (vaziosNumericos.Contains(s)) return "0";
+                    if (vaziosData.Contains(s)) return "'1900-01-01'";
                     return "'" + s.Value.Replace("'", "''") + "'";
                 case BinaryLiteral bl:
                     return "'\\x" + bl.Value.Substring(2) + "'::bytea";

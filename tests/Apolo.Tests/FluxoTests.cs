@@ -33,6 +33,8 @@ namespace Apolo.Tests
             public readonly List<string> Mensagens = new List<string>();
             public readonly List<string> Janelas = new List<string>();
             public bool Finalizado;
+            /// <summary>Questions (Yes/No) answered "Yes" instead of closed.</summary>
+            public bool Sim;
         }
 
         private static readonly string[] Pesquisas = { "Consultar", "Pesquisar", "Buscar", "Listar" };
@@ -40,7 +42,7 @@ namespace Apolo.Tests
         /// <summary>
         /// The windows' thread: one for every walk, as in the host, which has one UI thread.
         /// </summary>
-        private static readonly BlockingCollection<Action> Fila = IniciarFila();
+        internal static readonly BlockingCollection<Action> Fila = IniciarFila();
 
         private static BlockingCollection<Action> IniciarFila()
         {
@@ -55,7 +57,7 @@ namespace Apolo.Tests
         /// Opens the flow and walks it on the windows' thread; a step that does not move on within
         /// the time limit ends the walk.
         /// </summary>
-        private static Caminho Caminhar(string fluxo, DicionarioApolo adicionais = null, Action<Control> preencher = null)
+        private static Caminho Caminhar(string fluxo, DicionarioApolo adicionais = null, Action<Control> preencher = null, bool sim = false)
         {
             Caminho caminho = null;
             Exception erro = null;
@@ -63,7 +65,7 @@ namespace Apolo.Tests
             {
                 Fila.Add(() =>
                 {
-                    try { caminho = CaminharNaTela(fluxo, adicionais, preencher); }
+                    try { caminho = CaminharNaTela(fluxo, adicionais, preencher, sim); }
                     catch (Exception ex) { erro = ex; }
                     feito.Set();
                 });
@@ -73,10 +75,10 @@ namespace Apolo.Tests
             return caminho;
         }
 
-        private static Caminho CaminharNaTela(string fluxo, DicionarioApolo adicionais, Action<Control> preencher)
+        private static Caminho CaminharNaTela(string fluxo, DicionarioApolo adicionais, Action<Control> preencher, bool sim)
         {
             GC.KeepAlive(typeof(ExemploFluxo));
-            Caminho caminho = new Caminho();
+            Caminho caminho = new Caminho { Sim = sim };
             object passoAtual = null;
             bool preenchendo = false, preenchido = true;
             int parado = 0, tiques = 0;
@@ -90,7 +92,9 @@ namespace Apolo.Tests
                     {
                         FieldInfo texto = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         caminho.Mensagens.Add(texto == null ? form.Text : (string)texto.GetValue(form));
-                        form.Close();
+                        Button yes = Todos(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                        if (caminho.Sim && yes != null) yes.PerformClick();
+                        else form.Close();
                         return;
                     }
                     if (!(form is WizardBaseForm))
@@ -442,6 +446,206 @@ namespace Apolo.Tests
             Assert.Equal(new[] { "ControleDocumentosWizard", "ControleListaArquivos", "ListaAndamento", "ControleGerarAndamento" }, caminho.Passos);
             Assert.True(caminho.Finalizado);
             Assert.Equal("Juntada do documento n.º 990701", Executar("SELECT Descricao_ocorrencia FROM Andamento WHERE Protocolo = 990701"));
+        }
+    
+        private const string ProcessoDeTeste = " IF NOT EXISTS (SELECT 1 FROM Classes_CNJ WHERE seq_classe = 9916) INSERT INTO Classes_CNJ (seq_classe, desc_classe) VALUES (9916, 'Classe de teste');"
+            + " IF NOT EXISTS (SELECT 1 FROM Tipo_de_processo WHERE Cod_tipo_feito = 9 AND Cod_tipo_processo = 9916) INSERT INTO Tipo_de_processo (Cod_tipo_feito, Cod_tipo_processo, Tipo_processo, Seq_classe_cnj) VALUES (9, 9916, 'Processo de teste', 9916);"
+            + " INSERT INTO Processo (Protocolo, NumeroUnico, Cod_lotacao, Cod_comarca, Cod_tipo_feito, Cod_tipo_processo, Cod_escaninho, Seq_Carga, Virtual, Executando_proprios_autos, Cod_classe_urgencia, Nao_Pode_retirar_cartorio)";
+
+        [Fact]
+        public void AgendamentoDoDiaBuscadoEListadoNoRelatorio()
+        {
+            Executar("DELETE FROM AgendamentoDeCargaProcessos WHERE IdAgendamento = 990801; DELETE FROM AgendamentoDeCarga WHERE IdAgendamento = 990801; DELETE FROM Processo WHERE Protocolo = 990801; DELETE FROM Advogado WHERE Cod_advogado = 990801; DELETE FROM Escaninho WHERE Cod_escaninho = 990801;"
+                + " INSERT INTO Escaninho (Cod_escaninho, Escaninho) VALUES (990801, 'Escaninho de teste');"
+                + " INSERT INTO Advogado (Cod_advogado, OAB, Nome_advogado, CPF, Ativo) VALUES (990801, '990801MT', 'Advogado de Teste', '00000000191', 1);"
+                + ProcessoDeTeste + " VALUES (990801, '0990801-00.2020.8.11.0001', '1VC', 1, 9, 9916, 990801, 0, 0, 0, 0, 0);"
+                + " SET IDENTITY_INSERT AgendamentoDeCarga ON; INSERT INTO AgendamentoDeCarga (IdAgendamento, Cod_advogado, DataAgendamento, DataParaRetirada, IdTipoCarga, IdStatus, Cod_comarca) VALUES (990801, 990801, GETDATE(), GETDATE(), 1, 1, 1); SET IDENTITY_INSERT AgendamentoDeCarga OFF;"
+                + " SET IDENTITY_INSERT AgendamentoDeCargaProcessos ON; INSERT INTO AgendamentoDeCargaProcessos (IdAgendamentoDeCargaProcessos, IdAgendamento, Protocolo, Cod_comarca, DataInclusao, IdStatus) VALUES (990801, 990801, 990801, 1, GETDATE(), 1); SET IDENTITY_INSERT AgendamentoDeCargaProcessos OFF");
+            string processos = null;
+            Caminho caminho = Caminhar("AgendamentoCargaFluxo", null, tela =>
+            {
+                Todos(tela).OfType<TextBox>().Single(t => t.Name == "tbNumAgendamentoCPFOAB").Text = "990801";
+                Todos(tela).OfType<Button>().Single(b => b.Text == "Buscar").PerformClick();
+                processos = Todos(tela).OfType<Label>().Single(l => l.Name == "lbQtdeProcessos").Text;
+                Todos(tela).OfType<Button>().Single(b => b.Text == "Gerar relatório").PerformClick();
+            });
+            Assert.Equal(new[] { "AgendamentoCargaFlow" }, caminho.Passos);
+            Assert.Equal(new string[0], caminho.Mensagens);
+            Assert.Equal("1", processos);
+            Assert.Single(caminho.Janelas);
+        }
+
+        [Fact]
+        public void BemEncaminhadoRestauradoPeloHistorico()
+        {
+            Executar("DELETE FROM BensApreendidosEncaminhamento WHERE BensApreendidosEncaminhamentoID = 990802; DELETE FROM BensApreendidosItem WHERE BensApreendidosItemID = 990802; DELETE FROM BensApreendidosProcesso WHERE BensApreendidosProcessoID = 990802; DELETE FROM Processo WHERE Protocolo = 990802;"
+                + ProcessoDeTeste + " VALUES (990802, '0990802-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
+                + " SET IDENTITY_INSERT BensApreendidosProcesso ON; INSERT INTO BensApreendidosProcesso (BensApreendidosProcessoID, Protocolo, ComarcaID, BensApreendidosProcessoGUID, NumeroUnico, DataCadastro) VALUES (990802, 990802, 1, '00000000-0000-0000-0000-000000990802', '0990802-00.2020.8.11.0001', GETDATE()); SET IDENTITY_INSERT BensApreendidosProcesso OFF;"
+                + " SET IDENTITY_INSERT BensApreendidosItem ON; INSERT INTO BensApreendidosItem (BensApreendidosItemID, BensApreendidosProcessoID, Descricao, Quantidade, QuantidadeAtualizada, Encaminhado, Codigo, DataCadastro, BensApreendidosItemGUID, BensApreendidosProcessoGUID)"
+                + " VALUES (990802, 990802, 'Celular', 2, 0, 1, 990802, GETDATE(), '00000000-0000-0000-0001-000000990802', '00000000-0000-0000-0000-000000990802'); SET IDENTITY_INSERT BensApreendidosItem OFF;"
+                + " SET IDENTITY_INSERT BensApreendidosEncaminhamento ON; INSERT INTO BensApreendidosEncaminhamento (BensApreendidosEncaminhamentoID, BensApreendidosItemID, Quantidade, BensApreendidosEncaminhamentoGUID) VALUES (990802, 990802, 2, '00000000-0000-0000-0002-000000990802'); SET IDENTITY_INSERT BensApreendidosEncaminhamento OFF");
+            Caminho caminho = Caminhar("BensApreendidosHistoricoBemFluxo", null, tela =>
+            {
+                Todos(tela).OfType<TextBox>().Single(t => t.Name == "txtProtocolo").Text = "990802";
+                Todos(tela).OfType<Button>().Single(b => b.Text == "Buscar").PerformClick();
+                DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grade, new object[] { new DataGridViewCellEventArgs(grade.Columns["btnRestaurarBem"].Index, 0) });
+            }, true);
+            Assert.Equal(new[] { "BemHistorico" }, caminho.Passos);
+            Assert.Equal(new[] { "Deseja restaurar o bem selecionado?" }, caminho.Mensagens);
+            Assert.Equal(2, Executar("SELECT QuantidadeAtualizada FROM BensApreendidosItem WHERE BensApreendidosItemID = 990802 AND Encaminhado = 0"));
+            Assert.NotNull(Executar("SELECT DataExclusao FROM BensApreendidosEncaminhamento WHERE BensApreendidosEncaminhamentoID = 990802"));
+        }
+
+        [Fact]
+        public void MandadoDePrisaoCumpridoEnviadoAoBnmp()
+        {
+            ServicosTests.ApontarServicos();
+            Executar("DELETE FROM Mandados WHERE Numero_mandado = 990803; DELETE FROM Parte WHERE Cod_parte = 990803; DELETE FROM Processo WHERE Protocolo = 990803;"
+                + ProcessoDeTeste + " VALUES (990803, '0990803-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
+                + " INSERT INTO Parte (Cod_parte, Nome_parte) VALUES (990803, 'Réu de Teste');"
+                + " SET IDENTITY_INSERT Mandados ON; INSERT INTO Mandados (Numero_mandado, Protocolo, Cod_parte, Cod_lotacao, Data_inclusao, Data_validade, SeqMandadoProcesso, SituacaoMandado, Regime, PenaImposta)"
+                + " VALUES (990803, 990803, 990803, '1VC', GETDATE(), '2040-01-01', 1, 1, 'Fechado', '8 anos'); SET IDENTITY_INSERT Mandados OFF");
+            Caminho caminho = Caminhar("ManutencaoMandadoPrisao", null, tela =>
+            {
+                switch (tela.GetType().Name)
+                {
+                    case "ControleMandado":
+                        Todos(tela).OfType<TextBox>().First().Text = "990803";
+                        break;
+                    case "SituacaoMandado":
+                        Todos(tela).OfType<ComboBox>().Single().SelectedValue = 2;
+                        break;
+                    case "ReciboEnvio":
+                        Todos(tela).OfType<Button>().Single(b => b.Text == "Enviar ao BNMP").PerformClick();
+                        break;
+                }
+            });
+            Assert.Equal(new string[0], caminho.Mensagens);
+            Assert.Equal(new[] { "ControleMandado", "DetalhesMandado", "SituacaoMandado", "ReciboEnvio", "RelatorioMandado" }, caminho.Passos);
+            Assert.True(caminho.Finalizado);
+            Assert.Equal(2, Convert.ToInt32(Executar("SELECT SituacaoMandado FROM Mandados WHERE Numero_mandado = 990803")));
+        }
+
+        [Fact]
+        public void DocumentoAssinadoConferidoLancaOAndamento()
+        {
+            Executar("DELETE FROM Andamento WHERE Protocolo = 990804; DELETE FROM ExpedicaoDocumento WHERE IDExpedicaoDocumento = 990804; DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 990804; DELETE FROM ExpedicaoTextoVersao WHERE IDExpedicaoTextoVersao = 990804;"
+                + " DELETE FROM ExpedicaoTipoFormulario WHERE IDExpedicaoTipoFormulario = 990804; DELETE FROM Tipo_de_andamento WHERE Cod_tipo_andamento = 990804; DELETE FROM Processo WHERE Protocolo = 990804;"
+                + ProcessoDeTeste + " VALUES (990804, '0990804-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
+                + " INSERT INTO Tipo_de_andamento (Cod_tipo_andamento, Tipo_andamento, Segredo, Agendar, Estagio, Automatico, bloquear_andamento, Carga, Imprensa, Interno) VALUES (990804, 'Expedição de mandado', 0, 0, 0, 0, 0, 0, 0, 0);"
+                + " INSERT INTO ExpedicaoTipoFormulario (IDExpedicaoTipoFormulario, TipoFormulario, Finalidade) VALUES (990804, 'Mandado', 'Intimação');"
+                + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados, IDGrupoFormulario)"
+                + " VALUES (990804, 'Mandado de teste 990804', 'Mandado de teste', 990804, 990804, 0, 0, 9, 1, 0, 0, 0, 0, 0);"
+                + " INSERT INTO ExpedicaoTextoVersao (IDExpedicaoTextoVersao, IDExpedicaoFormulario, Cod_usuario_inclusao, Data_inclusao, Cod_lotacao) VALUES (990804, 990804, 1, GETDATE(), '1VC');"
+                + " SET IDENTITY_INSERT ExpedicaoDocumento ON; INSERT INTO ExpedicaoDocumento (IDExpedicaoDocumento, IDExpedicaoFormulario, Protocolo, DataExpedicao, CodigoUsuario, CodUsuarioAssinou, Cod_comarca, Cod_lotacao, AtoUrgente, ReuPreso, PodeCumprirForaExpediente, IDExpedicaoTextoVersao, IDTipoAssinatura)"
+                + " VALUES (990804, 990804, 990804, GETDATE(), 1, 1, 1, '1VC', 0, 0, 0, 990804, 1); SET IDENTITY_INSERT ExpedicaoDocumento OFF");
+            Caminho caminho = Caminhar("AssinadorConf2", null, tela =>
+            {
+                if (tela.GetType().Name != "ConferenciaQualidade") return;
+                DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                grade.ClearSelection();
+                grade.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["IDExpedicaoDocumento"].Value == 990804).Selected = true;
+                Todos(tela).OfType<Button>().Single(b => b.Text == "Conferir selecionados").PerformClick();
+            });
+            Assert.Equal(new[] { "1 documento(s) conferido(s)." }, caminho.Mensagens);
+            Assert.Equal(new[] { "ConferenciaQualidade", "FinalizaConferencia" }, caminho.Passos);
+            Assert.True(caminho.Finalizado);
+            Assert.Equal(1, Executar("SELECT CodUsuarioConferencia FROM ExpedicaoDocumento WHERE IDExpedicaoDocumento = 990804"));
+            Assert.Equal(Executar("SELECT Chave_ocorrencia FROM Andamento WHERE Protocolo = 990804 AND Cod_tipo_andamento = 990804"), Executar("SELECT ChaveCumprimento FROM ExpedicaoDocumento WHERE IDExpedicaoDocumento = 990804"));
+        }
+
+        [Fact]
+        public void ProcessosDoLoteLevadosAExpedicaoComOFormulario()
+        {
+            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4905; DELETE FROM Processo WHERE Protocolo IN (990805, 990806);"
+                + ProcessoDeTeste + " VALUES (990805, '0990805-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0), (990806, '0990806-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
+                + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados, IDGrupoFormulario)"
+                + " VALUES (4905, 'Mandado de teste 4905', 'Mandado de teste', 1, 1, 0, 1, 9, 1, 0, 0, 0, 0, 0)");
+            DicionarioApolo adicionais = new DicionarioApolo();
+            adicionais["listaprocesso"] = new List<int> { 990805, 990806 };
+            Caminho caminho = Caminhar("ExpedicaoLote", adicionais, tela =>
+            {
+                if (tela.GetType().Name == "ProcessoLista")
+                    Todos(tela).OfType<ComboBox>().Single().SelectedValue = 4905;
+            });
+            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4905");
+            Assert.Equal(new string[0], caminho.Mensagens);
+            Assert.Equal(new[] { "ProcessoLista", "ControleExpedicao2" }, caminho.Passos);
+            Assert.True(caminho.Finalizado);
+            Assert.Equal(new[] { 990805, 990806 }, TALNOBEX.Apolo.ApoloApp.ListaProtocolos.OrderBy(p => p));
+            Assert.Equal(TALNOBEX.Apolo.Modulos.Expedicao.Enum.TipoExpedicao.EXPEDICAO_LOTE, TALNOBEX.Apolo.ApoloApp.TipoExpedicao);
+        }
+
+        [Fact]
+        public void RemessaAOutraComarcaLancaOAndamento()
+        {
+            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4907; DELETE FROM Andamento WHERE Protocolo = 990807; DELETE FROM Processo WHERE Protocolo = 990807; DELETE FROM Tipo_de_andamento WHERE Cod_tipo_andamento = 990807;"
+                + ProcessoDeTeste + " VALUES (990807, '0990807-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
+                + " INSERT INTO Tipo_de_andamento (Cod_tipo_andamento, Tipo_andamento, Segredo, Agendar, Estagio, Automatico, bloquear_andamento, Carga, Imprensa, Interno) VALUES (990807, 'Remessa a outra comarca', 0, 0, 0, 0, 0, 0, 0, 0);"
+                + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados, IDGrupoFormulario)"
+                + " VALUES (4907, 'Ofício de teste 4907', 'Ofício de remessa', 1, 990807, 0, 0, 9, 1, 0, 0, 0, 0, 0)");
+            // The movement screen reads its date as the program's users write it (dd/MM/yyyy, Brazilian culture).
+            System.Globalization.CultureInfo cultura = null;
+            Fila.Add(() => { cultura = Thread.CurrentThread.CurrentCulture; Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR"); });
+            Caminho caminho = Caminhar("MovimentoOutraComarca", null, tela =>
+            {
+                switch (tela.GetType().Name)
+                {
+                    case "ExpedicaoComarca":
+                        Todos(tela).OfType<TextBox>().First().Text = "990807";
+                        Todos(tela).OfType<ComboBox>().Last().SelectedValue = 4907;
+                        break;
+                    case "ListaAndamento":
+                        Todos(tela).OfType<Button>().Single(b => b.Text == "Novo andamento").PerformClick();
+                        break;
+                    case "DetalhesAndamento":
+                        Todos(tela).OfType<TextBox>().Single(t => t.Name == "txtCodigo").Text = "990807";
+                        Todos(tela).OfType<RadioButton>().Single(r => r.Name == "raConfirmado").Checked = true;
+                        break;
+                }
+            });
+            Fila.Add(() => Thread.CurrentThread.CurrentCulture = cultura);
+            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4907");
+            Assert.Equal(new[] { "Andamento gravado com sucesso." }, caminho.Mensagens);
+            Assert.Equal(new[] { "ExpedicaoComarca", "ControleExpedicao2", "ListaAndamento", "TextoAndamento", "DetalhesAndamento", "FinalizarAndamento" }, caminho.Passos);
+            Assert.True(caminho.Finalizado);
+            Assert.Equal("Processo remetido à Comarca de COMARCA DE EXEMPLO - Mato Grosso.", Executar("SELECT Descricao_ocorrencia FROM Andamento WHERE Protocolo = 990807"));
+        }
+
+        [Fact]
+        public void ProcessoInformadoCadastradoNosBensApreendidos()
+        {
+            Executar("DELETE FROM BensApreendidosProcesso WHERE Protocolo = 990808; DELETE FROM Processo WHERE Protocolo = 990808;"
+                + ProcessoDeTeste + " VALUES (990808, '0990808-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0)");
+            DicionarioApolo adicionais = new DicionarioApolo();
+            adicionais["NrProtocolo"] = 990808;
+            Caminho caminho = Caminhar("BensApreendidosFluxo", adicionais);
+            Assert.Equal(new string[0], caminho.Mensagens);
+            Assert.Equal("0990808-00.2020.8.11.0001", Executar("SELECT NumeroUnico FROM BensApreendidosProcesso WHERE Protocolo = 990808"));
+        }
+
+        [Fact]
+        public void BemDoProcessoEscolhidoLevaAoOficioDeSaida()
+        {
+            Executar("DELETE FROM BensApreendidosEncaminhamento WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosMovimentoItem WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosMovimento WHERE NumeroOficio = '990809/2020'; DELETE FROM BensApreendidosItem WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosProcesso WHERE Protocolo = 990809; DELETE FROM Processo WHERE Protocolo = 990809;"
+                + ProcessoDeTeste + " VALUES (990809, '0990809-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
+                + " SET IDENTITY_INSERT BensApreendidosProcesso ON; INSERT INTO BensApreendidosProcesso (BensApreendidosProcessoID, Protocolo, ComarcaID, BensApreendidosProcessoGUID, NumeroUnico, DataCadastro) VALUES (990809, 990809, 1, '00000000-0000-0000-0000-000000990809', '0990809-00.2020.8.11.0001', GETDATE()); SET IDENTITY_INSERT BensApreendidosProcesso OFF;"
+                + " SET IDENTITY_INSERT BensApreendidosItem ON; INSERT INTO BensApreendidosItem (BensApreendidosItemID, BensApreendidosProcessoID, Descricao, Quantidade, QuantidadeAtualizada, Encaminhado, Codigo, DataCadastro, BensApreendidosItemGUID, BensApreendidosProcessoGUID)"
+                + " VALUES (990809, 990809, 'Faca', 3, 3, 0, 990809, GETDATE(), '00000000-0000-0000-0001-000000990809', '00000000-0000-0000-0000-000000990809'); SET IDENTITY_INSERT BensApreendidosItem OFF");
+            Caminho caminho = Caminhar("BensApreendidosEncaminhamentoFluxo", null, tela =>
+            {
+                if (tela.GetType().Name != "EncaminharBens") return;
+                Todos(tela).OfType<TextBox>().Single().Text = "990809";
+                Todos(tela).OfType<Button>().Single(b => b.Text == "Pesquisar").PerformClick();
+                DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                grade.Rows[0].Cells[0].Value = true;
+                grade.Rows[0].Cells[4].Value = "2";
+                Todos(tela).OfType<Button>().Single(b => b.Text == "Ofício de saída").PerformClick();
+            });
+            Assert.Equal(new string[0], caminho.Mensagens);
+            Assert.Equal(new[] { "EncaminharBens", "OficioCadastroSaida" }, caminho.Passos);
         }
     }
 }

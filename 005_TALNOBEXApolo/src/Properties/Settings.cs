@@ -152,6 +152,18 @@ namespace TALNOBEX.Apolo.Properties {
                 return ((string)(this["PastaImpressora"]));
             }
         }
+        
+        /// <summary>
+        /// Pasta de trabalho onde a visualização do processo monta os arquivos e o PDF do processo;
+        /// termina com o separador de pastas.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("C:\\temp\\")]
+        public string PastaTemporaria {
+            get {
+                return ((string)(this["PastaTemporaria"]));
+            }
+        }
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=10.0.18.45;Initial Catalog=Apolo;Persist Security Info=True;User ID=userapolo;Password=PASSWORD_PLACEHOLDER")]

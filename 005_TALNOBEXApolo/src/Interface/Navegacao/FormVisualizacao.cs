@@ -148,7 +148,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                        panel2.Visible = true;
                    });
 
-                string pathProcesso = "C:\\temp\\";
+                string pathProcesso = Properties.Settings.Default.PastaTemporaria;
                 Inv(() =>
                 {
                     this.Text = "Baixando os arquivos e montando o processo";
@@ -361,9 +361,9 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                             documentoAnexado.Folhas = peticaoInicial["Folhas"] as string;
                             documentoAnexado.TipoAssinatura = (peticaoInicial["Tipo_assinatura"] as byte?) ?? 0;
                             documentoAnexado.DescricaoArquivo = peticaoInicial["Descricao_doc_anexo"] as string;
-                            BizMaterializacao.verificaArquivo(@"C:\TEMP\", documentoAnexado);
+                            BizMaterializacao.verificaArquivo(Properties.Settings.Default.PastaTemporaria, documentoAnexado);
 
-                            tempFiles.Add(@"C:\TEMP\" + documentoAnexado.ID);
+                            tempFiles.Add(Properties.Settings.Default.PastaTemporaria + documentoAnexado.ID);
                             PDFGenerator.MergePDF(document, writer, content, root, documentoAnexado, primeira);
                             lbProgresso.Text = "Processando: " + documentoAnexado.NomeArquivoOriginal;
                             primeira = false;
@@ -452,9 +452,9 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                                         documentoAnexado.Folhas = peticoesJuntadas["Folhas"] as string;
                                         documentoAnexado.TipoAssinatura = (peticoesJuntadas["Tipo_assinatura"] as byte?) ?? 0;
                                         documentoAnexado.DescricaoArquivo = peticoesJuntadas["Descricao_doc_anexo"] as string;
-                                        BizMaterializacao.verificaArquivo(@"C:\TEMP\", documentoAnexado);
+                                        BizMaterializacao.verificaArquivo(Properties.Settings.Default.PastaTemporaria, documentoAnexado);
 
-                                        tempFiles.Add(@"C:\TEMP\" + documentoAnexado.ID);
+                                        tempFiles.Add(Properties.Settings.Default.PastaTemporaria + documentoAnexado.ID);
                                         PDFGenerator.MergePDF(document, writer, content, root, documentoAnexado, primeira);
                                         lbProgresso.Text = "Processando: " + documentoAnexado.NomeArquivo.Capitalize();
                                         // Value++ past Maximum throws ArgumentOutOfRangeException,
@@ -474,8 +474,8 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                                     catch (Exception)
                                     {
                                         Pdf.CreatePaginaGenerica(fontHeader, new string[2] { "Data Andamento", "Tipo do Andamento" }, fontHelvect10, System.DateTime.Now.ToString("dd/MM/yyyy"), "ERRO", string.Format("Não foi possível obter o arquivo {0}, e este não foi incluído na montagem", documentoAnexado.NomeArquivo), out documentoAnexado);
-                                        BizMaterializacao.verificaArquivo(@"C:\TEMP\", documentoAnexado);
-                                        tempFiles.Add(@"C:\TEMP\" + documentoAnexado.ID);
+                                        BizMaterializacao.verificaArquivo(Properties.Settings.Default.PastaTemporaria, documentoAnexado);
+                                        tempFiles.Add(Properties.Settings.Default.PastaTemporaria + documentoAnexado.ID);
                                         PDFGenerator.MergePDF(document, writer, content, root, documentoAnexado, primeira);
                                         lbProgresso.Text = "Processando: " + documentoAnexado.NomeArquivo.Capitalize();
                                     }
@@ -509,8 +509,8 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                                 byte[] byteArray = Encoding.Default.GetBytes(descarquivo);
                                 var newGuid = Guid.NewGuid();
                                 var chaveOcorrencia = andamentosProcesso["Chave_ocorrencia"] as int? ?? 0;
-                                var path = @"C:\TEMP\" + "pdfSaved" + newGuid.ToString("n") + ".pdf";
-                                var fileLocation = @"C:\TEMP\" + "Chave" + chaveOcorrencia.ToString();
+                                var path = Properties.Settings.Default.PastaTemporaria + "pdfSaved" + newGuid.ToString("n") + ".pdf";
+                                var fileLocation = Properties.Settings.Default.PastaTemporaria + "Chave" + chaveOcorrencia.ToString();
                                 File.WriteAllBytes(fileLocation, byteArray);
                                 documentoAnexado = new BizMaterializacao.DocumentoAnexado();
                                 documentoAnexado.ID = chaveOcorrencia;
@@ -590,7 +590,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                idxArquivo = idxArquivo + 1;
                output.Position = 0;
                byte[] bytes = output.ToArray();
-               File.WriteAllBytes(@"C:\TEMP\" + nomeArquivo, bytes);
+               File.WriteAllBytes(Properties.Settings.Default.PastaTemporaria + nomeArquivo, bytes);
                output = new MemoryStream();
            }
            }catch (Exception) { }
@@ -598,7 +598,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
 
         public void MontarProcesso_Old(int Protocolo)
         {  
-            string pathProcesso = "C:\\temp\\";
+            string pathProcesso = Properties.Settings.Default.PastaTemporaria;
             this.Text = "Baixando os arquivos e montando o processo";
             // Fixed name without a Guid. It matches the path CreatePdf_Novo writes, since only the
             // file's existence decides what is shown.
@@ -778,7 +778,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                 // This is the per-process working folder, e.g. c:\temp\123. Only its files are
                 // removed, not subfolders, so files from a previous build of the same process are
                 // cleared first.
-                string tempFiles = Path.Combine(@"c:\temp\", Protocolo.ToString());
+                string tempFiles = Path.Combine(Properties.Settings.Default.PastaTemporaria, Protocolo.ToString());
                 if (Directory.Exists(tempFiles))
                 {
                     DirectoryInfo directory = new DirectoryInfo(tempFiles);
@@ -945,7 +945,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                     {
                         // The output name has no Guid, so it matches the path MontarProcesso_Old
                         // checks for display. A previous file for the same process is overwritten.
-                        string OutFile = Path.Combine(@"C:\temp\", "Processo" + Protocolo.ToString() + ".pdf");
+                        string OutFile = Path.Combine(Properties.Settings.Default.PastaTemporaria, "Processo" + Protocolo.ToString() + ".pdf");
                         try
                         {
                             // Merge reports its own errors in a message box. Only failures outside
@@ -1016,7 +1016,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                 byte[] byteArray = Encoding.Default.GetBytes(descarquivo);
                 var newGuid = Guid.NewGuid();
                 var chaveOcorrencia = andamentosProcesso["Chave_ocorrencia"] as int? ?? 0;
-                var path = @"C:\TEMP\" + "pdfSaved" + newGuid.ToString("n") + ".pdf";
+                var path = Properties.Settings.Default.PastaTemporaria + "pdfSaved" + newGuid.ToString("n") + ".pdf";
                 
                 var idAudiencia = "__" + chaveOcorrencia.ToString();
                 
@@ -1124,7 +1124,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                         Pdf.CreatePaginaGenerica(fontHeader, new string[2] { "Data Andamento", "Tipo do Andamento" }, fontHelvect, DateTime.Now.ToString("dd/MM/yyyy"), "ERRO", string.Format("Não foi possível obter o arquivo {0}, e este não foi incluído na montagem", documentoAnexado.NomeArquivo), out documentoAnexado);
                     }
                 }
-                BizMaterializacao.verificaArquivo(@"C:\TEMP\", documentoAnexado);
+                BizMaterializacao.verificaArquivo(Properties.Settings.Default.PastaTemporaria, documentoAnexado);
                 documentoAnexado.Primeira = primeira;
                 documentoAnexado.ChaveAndamento = ChaveOcorrencia;
                 // Each attachment lands in the per-process folder as <ID>.pdf, e.g.
