@@ -76,3 +76,13 @@ INSERT INTO documentos_anexados (id_anexo, id_documento, protocolo, chave_ocorre
 INSERT INTO situacaomandado (codsituacao, situacao)
   VALUES (1, 'Aguardando cumprimento'), (2, 'Cumprido'), (3, 'Revogado')
   ON CONFLICT DO NOTHING;
+
+-- Rows above given their own keys leave the identity columns behind them: each identity goes on after its highest key.
+DO $$
+DECLARE c record;
+BEGIN
+  FOR c IN SELECT table_name, column_name FROM information_schema.columns WHERE table_schema = 'dbo' AND is_identity = 'YES' LOOP
+    EXECUTE format('SELECT setval(pg_get_serial_sequence(%L, %L), COALESCE((SELECT max(%I) FROM dbo.%I), 0) + 1, false)',
+      'dbo.' || c.table_name, c.column_name, c.column_name, c.table_name);
+  END LOOP;
+END $$;
