@@ -11,6 +11,9 @@ using TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo;
 using WizardFlow;
 using Xunit;
 
+// The program keeps its session in statics (ApoloApp) and runs one windows loop: test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Apolo.Tests
 {
     /// <summary>
