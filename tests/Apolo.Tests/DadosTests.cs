@@ -86,14 +86,14 @@ namespace Apolo.Tests
             int chave = BizApolo.ConverterProcessoParaVirtual(990101, "1VC", 1, false, new List<DocumentoConversao> { pdf });
 
             Assert.True(chave > 0);
-            Assert.Equal(1, Escalar("SELECT COUNT(*) FROM Documentos_Anexados WHERE Chave_ocorrencia = " + chave + " AND Protocolo = 990101"));
-            Assert.Equal(true, Escalar("SELECT Virtual FROM Processo WHERE Protocolo = 990101"));
+            Assert.Equal(1, Banco.Escalar("SELECT COUNT(*) FROM Documentos_Anexados WHERE Chave_ocorrencia = " + chave + " AND Protocolo = 990101"));
+            Assert.Equal(true, Banco.Escalar("SELECT Virtual FROM Processo WHERE Protocolo = 990101"));
 
             // a document that fails undoes the andamento already submitted in the scope
             var semArquivo = new DocumentoConversao { NomeArquivo = "vazio.pdf", Descricao = "Vazio" };
             Assert.ThrowsAny<System.Exception>(() => BizApolo.ConverterProcessoParaVirtual(990102, "1VC", 1, false, new List<DocumentoConversao> { semArquivo }));
-            Assert.Equal(0, Escalar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 990102"));
-            Assert.Equal(false, Escalar("SELECT Virtual FROM Processo WHERE Protocolo = 990102"));
+            Assert.Equal(0, Banco.Escalar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 990102"));
+            Assert.Equal(false, Banco.Escalar("SELECT Virtual FROM Processo WHERE Protocolo = 990102"));
         }
 
         [Fact]
@@ -107,10 +107,10 @@ namespace Apolo.Tests
             TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
             BizParte.VinculaEnderecoProcesso2(990201);
 
-            object endereco = Escalar("SELECT Seq_endereco FROM Enderecos_Parte WHERE Cod_parte = 990201 AND Tipo = 4 AND IDBairro = 990201");
+            object endereco = Banco.Escalar("SELECT Seq_endereco FROM Enderecos_Parte WHERE Cod_parte = 990201 AND Tipo = 4 AND IDBairro = 990201");
             Assert.NotNull(endereco);
-            Assert.Equal(endereco, Escalar("SELECT Seq_endereco FROM Processo_Parte WHERE Protocolo = 990201"));
-            Assert.Equal(endereco, Escalar("SELECT Seq_endereco FROM Parte WHERE Cod_parte = 990201"));
+            Assert.Equal(endereco, Banco.Escalar("SELECT Seq_endereco FROM Processo_Parte WHERE Protocolo = 990201"));
+            Assert.Equal(endereco, Banco.Escalar("SELECT Seq_endereco FROM Parte WHERE Cod_parte = 990201"));
         }
 
         [Fact]
@@ -139,25 +139,16 @@ namespace Apolo.Tests
             TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
             BizParte.VinculaEnderecoAdvogadoProcesso(990410);
 
-            Assert.Equal("Rua 1", Escalar("SELECT e.Endereco FROM Advogado a INNER JOIN Enderecos_Parte e ON e.Seq_endereco = a.Seq_endereco WHERE a.Cod_advogado = 990411 AND e.Cod_parte = 990411"));
-            Assert.Equal("Rua 2", Escalar("SELECT e.Endereco FROM Advogado a INNER JOIN Enderecos_Parte e ON e.Seq_endereco = a.Seq_endereco WHERE a.Cod_advogado = 990412 AND e.Cod_parte = 990412"));
+            Assert.Equal("Rua 1", Banco.Escalar("SELECT e.Endereco FROM Advogado a INNER JOIN Enderecos_Parte e ON e.Seq_endereco = a.Seq_endereco WHERE a.Cod_advogado = 990411 AND e.Cod_parte = 990411"));
+            Assert.Equal("Rua 2", Banco.Escalar("SELECT e.Endereco FROM Advogado a INNER JOIN Enderecos_Parte e ON e.Seq_endereco = a.Seq_endereco WHERE a.Cod_advogado = 990412 AND e.Cod_parte = 990412"));
         }
 
         [Fact]
         public void ExclusaoDoAndamentoGeradoContaAsLinhas()
         {
-            int chave = System.Convert.ToInt32(Escalar("INSERT INTO Andamento (Protocolo, Descricao_ocorrencia) VALUES (990420, 'Gerado'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            int chave = System.Convert.ToInt32(Banco.Escalar("INSERT INTO Andamento (Protocolo, Descricao_ocorrencia) VALUES (990420, 'Gerado'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
             Assert.Equal(1, BizAndamento.excluiAndamentoGerado(Conexao, chave));
             Assert.Equal(0, BizAndamento.excluiAndamentoGerado(Conexao, chave));
-        }
-
-        private static object Escalar(string sql)
-        {
-            using (SqlConnection cnx = new SqlConnection(Conexao))
-            {
-                cnx.Open();
-                return new SqlCommand(sql, cnx).ExecuteScalar();
-            }
         }
 
         private static void Executar(string sql)

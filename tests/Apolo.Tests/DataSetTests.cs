@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using TALNOBEX.Apolo;
 using TALNOBEX.Apolo.Core.Biz;
@@ -27,7 +26,7 @@ namespace Apolo.Tests
         [Fact]
         public void ProcessoLidoComNumeroEClasse()
         {
-            Executar("DELETE FROM Processo WHERE Protocolo = 990301; DELETE FROM Tipo_de_Processo WHERE Cod_tipo_feito = 9 AND Cod_tipo_processo = 99;"
+            Banco.Escalar("DELETE FROM Processo WHERE Protocolo = 990301; DELETE FROM Tipo_de_Processo WHERE Cod_tipo_feito = 9 AND Cod_tipo_processo = 99;"
                 + " INSERT INTO Tipo_de_Processo (Cod_tipo_feito, Cod_tipo_processo, Tipo_processo) VALUES (9, 99, 'Ação de Teste');"
                 + " INSERT INTO Processo (Protocolo, Cod_lotacao, Cod_tipo_feito, Cod_tipo_processo, Ano_Processo, Numero_Processo, Item) VALUES (990301, '1VC', 9, 99, 2024, 15, 'A')");
             DataRow processo = BizApolo.GetProcessoByProtocolo(990301, Conexao).Rows.Cast<DataRow>().Single();
@@ -51,23 +50,23 @@ namespace Apolo.Tests
         [Fact]
         public void CargaDeDevolucaoComNumeroNovoDaSequencia()
         {
-            Executar("DELETE FROM Andamento WHERE Protocolo = 990303; DELETE FROM Processo WHERE Protocolo = 990303; INSERT INTO Processo (Protocolo, Cod_lotacao) VALUES (990303, '1VC')");
-            int anterior = Executar("SELECT MAX(Seq_Carga) FROM Cargas") is int ultima ? ultima : 0;
+            Banco.Escalar("DELETE FROM Andamento WHERE Protocolo = 990303; DELETE FROM Processo WHERE Protocolo = 990303; INSERT INTO Processo (Protocolo, Cod_lotacao) VALUES (990303, '1VC')");
+            int anterior = Banco.Escalar("SELECT MAX(Seq_Carga) FROM Cargas") is int ultima ? ultima : 0;
             ApoloApp.CodLotacaoReal = "1VC";
             ApoloApp.CodigoLotacao = "TJ1";
             ApoloApp.CodigoUsuario = 1;
             BizApolo.FazerCargaEEncerrarProcesso(new[] { 990303 }, "1VC", "TJ1", 1, 1, "Devolução", 10001, true, 91);
 
-            int carga = Convert.ToInt32(Executar("SELECT Seq_Carga FROM Processo WHERE Protocolo = 990303"));
+            int carga = Convert.ToInt32(Banco.Escalar("SELECT Seq_Carga FROM Processo WHERE Protocolo = 990303"));
             Assert.True(carga > anterior);
-            Assert.Equal("TJ1", Executar("SELECT Destino FROM Cargas WHERE Seq_Carga = " + carga));
-            Assert.Equal(2, Executar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 990303"));
+            Assert.Equal("TJ1", Banco.Escalar("SELECT Destino FROM Cargas WHERE Seq_Carga = " + carga));
+            Assert.Equal(2, Banco.Escalar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 990303"));
         }
 
         [Fact]
         public void ParteEPartesDoProcesso()
         {
-            Executar("DELETE FROM Processo_Parte WHERE Protocolo = 990304; DELETE FROM Parte WHERE Cod_parte = 990304;"
+            Banco.Escalar("DELETE FROM Processo_Parte WHERE Protocolo = 990304; DELETE FROM Parte WHERE Cod_parte = 990304;"
                 + " INSERT INTO Parte (Cod_parte, Nome_parte, Cpf_cgc, Fisica_Juridica) VALUES (990304, 'João Teste', '98765432100', 'F');"
                 + " INSERT INTO Processo_Parte (Protocolo, Seq_parte, Cod_parte, Cod_tipo_parte) VALUES (990304, 1, 990304, 2)");
             Assert.Equal("João Teste", BizParte.getParteByCodigo(Conexao, 990304).Rows[0]["Nome_parte"]);
@@ -79,7 +78,7 @@ namespace Apolo.Tests
         [Fact]
         public void LotesDosCorreiosContados()
         {
-            Executar("DELETE FROM ExpedicaoDocumento WHERE Lote = 990305; INSERT INTO ExpedicaoDocumento (Protocolo, Lote, DataExpedicao) VALUES (1, 990305, '2024-03-01'), (2, 990305, '2024-02-01')");
+            Banco.Escalar("DELETE FROM ExpedicaoDocumento WHERE Lote = 990305; INSERT INTO ExpedicaoDocumento (Protocolo, Lote, DataExpedicao) VALUES (1, 990305, '2024-03-01'), (2, 990305, '2024-02-01')");
             DataRow lote = BizApolo.CorreiosGetLotes(Conexao).Rows.Cast<DataRow>().Single(l => Convert.ToInt32(l["Lote"]) == 990305);
             Assert.Equal(2, lote["Quantidade"]);
             Assert.Equal(new DateTime(2024, 2, 1), lote["DataExpedicao"]);
@@ -88,7 +87,7 @@ namespace Apolo.Tests
         [Fact]
         public void BemDaHastaPublicaPeloProtocolo()
         {
-            Executar("DELETE FROM HastaPublica WHERE Protocolo = 990306; INSERT INTO HastaPublica (Protocolo, Descricao, ValorAvaliacao, Situacao) VALUES (990306, 'Trator', 15000, 1)");
+            Banco.Escalar("DELETE FROM HastaPublica WHERE Protocolo = 990306; INSERT INTO HastaPublica (Protocolo, Descricao, ValorAvaliacao, Situacao) VALUES (990306, 'Trator', 15000, 1)");
             DataRow bem = BizHastaPublica.GetRegistroByProtocolo(990306, Conexao).Rows.Cast<DataRow>().Single();
             Assert.Equal("Trator", bem["Descricao"]);
         }
@@ -96,8 +95,8 @@ namespace Apolo.Tests
         [Fact]
         public void ProcessoEncerradoAntesDoFimDoInventarioListadoComoInconsistente()
         {
-            int inventario = Convert.ToInt32(Executar("INSERT INTO Inventario (CodLotacao, Portaria, Data_inicio, Data_fim) VALUES ('1VC', 'Portaria de teste', '2024-01-01', '2024-06-30'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
-            Executar("DELETE FROM Processo WHERE Protocolo IN (990313, 990314); DELETE FROM Tipo_de_Processo WHERE Cod_tipo_feito = 9 AND Cod_tipo_processo = 98;"
+            int inventario = Convert.ToInt32(Banco.Escalar("INSERT INTO Inventario (CodLotacao, Portaria, Data_inicio, Data_fim) VALUES ('1VC', 'Portaria de teste', '2024-01-01', '2024-06-30'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            Banco.Escalar("DELETE FROM Processo WHERE Protocolo IN (990313, 990314); DELETE FROM Tipo_de_Processo WHERE Cod_tipo_feito = 9 AND Cod_tipo_processo = 98;"
                 + " INSERT INTO Tipo_de_Processo (Cod_tipo_feito, Cod_tipo_processo, Tipo_processo) VALUES (9, 98, 'Inventário de teste');"
                 + " INSERT INTO Processo (Protocolo, Cod_lotacao, Cod_comarca, Cod_tipo_feito, Cod_tipo_processo, Data_encerramento) VALUES (990313, '1VC', 1, 9, 98, '2024-03-01'), (990314, '1VC', 1, 9, 98, NULL);"
                 + " INSERT INTO InventarioProcesso (IDInventario, Protocolo, CodComarca, CodLotacao, Status) VALUES (" + inventario + ", 990313, 1, '1VC', 0), (" + inventario + ", 990314, 1, '1VC', 0)");
@@ -107,14 +106,14 @@ namespace Apolo.Tests
             var inconsistentes = (DataTable)biz.GetMethod("GetInventarioProcessosInconsistentes").Invoke(Activator.CreateInstance(biz, true), new object[] { inventario });
 
             Assert.Equal(990313, inconsistentes.Rows.Cast<DataRow>().Single()["Protocolo"]);
-            Assert.Equal(0, Executar("SELECT Status FROM InventarioProcesso WHERE Protocolo = 990314 AND IDInventario = " + inventario));
+            Assert.Equal(0, Banco.Escalar("SELECT Status FROM InventarioProcesso WHERE Protocolo = 990314 AND IDInventario = " + inventario));
         }
 
         [Fact]
         public void MutiraoEProcessosAtivosDaLotacao()
         {
-            int id = Convert.ToInt32(Executar("INSERT INTO Mutirao (Descricao, DataInicio, DataFim) VALUES ('Mutirão de teste', '2024-01-01', '2024-01-31'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
-            Executar("DELETE FROM Processo WHERE Protocolo IN (990307, 990308); INSERT INTO Processo (Protocolo, Cod_lotacao) VALUES (990307, '1VC'), (990308, '1VC');"
+            int id = Convert.ToInt32(Banco.Escalar("INSERT INTO Mutirao (Descricao, DataInicio, DataFim) VALUES ('Mutirão de teste', '2024-01-01', '2024-01-31'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            Banco.Escalar("DELETE FROM Processo WHERE Protocolo IN (990307, 990308); INSERT INTO Processo (Protocolo, Cod_lotacao) VALUES (990307, '1VC'), (990308, '1VC');"
                 + " UPDATE Processo SET Data_encerramento = GETDATE() WHERE Protocolo = 990308;"
                 + " INSERT INTO MutiraoProcesso (IDMutirao, Protocolo) VALUES (" + id + ", 990307), (" + id + ", 990308)");
             var biz = new BizMutirao();
@@ -125,19 +124,19 @@ namespace Apolo.Tests
         [Fact]
         public void NotificacaoLidaMarcadaNasDuasBasesENomeDoIndicador()
         {
-            int indicador = Convert.ToInt32(Executar("INSERT INTO Indicadores (Nome, Descricao) VALUES ('Processos parados', 'Há mais de 100 dias'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
-            int id = Convert.ToInt32(Executar("INSERT INTO IndicadoresNotificacao (IDIndicadores, Cod_Lotacao, DataNotificacao, Status, Cod_comarca) VALUES (" + indicador + ", '1VC', GETDATE(), 1, 1); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            int indicador = Convert.ToInt32(Banco.Escalar("INSERT INTO Indicadores (Nome, Descricao) VALUES ('Processos parados', 'Há mais de 100 dias'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            int id = Convert.ToInt32(Banco.Escalar("INSERT INTO IndicadoresNotificacao (IDIndicadores, Cod_Lotacao, DataNotificacao, Status, Cod_comarca) VALUES (" + indicador + ", '1VC', GETDATE(), 1, 1); SELECT CAST(SCOPE_IDENTITY() AS int)"));
             var biz = new BizNotificacoes();
 
             Assert.Equal(1, biz.GetNotificacao(Conexao, id).Rows[0]["Status"]);
-            Assert.Equal(2, Executar("SELECT Status FROM IndicadoresNotificacao WHERE IDIndicadoresNotificacao = " + id));
+            Assert.Equal(2, Banco.Escalar("SELECT Status FROM IndicadoresNotificacao WHERE IDIndicadoresNotificacao = " + id));
             Assert.Equal("Processos parados", biz.GetNomeIndicador(indicador));
         }
 
         [Fact]
         public void PalavrasChaveDoDispositivoDaLotacao()
         {
-            Executar("DELETE FROM PalavraChaveDispositivo WHERE CodigoLotacao = 'T-990'; INSERT INTO PalavraChaveDispositivo (CodigoLotacao, PalavraChave) VALUES ('T-990', 'julgo procedente'), ('T-990', 'defiro')");
+            Banco.Escalar("DELETE FROM PalavraChaveDispositivo WHERE CodigoLotacao = 'T-990'; INSERT INTO PalavraChaveDispositivo (CodigoLotacao, PalavraChave) VALUES ('T-990', 'julgo procedente'), ('T-990', 'defiro')");
             var palavras = BizPadroes.GetPalavrasDispositivo("T-990").Rows.Cast<DataRow>().Select(r => r["PalavraChave"]).ToArray();
             Assert.Equal(new object[] { "defiro", "julgo procedente" }, palavras);
         }
@@ -145,7 +144,7 @@ namespace Apolo.Tests
         [Fact]
         public void PeticoesRecusadasDaLotacao()
         {
-            Executar("DELETE FROM Documentos WHERE Protocolo = 990309; DELETE FROM Tipo_de_protocolo WHERE Cod_tipo_protocolo = 990;"
+            Banco.Escalar("DELETE FROM Documentos WHERE Protocolo = 990309; DELETE FROM Tipo_de_protocolo WHERE Cod_tipo_protocolo = 990;"
                 + " INSERT INTO Tipo_de_protocolo (Cod_tipo_protocolo, Tipo_protocolo, Tipo) VALUES (990, 'Petição de teste', 1);"
                 + " INSERT INTO Documentos (Protocolo, Cod_tipo_protocolo, Requerente, Motivo_Recusa, lotacao_responsavel, Cod_Comarca, Data_encerramento) VALUES"
                 + " (990309, 990, 'Fulano', 'Sem assinatura', 'T-990', 1, '2024-04-02'), (990309, 990, 'Beltrano', NULL, 'T-990', 1, '2024-04-03')");
@@ -157,7 +156,7 @@ namespace Apolo.Tests
         [Fact]
         public void ProcessosDaCorreicaoPorSituacao()
         {
-            Executar("DELETE FROM CorreicaoxProcessos WHERE Numero_correicao = 990; DELETE FROM Processo WHERE Protocolo IN (990310, 990311);"
+            Banco.Escalar("DELETE FROM CorreicaoxProcessos WHERE Numero_correicao = 990; DELETE FROM Processo WHERE Protocolo IN (990310, 990311);"
                 + " INSERT INTO Processo (Protocolo, Cod_lotacao, NumeroUnico) VALUES (990310, '1VC', '0000001-00.2024.8.11.0001'), (990311, '1VC', '0000002-00.2024.8.11.0001');"
                 + " INSERT INTO CorreicaoxProcessos (Numero_correicao, Protocolo, Cod_situacao, Data_inclusao) VALUES (990, 990310, 3, GETDATE()), (990, 990311, 4, GETDATE())");
             DataRow item = BizReport.GetCorreicaoxProcessos(Conexao, 990, 3).Rows.Cast<DataRow>().Single();
@@ -168,19 +167,10 @@ namespace Apolo.Tests
         [Fact]
         public void SuspeitaDePrevencaoDoProcesso()
         {
-            Executar("DELETE FROM SuspeitaPrevencao WHERE Protocolo = 990312; INSERT INTO SuspeitaPrevencao (Protocolo, CodComarca, NumeroUnico, IDSuspeitaPrevencaoSituacao, DataAtualizacao) VALUES (990312, 1, '0000003-00.2024.8.11.0001', 2, GETDATE())");
+            Banco.Escalar("DELETE FROM SuspeitaPrevencao WHERE Protocolo = 990312; INSERT INTO SuspeitaPrevencao (Protocolo, CodComarca, NumeroUnico, IDSuspeitaPrevencaoSituacao, DataAtualizacao) VALUES (990312, 1, '0000003-00.2024.8.11.0001', 2, GETDATE())");
             DataRow suspeita = BizSuspeitaPrevencao.GetSuspeitaPrevencao(990312, Conexao).Rows.Cast<DataRow>().Single();
             Assert.Equal("0000003-00.2024.8.11.0001", suspeita["NumeroUnico"]);
             Assert.Equal(2, suspeita["IDSuspeitaPrevencaoSituacao"]);
-        }
-
-        private static object Executar(string sql)
-        {
-            using (SqlConnection cnx = new SqlConnection(Conexao))
-            {
-                cnx.Open();
-                return new SqlCommand(sql, cnx).ExecuteScalar();
-            }
         }
     }
 }

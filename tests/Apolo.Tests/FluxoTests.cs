@@ -175,7 +175,7 @@ namespace Apolo.Tests
             }
         }
 
-        private static object Executar(string sql, object valor = null)
+        internal static object Executar(string sql, object valor = null)
         {
             using (SqlConnection cnx = new SqlConnection(DadosTests.Conexao))
             {
@@ -186,7 +186,7 @@ namespace Apolo.Tests
             }
         }
 
-        private static IEnumerable<Control> Todos(Control controle)
+        internal static IEnumerable<Control> Todos(Control controle)
         {
             foreach (Control filho in controle.Controls)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -22,26 +21,6 @@ namespace Apolo.Tests
     public class InventarioFluxoTests
     {
         private const string Conexao = DadosTests.Conexao + ";Persist Security Info=True";
-
-        private static object Executar(string sql, object valor = null)
-        {
-            using (SqlConnection cnx = new SqlConnection(DadosTests.Conexao))
-            {
-                cnx.Open();
-                SqlCommand comando = new SqlCommand(sql, cnx);
-                if (valor != null) comando.Parameters.AddWithValue("@valor", valor);
-                return comando.ExecuteScalar();
-            }
-        }
-
-        private static IEnumerable<Control> Todos(Control controle)
-        {
-            foreach (Control filho in controle.Controls)
-            {
-                yield return filho;
-                foreach (Control neto in Todos(filho)) yield return neto;
-            }
-        }
 
         /// <summary>
         /// Runs the flow on the windows thread: message boxes are noted and closed; once
@@ -74,23 +53,23 @@ namespace Apolo.Tests
                             return;
                         }
                         WizardBaseForm wizard = Application.OpenForms.OfType<WizardBaseForm>().FirstOrDefault();
-                        Inventario tela = wizard == null ? null : Todos(wizard).OfType<Inventario>().FirstOrDefault();
+                        Inventario tela = wizard == null ? null : FluxoTests.Todos(wizard).OfType<Inventario>().FirstOrDefault();
                         if (++tiques > 120 || erro != null) Application.OpenForms.Cast<Form>().ToList().ForEach(f => f.Close());
-                        if (tela == null || Application.OpenForms.Count > 1 || Todos(tela).OfType<Button>().Single(b => b.Name == "btExcluirSelecionados").Image == null) return;
+                        if (tela == null || Application.OpenForms.Count > 1 || FluxoTests.Todos(tela).OfType<Button>().Single(b => b.Name == "btExcluirSelecionados").Image == null) return;
                         if (!inserido)
                         {
                             inserido = true;
                             wizard.BeginInvoke((Action)(() =>
                             {
-                                Todos(tela).OfType<TextBox>().Single(t => t.Name == "txtProtocolo").Text = protocolo;
-                                Todos(tela).OfType<Button>().Single(b => b.Name == "btAdicionarProtocolo").PerformClick();
+                                FluxoTests.Todos(tela).OfType<TextBox>().Single(t => t.Name == "txtProtocolo").Text = protocolo;
+                                FluxoTests.Todos(tela).OfType<Button>().Single(b => b.Name == "btAdicionarProtocolo").PerformClick();
                             }));
                             return;
                         }
                         if (linhas < 0)
                         {
-                            linhas = Todos(tela).OfType<DataGridView>().Single(g => g.Name == "gridProcessos").Rows.Count;
-                            wizard.BeginInvoke((Action)Todos(tela).OfType<Button>().Single(b => b.Name == "btRecarregarProcessosPortariaAtual").PerformClick);
+                            linhas = FluxoTests.Todos(tela).OfType<DataGridView>().Single(g => g.Name == "gridProcessos").Rows.Count;
+                            wizard.BeginInvoke((Action)FluxoTests.Todos(tela).OfType<Button>().Single(b => b.Name == "btRecarregarProcessosPortariaAtual").PerformClick);
                             return;
                         }
                         wizard.Close();
@@ -114,7 +93,7 @@ namespace Apolo.Tests
         public void ProtocoloInseridoNaPortariaAbertaFicaVerificado()
         {
             const string limpar = "DELETE FROM InventarioProcesso WHERE IDInventario = 990901; DELETE FROM Inventario WHERE IDInventario = 990901; DELETE FROM Processo WHERE Protocolo = 990901;";
-            Executar(limpar
+            FluxoTests.Executar(limpar
                 + " IF NOT EXISTS (SELECT 1 FROM Comarcas WHERE Cod_comarca = 1) INSERT INTO Comarcas (Cod_comarca, Comarca) VALUES (1, 'Comarca de Exemplo');"
                 + " IF NOT EXISTS (SELECT 1 FROM Classes_CNJ WHERE seq_classe = 9916) INSERT INTO Classes_CNJ (seq_classe, desc_classe) VALUES (9916, 'Classe de teste');"
                 + " IF NOT EXISTS (SELECT 1 FROM Tipo_de_processo WHERE Cod_tipo_feito = 9 AND Cod_tipo_processo = 9916) INSERT INTO Tipo_de_processo (Cod_tipo_feito, Cod_tipo_processo, Tipo_processo, Seq_classe_cnj) VALUES (9, 9916, 'Processo de teste', 9916);"
@@ -129,11 +108,11 @@ namespace Apolo.Tests
                 List<string> mensagens = Caminhar("990901", out linhas);
                 Assert.Equal(new[] { "Processos pendentes carregados com sucesso na portaria atual." }, mensagens);
                 Assert.Equal(1, linhas);
-                Assert.Equal(1, Executar("SELECT Status FROM InventarioProcesso WHERE IDInventario = 990901 AND Protocolo = 990901"));
+                Assert.Equal(1, FluxoTests.Executar("SELECT Status FROM InventarioProcesso WHERE IDInventario = 990901 AND Protocolo = 990901"));
             }
             finally
             {
-                Executar(limpar);
+                FluxoTests.Executar(limpar);
             }
         }
     }
