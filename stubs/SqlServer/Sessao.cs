@@ -630,6 +630,8 @@ namespace SqlServerStandIn
                 return;
             }
             string fonte = tr.Tr(spec.InsertSource);
+            // as in UPDATE: a NULL parameter the client typed nvarchar goes into a column of any type
+            if (spec.InsertSource is ValuesInsertSource) fonte = fonte.Replace("CAST(NULL AS text)", "NULL");
             string id = Identidade(alvo);
             if (id != null && spec.Columns.Count == 0 && !(spec.InsertSource is ValuesInsertSource vs && vs.IsDefaultValues))
                 // T-SQL leaves the identity column out of an INSERT without a column list

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Base;
@@ -13,6 +14,15 @@ using Xunit;
 
 // The program keeps its session in statics (ApoloApp) and runs one windows loop: test classes run one after another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>Not in .NET Framework 4.8; the compiler runs the marked method when the test assembly loads.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
+    }
+}
 
 namespace Apolo.Tests
 {
@@ -43,17 +53,60 @@ namespace Apolo.Tests
         private static readonly string[] Pesquisas = { "Consultar", "Pesquisar", "Buscar", "Listar" };
 
         /// <summary>
-        /// The windows' thread: one for every walk, as in the host, which has one UI thread.
+        /// The windows' thread: one for every walk, as in the host, which has one UI thread. It makes
+        /// the run's first window, since Mono hands every asynchronous answer (web services,
+        /// background work) to the thread of the first window, and runs the windows' messages while idle.
         /// </summary>
         internal static readonly BlockingCollection<Action> Fila = IniciarFila();
 
         private static BlockingCollection<Action> IniciarFila()
         {
             BlockingCollection<Action> fila = new BlockingCollection<Action>();
-            Thread janelas = new Thread(() => { foreach (Action acao in fila.GetConsumingEnumerable()) acao(); }) { IsBackground = true };
-            janelas.SetApartmentState(ApartmentState.STA);
-            janelas.Start();
+            using (ManualResetEventSlim pronta = new ManualResetEventSlim())
+            {
+                Thread janelas = new Thread(() =>
+                {
+                    GC.KeepAlive(new Control());
+                    pronta.Set();
+                    while (true)
+                    {
+                        if (fila.TryTake(out Action acao, 50)) acao();
+                        else Application.DoEvents();
+                    }
+                }) { IsBackground = true };
+                janelas.SetApartmentState(ApartmentState.STA);
+                janelas.Start();
+                pronta.Wait();
+            }
             return fila;
+        }
+
+        /// <summary>
+        /// The windows' thread starts before any test makes a window.
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void IniciarJanelas()
+        {
+            GC.KeepAlive(Fila);
+        }
+
+        /// <summary>
+        /// Runs on the windows' thread and waits for it; an error is thrown here.
+        /// </summary>
+        internal static void NaJanela(Action acao)
+        {
+            Exception erro = null;
+            using (ManualResetEventSlim feito = new ManualResetEventSlim())
+            {
+                Fila.Add(() =>
+                {
+                    try { acao(); }
+                    catch (Exception ex) { erro = ex; }
+                    feito.Set();
+                });
+                feito.Wait();
+            }
+            if (erro != null) ExceptionDispatchInfo.Capture(erro).Throw();
         }
 
         /// <summary>
@@ -63,18 +116,7 @@ namespace Apolo.Tests
         private static Caminho Caminhar(string fluxo, DicionarioApolo adicionais = null, Action<Control> preencher = null, bool sim = false)
         {
             Caminho caminho = null;
-            Exception erro = null;
-            using (ManualResetEventSlim feito = new ManualResetEventSlim())
-            {
-                Fila.Add(() =>
-                {
-                    try { caminho = CaminharNaTela(fluxo, adicionais, preencher, sim); }
-                    catch (Exception ex) { erro = ex; }
-                    feito.Set();
-                });
-                feito.Wait();
-            }
-            if (erro != null) throw new Exception(erro.Message, erro);
+            NaJanela(() => caminho = CaminharNaTela(fluxo, adicionais, preencher, sim));
             return caminho;
         }
 
@@ -458,7 +500,8 @@ namespace Apolo.Tests
         [Fact]
         public void AgendamentoDoDiaBuscadoEListadoNoRelatorio()
         {
-            Executar("DELETE FROM AgendamentoDeCargaProcessos WHERE IdAgendamento = 990801; DELETE FROM AgendamentoDeCarga WHERE IdAgendamento = 990801; DELETE FROM Processo WHERE Protocolo = 990801; DELETE FROM Advogado WHERE Cod_advogado = 990801; DELETE FROM Escaninho WHERE Cod_escaninho = 990801;"
+            Executar("DELETE FROM Cargas WHERE Seq_Carga IN (SELECT Seq_Carga FROM [Cargas-Itens] WHERE Protocolo = 990801); DELETE FROM [Cargas-Itens] WHERE Protocolo = 990801; DELETE FROM Andamento WHERE Protocolo = 990801;"
+                + " DELETE FROM AgendamentoDeCargaProcessos WHERE IdAgendamento = 990801; DELETE FROM AgendamentoDeCarga WHERE IdAgendamento = 990801; DELETE FROM Processo WHERE Protocolo = 990801; DELETE FROM Advogado WHERE Cod_advogado = 990801; DELETE FROM Escaninho WHERE Cod_escaninho = 990801;"
                 + " INSERT INTO Escaninho (Cod_escaninho, Escaninho) VALUES (990801, 'Escaninho de teste');"
                 + " INSERT INTO Advogado (Cod_advogado, OAB, Nome_advogado, CPF, Ativo) VALUES (990801, '990801MT', 'Advogado de Teste', '00000000191', 1);"
                 + ProcessoDeTeste + " VALUES (990801, '0990801-00.2020.8.11.0001', '1VC', 1, 9, 9916, 990801, 0, 0, 0, 0, 0);"
@@ -476,6 +519,20 @@ namespace Apolo.Tests
             Assert.Equal(new string[0], caminho.Mensagens);
             Assert.Equal("1", processos);
             Assert.Single(caminho.Janelas);
+
+            // The processes handed to the lawyer: the step's own search, after the carga, finds the scheduling no more.
+            caminho = Caminhar("AgendamentoCargaFluxo", null, tela =>
+            {
+                Todos(tela).OfType<TextBox>().Single(t => t.Name == "tbNumAgendamentoCPFOAB").Text = "990801";
+                Todos(tela).OfType<Button>().Single(b => b.Text == "Buscar").PerformClick();
+                Todos(tela).OfType<Button>().Single(b => b.Text == "Gerar Carga").PerformClick();
+            }, true);
+            Assert.Equal(new[] { "Gerar carga para o Agendamento selecionado?", "Carga efetuada com sucesso.", "Nenhum agendamento encontrado." }, caminho.Mensagens);
+            object carga = Executar("SELECT Seq_Carga FROM [Cargas-Itens] WHERE Protocolo = 990801 AND Recebido = 1");
+            Assert.Equal("990801", Executar("SELECT Destino FROM Cargas WHERE Tipo_Destino = 2 AND Seq_Carga = @valor", carga));
+            Assert.Equal(carga, Executar("SELECT Seq_Carga FROM Processo WHERE Cod_Destinatario = '990801' AND Protocolo = 990801"));
+            Assert.Equal(carga, Executar("SELECT Seq_carga FROM Andamento WHERE Cod_tipo_andamento = 91 AND Protocolo = 990801"));
+            Assert.Equal((byte)2, Executar("SELECT p.IdStatus FROM AgendamentoDeCarga a JOIN AgendamentoDeCargaProcessos p ON p.IdAgendamento = a.IdAgendamento WHERE a.IdStatus = 2 AND a.IdAgendamento = 990801"));
         }
 
         [Fact]
@@ -505,7 +562,7 @@ namespace Apolo.Tests
         public void MandadoDePrisaoCumpridoEnviadoAoBnmp()
         {
             ServicosTests.ApontarServicos();
-            Executar("DELETE FROM Mandados WHERE Numero_mandado = 990803; DELETE FROM Parte WHERE Cod_parte = 990803; DELETE FROM Processo WHERE Protocolo = 990803;"
+            Executar("DELETE FROM ReciboEnvioBnmp WHERE Numero_Mandado = 990803; DELETE FROM Mandados WHERE Numero_mandado = 990803; DELETE FROM Parte WHERE Cod_parte = 990803; DELETE FROM Processo WHERE Protocolo = 990803;"
                 + ProcessoDeTeste + " VALUES (990803, '0990803-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
                 + " INSERT INTO Parte (Cod_parte, Nome_parte) VALUES (990803, 'Réu de Teste');"
                 + " SET IDENTITY_INSERT Mandados ON; INSERT INTO Mandados (Numero_mandado, Protocolo, Cod_parte, Cod_lotacao, Data_inclusao, Data_validade, SeqMandadoProcesso, SituacaoMandado, Regime, PenaImposta)"
@@ -522,6 +579,9 @@ namespace Apolo.Tests
                         break;
                     case "ReciboEnvio":
                         Todos(tela).OfType<Button>().Single(b => b.Text == "Enviar ao BNMP").PerformClick();
+                        // The user waits for the CNJ's receipt to show in the step's grid.
+                        DataGridView recibos = Todos(tela).OfType<DataGridView>().Single();
+                        for (int i = 0; i < 100 && recibos.Rows.Count == 0; i++) { Application.DoEvents(); Thread.Sleep(100); }
                         break;
                 }
             });
@@ -529,6 +589,9 @@ namespace Apolo.Tests
             Assert.Equal(new[] { "ControleMandado", "DetalhesMandado", "SituacaoMandado", "ReciboEnvio", "RelatorioMandado" }, caminho.Passos);
             Assert.True(caminho.Finalizado);
             Assert.Equal(2, Convert.ToInt32(Executar("SELECT SituacaoMandado FROM Mandados WHERE Numero_mandado = 990803")));
+            // The receipt from the stand-in's comprovante: one warrant received, none pending, the status sent.
+            Assert.Equal(1, Convert.ToInt32(Executar("SELECT COUNT(*) FROM ReciboEnvioBnmp WHERE Numero_Mandado = 990803 AND QtdeMandadoRecebido = 1 AND QtdeMandadoPendente = 0 AND SituacaoMandado = 2 AND Cod_usuario = 1"
+                + " AND CAST(NumeroProtocolo AS int) > 0 AND DataEnvio > DATEADD(minute, -5, GETDATE())")));
         }
 
         [Fact]
@@ -562,7 +625,10 @@ namespace Apolo.Tests
         [Fact]
         public void ProcessosDoLoteLevadosAExpedicaoComOFormulario()
         {
-            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4905; DELETE FROM Processo WHERE Protocolo IN (990805, 990806);"
+            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4905; DELETE FROM Processo WHERE Protocolo IN (990805, 990806); DELETE FROM ExpedicaoDocumentoParte WHERE IDParte = 990805;"
+                + " DELETE FROM ExpedicaoDocumentoItem WHERE IDExpedicaoDocumento IN (SELECT IDExpedicaoDocumento FROM ExpedicaoDocumento WHERE Protocolo IN (990805, 990806)); DELETE FROM ExpedicaoDocumento WHERE Protocolo IN (990805, 990806);"
+                + " DELETE FROM Processo_Parte WHERE Protocolo IN (990805, 990806); DELETE FROM Enderecos_Parte WHERE Cod_parte = 990805; DELETE FROM Parte WHERE Cod_parte = 990805; INSERT INTO Parte (Cod_parte, Nome_parte) VALUES (990805, 'Réu de Teste');"
+                + " INSERT INTO Processo_Parte (Protocolo, Seq_parte, Cod_parte, Cod_tipo_parte) VALUES (990805, 1, 990805, 2), (990806, 1, 990805, 2);"
                 + ProcessoDeTeste + " VALUES (990805, '0990805-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0), (990806, '0990806-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
                 + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados, IDGrupoFormulario)"
                 + " VALUES (4905, 'Mandado de teste 4905', 'Mandado de teste', 1, 1, 0, 1, 9, 1, 0, 0, 0, 0, 0)");
@@ -572,13 +638,21 @@ namespace Apolo.Tests
             {
                 if (tela.GetType().Name == "ProcessoLista")
                     Todos(tela).OfType<ComboBox>().Single().SelectedValue = 4905;
+                else
+                {
+                    // The batch is written in the background: the step waits for it as the user does.
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Gravar").PerformClick();
+                    while (Todos(tela).OfType<ProgressBar>().Single().Visible) Application.DoEvents();
+                }
             });
             Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4905");
-            Assert.Equal(new string[0], caminho.Mensagens);
+            string lote = caminho.Mensagens.Single().Split(' ')[1];
+            Assert.Equal("Lote " + lote + " gerado: 2 documento(s).", caminho.Mensagens.Single());
             Assert.Equal(new[] { "ProcessoLista", "ControleExpedicao2" }, caminho.Passos);
             Assert.True(caminho.Finalizado);
-            Assert.Equal(new[] { 990805, 990806 }, TALNOBEX.Apolo.ApoloApp.ListaProtocolos.OrderBy(p => p));
-            Assert.Equal(TALNOBEX.Apolo.Modulos.Expedicao.Enum.TipoExpedicao.EXPEDICAO_LOTE, TALNOBEX.Apolo.ApoloApp.TipoExpedicao);
+            // One document of the form a process, each addressed to the process's passive party.
+            Assert.Equal(2, Executar("SELECT COUNT(DISTINCT d.Protocolo) FROM ExpedicaoDocumento d JOIN ExpedicaoDocumentoItem i ON i.IDExpedicaoDocumento = d.IDExpedicaoDocumento"
+                + " JOIN ExpedicaoDocumentoParte p ON p.IDExpedicaoDocumentoItem = i.IDExpedicaoDocumentoItem WHERE d.Lote = @valor AND d.IDExpedicaoFormulario = 4905 AND p.IDParte = 990805", int.Parse(lote)));
         }
 
         [Fact]
@@ -620,25 +694,66 @@ namespace Apolo.Tests
         [Fact]
         public void ProcessoInformadoCadastradoNosBensApreendidos()
         {
-            Executar("DELETE FROM BensApreendidosProcesso WHERE Protocolo = 990808; DELETE FROM Processo WHERE Protocolo = 990808;"
-                + ProcessoDeTeste + " VALUES (990808, '0990808-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0)");
+            Executar("DELETE FROM BensApreendidosMovimentoItem WHERE BensApreendidosMovimentoID IN (SELECT BensApreendidosMovimentoID FROM BensApreendidosMovimento WHERE NumeroOficio = '990808/2020');"
+                + " DELETE FROM BensApreendidosItem WHERE Descricao = 'Faca 990808'; DELETE FROM BensApreendidosMovimento WHERE NumeroOficio = '990808/2020'; DELETE FROM BensApreendidosProcesso WHERE Protocolo = 990808;"
+                + " DELETE FROM BensApreendidosOrgao WHERE BensApreendidosOrgaoID = 990808; DELETE FROM BensApreendidosVLCategoria WHERE BensApreendidosVLCategoriaID = 990808; DELETE FROM Andamento WHERE Protocolo = 990808; DELETE FROM Processo WHERE Protocolo = 990808;"
+                + ProcessoDeTeste + " VALUES (990808, '0990808-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
+                + " SET IDENTITY_INSERT BensApreendidosOrgao ON; INSERT INTO BensApreendidosOrgao (BensApreendidosOrgaoID, Nome) VALUES (990808, 'Delegacia de Teste'); SET IDENTITY_INSERT BensApreendidosOrgao OFF;"
+                + " SET IDENTITY_INSERT BensApreendidosVLCategoria ON; INSERT INTO BensApreendidosVLCategoria (BensApreendidosVLCategoriaID, Nome) VALUES (990808, 'Arma branca'); SET IDENTITY_INSERT BensApreendidosVLCategoria OFF");
             DicionarioApolo adicionais = new DicionarioApolo();
             adicionais["NrProtocolo"] = 990808;
-            Caminho caminho = Caminhar("BensApreendidosFluxo", adicionais);
-            Assert.Equal(new string[0], caminho.Mensagens);
-            Assert.Equal("0990808-00.2020.8.11.0001", Executar("SELECT NumeroUnico FROM BensApreendidosProcesso WHERE Protocolo = 990808"));
+            adicionais["NrInqueritoEAno"] = "5/2020";
+            Caminho caminho = Caminhar("BensApreendidosFluxo", adicionais, tela =>
+            {
+                Func<string, Control> campo = nome => Todos(tela).Single(c => c.Name == nome);
+                switch (tela.GetType().Name)
+                {
+                    case "ProcessoOficioLista":
+                        ((Button)campo("btnNovo")).PerformClick();
+                        break;
+                    case "OficioCadastroEntrada":
+                        if (campo("txtNumeroOficio").Text != "") return;
+                        campo("txtNumeroOficio").Text = "990808/2020";
+                        campo("txtDestinatario").Text = "Delegacia de Teste";
+                        ((RadioButton)campo("rdbTipoOrgao")).Checked = true;
+                        ((ComboBox)campo("dplOrgao")).SelectedValue = "990808";
+                        ((Button)campo("btnSalvar")).PerformClick();
+                        ((Button)campo("btnCadastrarBemApreendido")).PerformClick();
+                        break;
+                    case "BemOficioCadastro":
+                        Todos(tela).OfType<TextBox>().First().Text = "Faca 990808";
+                        Todos(tela).OfType<ComboBox>().Single().SelectedValue = 990808;
+                        Todos(tela).OfType<Button>().Single(b => b.Text == "Salvar").PerformClick();
+                        break;
+                }
+            });
+            Assert.Equal(new[] { "Operação realizada com sucesso.", "Bem gravado com sucesso." }, caminho.Mensagens);
+            Assert.Equal(new[] { "ProcessoOficioLista", "OficioCadastroEntrada", "BemOficioCadastro", "OficioCadastroEntrada" }, caminho.Passos);
+            Assert.True(caminho.Finalizado);
+            Assert.Equal("0990808-00.2020.8.11.0001", Executar("SELECT NumeroUnico FROM BensApreendidosProcesso WHERE Protocolo = 990808 AND NumeroInquerito = '5/2020'"));
+            Assert.Equal(990808, Executar("SELECT i.BensApreendidosVLCategoriaID FROM BensApreendidosItem i JOIN BensApreendidosMovimentoItem mi ON mi.BensApreendidosItemID = i.BensApreendidosItemID JOIN BensApreendidosMovimento m ON m.BensApreendidosMovimentoID = mi.BensApreendidosMovimentoID"
+                + " JOIN BensApreendidosProcesso p ON p.BensApreendidosProcessoID = m.BensApreendidosProcessoID AND p.BensApreendidosProcessoID = i.BensApreendidosProcessoID WHERE p.Protocolo = 990808 AND m.NumeroOficio = '990808/2020' AND m.OrgaoOrigemID = 990808 AND i.Descricao = 'Faca 990808'"));
+            Assert.Equal("Certifico que recebi as apreensões relacionadas no Ofício n.º 990808/2020, referente ao n.º único 0990808-00.2020.8.11.0001", Executar("SELECT Descricao_ocorrencia FROM Andamento WHERE Protocolo = 990808"));
         }
 
         [Fact]
         public void BemDoProcessoEscolhidoLevaAoOficioDeSaida()
         {
-            Executar("DELETE FROM BensApreendidosEncaminhamento WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosMovimentoItem WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosMovimento WHERE NumeroOficio = '990809/2020'; DELETE FROM BensApreendidosItem WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosProcesso WHERE Protocolo = 990809; DELETE FROM Processo WHERE Protocolo = 990809;"
+            Executar("DELETE FROM BensApreendidosEncaminhamento WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosMovimentoItem WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosMovimento WHERE NumeroOficio = '990809/2020'; DELETE FROM BensApreendidosItem WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosProcesso WHERE Protocolo = 990809; DELETE FROM Andamento WHERE Protocolo = 990809; DELETE FROM Processo WHERE Protocolo = 990809; DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 1701;"
                 + ProcessoDeTeste + " VALUES (990809, '0990809-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
                 + " SET IDENTITY_INSERT BensApreendidosProcesso ON; INSERT INTO BensApreendidosProcesso (BensApreendidosProcessoID, Protocolo, ComarcaID, BensApreendidosProcessoGUID, NumeroUnico, DataCadastro) VALUES (990809, 990809, 1, '00000000-0000-0000-0000-000000990809', '0990809-00.2020.8.11.0001', GETDATE()); SET IDENTITY_INSERT BensApreendidosProcesso OFF;"
                 + " SET IDENTITY_INSERT BensApreendidosItem ON; INSERT INTO BensApreendidosItem (BensApreendidosItemID, BensApreendidosProcessoID, Descricao, Quantidade, QuantidadeAtualizada, Encaminhado, Codigo, DataCadastro, BensApreendidosItemGUID, BensApreendidosProcessoGUID)"
-                + " VALUES (990809, 990809, 'Faca', 3, 3, 0, 990809, GETDATE(), '00000000-0000-0000-0001-000000990809', '00000000-0000-0000-0000-000000990809'); SET IDENTITY_INSERT BensApreendidosItem OFF");
+                + " VALUES (990809, 990809, 'Faca', 3, 3, 0, 990809, GETDATE(), '00000000-0000-0000-0001-000000990809', '00000000-0000-0000-0000-000000990809'); SET IDENTITY_INSERT BensApreendidosItem OFF;"
+                + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados, IDGrupoFormulario)"
+                + " VALUES (1701, 'Ofício de encaminhamento de bens', 'Ofício de saída', 1, 1, 0, 0, 9, 1, 0, 0, 0, 0, 0)");
             Caminho caminho = Caminhar("BensApreendidosEncaminhamentoFluxo", null, tela =>
             {
+                if (tela.GetType().Name == "OficioCadastroSaida")
+                {
+                    foreach (string campo in new[] { "txtNumeroOficio", "txtAssunto", "txtOrdemServico", "txtDestinatario" })
+                        Todos(tela).Single(c => c.Name == campo).Text = campo == "txtNumeroOficio" ? "990809/2020" : "Teste";
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Salvar").PerformClick();
+                }
                 if (tela.GetType().Name != "EncaminharBens") return;
                 Todos(tela).OfType<TextBox>().Single().Text = "990809";
                 Todos(tela).OfType<Button>().Single(b => b.Text == "Pesquisar").PerformClick();
@@ -646,9 +761,15 @@ namespace Apolo.Tests
                 grade.Rows[0].Cells[0].Value = true;
                 grade.Rows[0].Cells[4].Value = "2";
                 Todos(tela).OfType<Button>().Single(b => b.Text == "Ofício de saída").PerformClick();
-            });
-            Assert.Equal(new string[0], caminho.Mensagens);
-            Assert.Equal(new[] { "EncaminharBens", "OficioCadastroSaida" }, caminho.Passos);
+            }, true);
+            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 1701");
+            Assert.Equal(new[] { "Operação realizada com sucesso.", "Deseja ir para tela de Expedição ?" }, caminho.Mensagens);
+            Assert.Equal(new[] { "EncaminharBens", "OficioCadastroSaida", "ControleExpedicao2" }, caminho.Passos);
+            Assert.True(caminho.Finalizado);
+            Assert.Equal(1, Executar("SELECT QuantidadeAtualizada FROM BensApreendidosItem WHERE BensApreendidosItemID = 990809 AND Encaminhado = 1"));
+            Assert.Equal(2, Executar("SELECT e.Quantidade FROM BensApreendidosEncaminhamento e JOIN BensApreendidosMovimento m ON m.BensApreendidosMovimentoGUID = e.BensApreendidosNovoMovimentoGUID"
+                + " WHERE e.BensApreendidosItemID = 990809 AND m.NumeroOficio = '990809/2020' AND m.BaixaDefinitiva = 1 AND m.BensApreendidosProcessoID = 990809"));
+            Assert.Equal("Certifico que despachei as apreensões relacionadas no Ofício n.º 990809/2020, referente ao n.º único 0990809-00.2020.8.11.0001", Executar("SELECT Descricao_ocorrencia FROM Andamento WHERE Protocolo = 990809"));
         }
     }
 }

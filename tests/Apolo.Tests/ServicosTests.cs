@@ -210,21 +210,24 @@ namespace Apolo.Tests
     {
         internal static void Fechar(Action chamada, Action<Form> resposta = null)
         {
-            using (Timer timer = new Timer { Interval = 200 })
+            FluxoTests.NaJanela(() =>
             {
-                timer.Tick += (s, e) =>
+                using (Timer timer = new Timer { Interval = 200 })
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    timer.Tick += (s, e) =>
                     {
-                        if (resposta != null)
-                            resposta(form);
-                        else
-                            form.Close();
-                    }
-                };
-                timer.Start();
-                chamada();
-            }
+                        foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            if (resposta != null)
+                                resposta(form);
+                            else
+                                form.Close();
+                        }
+                    };
+                    timer.Start();
+                    chamada();
+                }
+            });
         }
     }
 }

@@ -52,9 +52,12 @@ namespace TALNOBEX.Apolo.Interface
         public static void Start(Action<Action<int?, string>, TaskDialog> tarefa)
         {
             Exception erro = null;
+            bool terminou = false;
 
             using (TaskDialog dialog = new TaskDialog())
             {
+                // Fica aberta até a tarefa terminar: a thread fecha a janela com BeginInvoke.
+                dialog.FormClosing += delegate(object sender, FormClosingEventArgs e) { e.Cancel = !terminou; };
                 dialog.Shown += delegate
                 {
                     Thread thread = new Thread(() =>
@@ -69,6 +72,7 @@ namespace TALNOBEX.Apolo.Interface
                         }
                         finally
                         {
+                            terminou = true;
                             dialog.BeginInvoke((MethodInvoker)dialog.Close);
                         }
                     });

@@ -28,7 +28,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
             Controls.Remove(Grade);
             txtDescricao = Texto("Descrição", 400);
             Quebra();
-            cbCategoria = Combo("Categoria", null, "Value", "Text");
+            cbCategoria = Combo("Categoria", null, "Id", "Value");
             txtDetalhe = Texto("Detalhe", 200);
             Quebra();
             nudQuantidade = Campo("Quantidade", new NumericUpDown { Minimum = 1, Maximum = 100000 }, 70);

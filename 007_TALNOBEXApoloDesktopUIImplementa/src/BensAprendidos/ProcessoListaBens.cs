@@ -95,9 +95,8 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
                 }
                 // The record goes into the context before Next so the letters step can read it.
                 Context.SetValue("BensApreendidosProcesso", bensApreendidosProcesso);
-                // LoadControl keeps running after this call, so the paging and grid setup below
-                // still happen.
                 BaseForm.Flow.Next(typeof(ProcessoListaBens), typeof(ProcessoOficioLista));
+                return;
             }
             // Every load starts on page 1 with an empty result, so ResultadoAtual is never null
             // when a paging button is clicked.

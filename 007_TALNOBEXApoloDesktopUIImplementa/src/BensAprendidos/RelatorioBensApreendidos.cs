@@ -41,12 +41,12 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
             cbOrgao.DataSource = Todos(listas["OrgaoExterno"]);
         }
 
-        /// <summary>As listas do Biz trazem itens Value/Text; aqui ganham a opção "Todos".</summary>
+        /// <summary>As listas do Biz trazem itens Id/Value; aqui ganham a opção "Todos".</summary>
         private static List<KeyValuePair<object, string>> Todos(object lista)
         {
             var itens = new List<KeyValuePair<object, string>> { new KeyValuePair<object, string>(0, "*** Todos ***") };
             foreach (var x in (IEnumerable<object>)lista)
-                itens.Add(new KeyValuePair<object, string>(x.GetType().GetProperty("Value").GetValue(x, null), Convert.ToString(x.GetType().GetProperty("Text").GetValue(x, null))));
+                itens.Add(new KeyValuePair<object, string>(x.GetType().GetProperty("Id").GetValue(x, null), Convert.ToString(x.GetType().GetProperty("Value").GetValue(x, null))));
             return itens;
         }
 

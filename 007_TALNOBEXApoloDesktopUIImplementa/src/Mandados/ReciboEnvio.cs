@@ -38,7 +38,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.Mandados
             string conexao = ApoloApp.GetConnection();
             BizBnmp.SetConexao(conexao);
             var mandado = BizBnmp.GetMandado(numero);
-            // O recibo é gravado pelo BizBnmp; ao concluir, a grade é relida.
+            // O BizBnmp grava o comprovante do CNJ em ReciboEnvioBnmp antes deste handler, que relê a grade.
             enviarMandadoCompletedEventHandler concluido = (s, e) => BeginInvoke((MethodInvoker)(() => Executar(Carregar)));
             BizBnmp.enviarMandado(conexao, mandado, ref concluido, ApoloApp.isHomologacao());
         }

@@ -1,9 +1,11 @@
 using System;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using Dapper;
+using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.WsBNMP;
 
 namespace TALNOBEX.Apolo.Core.Biz
@@ -74,7 +76,8 @@ namespace TALNOBEX.Apolo.Core.Biz
         }
 
         /// <summary>
-        /// Envia o mandado de forma assíncrona; o handler recebe o comprovante do CNJ.
+        /// Envia o mandado de forma assíncrona; o comprovante do CNJ é gravado em ReciboEnvioBnmp
+        /// antes de chegar ao handler.
         /// </summary>
         public static void enviarMandado(string cnx, MandadoBNMP mand, ref enviarMandadoCompletedEventHandler enviarMandadoCompleted, bool homologacao)
         {
@@ -143,9 +146,36 @@ namespace TALNOBEX.Apolo.Core.Biz
 
             enviarMandado requisicao = new enviarMandado { chaveAcesso = "YOUR_ACCESS_KEY", mandados = new[] { mandado } };
 
+            servicoClient.enviarMandadoCompleted += (s, e) => GravarRecibo(cnx, mand, e);
             servicoClient.enviarMandadoCompleted -= enviarMandadoCompleted;
             servicoClient.enviarMandadoCompleted += enviarMandadoCompleted;
             servicoClient.enviarMandadoAsync(requisicao);
+        }
+
+        /// <summary>
+        /// Recibo do envio: protocolo, data, pendências e quantidades do comprovante do CNJ.
+        /// </summary>
+        private static void GravarRecibo(string cnx, MandadoBNMP mand, enviarMandadoCompletedEventArgs e)
+        {
+            if (e.Error != null || e.Cancelled)
+                return;
+            comprovante comp = e.Result.@return;
+            using (SQLMandadosDataContext dc = new SQLMandadosDataContext(cnx))
+            {
+                dc.ReciboEnvioBnmps.InsertOnSubmit(new ReciboEnvioBnmp
+                {
+                    Numero_Mandado = mand.Numero_mandado,
+                    DataEnvio = DateTime.Parse(comp.dataEnvio, new CultureInfo("pt-BR")),
+                    NumeroProtocolo = comp.numeroProtocolo.ToString(),
+                    Pendencias = comp.pendencias == null ? null : string.Join("\n", comp.pendencias.Select(p => p.pendencias)),
+                    QtdeMandadoPendente = comp.qtdMandadoPendente,
+                    QtdeMandadoRecebido = comp.qtdMandadoRecebido,
+                    SituacaoMandado = mand.SituacaoMandado,
+                    DataRecibo = DateTime.Now,
+                    Cod_usuario = ApoloApp.CodigoUsuario
+                });
+                dc.SubmitChanges();
+            }
         }
 
         private static void ServicePointManagerValidacao()

@@ -362,10 +362,9 @@ namespace TALNOBEX.Apolo.Core.Biz
             // updated and the movement is recorded at the origin with batch number 0.
             if (receberCarga)
             {
-                string seqEscaninho = seqCarga.ToString();
+                string seqEscaninho = seqCarga.ToString("000");
                 // Takes the last three digits of the batch number, so batch 12345 gives sub-slot
-                // "R345". A batch number under 100 has fewer than three digits and Substring
-                // throws ArgumentOutOfRangeException.
+                // "R345" and batch 7 gives "R007".
                 string subEscaninho = "R" + seqEscaninho.Substring(seqEscaninho.Length - 3);
                 GerarAndamento(protocolo, seqCarga, dataRecebimento, ApoloApp.CodigoLotacao, codAndamento, codUsuario, codEscaninho, descricao_ocorrencia);
                 AlterarProcesso(protocolo, seqCarga, destino, (int)tipoDestino, subEscaninho);

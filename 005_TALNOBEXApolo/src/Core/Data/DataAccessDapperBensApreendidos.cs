@@ -112,8 +112,8 @@ namespace TALNOBEX.Apolo.Core.Data
         {
             return new Dictionary<string, object>
             {
-                { "Categoria", SqlHelper.Select<BensApreendidosVLCategoria>(Transaction, new { }).Select(x => new { Value = x.BensApreendidosVLCategoriaID, Text = x.Nome } as object).ToList() },
-                { "Orgao", SqlHelper.Select<BensApreendidosOrgao>(Transaction, new { }).OrderBy(x => x.Nome).Select(x => new { Value = x.BensApreendidosOrgaoID, Text = x.Nome } as object).ToList() }
+                { "Categoria", SqlHelper.Select<BensApreendidosVLCategoria>(Transaction, new { }).Select(x => new { Id = x.BensApreendidosVLCategoriaID, Value = x.Nome } as object).ToList() },
+                { "Orgao", SqlHelper.Select<BensApreendidosOrgao>(Transaction, new { }).OrderBy(x => x.Nome).Select(x => new { Id = x.BensApreendidosOrgaoID, Value = x.Nome } as object).ToList() }
             };
         }
 
@@ -131,7 +131,7 @@ namespace TALNOBEX.Apolo.Core.Data
                 ORDER BY Value";
 
             // This unit code is always left out of the district's list.
-            return Connection.Query(sql, new { ComarcaId = usuarioComarcaId }, Transaction).Cast<IDictionary<string, object>>().Select(x => new { Value = x["Id"], Text = x["Value"] } as object).ToList();
+            return Connection.Query(sql, new { ComarcaId = usuarioComarcaId }, Transaction).Cast<IDictionary<string, object>>().Select(x => new { Id = x["Id"], Value = x["Value"] } as object).ToList();
         }
 
         public List<object> OrgaoExterno()
@@ -144,7 +144,7 @@ namespace TALNOBEX.Apolo.Core.Data
 	                BensApreendidosOrgao o
                 ORDER BY Value";
 
-            return Connection.Query(sql, new {}, Transaction).Select(x => new { Value = x["Id"], Text = x["Value"] } as object).ToList();
+            return Connection.Query(sql, new {}, Transaction).Cast<IDictionary<string, object>>().Select(x => new { Id = x["Id"], Value = x["Value"] } as object).ToList();
         }
 
         public string NomeDestinatario(int usuarioComarcaId, string idLotacao)

@@ -175,9 +175,9 @@ namespace WizardFlow.Core
             // failing Execute still leaves the old step in history.
             var next = Current.GetNext().Resolve();
             Add(Current);
-            next.Execute();
 
             Current = next; 
+            next.Execute();
                return true;
         }
         
@@ -204,9 +204,9 @@ namespace WizardFlow.Core
             }
             
             Add(Current);            
-            next.Execute();
 
             Current = next; 
+            next.Execute();
                return true;
         }
         

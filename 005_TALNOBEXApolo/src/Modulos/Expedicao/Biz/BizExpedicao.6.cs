@@ -93,6 +93,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
                     EnderecoParte = pp.Parte.Enderecos_Parte,
                     CodParte = pp.Parte.Cod_parte,
                     NomeParte = pp.Parte.Nome_parte,
+                    Advogados = pp.Advogado_da_Partes.Where(ap => ap.Advogado != null).Select(ap => ap.Advogado).ToList(),
                     IDTipoParte = 400,
                     CodGrupoParte = (int?)pp.Tipo_de_Parte.Cod_grupo_tipo_parte ?? 0,
                     TipoParte = pp.Tipo_de_Parte.Tipo_parte,
