@@ -26,6 +26,8 @@ namespace ApoloHost
                 return 1;
             }
 
+            // The front end runs on Brazilian Windows: the program reads and writes dates as dd/MM/yyyy.
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
             var app = new App();
             var adicionais = new DicionarioApolo();
             var valores = new List<object>();

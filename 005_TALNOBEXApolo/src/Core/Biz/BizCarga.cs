@@ -797,10 +797,8 @@ namespace TALNOBEX.Apolo.Core.Biz
                 try
                 {
                     int seqCarga = getSequenciaCarga(ApoloApp.GetConnection()).First().Numero;
-                    string seqEscaninho = seqCarga.ToString();
-                    // Same rule as the other receive path: batch 12345 gives "R345", and batch
-                    // numbers below 100 make Substring throw. This runs inside the try, so the
-                    // failure shows a message box and the method returns 0.
+                    string seqEscaninho = seqCarga.ToString("000");
+                    // Same rule as the other receive path: batch 12345 gives "R345", batch 7 "R007".
                     string subEscaninho = "R" + seqEscaninho.Substring(seqEscaninho.Length - 3);
 
                     #region gerar carga
