@@ -3479,7 +3479,7 @@ BEGIN
   RETURN n;
 END $$;
 
--- Files a document: takes the next number of the year for the generator (-1 administrative, -8 the others) and records the document.
+-- Files a document: takes the next number of the year for the generator (-1 administrative, -8 the others) and records the document as filed (situação 3).
 CREATE OR REPLACE FUNCTION up_inc_documentos(p_gerador integer, p_ano integer, p_cod_tipo_protocolo integer, p_cod_usuario integer, p_tipo_vinculo integer,
   p_protocolo_vinculado integer, p_descricao text, p_cpf_requerente text, p_requerente text, p_autenticidade integer, p_cod_comarca_origem_cp integer,
   p_protocolo_origem_cp integer, p_cod_lotacao_origem_cp text, p_qtd_dias_prazo_cp integer)
@@ -3496,7 +3496,7 @@ BEGIN
   INSERT INTO documentos (id_documento, protocolo, data_protocolo, hora_protocolo, tipo_vinculo, protocolo_vinculado, descricao, cod_situacao, cod_tipo_protocolo,
                           requerente, cpf_requerente, autenticidade, cod_usuario_protocolou, cod_usuario_cadastrou, data_cadastrou, ultima_atualizacao,
                           cod_comarca_origem_cp, protocolo_origem_cp, cod_lotacao_origem_cp, qtd_dias_prazo_cp)
-    VALUES (v_id, v_numero, date_trunc('day', v_agora), v_agora, p_tipo_vinculo, p_protocolo_vinculado, p_descricao, 0, p_cod_tipo_protocolo,
+    VALUES (v_id, v_numero, date_trunc('day', v_agora), v_agora, p_tipo_vinculo, p_protocolo_vinculado, p_descricao, 3, p_cod_tipo_protocolo,
             NULLIF(p_requerente, ''), NULLIF(p_cpf_requerente, ''), p_autenticidade, p_cod_usuario, p_cod_usuario, v_agora, v_agora,
             p_cod_comarca_origem_cp, p_protocolo_origem_cp, NULLIF(p_cod_lotacao_origem_cp, ''), p_qtd_dias_prazo_cp);
   RETURN QUERY SELECT v_numero, CAST(v_id AS numeric(38,0)), to_char(v_agora, 'DD/MM/YYYY'), to_char(v_agora, 'HH24:MI:SS'), CAST(NULL AS text);

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using TALNOBEX.Apolo.Base;
+using Xunit;
+
+namespace Apolo.Tests
+{
+    /// <summary>
+    /// The express protocol (FormProtocolar), opened as the host opens it (App.OpenForm) and used as
+    /// a user uses it at the counter. Under Xvfb.
+    /// </summary>
+    [Collection("Servicos")]
+    public class ProtocolarTests
+    {
+        private const string Conexao = DadosTests.Conexao + ";Persist Security Info=True";
+
+        /// <summary>
+        /// Opens the form and, on the window on top, runs the user's next action (given the count of
+        /// FormProtocolar's steps; null closes that window). Message boxes are noted and closed.
+        /// The counter's machines run in pt-BR, as the host sets it.
+        /// </summary>
+        private static List<string> Usar(Func<Form, int, Action> acao)
+        {
+            List<string> mensagens = new List<string>();
+            HashSet<Form> ocupados = new HashSet<Form>();
+            int passo = 0;
+            Exception erro = null;
+            CultureInfo cultura = null;
+            FluxoTests.NaJanela(() => { cultura = Thread.CurrentThread.CurrentCulture; Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR"); });
+            Dialogos.Fechar(() => new App().OpenForm(Conexao, "FormProtocolar", 1, "1VC", new DicionarioApolo()), form =>
+            {
+                FieldInfo texto = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (texto != null) { mensagens.Add((string)texto.GetValue(form)); form.Close(); return; }
+                if (ocupados.Contains(form) || Application.OpenForms.Cast<Form>().Last() != form) return;
+                int n = form.GetType().Name == "FormProtocolar" ? passo++ : 0;
+                ocupados.Add(form);
+                // Outside the timer's tick, which a window opened from it would otherwise hold.
+                form.BeginInvoke((Action)(() =>
+                {
+                    try { ((erro == null ? acao(form, n) : null) ?? form.Close)(); }
+                    catch (Exception ex) { erro = ex; }
+                    finally { ocupados.Remove(form); }
+                }));
+            });
+            FluxoTests.NaJanela(() => Thread.CurrentThread.CurrentCulture = cultura);
+            if (erro != null) throw new Exception(erro.Message, erro);
+            return mensagens;
+        }
+
+        private static Control C(Form form, string nome)
+        {
+            return FluxoTests.Todos(form).Single(c => c.Name == nome);
+        }
+
+        [Fact]
+        public void JuntadaNaOutraComarcaGravaODocumentoEImprimeOCarimbo()
+        {
+            // The other comarca's server is the database stand-in, named in its ComarcaOrfeu row.
+            SqlConnectionStringBuilder servidor = new SqlConnectionStringBuilder(DadosTests.Conexao);
+            const string limpar = "DELETE FROM Documentos WHERE Protocolo_vinculado = 990401; DELETE FROM Processo WHERE Protocolo = 990401;"
+                + " DELETE FROM Tipo_de_protocolo WHERE Cod_tipo_protocolo = 990401; DELETE FROM Comarca WHERE CodigoComarca = 990401;";
+            FluxoTests.Executar(limpar + Banco.Processo(990401) + " INSERT INTO Tipo_de_protocolo (Cod_tipo_protocolo, Tipo_protocolo, Tipo) VALUES (990401, 'Juntada de teste', 2);"
+                + string.Format(" INSERT INTO Comarca (CodigoComarca, Comarca, ip_servidor, banco_de_dados, usuario, senha) VALUES (990401, 'Comarca de teste', '{0}', '{1}', '{2}', '{3}')",
+                    servidor.DataSource, servidor.InitialCatalog, servidor.UserID, servidor.Password));
+            string pasta = Path.Combine(Path.GetTempPath(), "apolo-impressora");
+            DateTime antes = DateTime.Now.AddSeconds(-1);
+            string comarca = null;
+            try
+            {
+                List<string> mensagens = Usar((form, passo) =>
+                {
+                    switch (form.GetType().Name == "FormProtocolar" ? passo.ToString() : form.GetType().Name)
+                    {
+                        case "FormSelecionarComarca":
+                            return () => { FluxoTests.Todos(form).OfType<RadioButton>().Single(r => r.Text == "Comarca de teste").Checked = true; ((Button)C(form, "btnSelecionarComarca")).PerformClick(); };
+                        case "0":
+                            return () => { C(form, "txtCodTipoProtocolo").Focus(); C(form, "txtCodTipoProtocolo").Text = "990401"; C(form, "txtProcessoVinculado").Focus(); };
+                        case "1":
+                            return ((Button)C(form, "btnConsultarProcessoVinculado")).PerformClick;
+                        case "FormBuscarProcesso":
+                            return () => { C(form, "txtBuscarProcesso").Text = "990401"; ((Button)C(form, "btnBuscarProcesso")).PerformClick(); ((Button)C(form, "btnSelecionarProcesso")).PerformClick(); };
+                        case "2":
+                            return () => { ((ComboBox)C(form, "cboDestino")).SelectedValue = "1VC"; ((Button)C(form, "btnProtocolar")).PerformClick(); };
+                        case "3":
+                            return ((Button)C(form, "btnImprimir")).PerformClick;
+                        default:
+                            comarca = C(form, "lblDadosProtocoloComarca").Text;
+                            return null;
+                    }
+                });
+
+                Assert.Empty(mensagens);
+                Assert.Equal("Comarca de teste", comarca);
+                Assert.Equal("1|3|8|1VC|1VC|1", FluxoTests.Executar("SELECT concat_ws('|', Tipo_vinculo, Cod_situacao, Autenticidade, Cod_destinatario, Localizacao, Cod_usuario_protocolou) FROM Documentos WHERE Protocolo_vinculado = 990401"));
+                int numero = Convert.ToInt32(FluxoTests.Executar("SELECT Protocolo FROM Documentos WHERE Protocolo_vinculado = 990401"));
+                DateTime hora = Convert.ToDateTime(FluxoTests.Executar("SELECT Hora_protocolo FROM Documentos WHERE Protocolo_vinculado = 990401"));
+                Assert.Contains(string.Format("1VC - {0:dd/MM/yyyy HH:mm:ss} - \x000E{1}/{0:yyyy}", hora, numero) + Environment.NewLine,
+                    Directory.GetFiles(pasta, "impressora-*").Where(f => File.GetLastWriteTime(f) >= antes).Select(File.ReadAllText));
+            }
+            finally
+            {
+                FluxoTests.Executar(limpar);
+            }
+        }
+
+        [Fact]
+        public void JuntadaEmProcessoRemetidoAOutraComarcaERecusada()
+        {
+            const string limpar = "DELETE FROM Documentos WHERE Protocolo_vinculado = 990402; DELETE FROM Processo WHERE Protocolo = 990402; DELETE FROM Tipo_de_protocolo WHERE Cod_tipo_protocolo = 990402;";
+            FluxoTests.Executar(limpar + Banco.Processo(990402) + " UPDATE Processo SET Cod_ult_tipo_and_ab_bx = 323 WHERE Protocolo = 990402;"
+                + " INSERT INTO Tipo_de_protocolo (Cod_tipo_protocolo, Tipo_protocolo, Tipo) VALUES (990402, 'Juntada de teste', 2)");
+            string recusa = null;
+            try
+            {
+                List<string> mensagens = Usar((form, passo) =>
+                {
+                    switch (passo)
+                    {
+                        case 0:
+                            return () => { C(form, "txtCodTipoProtocolo").Focus(); C(form, "txtCodTipoProtocolo").Text = "990402"; C(form, "txtProcessoVinculado").Focus(); };
+                        case 1:
+                            return () => { C(form, "txtProcessoVinculado").Text = "990402"; C(form, "cboDestino").Focus(); };
+                        case 2:
+                            recusa = C(form, "lblMensagemErroProtocoloVinculado").Text;
+                            return ((Button)C(form, "btnProtocolar")).PerformClick;
+                        default:
+                            return null;
+                    }
+                });
+
+                Assert.Empty(mensagens);
+                Assert.Equal("O processo destinatário do protocolo foi remetido para outra comarca ou entregue a parte. Protocolo não permitido.", recusa);
+                Assert.Equal(0, Convert.ToInt32(FluxoTests.Executar("SELECT COUNT(*) FROM Documentos WHERE Protocolo_vinculado = 990402")));
+            }
+            finally
+            {
+                FluxoTests.Executar(limpar);
+            }
+        }
+    }
+}
