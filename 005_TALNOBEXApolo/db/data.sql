@@ -86,3 +86,22 @@ BEGIN
       'dbo.' || c.table_name, c.column_name, c.column_name, c.table_name);
   END LOOP;
 END $$;
+
+-- LoadApp 1006-1017 (praça/leilão): the results a lot can get (EnumHastaPublicaResultado), the lot types
+-- (EnumHastaPublicaTipoLote) and the kinds of goods the screens' filters list.
+INSERT INTO hastapublicaresultado (codresultado, resultado) VALUES (1, 'Positivo'), (2, 'Negativo'), (3, 'Cancelado') ON CONFLICT DO NOTHING;
+INSERT INTO hastapublicatipolote (idtipolote, descricao) VALUES (1, 'Rural'), (2, 'Urbano') ON CONFLICT DO NOTHING;
+INSERT INTO hastapublicatipobem (idtipobem, descricaotipobem) VALUES (1, 'Imóvel'), (2, 'Veículo') ON CONFLICT DO NOTHING;
+
+-- FormProtocolar (express protocol): the distributor unit (lotação type 3, local) where initial petitions go, and the
+-- protocol types the counter offers: 1 initial petition (Tipo 1, to distribution), 77 petition in a process, 100 others.
+INSERT INTO lotacao (cod_lotacao, lotacao, local, sigla_lotacao, cod_tipo_lotacao, ativa, cod_comarca)
+  VALUES ('DIST', 'Distribuidor', 1, 'DIST', 3, 1, 1)
+  ON CONFLICT DO NOTHING;
+INSERT INTO tipo_de_protocolo (cod_tipo_protocolo, tipo_protocolo, tipo)
+  VALUES (1, 'Petição inicial', 1), (77, 'Petição intermediária', 2), (100, 'Outros', 2)
+  ON CONFLICT DO NOTHING;
+
+-- FormBairro (LoadApp 1072) numbers a new neighbourhood down from the lowest one present: one old-system
+-- neighbourhood of Exemplo, so new ones take the negative (removable) numbers.
+INSERT INTO bairro (idbairro, idcidade, bairronome) VALUES (1, 1, 'Centro') ON CONFLICT DO NOTHING;

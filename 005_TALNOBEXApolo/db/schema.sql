@@ -7414,3 +7414,9 @@ ON CONFLICT DO NOTHING;
 -- The central store's copies of the notifications carry the comarca (QueriesOrfeu marks them read by id and comarca).
 ALTER TABLE indicadoresnotificacao ADD COLUMN IF NOT EXISTS cod_comarca integer;
 ALTER TABLE indicadoresnotificacaomensagem ADD COLUMN IF NOT EXISTS cod_comarca integer;
+-- The central store (ApoloApp.GetConectionOrfeu, the HastaPublica catalog) keeps its own copy of each message under the local id and the comarca.
+CREATE TABLE IF NOT EXISTS hastapublica.indicadoresnotificacaomensagem (idindicadoresnotificacaomensagem integer, cod_comarca integer, idindicadoresnotificacao integer,
+  mensagem citext, matricula citext, dataenvio timestamp(3), status integer, destinatario integer, anexo bytea, nomeanexo citext, PRIMARY KEY (idindicadoresnotificacaomensagem, cod_comarca));
+-- A unit is not the auction centre unless marked: FormConsultaBens reads CentralPracaLeilao of every unit.
+ALTER TABLE dbo.lotacao ALTER COLUMN centralpracaleilao SET DEFAULT 0;
+UPDATE dbo.lotacao SET centralpracaleilao = 0 WHERE centralpracaleilao IS NULL;

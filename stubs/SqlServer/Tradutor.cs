@@ -21,7 +21,7 @@ namespace SqlServerStandIn
         readonly HashSet<TSqlFragment> emCurso = new HashSet<TSqlFragment>();
         public SchemaObjectName TabelaInto;
         readonly HashSet<TSqlFragment> emUniao = new HashSet<TSqlFragment>();
-        readonly HashSet<TSqlFragment> vaziosNumericos = new HashSet<TSqlFragment>(), vaziosData = new HashSet<TSqlFragment>();
+        readonly HashSet<TSqlFragment> vaziosNumericos = new HashSet<TSqlFragment>(), vaziosData = new HashSet<TSqlFragment>(), comparadas = new HashSet<TSqlFragment>();
         readonly Dictionary<SelectScalarExpression, (List<QuerySpecification> ramos, int i)> nulosEmUniao = new Dictionary<SelectScalarExpression, (List<QuerySpecification>, int)>();
 
         static readonly HashSet<string> Reservadas = new HashSet<string>(("all analyse analyze and any array as asc asymmetric both case cast check collate column constraint create " +
@@ -61,6 +61,8 @@ namespace SqlServerStandIn
                 }
                 // ISNULL(@data, '') = '': each '' is the datetime 1900-01-01 in T-SQL
                 if (f is BooleanComparisonExpression bc && bc.SecondExpression is StringLiteral { Value: "" } vazio && t.Data(bc.FirstExpression)) t.vaziosData.Add(vazio);
+                // a variable compared with a column of any type
+                if (f is BooleanComparisonExpression bcv) foreach (var lado in new[] { bcv.FirstExpression, bcv.SecondExpression }.OfType<VariableReference>()) t.comparadas.Add(lado);
                 if (f is FunctionCall fn && fn.Parameters.Count == 2 && fn.Parameters[1] is StringLiteral { Value: "" } vazioIsNull && t.Data(fn)) t.vaziosData.Add(vazioIsNull);
                 if (f is SchemaObjectName || f is NamedTableReference || f is FunctionCall || f is ConvertCall || f is CastCall || f is TryConvertCall || f is TryCastCall
                     || f is QuerySpecification || (f is BinaryExpression b && b.BinaryExpressionType == BinaryExpressionType.Add) || f is VariableReference
@@ -204,7 +206,9 @@ namespace SqlServerStandIn
                     return "'\\x" + bl.Value.Substring(2) + "'::bytea";
                 case VariableReference v:
                     if (v.Name.StartsWith("@") && f.ScriptTokenStream[f.FirstTokenIndex].TokenType == TSqlTokenType.Variable && EhTabelaVariavel(v)) return Nome(v.Name);
-                    return sessao.Literal(v.Name);
+                    string literal = sessao.Literal(v.Name);
+                    // a NULL the client typed nvarchar compares with a column of any type, as in T-SQL
+                    return comparadas.Contains(v) && literal == "CAST(NULL AS text)" ? "NULL" : literal;
                 case GlobalVariableExpression g:
                     return sessao.Literal(g.Name);
                 case DataTypeReference d:

@@ -111,6 +111,47 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void PeticaoInicialVaiAoDistribuidorComOCarimboSemAno()
+        {
+            // The seed's own initial-petition type (1) and distributor unit.
+            const string documento = "FROM Documentos WHERE Cod_tipo_protocolo = 1 AND Autenticidade = 8 AND Protocolo = @valor";
+            string pasta = Path.Combine(Path.GetTempPath(), "apolo-impressora");
+            DateTime antes = DateTime.Now.AddSeconds(-1);
+            string destino = null, numero = null;
+            try
+            {
+                List<string> mensagens = Usar((form, passo) =>
+                {
+                    switch (passo)
+                    {
+                        case 0:
+                            return () => { C(form, "txtCodTipoProtocolo").Focus(); C(form, "txtCodTipoProtocolo").Text = "1"; C(form, "txtProcessoVinculado").Focus(); };
+                        case 1:
+                            return ((Button)C(form, "btnProtocolar")).PerformClick;
+                        case 2:
+                            return ((Button)C(form, "btnImprimir")).PerformClick;
+                        default:
+                            destino = C(form, "lblDadosProtocoloDestino").Text;
+                            numero = C(form, "lblDadosProtocoloNumeroProtocolo").Text;
+                            return null;
+                    }
+                });
+
+                Assert.Empty(mensagens);
+                Assert.Equal("Distribuidor", destino);
+                Assert.Equal("0|0|3|1VC|DIST", FluxoTests.Executar("SELECT concat_ws('|', Tipo_vinculo, Protocolo_vinculado, Cod_situacao, Cod_destinatario, Localizacao) " + documento, int.Parse(numero)));
+                DateTime hora = Convert.ToDateTime(FluxoTests.Executar("SELECT Hora_protocolo " + documento, int.Parse(numero)));
+                Assert.Contains(string.Format("1VC - {0:dd/MM/yyyy HH:mm:ss} - \x000E{1}", hora, numero) + Environment.NewLine,
+                    Directory.GetFiles(pasta, "impressora-*").Where(f => File.GetLastWriteTime(f) >= antes).Select(File.ReadAllText));
+            }
+            finally
+            {
+                if (!string.IsNullOrEmpty(numero))
+                    FluxoTests.Executar("DELETE " + documento, int.Parse(numero));
+            }
+        }
+
+        [Fact]
         public void JuntadaEmProcessoRemetidoAOutraComarcaERecusada()
         {
             const string limpar = "DELETE FROM Documentos WHERE Protocolo_vinculado = 990402; DELETE FROM Processo WHERE Protocolo = 990402; DELETE FROM Tipo_de_protocolo WHERE Cod_tipo_protocolo = 990402;";

@@ -100,9 +100,9 @@ namespace TALNOBEX.Apolo.Biz
                 GerarCabecalhoDoProcesso(model, document, dataFont, bodyFont, tableTitleFont, titleFont);
                 
                 // Attachments with key 0 go right after the header. They come before the step
-                // table, so they are not nested under any step bookmark.
+                // table, so their bookmarks hang from the root, not from any step bookmark.
                 if (model.DocumentosAnexados != null)
-                    CheckAndMergeDocuments(model.DocumentosAnexados, document, writer, root, bookmark, 0);
+                    CheckAndMergeDocuments(model.DocumentosAnexados, document, writer, root, root, 0);
 
                 PDFGenerator.GerarTabelaCabecalho(document, tableTitleFont, new[] { "Data Andamento", "Tipo do Andamento" });
 

@@ -11,7 +11,7 @@ namespace TALNOBEX.Apolo.Factory
 {
     internal class DocumentoAnexo : IDisposable
     {
-        public static string BASE_PATH = @"c:\temp\";
+        public static string BASE_PATH = Properties.Settings.Default.PastaTemporaria;
         public static string SAVE_PATH = ".";
         public static string[] docSuportados = new string[] { "doc", "rtf", "txt", "docx", "xls", "jpeg", "jpg", "html", "htm" };
         internal MovimentoEAnexo mov;

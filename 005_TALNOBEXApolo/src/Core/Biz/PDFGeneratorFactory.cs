@@ -176,16 +176,16 @@ namespace TALNOBEX.Apolo.Core.Biz
                         {
                             ID = dataDeReader["Id_anexo"] as int? ?? default(int),
                             Extensao = dataDeReader["Extensao_arquivo"] as string,
-                            Conteudo = dataDeReader["Documento_anexo"] as byte[],
+                            Conteudo = GetConteudo(dataDeReader["Id_anexo"] as int? ?? default(int)),
                             NomeArquivo = dataDeReader["Nome_arquivo"] as string,
                             TipoAssinatura = dataDeReader["Tipo_assinatura"] as byte? ?? default(byte),
                             Folhas = dataDeReader["Folhas"] as string,
                             DescricaoArquivo = dataDeReader["Descricao_doc_anexo"] as string,
                         };
 
-                        // Called for each initial petition with the fixed folder C:\TEMP\; its
-                        // result is not used here, and the model built for it is not kept.
-                        BizMaterializacao.verificaArquivo("C:\\TEMP\\", v);
+                        // Called for each initial petition with the working folder; its result is
+                        // not used here, and the model built for it is not kept.
+                        BizMaterializacao.verificaArquivo(Properties.Settings.Default.PastaTemporaria, v);
 
                         // Reads the same row again to build the model that is returned, with the
                         // process protocol attached.
@@ -193,7 +193,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                         {
                             idAnexo = dataDeReader["Id_anexo"] as int? ?? default(int),
                             Extensao = dataDeReader["Extensao_arquivo"] as string,
-                            DocumentoAnexo = dataDeReader["Documento_anexo"] as byte[],
+                            DocumentoAnexo = GetConteudo(dataDeReader["Id_anexo"] as int? ?? default(int)),
                             NomeArquivo = dataDeReader["Nome_arquivo"] as string,
                             ChaveOcorrencia = dataDeReader["Chave_ocorrencia"] as int? ?? default(int),
                             DescricaoArquivo = dataDeReader["Descricao_doc_anexo"] as string,
@@ -287,7 +287,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                                     {
                                         ID = datareader2["Id_anexo"] as int? ?? default(int),
                                         Extensao = datareader2["Extensao_arquivo"] as string,
-                                        Conteudo = datareader2["Documento_anexo"] as byte[],
+                                        Conteudo = GetConteudo(datareader2["Id_anexo"] as int? ?? default(int)),
                                         NomeArquivo = datareader2["Nome_arquivo"] as string,
                                         TipoAssinatura = datareader2["Tipo_assinatura"] as byte? ?? default(byte),
                                         Folhas = datareader2["Folhas"] as string,
@@ -298,7 +298,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                                     {
                                         idAnexo = datareader2["Id_anexo"] as int? ?? default(int),
                                         Extensao = datareader2["Extensao_arquivo"] as string,
-                                        DocumentoAnexo = datareader2["Documento_anexo"] as byte[],
+                                        DocumentoAnexo = GetConteudo(datareader2["Id_anexo"] as int? ?? default(int)),
                                         NomeArquivo = datareader2["Nome_arquivo"] as string,
                                         ChaveOcorrencia = datareader2["Chave_ocorrencia"] as int? ?? default(int),
                                         DescricaoArquivo = datareader2["Descricao_doc_anexo"] as string,
@@ -329,6 +329,15 @@ namespace TALNOBEX.Apolo.Core.Biz
                 // Any failure in any phase, including the PEA inserts, lands here.
                 return Enumerable.Empty<DocumentoAnexado>();
             }
+        }
+
+        /// <summary>
+        /// O conteúdo do anexo, que as consultas da montagem não trazem.
+        /// </summary>
+        private static byte[] GetConteudo(int idAnexo)
+        {
+            using (SqlDataReader reader = BizMaterializacao.GetAnexoPeticao(idAnexo))
+                return reader.Read() ? reader["Documento_anexo"] as byte[] : null;
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace TALNOBEX.Apolo.Interface.Mandados
                 var mandados = porProtocolo ? dc.Mandados.Where(m => m.Protocolo == protocolo) : dc.Mandados.Where(m => m.Cod_lotacao == lotacao);
                 gridMandados.DataSource = mandados
                     .OrderByDescending(m => m.Numero_mandado)
-                    .Select(m => new { m.Numero_mandado, m.Protocolo, m.Data_inclusao, m.Data_distribuicao, m.Cod_oficial_justica, m.Data_devolucao, m.Cod_situacao, m.Finalidade })
+                    .Select(m => new { m.Numero_mandado, m.Protocolo, m.Data_inclusao, m.Data_distribuicao, m.Cod_oficial_justica, m.Data_devolucao, m.SituacaoMandado, m.Finalidade })
                     .Take(500).ToList();
             }
         }
@@ -66,7 +66,7 @@ namespace TALNOBEX.Apolo.Interface.Mandados
             using (var dc = new SQLMandadosDataContext(Conexao))
             {
                 var mandado = dc.Mandados.First(m => m.Numero_mandado == numero);
-                mandado.Cod_situacao = Convert.ToByte(cboSituacao.SelectedValue);
+                mandado.SituacaoMandado = Convert.ToByte(cboSituacao.SelectedValue);
                 mandado.Cod_usuario = Usuario;
                 mandado.Ultima_atualizacao = DateTime.Now;
                 dc.SubmitChanges();

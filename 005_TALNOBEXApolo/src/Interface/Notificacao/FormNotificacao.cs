@@ -47,6 +47,7 @@ namespace TALNOBEX.Apolo.Interface.Notificacao
         private void gridNotificacoes_SelectionChanged(object sender, EventArgs e)
         {
             if (Selecionada == null) return;
+            biz.GetNotificacao(Conexao, Selecionada.Value);
             gridProcessos.DataSource = biz.GetProcessosNotificacao(Conexao, Selecionada.Value);
             gridMensagens.DataSource = biz.GetMensagensNotificacao(Conexao, Selecionada.Value);
         }

@@ -103,7 +103,7 @@ namespace TALNOBEX.Apolo.Interface.Partes
         private void InitializeComponent()
         {
             txtUf = new TextBox { Location = new Point(40, 10), Width = 35, MaxLength = 2, CharacterCasing = CharacterCasing.Upper };
-            txtUf.Leave += (o, e) => CarregarCidades();
+            txtUf.Leave += (o, e) => { if (txtUf.Modified) CarregarCidades(); txtUf.Modified = false; };
             cboCidade = new ComboBox { Location = new Point(140, 10), Width = 250, DropDownStyle = ComboBoxStyle.DropDownList };
             cboCidade.SelectionChangeCommitted += (o, e) => Buscar();
             txtFiltro = new TextBox { Location = new Point(450, 10), Width = 180 };

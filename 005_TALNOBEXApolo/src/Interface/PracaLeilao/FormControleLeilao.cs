@@ -147,12 +147,12 @@ namespace TALNOBEX.Apolo.Interface.PracaLeilao
 
             // Dates are compared against today's date, so a schedule falling today already counts.
             // If either later date has been reached, the minimum becomes Valor1depreciacao;
-            // otherwise it stays at the appraisal.
+            // otherwise it stays at the appraisal. The third date is optional when scheduling.
             if (row.data_segundo_agendamento<=agora.Date)
             {
                 ValorMinimo = row.Valor1depreciacao;
             }
-            else if(row.data_terceiro_agendamento <= agora.Date)
+            else if(!row.Isdata_terceiro_agendamentoNull() && row.data_terceiro_agendamento <= agora.Date)
             {
                 ValorMinimo = row.Valor1depreciacao;
             }

@@ -60,6 +60,9 @@ namespace TALNOBEX.Apolo.Interface.Processos
 
         private void Listar(List<int> escaninhos)
         {
+            // 0 é "Todos os Escaninhos": lista os escaninhos da lotação.
+            if (escaninhos.Contains(0))
+                escaninhos = listEscaninhos.Items.Cast<KeyValuePair<int, string>>().Select(x => x.Key).Where(x => x != 0).ToList();
             if (escaninhos.Count == 0)
             {
                 MessageBox.Show("Marque ao menos um escaninho!");

@@ -55,9 +55,12 @@ namespace TALNOBEX.Apolo.Core.Data.DataSetReportTableAdapters
     public class CorreicaoxProcessosTableAdapter : ApoloTableAdapter
     {
         private const string Select = @"SELECT cp.Numero_correicao, cp.Protocolo, p.NumeroUnico, p.Cod_lotacao, cp.Data_inclusao, cp.cod_recomendacao, l.Tipo_Legenda,
-                cp.Cod_situacao, csp.situacao, cp.Em_ordem, cp.obs, cp.cod_and_gerado, ta.Tipo_andamento, cp.cod_destinatario, cp.Cod_usuario_correicao
+                cp.Cod_situacao, csp.situacao, cp.Em_ordem, cp.obs, cp.cod_and_gerado, ta.Tipo_andamento, cp.cod_destinatario, cp.Cod_usuario_correicao,
+                p.NumeroUnico AS numeroProcesso, tp.Tipo_processo, p.Data_Distribuicao, lo.Lotacao
             FROM CorreicaoxProcessos cp
                 INNER JOIN Processo p ON p.Protocolo = cp.Protocolo
+                LEFT JOIN Tipo_de_Processo tp ON tp.Cod_tipo_processo = p.Cod_tipo_processo AND tp.Cod_tipo_feito = p.Cod_tipo_feito
+                LEFT JOIN Lotacao lo ON lo.Cod_lotacao = p.Cod_lotacao
                 LEFT JOIN CorreicaoxLegenda l ON l.Cod_Tipo_Legenda = cp.cod_recomendacao
                 LEFT JOIN correicaoSituacaoProcesso csp ON csp.cod_situacao = cp.Cod_situacao
                 LEFT JOIN Tipo_de_andamento ta ON ta.Cod_tipo_andamento = cp.cod_and_gerado
