@@ -35,14 +35,7 @@ namespace Apolo.Tests
             {
                 Dialogos.Fechar(() => new App().LoadApp(Conexao, 1, lotacao, codigo, parametro), form =>
                 {
-                    FieldInfo texto = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (texto != null)
-                    {
-                        vistos.Add((string)texto.GetValue(form));
-                        Button sim = FluxoTests.Todos(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-                        if (sim != null) sim.PerformClick(); else form.Close();
-                        return;
-                    }
+                    if (Dialogos.Responder(form, vistos, true)) return;
                     if (ocupado) return;
                     ocupado = true;
                     form.BeginInvoke((Action)(() =>
@@ -67,21 +60,9 @@ namespace Apolo.Tests
             return vistos;
         }
 
-        private static T Controle<T>(Form form, string nome) where T : Control
-        {
-            return FluxoTests.Todos(form).OfType<T>().Single(c => c.Name == nome);
-        }
-
         private static DataGridView Grade(Form form)
         {
             return FluxoTests.Todos(form).OfType<DataGridView>().Single();
-        }
-
-        private static void Selecionar(DataGridView grade, Func<DataGridViewRow, bool> linha)
-        {
-            DataGridViewRow escolhida = grade.Rows.Cast<DataGridViewRow>().Single(linha);
-            grade.CurrentCell = escolhida.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            escolhida.Selected = true;
         }
 
         /// <summary>
@@ -121,8 +102,8 @@ namespace Apolo.Tests
                     pendentes = string.Join(" ", Grade(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Protocolo"].Value));
                     FluxoTests.Todos(form).OfType<RadioButton>().Single(r => r.Text == "Correicionados").Checked = true;
                     correicionados = string.Join(" ", Grade(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Protocolo"].Value));
-                    Controle<Button>(form, "btnImprimir").PerformClick();
-                }, form => Controle<Button>(form, "btnEncerrar").PerformClick());
+                    FluxoTests.Controle<Button>(form, "btnImprimir").PerformClick();
+                }, form => FluxoTests.Controle<Button>(form, "btnEncerrar").PerformClick());
 
                 Assert.Equal("991000", pendentes);
                 Assert.Equal("991001", correicionados);
@@ -144,16 +125,16 @@ namespace Apolo.Tests
             {
                 List<string> vistos = Usar(1058, null, "99COR", form =>
                 {
-                    Controle<Button>(form, "btnNovo").PerformClick();
+                    FluxoTests.Controle<Button>(form, "btnNovo").PerformClick();
                     FluxoTests.Todos(form).OfType<TextBox>().Single().Text = "Portaria 991058";
                     FluxoTests.Todos(form).OfType<DateTimePicker>().First().Value = new DateTime(2020, 3, 2);
-                    Controle<Button>(form, "btnSalvar").PerformClick();
+                    FluxoTests.Controle<Button>(form, "btnSalvar").PerformClick();
                 }, form =>
                 {
                     // The saved one chosen again and its ordinance corrected.
-                    Selecionar(Grade(form), r => (string)r.Cells["Portaria"].Value == "Portaria 991058");
+                    FluxoTests.Selecionar(Grade(form), r => (string)r.Cells["Portaria"].Value == "Portaria 991058");
                     FluxoTests.Todos(form).OfType<TextBox>().Single().Text = "Portaria 991058-A";
-                    Controle<Button>(form, "btnSalvar").PerformClick();
+                    FluxoTests.Controle<Button>(form, "btnSalvar").PerformClick();
                 });
 
                 object numero = FluxoTests.Executar("SELECT Numero_correicao FROM Correicao WHERE Cod_lotacao = '99COR' AND Portaria = 'Portaria 991058-A' AND Data_inicio = '2020-03-02' AND Data_fim IS NULL AND TipoCorreicao = 1");
@@ -184,7 +165,7 @@ namespace Apolo.Tests
                 List<string> vistos = Usar(1016, supervisor, lotacao, form =>
                 {
                     FluxoTests.Todos(form).OfType<TextBox>().Single().Text = "teste 991016";
-                    Controle<Button>(form, "btnBuscar").PerformClick();
+                    FluxoTests.Controle<Button>(form, "btnBuscar").PerformClick();
                     linhas = Grade(form).Rows.Count;
                 });
                 Assert.Empty(vistos);
@@ -209,18 +190,18 @@ namespace Apolo.Tests
                 List<string> vistos = Usar(1072, null, "1VC", form =>
                 {
                     FluxoTests.Todos(form).OfType<ComboBox>().Single().SelectedValue = 991072;
-                    Controle<Button>(form, "btnBuscar").PerformClick();
-                    Controle<Button>(form, "btnNovo").PerformClick();
+                    FluxoTests.Controle<Button>(form, "btnBuscar").PerformClick();
+                    FluxoTests.Controle<Button>(form, "btnNovo").PerformClick();
                     FluxoTests.Todos(form).OfType<TextBox>().Where(t => t.Location.Y == 300).First().Text = "Bairro 991072";
                     NumericUpDown[] numeros = FluxoTests.Todos(form).OfType<NumericUpDown>().ToArray();
                     numeros[1].Value = 1;
                     numeros[2].Value = 35;
-                    Controle<Button>(form, "btnSalvar").PerformClick();
+                    FluxoTests.Controle<Button>(form, "btnSalvar").PerformClick();
                     gravado = FluxoTests.Executar("SELECT z.ValorDiligenciaHorarioNormal FROM Bairro b JOIN ZonaTerritorialBairro z ON z.IDBairro = b.IDBairro WHERE b.IDCidade = 991072 AND b.BairroNome = 'Bairro 991072' AND z.IDZona = 1");
                 }, form =>
                 {
-                    Selecionar(Grade(form), r => (string)r.Cells["BairroNome"].Value == "Bairro 991072");
-                    Controle<Button>(form, "btnExcluir").PerformClick();
+                    FluxoTests.Selecionar(Grade(form), r => (string)r.Cells["BairroNome"].Value == "Bairro 991072");
+                    FluxoTests.Controle<Button>(form, "btnExcluir").PerformClick();
                 });
                 Assert.Equal(new[] { "Excluir o bairro Bairro 991072?" }, vistos);
                 Assert.Equal(35m, gravado);
@@ -250,9 +231,9 @@ namespace Apolo.Tests
                 {
                     FluxoTests.Todos(form).OfType<TextBox>().Single().Text = "Beltrano Antecedente";
                     FluxoTests.Todos(form).OfType<RadioButton>().Single(r => r.Text == "Estado").Checked = true;
-                    Controle<Button>(form, "btnConsultar").PerformClick();
+                    FluxoTests.Controle<Button>(form, "btnConsultar").PerformClick();
                     linhas = Grade(form).Rows.Count;
-                    Controle<Button>(form, "btnImprimir").PerformClick();
+                    FluxoTests.Controle<Button>(form, "btnImprimir").PerformClick();
                 });
                 Assert.Equal(1, linhas);
                 string certidao = Assert.Single(vistos);
@@ -278,10 +259,10 @@ namespace Apolo.Tests
             {
                 List<string> vistos = Usar(1018, null, "1VC", form =>
                 {
-                    Controle<RadioButton>(form, "radioDataCond").Checked = true;
-                    Controle<DateTimePicker>(form, "dataInicial").Value = new DateTime(2020, 5, 1);
-                    Controle<DateTimePicker>(form, "dataFinal").Value = new DateTime(2020, 5, 10);
-                    Controle<Button>(form, "button1").PerformClick();
+                    FluxoTests.Controle<RadioButton>(form, "radioDataCond").Checked = true;
+                    FluxoTests.Controle<DateTimePicker>(form, "dataInicial").Value = new DateTime(2020, 5, 1);
+                    FluxoTests.Controle<DateTimePicker>(form, "dataFinal").Value = new DateTime(2020, 5, 10);
+                    FluxoTests.Controle<Button>(form, "button1").PerformClick();
                 });
                 string relatorio = Assert.Single(vistos);
                 Assert.StartsWith("ROL DOS CULPADOS: ", relatorio);

@@ -41,13 +41,7 @@ namespace Apolo.Tests
                         passos[passo++](aberta);
                 }, form =>
                 {
-                    FieldInfo texto = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (texto != null)
-                    {
-                        mensagens.Add((string)texto.GetValue(form));
-                        form.Close();
-                        return;
-                    }
+                    if (Dialogos.Responder(form, mensagens, false)) return;
                     if (ocupadas.Contains(form) || Application.OpenForms.Cast<Form>().Last() != form) return;
                     int i = passo++;
                     Action proxima = i < passos.Length ? () => passos[i](form) : (Action)form.Close;

@@ -228,6 +228,21 @@ namespace Apolo.Tests
             }
         }
 
+        internal static T Controle<T>(Control tela, string nome) where T : Control
+        {
+            return Todos(tela).OfType<T>().Single(c => c.Name == nome);
+        }
+
+        /// <summary>
+        /// The row the user clicks: made current and selected.
+        /// </summary>
+        internal static void Selecionar(DataGridView grade, Func<DataGridViewRow, bool> linha)
+        {
+            DataGridViewRow escolhida = grade.Rows.Cast<DataGridViewRow>().Single(linha);
+            grade.CurrentCell = escolhida.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            escolhida.Selected = true;
+        }
+
         internal static IEnumerable<Control> Todos(Control controle)
         {
             foreach (Control filho in controle.Controls)

@@ -20,12 +20,6 @@ namespace Apolo.Tests
     {
         private const string Conexao = DadosTests.Conexao + ";Persist Security Info=True";
 
-        private static string Mensagem(Form form)
-        {
-            FieldInfo texto = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            return texto == null ? null : (string)texto.GetValue(form);
-        }
-
         [Fact]
         public void ProcessoFisicoConvertidoComOPdfJuntado()
         {
@@ -44,7 +38,7 @@ namespace Apolo.Tests
             Dialogos.Fechar(() => new App().OpenForm(Conexao, "FormConversao", 1, "1VC", adicionais), form =>
             {
                 if (Application.OpenForms.Cast<Form>().Last() != form) return;
-                string mensagem = Mensagem(form);
+                string mensagem = Dialogos.Mensagem(form);
                 if (mensagem != null)
                 {
                     mensagens.Add(mensagem);
@@ -93,7 +87,7 @@ namespace Apolo.Tests
             Dialogos.Fechar(() => new App().OpenForm(Conexao, "FormExpedicao", 1, "1VC", adicionais), form =>
             {
                 if (Application.OpenForms.Cast<Form>().Last() != form) return;
-                string mensagem = Mensagem(form);
+                string mensagem = Dialogos.Mensagem(form);
                 if (mensagem != null) mensagens.Add(mensagem);
                 if (mensagem != null || gravado)
                 {

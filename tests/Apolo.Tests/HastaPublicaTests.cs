@@ -43,18 +43,6 @@ namespace Apolo.Tests
                     id, agendado ? "900001" : "NULL", agendado ? "CONVERT(date, GETDATE())" : "NULL")));
         }
 
-        private static T Controle<T>(Form form, string nome) where T : Control
-        {
-            return FluxoTests.Todos(form).OfType<T>().Single(c => c.Name == nome);
-        }
-
-        private static void Linha(DataGridView grade, Func<DataGridViewRow, bool> qual)
-        {
-            DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(qual);
-            grade.CurrentCell = linha.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            linha.Selected = true;
-        }
-
         /// <summary>
         /// The text of the report window the last action opened (closed here), or null.
         /// </summary>
@@ -82,14 +70,7 @@ namespace Apolo.Tests
             {
                 Dialogos.Fechar(() => new App().LoadApp(Conexao, 1, "1VC", codigo, null), form =>
                 {
-                    FieldInfo texto = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (texto != null)
-                    {
-                        mensagens.Add((string)texto.GetValue(form));
-                        Button sim = FluxoTests.Todos(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-                        if (sim != null) sim.PerformClick(); else form.Close();
-                        return;
-                    }
+                    if (Dialogos.Responder(form, mensagens, true)) return;
                     if (ocupadas.Contains(form) || Application.OpenForms.Cast<Form>().Last(f => f.Modal) != form) return;
                     Action proxima = acao(form) ?? form.Close;
                     ocupadas.Add(form);
@@ -113,13 +94,13 @@ namespace Apolo.Tests
                 if (passo++ > 0) return null;
                 return () =>
                 {
-                    Controle<ComboBox>(form, "cboTipoPesquisa").SelectedValue = 0;
-                    Controle<TextBox>(form, "textCodigoBem").Text = "991006";
-                    Controle<Button>(form, "btnPesquisa").PerformClick();
-                    DataGridView grade = Controle<DataGridView>(form, "gridLotes");
+                    FluxoTests.Controle<ComboBox>(form, "cboTipoPesquisa").SelectedValue = 0;
+                    FluxoTests.Controle<TextBox>(form, "textCodigoBem").Text = "991006";
+                    FluxoTests.Controle<Button>(form, "btnPesquisa").PerformClick();
+                    DataGridView grade = FluxoTests.Controle<DataGridView>(form, "gridLotes");
                     achados = grade.Rows.Count;
-                    Linha(grade, r => true);
-                    Controle<Button>(form, "btnSustar").PerformClick();
+                    FluxoTests.Selecionar(grade, r => true);
+                    FluxoTests.Controle<Button>(form, "btnSustar").PerformClick();
                 };
             });
             Assert.Equal(new[] { "Atenção, Esta ação fará com que este bem não vá a leilão\nEsse processo é irreversível\nDeseja Continuar?" }, mensagens);
@@ -138,11 +119,11 @@ namespace Apolo.Tests
                 if (passo++ > 0) return null;
                 return () =>
                 {
-                    Controle<ComboBox>(form, "cboTipoDeBusca").SelectedIndex = 0;
-                    Controle<TextBox>(form, "txtCodigoLote").Text = "991007";
-                    Controle<Button>(form, "btnBuscar").PerformClick();
-                    achados = Controle<DataGridView>(form, "gridLotes").Rows.Count;
-                    Controle<Button>(form, "button1").PerformClick();
+                    FluxoTests.Controle<ComboBox>(form, "cboTipoDeBusca").SelectedIndex = 0;
+                    FluxoTests.Controle<TextBox>(form, "txtCodigoLote").Text = "991007";
+                    FluxoTests.Controle<Button>(form, "btnBuscar").PerformClick();
+                    achados = FluxoTests.Controle<DataGridView>(form, "gridLotes").Rows.Count;
+                    FluxoTests.Controle<Button>(form, "button1").PerformClick();
                     relatorio = Relatorio();
                 };
             });
@@ -162,27 +143,27 @@ namespace Apolo.Tests
                 {
                     case "FormControleLances": return () =>
                     {
-                        Controle<Button>(form, "btnLance").PerformClick();
-                        Controle<Button>(form, "btnLance").PerformClick();
-                        Controle<Button>(form, "btnVendido").PerformClick();
+                        FluxoTests.Controle<Button>(form, "btnLance").PerformClick();
+                        FluxoTests.Controle<Button>(form, "btnLance").PerformClick();
+                        FluxoTests.Controle<Button>(form, "btnVendido").PerformClick();
                     };
                     case "FormAssociarVendaHastaPublica": return () =>
                     {
-                        Linha(FluxoTests.Todos(form).OfType<DataGridView>().Single(), r => Convert.ToInt32(((System.Data.DataRowView)r.DataBoundItem)["Cod_Entidade"]) == 900002);
-                        Controle<Button>(form, "btnAssociar").PerformClick();
+                        FluxoTests.Selecionar(FluxoTests.Todos(form).OfType<DataGridView>().Single(), r => Convert.ToInt32(((System.Data.DataRowView)r.DataBoundItem)["Cod_Entidade"]) == 900002);
+                        FluxoTests.Controle<Button>(form, "btnAssociar").PerformClick();
                     };
                 }
                 switch (passo++)
                 {
                     case 0: return () =>
                     {
-                        Controle<Button>(form, "btnIniciarSistema").PerformClick();
-                        Linha(Controle<DataGridView>(form, "gridLote"), r => ((TALNOBEX.Apolo.Core.Data.DataSetHastaPublica.HastaPublicaLoteListaRow)((System.Data.DataRowView)r.DataBoundItem).Row).cod_lote == 991008);
-                        Controle<Button>(form, "btnIniciarLeilao").PerformClick();
+                        FluxoTests.Controle<Button>(form, "btnIniciarSistema").PerformClick();
+                        FluxoTests.Selecionar(FluxoTests.Controle<DataGridView>(form, "gridLote"), r => ((TALNOBEX.Apolo.Core.Data.DataSetHastaPublica.HastaPublicaLoteListaRow)((System.Data.DataRowView)r.DataBoundItem).Row).cod_lote == 991008);
+                        FluxoTests.Controle<Button>(form, "btnIniciarLeilao").PerformClick();
                     };
                     case 1: return () =>
                     {
-                        Controle<Button>(form, "btnFinalizarSistema").PerformClick();
+                        FluxoTests.Controle<Button>(form, "btnFinalizarSistema").PerformClick();
                         form.Close();
                     };
                     default: return null;
@@ -214,7 +195,7 @@ namespace Apolo.Tests
                 return () =>
                 {
                     if (codigo == 1009) FluxoTests.Todos(form).OfType<ComboBox>().Single().SelectedValue = 2;
-                    Controle<Button>(form, "btnImprimir").PerformClick();
+                    FluxoTests.Controle<Button>(form, "btnImprimir").PerformClick();
                     relatorio = Relatorio();
                 };
             });
@@ -233,12 +214,12 @@ namespace Apolo.Tests
                 if (passo++ > 0) return null;
                 return () =>
                 {
-                    Controle<ComboBox>(form, "cboTipoLote").SelectedValue = 2;
-                    DataGridView grade = Controle<DataGridView>(form, "gridBens");
+                    FluxoTests.Controle<ComboBox>(form, "cboTipoLote").SelectedValue = 2;
+                    DataGridView grade = FluxoTests.Controle<DataGridView>(form, "gridBens");
                     grade.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells[1].Value == 991013).Cells[0].Value = true;
                     foreach (string data in new[] { "datePrimeiro", "dateSegundo" })
-                        typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Controle<DateTimePicker>(form, data), new object[] { EventArgs.Empty });
-                    Controle<Button>(form, "btnAgendar").PerformClick();
+                        typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(FluxoTests.Controle<DateTimePicker>(form, data), new object[] { EventArgs.Empty });
+                    FluxoTests.Controle<Button>(form, "btnAgendar").PerformClick();
                 };
             });
             Assert.Equal(new[] { "Os Itens Selecionados serão agendados\nDeseja Continuar?" }, mensagens);
@@ -255,10 +236,10 @@ namespace Apolo.Tests
                 if (passo++ > 0) return null;
                 return () =>
                 {
-                    DataGridView grade = Controle<DataGridView>(form, "gridBens");
+                    DataGridView grade = FluxoTests.Controle<DataGridView>(form, "gridBens");
                     foreach (DataGridViewRow linha in grade.Rows)
                         linha.Cells[0].Value = (int)linha.Cells[1].Value == 991014;
-                    Controle<Button>(form, "btnAgendar").PerformClick();
+                    FluxoTests.Controle<Button>(form, "btnAgendar").PerformClick();
                 };
             });
             Assert.Equal(new[] { "Os Itens Selecionados serão Finalizados\nDeseja Continuar?" }, mensagens);

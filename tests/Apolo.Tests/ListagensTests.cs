@@ -44,11 +44,6 @@ namespace Apolo.Tests
                 + " DELETE FROM Tipo_de_protocolo WHERE Cod_tipo_protocolo = 9950; DELETE FROM Lotacao WHERE Cod_lotacao = '99PROT';", id);
         }
 
-        private static T Controle<T>(Form form, string nome) where T : Control
-        {
-            return FluxoTests.Todos(form).OfType<T>().Single(c => c.Name == nome);
-        }
-
         /// <summary>
         /// What the user does: a protected On... of the control (a drop-down closed, a link clicked).
         /// </summary>
@@ -73,14 +68,7 @@ namespace Apolo.Tests
             {
                 Dialogos.Fechar(() => new App().OpenForm(Conexao, tela, 1, lotacao, new DicionarioApolo()), form =>
                 {
-                    FieldInfo texto = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (texto != null)
-                    {
-                        mensagens.Add((string)texto.GetValue(form));
-                        Button sim = FluxoTests.Todos(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-                        if (sim != null) sim.PerformClick(); else form.Close();
-                        return;
-                    }
+                    if (Dialogos.Responder(form, mensagens, true)) return;
                     if (ocupadas.Contains(form) || Application.OpenForms.Cast<Form>().Last() != form) return;
                     Action proxima = acao(form) ?? form.Close;
                     ocupadas.Add(form);
@@ -106,25 +94,25 @@ namespace Apolo.Tests
                     // The new listing: every document ticked, saved, closed.
                     if (form is FormListagem) return () =>
                     {
-                        Controle<CheckBox>(form, "checkTodos").Checked = true;
-                        Controle<Button>(form, "btnSalvar").PerformClick();
+                        FluxoTests.Controle<CheckBox>(form, "checkTodos").Checked = true;
+                        FluxoTests.Controle<Button>(form, "btnSalvar").PerformClick();
                         form.Close();
                     };
                     switch (passo++)
                     {
                         case 0: return () =>
                         {
-                            ComboBox lotacao = Controle<ComboBox>(form, "ddlLotacao");
+                            ComboBox lotacao = FluxoTests.Controle<ComboBox>(form, "ddlLotacao");
                             lotacao.SelectedValue = "1VC";
                             Evento(lotacao, "OnDropDownClosed", EventArgs.Empty);
-                            Controle<Button>(form, "btnNovaListagem").PerformClick();
+                            FluxoTests.Controle<Button>(form, "btnNovaListagem").PerformClick();
                         };
                         case 1: return () =>
                         {
-                            DataGridView grade = Controle<DataGridView>(form, "gridViewListagens");
+                            DataGridView grade = FluxoTests.Controle<DataGridView>(form, "gridViewListagens");
                             DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(r => ((CargaListagem)r.DataBoundItem).Destino == "1VC");
                             grade.CurrentCell = linha.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                            Controle<Button>(form, "btnEnviarSelecionado").PerformClick();
+                            FluxoTests.Controle<Button>(form, "btnEnviarSelecionado").PerformClick();
                         };
                         default: return null;
                     }
@@ -164,10 +152,10 @@ namespace Apolo.Tests
                     feito = true;
                     return () =>
                     {
-                        DataGridView cargas = Controle<DataGridView>(form, "gridCargas");
+                        DataGridView cargas = FluxoTests.Controle<DataGridView>(form, "gridCargas");
                         DataGridViewRow carga = cargas.Rows.Cast<DataGridViewRow>().Single(r => ((CargaListagem)r.DataBoundItem).SeqCarga == 990951);
                         cargas.CurrentCell = carga.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                        DataGridView itens = Controle<DataGridView>(form, "gridCargaItens");
+                        DataGridView itens = FluxoTests.Controle<DataGridView>(form, "gridCargaItens");
                         Evento(itens, "OnCellContentClick", new DataGridViewCellEventArgs(itens.Columns[coluna].Index, 0));
                     };
                 });

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Base;
@@ -36,8 +35,7 @@ namespace Apolo.Tests
             FluxoTests.NaJanela(() => { cultura = Thread.CurrentThread.CurrentCulture; Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR"); });
             Dialogos.Fechar(() => new App().OpenForm(Conexao, "FormProtocolar", 1, "1VC", new DicionarioApolo()), form =>
             {
-                FieldInfo texto = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                if (texto != null) { mensagens.Add((string)texto.GetValue(form)); form.Close(); return; }
+                if (Dialogos.Responder(form, mensagens, false)) return;
                 if (ocupados.Contains(form) || Application.OpenForms.Cast<Form>().Last() != form) return;
                 int n = form.GetType().Name == "FormProtocolar" ? passo++ : 0;
                 ocupados.Add(form);
@@ -54,10 +52,6 @@ namespace Apolo.Tests
             return mensagens;
         }
 
-        private static Control C(Form form, string nome)
-        {
-            return FluxoTests.Todos(form).Single(c => c.Name == nome);
-        }
 
         [Fact]
         public void JuntadaNaOutraComarcaGravaODocumentoEImprimeOCarimbo()
@@ -79,19 +73,19 @@ namespace Apolo.Tests
                     switch (form.GetType().Name == "FormProtocolar" ? passo.ToString() : form.GetType().Name)
                     {
                         case "FormSelecionarComarca":
-                            return () => { FluxoTests.Todos(form).OfType<RadioButton>().Single(r => r.Text == "Comarca de teste").Checked = true; ((Button)C(form, "btnSelecionarComarca")).PerformClick(); };
+                            return () => { FluxoTests.Todos(form).OfType<RadioButton>().Single(r => r.Text == "Comarca de teste").Checked = true; FluxoTests.Controle<Button>(form, "btnSelecionarComarca").PerformClick(); };
                         case "0":
-                            return () => { C(form, "txtCodTipoProtocolo").Focus(); C(form, "txtCodTipoProtocolo").Text = "990401"; C(form, "txtProcessoVinculado").Focus(); };
+                            return () => { FluxoTests.Controle<Control>(form, "txtCodTipoProtocolo").Focus(); FluxoTests.Controle<Control>(form, "txtCodTipoProtocolo").Text = "990401"; FluxoTests.Controle<Control>(form, "txtProcessoVinculado").Focus(); };
                         case "1":
-                            return ((Button)C(form, "btnConsultarProcessoVinculado")).PerformClick;
+                            return FluxoTests.Controle<Button>(form, "btnConsultarProcessoVinculado").PerformClick;
                         case "FormBuscarProcesso":
-                            return () => { C(form, "txtBuscarProcesso").Text = "990401"; ((Button)C(form, "btnBuscarProcesso")).PerformClick(); ((Button)C(form, "btnSelecionarProcesso")).PerformClick(); };
+                            return () => { FluxoTests.Controle<Control>(form, "txtBuscarProcesso").Text = "990401"; FluxoTests.Controle<Button>(form, "btnBuscarProcesso").PerformClick(); FluxoTests.Controle<Button>(form, "btnSelecionarProcesso").PerformClick(); };
                         case "2":
-                            return () => { ((ComboBox)C(form, "cboDestino")).SelectedValue = "1VC"; ((Button)C(form, "btnProtocolar")).PerformClick(); };
+                            return () => { FluxoTests.Controle<ComboBox>(form, "cboDestino").SelectedValue = "1VC"; FluxoTests.Controle<Button>(form, "btnProtocolar").PerformClick(); };
                         case "3":
-                            return ((Button)C(form, "btnImprimir")).PerformClick;
+                            return FluxoTests.Controle<Button>(form, "btnImprimir").PerformClick;
                         default:
-                            comarca = C(form, "lblDadosProtocoloComarca").Text;
+                            comarca = FluxoTests.Controle<Control>(form, "lblDadosProtocoloComarca").Text;
                             return null;
                     }
                 });
@@ -125,14 +119,14 @@ namespace Apolo.Tests
                     switch (passo)
                     {
                         case 0:
-                            return () => { C(form, "txtCodTipoProtocolo").Focus(); C(form, "txtCodTipoProtocolo").Text = "1"; C(form, "txtProcessoVinculado").Focus(); };
+                            return () => { FluxoTests.Controle<Control>(form, "txtCodTipoProtocolo").Focus(); FluxoTests.Controle<Control>(form, "txtCodTipoProtocolo").Text = "1"; FluxoTests.Controle<Control>(form, "txtProcessoVinculado").Focus(); };
                         case 1:
-                            return ((Button)C(form, "btnProtocolar")).PerformClick;
+                            return FluxoTests.Controle<Button>(form, "btnProtocolar").PerformClick;
                         case 2:
-                            return ((Button)C(form, "btnImprimir")).PerformClick;
+                            return FluxoTests.Controle<Button>(form, "btnImprimir").PerformClick;
                         default:
-                            destino = C(form, "lblDadosProtocoloDestino").Text;
-                            numero = C(form, "lblDadosProtocoloNumeroProtocolo").Text;
+                            destino = FluxoTests.Controle<Control>(form, "lblDadosProtocoloDestino").Text;
+                            numero = FluxoTests.Controle<Control>(form, "lblDadosProtocoloNumeroProtocolo").Text;
                             return null;
                     }
                 });
@@ -165,12 +159,12 @@ namespace Apolo.Tests
                     switch (passo)
                     {
                         case 0:
-                            return () => { C(form, "txtCodTipoProtocolo").Focus(); C(form, "txtCodTipoProtocolo").Text = "990402"; C(form, "txtProcessoVinculado").Focus(); };
+                            return () => { FluxoTests.Controle<Control>(form, "txtCodTipoProtocolo").Focus(); FluxoTests.Controle<Control>(form, "txtCodTipoProtocolo").Text = "990402"; FluxoTests.Controle<Control>(form, "txtProcessoVinculado").Focus(); };
                         case 1:
-                            return () => { C(form, "txtProcessoVinculado").Text = "990402"; C(form, "cboDestino").Focus(); };
+                            return () => { FluxoTests.Controle<Control>(form, "txtProcessoVinculado").Text = "990402"; FluxoTests.Controle<Control>(form, "cboDestino").Focus(); };
                         case 2:
-                            recusa = C(form, "lblMensagemErroProtocoloVinculado").Text;
-                            return ((Button)C(form, "btnProtocolar")).PerformClick;
+                            recusa = FluxoTests.Controle<Control>(form, "lblMensagemErroProtocoloVinculado").Text;
+                            return FluxoTests.Controle<Button>(form, "btnProtocolar").PerformClick;
                         default:
                             return null;
                     }

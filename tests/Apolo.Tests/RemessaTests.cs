@@ -35,9 +35,9 @@ namespace Apolo.Tests
             {
                 List<string> mensagens = Remeter(991071, form =>
                 {
-                    ((ComboBox)C(form, "cboLotacaoDestino")).SelectedValue = "991071";
-                    ((ComboBox)C(form, "cboTipoConclusao")).SelectedValue = 991071;
-                    ((ComboBox)C(form, "cboEscaninho")).SelectedValue = 991071;
+                    FluxoTests.Controle<ComboBox>(form, "cboLotacaoDestino").SelectedValue = "991071";
+                    FluxoTests.Controle<ComboBox>(form, "cboTipoConclusao").SelectedValue = 991071;
+                    FluxoTests.Controle<ComboBox>(form, "cboEscaninho").SelectedValue = 991071;
                 });
 
                 Assert.Equal(new[] { "Enviado com sucesso!" }, mensagens);
@@ -62,7 +62,7 @@ namespace Apolo.Tests
                 + " INSERT INTO Instituicao (IdInstituicao, Nome) VALUES (991072, 'Promotoria de teste')");
             try
             {
-                List<string> mensagens = Remeter(991072, form => ((ComboBox)C(form, "cboLotacaoDestino")).SelectedValue = "1VC");
+                List<string> mensagens = Remeter(991072, form => FluxoTests.Controle<ComboBox>(form, "cboLotacaoDestino").SelectedValue = "1VC");
 
                 Assert.Equal(new[] { "Enviado com sucesso!" }, mensagens);
                 Assert.Equal("5|991072|1|1VC|372", FluxoTests.Executar("SELECT concat_ws('|', c.Tipo_origem, c.Origem, c.Tipo_destino, c.Destino, c.Cod_tipo_andamento)"
@@ -143,24 +143,18 @@ namespace Apolo.Tests
             Exception erro = null;
             Dialogos.Fechar(() => new App().LoadApp(Conexao, 1, "1VC", 1071, new[] { protocolo }), form =>
             {
-                FieldInfo texto = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                if (texto != null) { mensagens.Add((string)texto.GetValue(form)); form.Close(); return; }
+                if (Dialogos.Responder(form, mensagens, false)) return;
                 // Once sent, the screen closes itself behind its message; a screen left open is closed.
                 if (enviado) { if (Application.OpenForms.Cast<Form>().Last() == form) form.Close(); return; }
                 enviado = true;
                 form.BeginInvoke((Action)(() =>
                 {
-                    try { preencher(form); ((Button)C(form, "button1")).PerformClick(); }
+                    try { preencher(form); FluxoTests.Controle<Button>(form, "button1").PerformClick(); }
                     catch (Exception ex) { erro = ex; form.Close(); }
                 }));
             });
             if (erro != null) throw new Exception(erro.Message, erro);
             return mensagens;
-        }
-
-        private static Control C(Form form, string nome)
-        {
-            return FluxoTests.Todos(form).Single(c => c.Name == nome);
         }
     }
 }

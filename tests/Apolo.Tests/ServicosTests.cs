@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using TALNOBEX.Apolo;
@@ -208,6 +210,29 @@ namespace Apolo.Tests
     /// </summary>
     internal static class Dialogos
     {
+        /// <summary>
+        /// The text of a message box, or null for any other window.
+        /// </summary>
+        internal static string Mensagem(Form form)
+        {
+            FieldInfo texto = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return texto == null ? null : (string)texto.GetValue(form);
+        }
+
+        /// <summary>
+        /// A message box is noted and answered "Yes" where it asks and <paramref name="sim"/> is set,
+        /// otherwise closed; false for any other window.
+        /// </summary>
+        internal static bool Responder(Form form, List<string> mensagens, bool sim)
+        {
+            string mensagem = Mensagem(form);
+            if (mensagem == null) return false;
+            mensagens.Add(mensagem);
+            Button yes = sim ? FluxoTests.Todos(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes") : null;
+            if (yes != null) yes.PerformClick(); else form.Close();
+            return true;
+        }
+
         internal static void Fechar(Action chamada, Action<Form> resposta = null)
         {
             FluxoTests.NaJanela(() =>
