@@ -131,25 +131,13 @@ namespace TALNOBEX.Apolo.Properties {
         }
         #endregion
         
-        #region Conexão e impressora
+        #region Conexão e pastas
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1;Initial Catalog=Apolo_sql_028;Persist Security Info=True;User ID=sa;Password=apolo")]
         public string Apolo_sql_028ConnectionString5 {
             get {
                 return ((string)(this["Apolo_sql_028ConnectionString5"]));
-            }
-        }
-        
-        /// <summary>
-        /// Pasta onde as impressoras (etiquetas, autenticação, protocolo) gravam o que imprimiriam;
-        /// vazia quer dizer a pasta temporária do usuário, subpasta apolo-impressora.
-        /// </summary>
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
-        public string PastaImpressora {
-            get {
-                return ((string)(this["PastaImpressora"]));
             }
         }
         

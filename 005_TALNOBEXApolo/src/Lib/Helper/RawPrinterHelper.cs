@@ -1,15 +1,16 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
+using System.ComponentModel;
+using System.Drawing.Printing;
+using System.Runtime.InteropServices;
 using System.Text;
 using TALNOBEX.Apolo.Model.BensApreendidos;
 
 namespace TALNOBEX.Apolo.Lib.Helper
 {
     /// <summary>
-    /// Impressão direta (sem driver) na impressora de etiquetas/autenticação. A impressora é um
-    /// dispositivo: o que seria enviado a ela é gravado como texto num arquivo da pasta de
-    /// impressão (configuração PastaImpressora; vazia, a pasta temporária\apolo-impressora).
+    /// Impressão direta (RAW, sem driver) pelo spooler do Windows na impressora de
+    /// etiquetas/autenticação; sem nome de impressora, na impressora padrão.
     /// </summary>
     public static class RawPrinterHelper
     {
@@ -26,7 +27,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
             texto.AppendLine(string.Format("{0} {1} {2}", lotacao, data, hora).Trim());
             texto.AppendLine(numero);
 
-            EnviarParaImpressora("protocolo", texto.ToString());
+            EnviarParaImpressora(null, texto.ToString());
         }
 
         /// <summary>
@@ -34,7 +35,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
         /// </summary>
         public static void AutenticaMandado(string texto)
         {
-            EnviarParaImpressora("autenticacao", texto + Environment.NewLine);
+            EnviarParaImpressora(null, texto + Environment.NewLine);
         }
 
         /// <summary>
@@ -51,29 +52,65 @@ namespace TALNOBEX.Apolo.Lib.Helper
                 texto.AppendLine();
             }
 
-            EnviarParaImpressora(string.IsNullOrEmpty(nomeImpressora) ? "etiqueta" : nomeImpressora, texto.ToString());
+            EnviarParaImpressora(nomeImpressora, texto.ToString());
         }
 
         #endregion
 
-        #region Dispositivo
+        #region Spooler (winspool.drv)
+
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
+        private class DOCINFOA
+        {
+            [MarshalAs(UnmanagedType.LPStr)] public string pDocName;
+            [MarshalAs(UnmanagedType.LPStr)] public string pOutputFile;
+            [MarshalAs(UnmanagedType.LPStr)] public string pDataType;
+        }
+
+        [DllImport("winspool.drv", EntryPoint = "OpenPrinterA", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true)]
+        private static extern bool OpenPrinter(string szPrinter, out IntPtr hPrinter, IntPtr pd);
+
+        [DllImport("winspool.drv", EntryPoint = "ClosePrinter", SetLastError = true, ExactSpelling = true)]
+        private static extern bool ClosePrinter(IntPtr hPrinter);
+
+        [DllImport("winspool.drv", EntryPoint = "StartDocPrinterA", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true)]
+        private static extern bool StartDocPrinter(IntPtr hPrinter, int level, [In] DOCINFOA di);
+
+        [DllImport("winspool.drv", EntryPoint = "EndDocPrinter", SetLastError = true, ExactSpelling = true)]
+        private static extern bool EndDocPrinter(IntPtr hPrinter);
+
+        [DllImport("winspool.drv", EntryPoint = "StartPagePrinter", SetLastError = true, ExactSpelling = true)]
+        private static extern bool StartPagePrinter(IntPtr hPrinter);
+
+        [DllImport("winspool.drv", EntryPoint = "EndPagePrinter", SetLastError = true, ExactSpelling = true)]
+        private static extern bool EndPagePrinter(IntPtr hPrinter);
+
+        [DllImport("winspool.drv", EntryPoint = "WritePrinter", SetLastError = true, ExactSpelling = true)]
+        private static extern bool WritePrinter(IntPtr hPrinter, byte[] pBytes, int dwCount, out int dwWritten);
 
         /// <summary>
-        /// Grava o conteúdo num arquivo novo da pasta de impressão e devolve o caminho.
+        /// Envia o conteúdo como um documento RAW à impressora (vazia: a impressora padrão).
         /// </summary>
-        internal static string EnviarParaImpressora(string impressora, string conteudo)
+        internal static void EnviarParaImpressora(string impressora, string conteudo)
         {
-            string pasta = Properties.Settings.Default.PastaImpressora;
-            if (string.IsNullOrEmpty(pasta))
-                pasta = Path.Combine(Path.GetTempPath(), "apolo-impressora");
-            Directory.CreateDirectory(pasta);
+            if (string.IsNullOrEmpty(impressora))
+                impressora = new PrinterSettings().PrinterName;
+            byte[] bytes = Encoding.Default.GetBytes(conteudo);
 
-            foreach (char c in Path.GetInvalidFileNameChars())
-                impressora = impressora.Replace(c, '_');
-
-            string arquivo = Path.Combine(pasta, string.Format("{0}-{1:yyyyMMddHHmmssfff}-{2}.txt", impressora, DateTime.Now, Guid.NewGuid().ToString("N").Substring(0, 6)));
-            File.WriteAllText(arquivo, conteudo, Encoding.UTF8);
-            return arquivo;
+            IntPtr hPrinter;
+            int escritos;
+            if (!OpenPrinter(impressora, out hPrinter, IntPtr.Zero))
+                throw new Win32Exception();
+            try
+            {
+                if (!StartDocPrinter(hPrinter, 1, new DOCINFOA { pDocName = "TALNOBEX.Apolo", pDataType = "RAW" }) || !StartPagePrinter(hPrinter)
+                    || !WritePrinter(hPrinter, bytes, bytes.Length, out escritos) || !EndPagePrinter(hPrinter) || !EndDocPrinter(hPrinter))
+                    throw new Win32Exception();
+            }
+            finally
+            {
+                ClosePrinter(hPrinter);
+            }
         }
 
         #endregion
