@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -14,10 +15,21 @@ namespace Apolo.Tests
     [Collection("Servicos")]
     public class AppTests
     {
+        /// <summary>
+        /// The documents the printers were sent since the given time (of the named printer, or all):
+        /// the spooler stand-in's files in $WINSPOOL_DIR, default the temp folder's winspool.
+        /// </summary>
+        internal static IEnumerable<string> Impressos(DateTime antes, string impressora = "")
+        {
+            string pasta = Environment.GetEnvironmentVariable("WINSPOOL_DIR");
+            if (string.IsNullOrEmpty(pasta))
+                pasta = Path.Combine(Path.GetTempPath(), "winspool");
+            return Directory.GetFiles(pasta, impressora + "*.prn").Where(f => File.GetLastWriteTime(f) >= antes).Select(File.ReadAllText).ToList();
+        }
+
         [Fact]
         public void AutenticaHoneywellCarregaASessaoDoBancoEImprimeOTexto()
         {
-            string pasta = Path.Combine(Path.GetTempPath(), "apolo-impressora");
             DateTime antes = DateTime.Now.AddSeconds(-1);
             DicionarioApolo adicionais = new DicionarioApolo();
             adicionais["textoparaimpressao"] = "MANDADO 123 AUTENTICADO";
@@ -27,20 +39,17 @@ namespace Apolo.Tests
             Assert.Equal("Comarca de Exemplo", ApoloApp.Comarca);
             Assert.Equal(1, ApoloApp.CodigoComarca);
             Assert.Contains(1, ApoloApp.PermissoesUsuario);
-            Assert.Contains(Directory.GetFiles(pasta, "autenticacao-*").Where(f => File.GetLastWriteTime(f) >= antes),
-                f => File.ReadAllText(f).Contains("MANDADO 123 AUTENTICADO"));
+            Assert.Contains(Impressos(antes), texto => texto.Contains("MANDADO 123 AUTENTICADO"));
         }
 
         [Fact]
         public void AutenticaBematechImprimeOTextoNaImpressoraDeRecibos()
         {
-            string pasta = Path.Combine(Path.GetTempPath(), "apolo-impressora");
             DateTime antes = DateTime.Now.AddSeconds(-1);
             DicionarioApolo adicionais = new DicionarioApolo();
             adicionais["textoparaimpressao"] = "PROTOCOLO 456";
             new App().OpenForm(DadosTests.Conexao, "AutenticaBematech", 1, "1VC", adicionais);
-            Assert.Contains(Directory.GetFiles(pasta, "impressora-*").Where(f => File.GetLastWriteTime(f) >= antes),
-                f => File.ReadAllText(f).Contains("PROTOCOLO 456"));
+            Assert.Contains(Impressos(antes), texto => texto.Contains("PROTOCOLO 456"));
         }
 
         [Fact]
@@ -123,13 +132,11 @@ namespace Apolo.Tests
         [Fact]
         public void AutenticaHoneywell2ImprimeAEtiquetaDoProtocolo()
         {
-            string pasta = Path.Combine(Path.GetTempPath(), "apolo-impressora");
             DateTime antes = DateTime.Now.AddSeconds(-1);
             DicionarioApolo adicionais = new DicionarioApolo();
             adicionais["textoparaimpressao"] = "PROTOCOLO 778899 13/12/2026 10:45";
             new App().OpenForm(DadosTests.Conexao, "AutenticaHoneywell2", 1, "1VC", adicionais);
-            Assert.Contains(Directory.GetFiles(pasta, "protocolo-*").Where(f => File.GetLastWriteTime(f) >= antes),
-                f => File.ReadAllText(f).Contains("13/12/2026 10:45") && File.ReadAllText(f).Contains("778899"));
+            Assert.Contains(Impressos(antes), texto => texto.Contains("13/12/2026 10:45") && texto.Contains("778899"));
         }
 
         [Fact]

@@ -307,6 +307,33 @@ namespace Apolo.Tests
             Assert.Equal("SALA 2, ARMÁRIO 3", Executar("SELECT Localizacao FROM BensApreendidosItem WHERE BensApreendidosItemID = 990301"));
         }
 
+        [Fact]
+        public void EtiquetaDoBemVaiParaAImpressoraParametrizada()
+        {
+            const string limpar = "DELETE FROM BensApreendidosParametrizacao WHERE NomeImpressora = 'ETIQUETAS-990302'; DELETE FROM BensApreendidosMovimentoItem WHERE BensApreendidosMovimentoItemID = 990302; DELETE FROM BensApreendidosMovimento WHERE BensApreendidosMovimentoID = 990302; DELETE FROM BensApreendidosItem WHERE BensApreendidosItemID = 990302;";
+            Executar(limpar + " INSERT INTO BensApreendidosItem (BensApreendidosItemID, Descricao, Quantidade, Codigo) VALUES (990302, 'Celular', 1, 990302);"
+                + " INSERT INTO BensApreendidosMovimento (BensApreendidosMovimentoID, NumeroOficio, Destinatario) VALUES (990302, '2/2020', 'Fulano de Tal');"
+                + " INSERT INTO BensApreendidosMovimentoItem (BensApreendidosMovimentoItemID, BensApreendidosMovimentoID, BensApreendidosItemID) VALUES (990302, 990302, 990302);"
+                + " INSERT INTO BensApreendidosParametrizacao (NomeImpressora) VALUES ('ETIQUETAS-990302')");
+            DateTime antes = DateTime.Now.AddSeconds(-1);
+            try
+            {
+                Caminho caminho = Caminhar("BensApreendidosEtiquetaFluxo", null, tela =>
+                {
+                    Todos(tela).OfType<TextBox>().First().Text = "990302";
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Adicionar").PerformClick();
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Imprimir").PerformClick();
+                });
+                Assert.Equal(new string[0], caminho.Mensagens);
+                string nl = Environment.NewLine;
+                Assert.Contains("990302" + nl + "Fulano de Tal" + nl + "Celular" + nl + nl, AppTests.Impressos(antes, "ETIQUETAS-990302"));
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
+
         /// <summary>
         /// A PKCS#7 with the document inside, signed by a self-signed certificate with the e-CPF
         /// otherName (birth date 01/01/1980, CPF 000.000.001-91).

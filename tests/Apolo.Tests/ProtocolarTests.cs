@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -63,7 +62,6 @@ namespace Apolo.Tests
             FluxoTests.Executar(limpar + Banco.Processo(990401) + " INSERT INTO Tipo_de_protocolo (Cod_tipo_protocolo, Tipo_protocolo, Tipo) VALUES (990401, 'Juntada de teste', 2);"
                 + string.Format(" INSERT INTO Comarca (CodigoComarca, Comarca, ip_servidor, banco_de_dados, usuario, senha) VALUES (990401, 'Comarca de teste', '{0}', '{1}', '{2}', '{3}')",
                     servidor.DataSource, servidor.InitialCatalog, servidor.UserID, servidor.Password));
-            string pasta = Path.Combine(Path.GetTempPath(), "apolo-impressora");
             DateTime antes = DateTime.Now.AddSeconds(-1);
             string comarca = null;
             try
@@ -96,7 +94,7 @@ namespace Apolo.Tests
                 int numero = Convert.ToInt32(FluxoTests.Executar("SELECT Protocolo FROM Documentos WHERE Protocolo_vinculado = 990401"));
                 DateTime hora = Convert.ToDateTime(FluxoTests.Executar("SELECT Hora_protocolo FROM Documentos WHERE Protocolo_vinculado = 990401"));
                 Assert.Contains(string.Format("1VC - {0:dd/MM/yyyy HH:mm:ss} - \x000E{1}/{0:yyyy}", hora, numero) + Environment.NewLine,
-                    Directory.GetFiles(pasta, "impressora-*").Where(f => File.GetLastWriteTime(f) >= antes).Select(File.ReadAllText));
+                    AppTests.Impressos(antes));
             }
             finally
             {
@@ -109,7 +107,6 @@ namespace Apolo.Tests
         {
             // The seed's own initial-petition type (1) and distributor unit.
             const string documento = "FROM Documentos WHERE Cod_tipo_protocolo = 1 AND Autenticidade = 8 AND Protocolo = @valor";
-            string pasta = Path.Combine(Path.GetTempPath(), "apolo-impressora");
             DateTime antes = DateTime.Now.AddSeconds(-1);
             string destino = null, numero = null;
             try
@@ -136,7 +133,7 @@ namespace Apolo.Tests
                 Assert.Equal("0|0|3|1VC|DIST", FluxoTests.Executar("SELECT concat_ws('|', Tipo_vinculo, Protocolo_vinculado, Cod_situacao, Cod_destinatario, Localizacao) " + documento, int.Parse(numero)));
                 DateTime hora = Convert.ToDateTime(FluxoTests.Executar("SELECT Hora_protocolo " + documento, int.Parse(numero)));
                 Assert.Contains(string.Format("1VC - {0:dd/MM/yyyy HH:mm:ss} - \x000E{1}", hora, numero) + Environment.NewLine,
-                    Directory.GetFiles(pasta, "impressora-*").Where(f => File.GetLastWriteTime(f) >= antes).Select(File.ReadAllText));
+                    AppTests.Impressos(antes));
             }
             finally
             {
