@@ -95,18 +95,21 @@ namespace Apolo.Tests
         [Fact]
         public void ExpedirAlvaraJudicialFazACargaEEncerraOProcesso()
         {
-            Banco.Executar("DELETE FROM Andamento WHERE Protocolo = 991501; DELETE FROM [Cargas-Itens] WHERE Protocolo = 991501; DELETE FROM Processo WHERE Protocolo = 991501;"
-                + Banco.Processo(991501)
-                + " INSERT INTO Andamento (Protocolo, Cod_lotacao, Cod_tipo_andamento, Confirmado, Data_andamento) VALUES (991501, '1VC', 1, 1, GETDATE())");
-            int chave = Convert.ToInt32(Banco.Escalar("SELECT MAX(Chave_ocorrencia) FROM Andamento WHERE Protocolo = 991501"));
+            // two keys: each case gets a carga of its own
+            Banco.Executar("DELETE FROM Andamento WHERE Protocolo IN (991501, 991591); DELETE FROM Cargas WHERE Seq_Carga IN (SELECT Seq_Carga FROM [Cargas-Itens] WHERE Protocolo IN (991501, 991591));"
+                + " DELETE FROM [Cargas-Itens] WHERE Protocolo IN (991501, 991591); DELETE FROM Processo WHERE Protocolo IN (991501, 991591);"
+                + Banco.Processo(991501) + Banco.Processo(991591)
+                + " INSERT INTO Andamento (Protocolo, Cod_lotacao, Cod_tipo_andamento, Confirmado, Data_andamento) VALUES (991501, '1VC', 1, 1, GETDATE());"
+                + " INSERT INTO Andamento (Protocolo, Cod_lotacao, Cod_tipo_andamento, Confirmado, Data_andamento) VALUES (991591, '1VC', 1, 1, GETDATE())");
             DicionarioApolo adicionais = new DicionarioApolo();
-            adicionais["chave_ocorrencia"] = chave;
+            adicionais["chave_ocorrencia"] = new[] { 991501, 991591 }.Select(p => Convert.ToInt32(Banco.Escalar("SELECT MAX(Chave_ocorrencia) FROM Andamento WHERE Protocolo = " + p))).ToArray();
             new App().OpenForm(DadosTests.Conexao, "ExpedirAlvaraJudicial", 1, "1VC", adicionais);
             // the carga runs on a thread of its own
-            for (int i = 0; i < 100 && Convert.ToInt32(Banco.Escalar("SELECT Cod_escaninho FROM Processo WHERE Protocolo = 991501")) != 10001; i++)
+            for (int i = 0; i < 100 && Convert.ToInt32(Banco.Escalar("SELECT Cod_escaninho FROM Processo WHERE Protocolo = 991591")) != 10001; i++)
                 Thread.Sleep(100);
-            Assert.Equal(10001, Convert.ToInt32(Banco.Escalar("SELECT Cod_escaninho FROM Processo WHERE Protocolo = 991501")));
+            Assert.Equal(2, Convert.ToInt32(Banco.Escalar("SELECT COUNT(*) FROM Processo WHERE Protocolo IN (991501, 991591) AND Cod_escaninho = 10001")));
             Assert.Equal(1, Convert.ToInt32(Banco.Escalar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 991501 AND Cod_tipo_andamento = 91")));
+            Assert.Equal(2, Convert.ToInt32(Banco.Escalar("SELECT COUNT(DISTINCT Seq_Carga) FROM [Cargas-Itens] WHERE Protocolo IN (991501, 991591)")));
         }
 
         [Fact]

@@ -189,10 +189,6 @@ namespace TALNOBEX.Apolo.Core.Biz
         {
             try
             {
-                // One carga sequence number is fetched once and shared by all protocols in this
-                // call.
-                var seqCarga = BizCarga.getSequenciaCarga(ApoloApp.GetConnection()).First().Numero;
-
                 var connectionString = ApoloApp.GetConnection();
                 var dc = new SQLMandadosDataContext();
                 dc.Connection.ConnectionString = connectionString;
@@ -200,6 +196,8 @@ namespace TALNOBEX.Apolo.Core.Biz
                // Each protocol runs as its own command. An error stops the loop, but protocols
                // already processed stay written.
                protocolos.ToList().ForEach( protocolo => {
+
+               var seqCarga = BizCarga.getSequenciaCarga(ApoloApp.GetConnection()).First().Numero;
 
                string sql = string.Format(@"declare @p0 int = {0} -- seq_carga
                                             declare @p1 int = {1} -- Cod_tipo_andamento
