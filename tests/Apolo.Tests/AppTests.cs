@@ -145,10 +145,17 @@ namespace Apolo.Tests
         }
 
         [Fact]
-        public void ImportarDadosCopiaOsAndamentosDoProcessoDeOrigem()
+        public void ImportarDadosCopiaPartesAdvogadosEAndamentosDoProcessoDeOrigem()
         {
+            // two parties, the first with a lawyer: each copy keeps its own code, remapped
             Banco.Executar("DELETE FROM Andamento WHERE Protocolo IN (991503, 991504); DELETE FROM Processo WHERE Protocolo IN (991503, 991504);"
+                + " DELETE FROM Advogado_da_Parte WHERE Protocolo IN (991503, 991504); DELETE FROM Processo_Parte WHERE Protocolo IN (991503, 991504);"
+                + " DELETE FROM Parte WHERE Cod_parte IN (99150301, 99150302, -109150301, -109150302); DELETE FROM Advogado WHERE Cod_advogado IN (9915031, -10915031);"
                 + Banco.Processo(991503, 77) + Banco.Processo(991504)
+                + " INSERT INTO Parte (Cod_parte, Nome_parte, Cod_Comarca) VALUES (99150301, 'Autor de origem', 77); INSERT INTO Parte (Cod_parte, Nome_parte, Cod_Comarca) VALUES (99150302, 'Réu de origem', 77);"
+                + " INSERT INTO Processo_Parte (Protocolo, Seq_parte, Cod_parte, Cod_Comarca) VALUES (991503, 1, 99150301, 77); INSERT INTO Processo_Parte (Protocolo, Seq_parte, Cod_parte, Cod_Comarca) VALUES (991503, 2, 99150302, 77);"
+                + " INSERT INTO Advogado (Cod_advogado, Nome_advogado, Cod_comarca) VALUES (9915031, 'Advogado de origem', 77);"
+                + " INSERT INTO Advogado_da_Parte (Protocolo, Seq_parte, Seq_advogado, Cod_advogado, Cod_Comarca) VALUES (991503, 1, 1, 9915031, 77);"
                 + " INSERT INTO Andamento (Protocolo, Cod_lotacao, Cod_tipo_andamento, Cod_comarca, Confirmado, situacao, Corregedoria, Data_andamento, Descricao_ocorrencia) VALUES (991503, '1VC', 1, 77, 1, 0, 1, GETDATE(), 'Sentença na comarca de origem')");
             int origem = Convert.ToInt32(Banco.Escalar("SELECT MAX(Chave_ocorrencia) FROM Andamento WHERE Protocolo = 991503"));
             // the setting that points the Orfeu connection at the database stand-in
@@ -161,6 +168,8 @@ namespace Apolo.Tests
             adicionais["protocoloorigem"] = 991503;
             Dialogos.Fechar(() => new App().OpenForm(DadosTests.Conexao, "ImportarDados", 1, "1VC", adicionais));
             Assert.Equal("Sentença na comarca de origem", Banco.Escalar("SELECT Descricao_ocorrencia FROM Andamento WHERE Protocolo = 991504 AND Chave_andamento_ref = " + origem));
+            Assert.Equal("Réu de origem", Banco.Escalar("SELECT p.Nome_parte FROM Processo_Parte pp JOIN Parte p ON p.Cod_parte = pp.Cod_parte WHERE pp.Protocolo = 991504 AND pp.Seq_parte = 2 AND p.Cod_parte = -109150302"));
+            Assert.Equal("Advogado de origem", Banco.Escalar("SELECT a.Nome_advogado FROM Advogado_da_Parte ap JOIN Advogado a ON a.Cod_advogado = ap.Cod_advogado WHERE ap.Protocolo = 991504 AND ap.Seq_parte = 1"));
         }
 
         [Fact]

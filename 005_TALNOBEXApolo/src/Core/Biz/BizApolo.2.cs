@@ -84,7 +84,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
                 List<Int32?> idsTestemunha = testemunhasProcesso.Select(x => x.Cod_parte).ToList();
 
-                var pe = partes.CloneAll().ToList();
+                var pe = partes.CloneAll(true).ToList();
 
                 pe.ForEach(p =>
                             {
@@ -98,7 +98,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                             });
 
                 List<Parte> partesProcesso = db.Partes.Where(pa => pa.Cod_Comarca == codComarca && (idsParte.Contains(pa.Cod_parte) || idsTestemunha.Contains(pa.Cod_parte))).ToList();
-                List<Parte> pa1 = partesProcesso.CloneAll().ToList();
+                List<Parte> pa1 = partesProcesso.CloneAll(true).ToList();
 
                 List<Int32> idsParteN = new List<Int32>();
                 pa1.ForEach(pa =>
@@ -113,7 +113,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     if (!idsParteN.Any(x => x == pa.Cod_parte)) idsParteN.Add(pa.Cod_parte);
                 });
 
-                List<Advogado_da_Parte> advogadoProcesso1 = advogadoProcesso.CloneAll().ToList();
+                List<Advogado_da_Parte> advogadoProcesso1 = advogadoProcesso.CloneAll(true).ToList();
 
                 advogadoProcesso1.ForEach(ad =>
                 {
@@ -125,7 +125,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     ad.Protocolo = protocolo;
                 });
 
-                List<Advogado> advog1 = advogados.CloneAll().ToList();
+                List<Advogado> advog1 = advogados.CloneAll(true).ToList();
                 List<Int32> idsAdvN = new List<Int32>();
 
                 advog1.ForEach(x =>
