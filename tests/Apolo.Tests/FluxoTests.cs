@@ -413,6 +413,8 @@ namespace Apolo.Tests
                 + " SET IDENTITY_INSERT ProcessoConcluso ON; INSERT INTO ProcessoConcluso (IdProcessoConcluso, Cod_comarca, Protocolo, DataConclusao, CodConclusao, IdMotivoExclusao, DataInclusao) VALUES (990601, 1, 990601, '2020-02-01', 36, 0, '2020-02-01'); SET IDENTITY_INSERT ProcessoConcluso OFF");
             Caminho caminho = Caminhar("JulgamentoCPC", null, tela =>
             {
+                // "Reordenar" with no motive: the case stays in the list, reordered
+                if (tela.GetType().Name == "ControleAlterarLista") Todos(tela).OfType<CheckBox>().Single(c => c.Text == "Reordenar").Checked = true;
                 DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
                 if (tela.GetType().Name != "ControleListaJulgamento") return;
                 DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["Protocolo"].Value == 990601);
@@ -422,6 +424,7 @@ namespace Apolo.Tests
             Assert.Equal(new[] { "ProcessoConcluso", "ControleListaJulgamento", "ControleAlterarLista" }, caminho.Passos);
             Assert.Equal(new[] { "Lista alterada com sucesso." }, caminho.Mensagens);
             Assert.True(caminho.Finalizado);
+            Assert.Equal(-1, Convert.ToInt32(Executar("SELECT IdMotivoExclusao FROM ProcessoConcluso WHERE IdProcessoConcluso = 990601")));
         }
 
         [Fact]

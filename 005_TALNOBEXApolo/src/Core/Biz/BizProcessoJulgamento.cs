@@ -178,15 +178,10 @@ namespace TALNOBEX.Apolo.Core.Biz
                     proc.IdMotivoExclusao = 0;
                 }
 
-                // The motive overrides the value set by reOrdena. A motive of zero or less always
-                // stores 0, so the -1 set above never persists.
+                // The motive overrides the value set by reOrdena.
                 if (idExclusao > 0)
                 {
                     proc.IdMotivoExclusao = idExclusao;
-                }
-                else
-                {
-                    proc.IdMotivoExclusao = 0;
                 }
             }
 
