@@ -118,6 +118,10 @@ namespace Apolo.Tests
             int item = ServicosTests.AtoDeSeloPendente(991502);
             Banco.Executar("DELETE FROM ParametroGenericoLotacao WHERE Chave = 'EnvioAutomaticoSeloDigital'");
             new App().OpenForm(DadosTests.Conexao, "CarregaAssemblies", 1, "1VC", new DicionarioApolo());
+            // the preload runs on a thread of its own and loads the screens' assembly from the program's folder
+            for (int i = 0; i < 100 && !(BLService.AssemblyHistory?.ContainsKey("TALNOBEX.Apolo.Desktop.UI") ?? false); i++)
+                Thread.Sleep(100);
+            Assert.True(BLService.AssemblyHistory.ContainsKey("TALNOBEX.Apolo.Desktop.UI"));
             // the seal service's answer is recorded against the act
             Assert.Equal(true, Banco.Escalar("SELECT r.Resultado FROM SeloDigitalResultadoEnvio r JOIN SeloDigitalAto a ON a.IDSeloDigitalAto = r.IDSeloDigitalAto WHERE a.IDExpedicaoDocumentoItem = " + item));
             Assert.NotNull(Banco.Escalar("SELECT Valor FROM ParametroGenericoLotacao WHERE Chave = 'EnvioAutomaticoSeloDigital'"));

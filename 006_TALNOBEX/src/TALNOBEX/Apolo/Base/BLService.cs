@@ -38,9 +38,8 @@ namespace TALNOBEX.Apolo.Base
         {
             try
             {
-                // CodeBase is a URI, so its "file:" prefix is removed to get a path File.Exists
-                // can test.
-                var dll = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase), assemblyName + ".dll").Replace("file:\\", "");
+                // CodeBase is a URI, so its local path is the one File.Exists can test.
+                var dll = Path.Combine(Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath), assemblyName + ".dll");
 
                 // A missing file is skipped and the next name is tried.
                 if (!File.Exists(dll))
