@@ -104,18 +104,21 @@ namespace Apolo.Tests
         [Fact]
         public void ExpedirAlvaraJudicialFazACargaEEncerraOProcesso()
         {
-            Banco.Executar("DELETE FROM Andamento WHERE Protocolo = 991501; DELETE FROM [Cargas-Itens] WHERE Protocolo = 991501; DELETE FROM Processo WHERE Protocolo = 991501;"
-                + Banco.Processo(991501)
-                + " INSERT INTO Andamento (Protocolo, Cod_lotacao, Cod_tipo_andamento, Confirmado, Data_andamento) VALUES (991501, '1VC', 1, 1, GETDATE())");
-            int chave = Convert.ToInt32(Banco.Escalar("SELECT MAX(Chave_ocorrencia) FROM Andamento WHERE Protocolo = 991501"));
+            // two keys: each case gets a carga of its own
+            Banco.Executar("DELETE FROM Andamento WHERE Protocolo IN (991501, 991591); DELETE FROM Cargas WHERE Seq_Carga IN (SELECT Seq_Carga FROM [Cargas-Itens] WHERE Protocolo IN (991501, 991591));"
+                + " DELETE FROM [Cargas-Itens] WHERE Protocolo IN (991501, 991591); DELETE FROM Processo WHERE Protocolo IN (991501, 991591);"
+                + Banco.Processo(991501) + Banco.Processo(991591)
+                + " INSERT INTO Andamento (Protocolo, Cod_lotacao, Cod_tipo_andamento, Confirmado, Data_andamento) VALUES (991501, '1VC', 1, 1, GETDATE());"
+                + " INSERT INTO Andamento (Protocolo, Cod_lotacao, Cod_tipo_andamento, Confirmado, Data_andamento) VALUES (991591, '1VC', 1, 1, GETDATE())");
             DicionarioApolo adicionais = new DicionarioApolo();
-            adicionais["chave_ocorrencia"] = chave;
+            adicionais["chave_ocorrencia"] = new[] { 991501, 991591 }.Select(p => Convert.ToInt32(Banco.Escalar("SELECT MAX(Chave_ocorrencia) FROM Andamento WHERE Protocolo = " + p))).ToArray();
             new App().OpenForm(DadosTests.Conexao, "ExpedirAlvaraJudicial", 1, "1VC", adicionais);
             // the carga runs on a thread of its own
-            for (int i = 0; i < 100 && Convert.ToInt32(Banco.Escalar("SELECT Cod_escaninho FROM Processo WHERE Protocolo = 991501")) != 10001; i++)
+            for (int i = 0; i < 100 && Convert.ToInt32(Banco.Escalar("SELECT Cod_escaninho FROM Processo WHERE Protocolo = 991591")) != 10001; i++)
                 Thread.Sleep(100);
-            Assert.Equal(10001, Convert.ToInt32(Banco.Escalar("SELECT Cod_escaninho FROM Processo WHERE Protocolo = 991501")));
+            Assert.Equal(2, Convert.ToInt32(Banco.Escalar("SELECT COUNT(*) FROM Processo WHERE Protocolo IN (991501, 991591) AND Cod_escaninho = 10001")));
             Assert.Equal(1, Convert.ToInt32(Banco.Escalar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 991501 AND Cod_tipo_andamento = 91")));
+            Assert.Equal(2, Convert.ToInt32(Banco.Escalar("SELECT COUNT(DISTINCT Seq_Carga) FROM [Cargas-Itens] WHERE Protocolo IN (991501, 991591)")));
         }
 
         [Fact]
@@ -124,6 +127,10 @@ namespace Apolo.Tests
             int item = ServicosTests.AtoDeSeloPendente(991502);
             Banco.Executar("DELETE FROM ParametroGenericoLotacao WHERE Chave = 'EnvioAutomaticoSeloDigital'");
             new App().OpenForm(DadosTests.Conexao, "CarregaAssemblies", 1, "1VC", new DicionarioApolo());
+            // the preload runs on a thread of its own and loads the screens' assembly from the program's folder
+            for (int i = 0; i < 100 && !(BLService.AssemblyHistory?.ContainsKey("TALNOBEX.Apolo.Desktop.UI") ?? false); i++)
+                Thread.Sleep(100);
+            Assert.True(BLService.AssemblyHistory.ContainsKey("TALNOBEX.Apolo.Desktop.UI"));
             // the seal service's answer is recorded against the act
             Assert.Equal(true, Banco.Escalar("SELECT r.Resultado FROM SeloDigitalResultadoEnvio r JOIN SeloDigitalAto a ON a.IDSeloDigitalAto = r.IDSeloDigitalAto WHERE a.IDExpedicaoDocumentoItem = " + item));
             Assert.NotNull(Banco.Escalar("SELECT Valor FROM ParametroGenericoLotacao WHERE Chave = 'EnvioAutomaticoSeloDigital'"));
@@ -149,10 +156,17 @@ namespace Apolo.Tests
         }
 
         [Fact]
-        public void ImportarDadosCopiaOsAndamentosDoProcessoDeOrigem()
+        public void ImportarDadosCopiaPartesAdvogadosEAndamentosDoProcessoDeOrigem()
         {
+            // two parties, the first with a lawyer: each copy keeps its own code, remapped
             Banco.Executar("DELETE FROM Andamento WHERE Protocolo IN (991503, 991504); DELETE FROM Processo WHERE Protocolo IN (991503, 991504);"
+                + " DELETE FROM Advogado_da_Parte WHERE Protocolo IN (991503, 991504); DELETE FROM Processo_Parte WHERE Protocolo IN (991503, 991504);"
+                + " DELETE FROM Parte WHERE Cod_parte IN (99150301, 99150302, -109150301, -109150302); DELETE FROM Advogado WHERE Cod_advogado IN (9915031, -10915031);"
                 + Banco.Processo(991503, 77) + Banco.Processo(991504)
+                + " INSERT INTO Parte (Cod_parte, Nome_parte, Cod_Comarca) VALUES (99150301, 'Autor de origem', 77); INSERT INTO Parte (Cod_parte, Nome_parte, Cod_Comarca) VALUES (99150302, 'Réu de origem', 77);"
+                + " INSERT INTO Processo_Parte (Protocolo, Seq_parte, Cod_parte, Cod_Comarca) VALUES (991503, 1, 99150301, 77); INSERT INTO Processo_Parte (Protocolo, Seq_parte, Cod_parte, Cod_Comarca) VALUES (991503, 2, 99150302, 77);"
+                + " INSERT INTO Advogado (Cod_advogado, Nome_advogado, Cod_comarca) VALUES (9915031, 'Advogado de origem', 77);"
+                + " INSERT INTO Advogado_da_Parte (Protocolo, Seq_parte, Seq_advogado, Cod_advogado, Cod_Comarca) VALUES (991503, 1, 1, 9915031, 77);"
                 + " INSERT INTO Andamento (Protocolo, Cod_lotacao, Cod_tipo_andamento, Cod_comarca, Confirmado, situacao, Corregedoria, Data_andamento, Descricao_ocorrencia) VALUES (991503, '1VC', 1, 77, 1, 0, 1, GETDATE(), 'Sentença na comarca de origem')");
             int origem = Convert.ToInt32(Banco.Escalar("SELECT MAX(Chave_ocorrencia) FROM Andamento WHERE Protocolo = 991503"));
             // the setting that points the Orfeu connection at the database stand-in
@@ -165,6 +179,8 @@ namespace Apolo.Tests
             adicionais["protocoloorigem"] = 991503;
             Dialogos.Fechar(() => new App().OpenForm(DadosTests.Conexao, "ImportarDados", 1, "1VC", adicionais));
             Assert.Equal("Sentença na comarca de origem", Banco.Escalar("SELECT Descricao_ocorrencia FROM Andamento WHERE Protocolo = 991504 AND Chave_andamento_ref = " + origem));
+            Assert.Equal("Réu de origem", Banco.Escalar("SELECT p.Nome_parte FROM Processo_Parte pp JOIN Parte p ON p.Cod_parte = pp.Cod_parte WHERE pp.Protocolo = 991504 AND pp.Seq_parte = 2 AND p.Cod_parte = -109150302"));
+            Assert.Equal("Advogado de origem", Banco.Escalar("SELECT a.Nome_advogado FROM Advogado_da_Parte ap JOIN Advogado a ON a.Cod_advogado = ap.Cod_advogado WHERE ap.Protocolo = 991504 AND ap.Seq_parte = 1"));
         }
 
         [Fact]
