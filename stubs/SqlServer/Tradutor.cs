@@ -397,6 +397,7 @@ namespace SqlServerStandIn
                 case "replicate": return "repeat(CAST(" + a[0] + " AS text), " + a[1] + ")";
                 case "space": return "repeat(' ', " + a[0] + ")";
                 case "char": case "nchar": return "chr(" + a[0] + ")";
+                case "unicode": return "ascii(NULLIF(CAST(" + a[0] + " AS text), ''))";
                 case "ltrim": case "rtrim": case "upper": case "lower": case "reverse": return n + "(CAST(" + a[0] + " AS text))";
                 case "replace": return "replace(CAST(" + a[0] + " AS text), " + a[1] + ", " + a[2] + ")";
                 case "str": return "lpad(CAST(round(CAST(" + a[0] + " AS numeric), " + (a.Count > 2 ? a[2] : "0") + ") AS text), " + (a.Count > 1 ? a[1] : "10") + ")";

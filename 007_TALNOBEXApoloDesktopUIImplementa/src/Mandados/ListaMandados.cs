@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Desktop.UI.Implementacao.Fluxos;
 using TALNOBEX.Apolo.Modulos.Expedicao;
@@ -38,8 +39,8 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.Mandados
         {
             var numeros = Grade.SelectedRows.Cast<DataGridViewRow>().Select(r => (int)r.Cells["Numero_mandado"].Value).ToList();
             if (!Exigir(numeros.Count > 0, "Selecione os mandados.")) return;
-            numeros.ForEach(n => new DistribuirMandados(n));
-            MessageBox.Show(numeros.Count + " mandado(s) distribuído(s).", "Informação");
+            int distribuidos = numeros.Count(n => { new DistribuirMandados(n); return BizMandado.GetMandadoById(n).Cod_oficial_justica != null; });
+            MessageBox.Show(distribuidos + " mandado(s) distribuído(s).", "Informação");
             Carregar();
         }
     }
