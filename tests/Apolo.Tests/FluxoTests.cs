@@ -398,6 +398,32 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void CorreicaoReabertaEncerradaAoFinalizar()
+        {
+            const string limpar = "DELETE FROM CorreicaoxUsuarios WHERE numero_correicao = 990611; DELETE FROM Correicao WHERE Numero_correicao = 990611;";
+            Executar(limpar + " SET IDENTITY_INSERT Correicao ON; INSERT INTO Correicao (Numero_correicao, Cod_lotacao, Data_inicio, Portaria, Cod_lotacao_carga, TipoCorreicao) VALUES (990611, '1VC', '2020-01-01', 'Portaria 990611', '1VC', 1); SET IDENTITY_INSERT Correicao OFF;"
+                + " INSERT INTO CorreicaoxUsuarios (numero_correicao, matricula, nome_usuario) VALUES (990611, '1', 'Administrador')");
+            try
+            {
+                Caminho caminho = Caminhar("CorreicaoUsuario", null, tela =>
+                {
+                    if (tela.GetType().Name == "CorreicaoAtiva")
+                        Selecionar(Todos(tela).OfType<DataGridView>().Single(), l => (int)l.Cells["Numero_correicao"].Value == 990611);
+                    else
+                        Todos(tela).OfType<CheckBox>().Single(c => c.Text == "Encerrada em").Checked = true;
+                });
+                Assert.Equal(new[] { "CorreicaoAtiva", "CtrlCadastroCorreicao" }, caminho.Passos);
+                Assert.Equal(new[] { "Correição gravada com sucesso." }, caminho.Mensagens);
+                Assert.Equal(1, Executar("SELECT COUNT(*) FROM Correicao WHERE Numero_correicao = 990611 AND Data_fim IS NOT NULL"));
+                Assert.Equal(1, Executar("SELECT COUNT(*) FROM CorreicaoxUsuarios WHERE numero_correicao = 990611"));
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
+
+        [Fact]
         public void FluxoGuardadoNoBancoAbrePeloMiniFluxoCaller()
         {
             Executar("DELETE FROM FluxoStep WHERE IdFluxo = 990501; DELETE FROM Fluxo WHERE IdFluxo = 990501;"

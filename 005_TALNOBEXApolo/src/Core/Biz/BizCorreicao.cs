@@ -79,10 +79,8 @@ namespace TALNOBEX.Apolo.Core.Biz
                                        && x.nome_usuario == null
                                        select x).ToList();
 
+                usuarios.RemoveAll(usu => (from z in nCorreicao.CorreicaoxUsuarios where z.matricula == usu.Cod_usuario.ToString() select z).Any());
                 usuarios.ForEach(usu => {
-                    if ((from z in nCorreicao.CorreicaoxUsuarios where z.matricula == usu.Cod_usuario.ToString() select z).Any())
-                        usuarios.Remove(usu);
-
                     if (!(from x in cUsuarios where x.matricula == usu.Cod_usuario.ToString() select x).Any())
                         cUsuarios.Add(new CorreicaoxUsuario() { matricula = usu.Matricula.ToString(), numero_correicao = nCorreicao.Numero_correicao, nome_usuario = usu.Nome_usuario });
                 }
