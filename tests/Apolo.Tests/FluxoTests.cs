@@ -311,6 +311,42 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void LocalizacaoDoMacoAlteradaNaGradeEMacoRepetidoRecusado()
+        {
+            const string limpar = "DELETE FROM Macos WHERE Cod_lotacao = '1VC' AND Maco_arquivamento IN ('M990621', 'M990622');";
+            Executar(limpar + " INSERT INTO Macos (Cod_lotacao, Maco_arquivamento, Localizacao, Fechado) VALUES ('1VC', 'M990621', 'Estante 1', 0)");
+            try
+            {
+                Caminho caminho = Caminhar("MacoArquivamentoCaller", null, tela =>
+                {
+                    DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                    DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(l => (string)l.Cells["Maco_arquivamento"].Value == "M990621");
+                    grade.CurrentCell = linha.Cells["Localizacao"];
+                    if (grade.BeginEdit(true))
+                    {
+                        grade.EditingControl.Text = "Estante 2";
+                        grade.EndEdit();
+                    }
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Salvar alterações").PerformClick();
+                    TextBox[] campos = Todos(tela).OfType<TextBox>().Where(t => !(t.Parent is DataGridView)).ToArray();
+                    foreach (string maco in new[] { "M990621", "M990622" })
+                    {
+                        campos[0].Text = maco;
+                        campos[1].Text = "Estante 3";
+                        Todos(tela).OfType<Button>().Single(b => b.Text == "Incluir").PerformClick();
+                    }
+                });
+                Assert.Equal(new[] { "Alterações gravadas.", "Cannot add an entity with a key that is already in use." }, caminho.Mensagens);
+                Assert.Equal("Estante 2", Executar("SELECT Localizacao FROM Macos WHERE Cod_lotacao = '1VC' AND Maco_arquivamento = 'M990621'"));
+                Assert.Equal("Estante 3", Executar("SELECT Localizacao FROM Macos WHERE Cod_lotacao = '1VC' AND Maco_arquivamento = 'M990622'"));
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
+
+        [Fact]
         public void ConfigurarExpedicaoGravaAoFinalizar()
         {
             Caminho caminho = Caminhar("ConfigurarExpedicao");

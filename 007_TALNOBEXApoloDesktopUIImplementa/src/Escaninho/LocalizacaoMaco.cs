@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using TALNOBEX.Apolo.Core.Data;
@@ -32,7 +33,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.Escaninho
         {
             BaseForm.Titulo = "Localização de Maço de Arquivamento";
             dc = new SQLMandadosDataContext(ApoloApp.GetConnection());
-            Grade.DataSource = dc.Macos.Where(x => x.Cod_lotacao == ApoloApp.CodigoLotacao).OrderBy(x => x.Maco_arquivamento).ToList();
+            Grade.DataSource = new BindingList<Maco>(dc.Macos.Where(x => x.Cod_lotacao == ApoloApp.CodigoLotacao).OrderBy(x => x.Maco_arquivamento).ToList());
             Grade.Columns["Cod_lotacao"].ReadOnly = true;
             Grade.Columns["Maco_arquivamento"].ReadOnly = true;
         }
@@ -40,8 +41,10 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.Escaninho
         private void Incluir()
         {
             if (!Exigir(txtMaco.Text.Trim().Length > 0, "Informe o maço.")) return;
-            dc.Macos.InsertOnSubmit(new Maco { Cod_lotacao = ApoloApp.CodigoLotacao, Maco_arquivamento = txtMaco.Text.Trim(), Localizacao = txtLocalizacao.Text.Trim() });
-            dc.SubmitChanges();
+            var maco = new Maco { Cod_lotacao = ApoloApp.CodigoLotacao, Maco_arquivamento = txtMaco.Text.Trim(), Localizacao = txtLocalizacao.Text.Trim() };
+            dc.Macos.InsertOnSubmit(maco);
+            try { dc.SubmitChanges(); }
+            catch { dc.Macos.DeleteOnSubmit(maco); throw; }
             txtMaco.Clear();
             txtLocalizacao.Clear();
             Carregar();
