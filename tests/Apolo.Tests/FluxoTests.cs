@@ -540,20 +540,32 @@ namespace Apolo.Tests
         [Fact]
         public void TextosDaExpedicaoAbertosPeloFormularioEscolhido()
         {
-            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4901;"
-                + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados)"
-                + " VALUES (4901, 'Mandado de teste 4901', 'Mandado de teste', 1, 1, 0, 0, 2, 1, 0, 0, 0, 0)");
+            const string limpar = "DELETE FROM ExpedicaoTextoGenerico WHERE IDExpedicaoCampoFormulario = 4901; DELETE FROM ExpedicaoModeloTexto WHERE IDExpedicaoCampoFormulario = 4901;"
+                + " DELETE FROM ExpedicaoCampoFormulario WHERE IDExpedicaoCampoFormulario = 4901; DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4901;";
+            Executar(limpar + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados)"
+                + " VALUES (4901, 'Mandado de teste 4901', 'Mandado de teste', 1, 1, 0, 0, 2, 1, 0, 0, 0, 0);"
+                + " SET IDENTITY_INSERT ExpedicaoCampoFormulario ON; INSERT INTO ExpedicaoCampoFormulario (IDExpedicaoCampoFormulario, IDExpedicaoFormulario, Variavel, Rotulo, IDTipoCampoExpedicao, Ordem) VALUES (4901, 4901, '_finalidade_', 'Finalidade', 1, 1); SET IDENTITY_INSERT ExpedicaoCampoFormulario OFF;"
+                + " INSERT INTO ExpedicaoModeloTexto (IDExpedicaoCampoFormulario, Texto, Ordem, IDExpedicaoTextoVersao) VALUES (4901, 'Finalidade', 1, 0)");
+            List<string> listados = new List<string>();
             Caminho caminho = Caminhar("ExpedicaoCriacao", null, tela =>
             {
-                if (tela.GetType().Name != "ControleLista") return;
                 DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                if (tela.GetType().Name != "ControleLista")
+                {
+                    Todos(tela).OfType<TextBox>().Single(t => t.Multiline).Text = "Citar o reu";
+                    Todos(tela).OfType<CheckBox>().Single().Checked = true;
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Salvar").PerformClick();
+                    listados.AddRange(grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Texto"].Value + " " + r.Cells["Compartilhado"].Value));
+                    return;
+                }
                 DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["IDExpedicaoFormulario"].Value == 4901);
                 grade.CurrentCell = linha.Cells["IDExpedicaoFormulario"];
                 linha.Selected = true;
             });
-            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4901");
-            Assert.Equal(new string[0], caminho.Mensagens);
+            Executar(limpar);
+            Assert.Equal(new[] { "SalvoComSucesso" }, caminho.Mensagens);
             Assert.Equal(new[] { "ControleLista", "ControleTextos" }, caminho.Passos);
+            Assert.Equal(new[] { "Citar o reu True" }, listados);
             Assert.True(caminho.Finalizado);
         }
 

@@ -48,7 +48,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.Expedicao
         {
             idTexto = null;
             txtTexto.Clear();
-            Grade.DataSource = cbCampo.SelectedValue == null ? null : BizExpedicao3.GetTextos(ApoloApp.CodigoLotacao, (int)cbCampo.SelectedValue)
+            Grade.DataSource = cbCampo.SelectedValue == null ? null : BizExpedicao3.GetTextos(ApoloApp.CodigoLotacao, (int)cbCampo.SelectedValue, IncluirCompartilhadas: true)
                 .Select(x => new { x.IDExpedicaoTextoGenerico, Texto = BizExpedicao3.GetTextoPlano(x.Conteudo), x.Ativo, Compartilhado = x.CodLotacao == null, x.CodLotacaoCriou, x.DataCriacao }).ToList();
         }
 
