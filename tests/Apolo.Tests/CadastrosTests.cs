@@ -97,14 +97,18 @@ namespace Apolo.Tests
             try
             {
                 string pendentes = null, correicionados = null;
+                List<string> fora = null;
                 List<string> vistos = Usar(1000, null, "99COR", form =>
                 {
+                    // What a mouse user can reach: every control inside the window.
+                    fora = form.Controls.Cast<Control>().Where(c => !form.ClientRectangle.Contains(c.Bounds)).Select(c => c.GetType().Name + " " + c.Text).ToList();
                     pendentes = string.Join(" ", Grade(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Protocolo"].Value));
                     FluxoTests.Todos(form).OfType<RadioButton>().Single(r => r.Text == "Correicionados").Checked = true;
                     correicionados = string.Join(" ", Grade(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Protocolo"].Value));
                     FluxoTests.Controle<Button>(form, "btnImprimir").PerformClick();
                 }, form => FluxoTests.Controle<Button>(form, "btnEncerrar").PerformClick());
 
+                Assert.Empty(fora);
                 Assert.Equal("991000", pendentes);
                 Assert.Equal("991001", correicionados);
                 Assert.Contains(vistos, v => v.StartsWith("RelCorreicao: ") && v.Contains("Vara de teste") && v.Contains("0001234-56.2020.8.08.0024") && v.Contains("Autos em ordem"));

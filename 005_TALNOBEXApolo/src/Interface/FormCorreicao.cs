@@ -93,6 +93,7 @@ namespace TALNOBEX.Apolo.Interface
 
         private void InitializeComponent()
         {
+            ClientSize = new Size(784, 442);
             cboPortaria = new ComboBox { Location = new Point(80, 10), Width = 300, DropDownStyle = ComboBoxStyle.DropDownList };
             radioPendentes = new RadioButton { Text = "Pendentes", Location = new Point(400, 10), AutoSize = true, Checked = true };
             radioCorreicionados = new RadioButton { Text = "Correicionados", Location = new Point(490, 10), AutoSize = true };
@@ -112,7 +113,6 @@ namespace TALNOBEX.Apolo.Interface
             Controls.AddRange(new Control[] { new Label { Text = "Portaria:", AutoSize = true, Location = new Point(12, 13) },
                 cboPortaria, radioPendentes, radioCorreicionados, gridProcessos, labQuantidade, btnImprimir, btnEncerrar, btnFechar });
             CancelButton = btnFechar;
-            ClientSize = new Size(784, 442);
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Correição";
             Name = "FormCorreicao";
