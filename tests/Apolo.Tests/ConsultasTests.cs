@@ -185,12 +185,15 @@ namespace Apolo.Tests
                 + Banco.Processo(991056)
                 + " SET IDENTITY_INSERT Andamento ON; INSERT INTO Andamento (Chave_ocorrencia, Protocolo, Cod_lotacao, Cod_tipo_andamento, Confirmado, Data_andamento) VALUES (991056, 991056, '1VC', 991056, 0, '2099-01-01'); SET IDENTITY_INSERT Andamento OFF;"
                 + " SET IDENTITY_INSERT Mandados ON; INSERT INTO Mandados (Numero_mandado, Protocolo, Cod_lotacao, Data_inclusao, Chave_ocorrencia) VALUES (991056, 991056, '1VC', GETDATE(), 991056); SET IDENTITY_INSERT Mandados OFF");
+            List<object> listados = null;
             List<string> mensagens = Usar(1056, null, form =>
             {
                 Selecionar(Controle<DataGridView>(form), "Chave_ocorrencia", 991056);
                 Controle<Button>(form, "btnConfirmar").PerformClick();
+                listados = Coluna(Controle<DataGridView>(form), "Chave_ocorrencia");
             });
             Assert.Empty(mensagens);
+            Assert.DoesNotContain(991056, listados.Select(Convert.ToInt32));
             Assert.Equal(1, FluxoTests.Executar("SELECT Cod_usuario_confirmacao FROM Andamento WHERE Chave_ocorrencia = 991056 AND Confirmado = 1 AND Data_confirmacao IS NOT NULL"));
         }
 

@@ -140,7 +140,7 @@ namespace TALNOBEX.Apolo.Core.Data.DataSetCRUDAndamentoTableAdapters
                     FROM Mandados m
                         INNER JOIN Andamento a ON a.Chave_ocorrencia = m.chave_ocorrencia
                         INNER JOIN Tipo_de_andamento ta ON ta.Cod_tipo_andamento = a.Cod_tipo_andamento
-                    WHERE m.Cod_lotacao = @Cod_lotacao ORDER BY a.Data_andamento DESC" };
+                    WHERE m.Cod_lotacao = @Cod_lotacao AND a.Confirmado = 0 ORDER BY a.Data_andamento DESC" };
             }
         }
 
