@@ -279,6 +279,74 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void MandadosSelecionadosDistribuidosAoOficial()
+        {
+            const string limpar = "DELETE FROM Distribuicoes_oj WHERE Cod_tipo_oficial = 990601; DELETE FROM Distribuicoes_oj_cont WHERE Cod_tipo_oficial = 990601; DELETE FROM Andamento WHERE Protocolo = 990601;"
+                + " DELETE FROM Mandados WHERE Numero_mandado IN (990601, 990602); DELETE FROM Processo WHERE Protocolo = 990601;"
+                + " DELETE FROM Grupos_de_oficiais WHERE Cod_tipo_oficial = 990601; DELETE FROM Oficial_de_Justica WHERE Cod_oficial_justica = 990601;";
+            // The second warrant has no officer type, so it is not distributed.
+            Executar(limpar + Banco.Processo(990601)
+                + " SET IDENTITY_INSERT Oficial_de_Justica ON; INSERT INTO Oficial_de_Justica (Cod_oficial_justica, Nome_oficial_justica, Ativo) VALUES (990601, 'Oficial de teste', 1); SET IDENTITY_INSERT Oficial_de_Justica OFF;"
+                + " INSERT INTO Grupos_de_oficiais (Cod_tipo_oficial, Cod_oficial_justica, Data_inclusao) VALUES (990601, 990601, GETDATE());"
+                + " SET IDENTITY_INSERT Mandados ON; INSERT INTO Mandados (Numero_mandado, Protocolo, Cod_lotacao, Data_inclusao, Cod_tipo_oficial)"
+                + " VALUES (990601, 990601, '1VC', GETDATE(), 990601), (990602, 990601, '1VC', GETDATE(), NULL); SET IDENTITY_INSERT Mandados OFF");
+            try
+            {
+                Caminho caminho = Caminhar("DistribuicaoMandado", null, tela =>
+                {
+                    DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                    foreach (DataGridViewRow linha in grade.Rows)
+                        linha.Selected = new[] { 990601, 990602 }.Contains((int)linha.Cells["Numero_mandado"].Value);
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Distribuir").PerformClick();
+                });
+                Assert.Equal(new[] { "1 mandado(s) distribuído(s)." }, caminho.Mensagens);
+                Assert.Equal(990601, Executar("SELECT Cod_oficial_justica FROM Mandados WHERE Numero_mandado = 990601 AND Data_distribuicao IS NOT NULL"));
+                Assert.Equal(990601, Executar("SELECT Cod_oficial_justica FROM Distribuicoes_oj WHERE Numero_mandado = 990601"));
+                Assert.Equal(1, Executar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 990601 AND Cod_tipo_andamento = 87"));
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
+
+        [Fact]
+        public void LocalizacaoDoMacoAlteradaNaGradeEMacoRepetidoRecusado()
+        {
+            const string limpar = "DELETE FROM Macos WHERE Cod_lotacao = '1VC' AND Maco_arquivamento IN ('M990621', 'M990622');";
+            Executar(limpar + " INSERT INTO Macos (Cod_lotacao, Maco_arquivamento, Localizacao, Fechado) VALUES ('1VC', 'M990621', 'Estante 1', 0)");
+            try
+            {
+                Caminho caminho = Caminhar("MacoArquivamentoCaller", null, tela =>
+                {
+                    DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                    DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(l => (string)l.Cells["Maco_arquivamento"].Value == "M990621");
+                    grade.CurrentCell = linha.Cells["Localizacao"];
+                    if (grade.BeginEdit(true))
+                    {
+                        grade.EditingControl.Text = "Estante 2";
+                        grade.EndEdit();
+                    }
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Salvar alterações").PerformClick();
+                    TextBox[] campos = Todos(tela).OfType<TextBox>().Where(t => !(t.Parent is DataGridView)).ToArray();
+                    foreach (string maco in new[] { "M990621", "M990622" })
+                    {
+                        campos[0].Text = maco;
+                        campos[1].Text = "Estante 3";
+                        Todos(tela).OfType<Button>().Single(b => b.Text == "Incluir").PerformClick();
+                    }
+                });
+                Assert.Equal(new[] { "Alterações gravadas.", "Cannot add an entity with a key that is already in use." }, caminho.Mensagens);
+                Assert.Equal("Estante 2", Executar("SELECT Localizacao FROM Macos WHERE Cod_lotacao = '1VC' AND Maco_arquivamento = 'M990621'"));
+                Assert.Equal("Estante 3", Executar("SELECT Localizacao FROM Macos WHERE Cod_lotacao = '1VC' AND Maco_arquivamento = 'M990622'"));
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
+
+        [Fact]
         public void ConfigurarExpedicaoGravaAoFinalizar()
         {
             Caminho caminho = Caminhar("ConfigurarExpedicao");
@@ -393,6 +461,32 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void CorreicaoReabertaEncerradaAoFinalizar()
+        {
+            const string limpar = "DELETE FROM CorreicaoxUsuarios WHERE numero_correicao = 990611; DELETE FROM Correicao WHERE Numero_correicao = 990611;";
+            Executar(limpar + " SET IDENTITY_INSERT Correicao ON; INSERT INTO Correicao (Numero_correicao, Cod_lotacao, Data_inicio, Portaria, Cod_lotacao_carga, TipoCorreicao) VALUES (990611, '1VC', '2020-01-01', 'Portaria 990611', '1VC', 1); SET IDENTITY_INSERT Correicao OFF;"
+                + " INSERT INTO CorreicaoxUsuarios (numero_correicao, matricula, nome_usuario) VALUES (990611, '1', 'Administrador')");
+            try
+            {
+                Caminho caminho = Caminhar("CorreicaoUsuario", null, tela =>
+                {
+                    if (tela.GetType().Name == "CorreicaoAtiva")
+                        Selecionar(Todos(tela).OfType<DataGridView>().Single(), l => (int)l.Cells["Numero_correicao"].Value == 990611);
+                    else
+                        Todos(tela).OfType<CheckBox>().Single(c => c.Text == "Encerrada em").Checked = true;
+                });
+                Assert.Equal(new[] { "CorreicaoAtiva", "CtrlCadastroCorreicao" }, caminho.Passos);
+                Assert.Equal(new[] { "Correição gravada com sucesso." }, caminho.Mensagens);
+                Assert.Equal(1, Executar("SELECT COUNT(*) FROM Correicao WHERE Numero_correicao = 990611 AND Data_fim IS NOT NULL"));
+                Assert.Equal(1, Executar("SELECT COUNT(*) FROM CorreicaoxUsuarios WHERE numero_correicao = 990611"));
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
+
+        [Fact]
         public void FluxoGuardadoNoBancoAbrePeloMiniFluxoCaller()
         {
             Executar("DELETE FROM FluxoStep WHERE IdFluxo = 990501; DELETE FROM Fluxo WHERE IdFluxo = 990501;"
@@ -476,20 +570,32 @@ namespace Apolo.Tests
         [Fact]
         public void TextosDaExpedicaoAbertosPeloFormularioEscolhido()
         {
-            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4901;"
-                + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados)"
-                + " VALUES (4901, 'Mandado de teste 4901', 'Mandado de teste', 1, 1, 0, 0, 2, 1, 0, 0, 0, 0)");
+            const string limpar = "DELETE FROM ExpedicaoTextoGenerico WHERE IDExpedicaoCampoFormulario = 4901; DELETE FROM ExpedicaoModeloTexto WHERE IDExpedicaoCampoFormulario = 4901;"
+                + " DELETE FROM ExpedicaoCampoFormulario WHERE IDExpedicaoCampoFormulario = 4901; DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4901;";
+            Executar(limpar + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados)"
+                + " VALUES (4901, 'Mandado de teste 4901', 'Mandado de teste', 1, 1, 0, 0, 2, 1, 0, 0, 0, 0);"
+                + " SET IDENTITY_INSERT ExpedicaoCampoFormulario ON; INSERT INTO ExpedicaoCampoFormulario (IDExpedicaoCampoFormulario, IDExpedicaoFormulario, Variavel, Rotulo, IDTipoCampoExpedicao, Ordem) VALUES (4901, 4901, '_finalidade_', 'Finalidade', 1, 1); SET IDENTITY_INSERT ExpedicaoCampoFormulario OFF;"
+                + " INSERT INTO ExpedicaoModeloTexto (IDExpedicaoCampoFormulario, Texto, Ordem, IDExpedicaoTextoVersao) VALUES (4901, 'Finalidade', 1, 0)");
+            List<string> listados = new List<string>();
             Caminho caminho = Caminhar("ExpedicaoCriacao", null, tela =>
             {
-                if (tela.GetType().Name != "ControleLista") return;
                 DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                if (tela.GetType().Name != "ControleLista")
+                {
+                    Todos(tela).OfType<TextBox>().Single(t => t.Multiline).Text = "Citar o reu";
+                    Todos(tela).OfType<CheckBox>().Single().Checked = true;
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Salvar").PerformClick();
+                    listados.AddRange(grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Texto"].Value + " " + r.Cells["Compartilhado"].Value));
+                    return;
+                }
                 DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["IDExpedicaoFormulario"].Value == 4901);
                 grade.CurrentCell = linha.Cells["IDExpedicaoFormulario"];
                 linha.Selected = true;
             });
-            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4901");
-            Assert.Equal(new string[0], caminho.Mensagens);
+            Executar(limpar);
+            Assert.Equal(new[] { "SalvoComSucesso" }, caminho.Mensagens);
             Assert.Equal(new[] { "ControleLista", "ControleTextos" }, caminho.Passos);
+            Assert.Equal(new[] { "Citar o reu True" }, listados);
             Assert.True(caminho.Finalizado);
         }
 
