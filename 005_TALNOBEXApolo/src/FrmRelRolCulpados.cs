@@ -148,7 +148,7 @@ namespace TALNOBEX.Apolo
                 }
 
                 // Equal start and end dates are accepted.
-                if (dataFinal.Value < dataInicial.Value)
+                if (dataFinal.Value.Date < dataInicial.Value.Date)
                 {
                     mensagem += " A data inicial não pode ser maior que a final";
                 }

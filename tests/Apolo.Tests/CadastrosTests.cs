@@ -274,5 +274,16 @@ namespace Apolo.Tests
                 FluxoTests.Executar(limpar);
             }
         }
+
+        [Fact]
+        public void RolDosCulpadosAceitaAPesquisaPadraoDeHojeAHoje()
+        {
+            List<string> vistos = Usar(1018, null, "1VC", form =>
+            {
+                FluxoTests.Controle<RadioButton>(form, "radioDataCond").Checked = true;
+                FluxoTests.Controle<Button>(form, "button1").PerformClick();
+            });
+            Assert.Equal(new[] { "Não existe itens que atendem essa consulta" }, vistos);
+        }
     }
 }
