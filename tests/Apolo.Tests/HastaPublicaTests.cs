@@ -89,22 +89,30 @@ namespace Apolo.Tests
         {
             Bem(991006, 2);
             int achados = -1, passo = 0;
+            string contador = null;
+            bool semRegistro = true;
             List<string> mensagens = Usar(1006, form =>
             {
                 if (passo++ > 0) return null;
                 return () =>
                 {
                     FluxoTests.Controle<ComboBox>(form, "cboTipoPesquisa").SelectedValue = 0;
+                    FluxoTests.Controle<TextBox>(form, "textCodigoBem").Text = "991005";
+                    FluxoTests.Controle<Button>(form, "btnPesquisa").PerformClick();
                     FluxoTests.Controle<TextBox>(form, "textCodigoBem").Text = "991006";
                     FluxoTests.Controle<Button>(form, "btnPesquisa").PerformClick();
                     DataGridView grade = FluxoTests.Controle<DataGridView>(form, "gridLotes");
                     achados = grade.Rows.Count;
+                    contador = FluxoTests.Controle<Label>(form, "label4").Text;
+                    semRegistro = FluxoTests.Controle<Label>(form, "labSemRegistro").Visible;
                     FluxoTests.Selecionar(grade, r => true);
                     FluxoTests.Controle<Button>(form, "btnSustar").PerformClick();
                 };
             });
             Assert.Equal(new[] { "Atenção, Esta ação fará com que este bem não vá a leilão\nEsse processo é irreversível\nDeseja Continuar?" }, mensagens);
             Assert.Equal(1, achados);
+            Assert.Equal(" 1 Registro ", contador);
+            Assert.False(semRegistro);
             Assert.Equal(true, Convert.ToBoolean(Banco.Escalar("SELECT Sustado FROM HastaPublica WHERE IdHastaPublica = 991006")));
         }
 

@@ -156,6 +156,7 @@ namespace TALNOBEX.Apolo.Interface.PracaLeilao
             };
 
             gridLotes.Rows.CollectionChanged += new CollectionChangeEventHandler(Rows_CollectionChanged);
+            bsBens.ListChanged += (s, e) => Rows_CollectionChanged(s, null);
             Validacoes = new List<KeyValuePair<string, Func<bool>>>();
         }
 
