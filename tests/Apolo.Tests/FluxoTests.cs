@@ -307,6 +307,32 @@ namespace Apolo.Tests
             Assert.Equal("SALA 2, ARMÁRIO 3", Executar("SELECT Localizacao FROM BensApreendidosItem WHERE BensApreendidosItemID = 990301"));
         }
 
+        [Fact]
+        public void RelatorioDeBensApreendidosDeTodasAsLotacoesMostraOBem()
+        {
+            const string limpar = "DELETE FROM BensApreendidosMovimentoItem WHERE BensApreendidosMovimentoItemID = 992209; DELETE FROM BensApreendidosMovimento WHERE BensApreendidosMovimentoID = 992209;"
+                + " DELETE FROM BensApreendidosItem WHERE BensApreendidosItemID = 992209; DELETE FROM BensApreendidosProcesso WHERE BensApreendidosProcessoID = 992209;";
+            Executar(limpar + " SET IDENTITY_INSERT BensApreendidosProcesso ON; INSERT INTO BensApreendidosProcesso (BensApreendidosProcessoID, Protocolo, ComarcaID) VALUES (992209, 992209, 1); SET IDENTITY_INSERT BensApreendidosProcesso OFF;"
+                + " SET IDENTITY_INSERT BensApreendidosItem ON; INSERT INTO BensApreendidosItem (BensApreendidosItemID, BensApreendidosProcessoID, Descricao, Quantidade, Encaminhado, Codigo, DataCadastro) VALUES (992209, 992209, 'Relogio', 1, 0, 992209, GETDATE()); SET IDENTITY_INSERT BensApreendidosItem OFF;"
+                + " SET IDENTITY_INSERT BensApreendidosMovimento ON; INSERT INTO BensApreendidosMovimento (BensApreendidosMovimentoID, NumeroOficio, Destinatario) VALUES (992209, '992209/2020', 'FULANO'); SET IDENTITY_INSERT BensApreendidosMovimento OFF;"
+                + " SET IDENTITY_INSERT BensApreendidosMovimentoItem ON; INSERT INTO BensApreendidosMovimentoItem (BensApreendidosMovimentoItemID, BensApreendidosMovimentoID, BensApreendidosItemID) VALUES (992209, 992209, 992209); SET IDENTITY_INSERT BensApreendidosMovimentoItem OFF");
+            List<string> codigos = new List<string>();
+            try
+            {
+                Caminho caminho = Caminhar("BensApreendidosRelatoriosFluxo", null, tela =>
+                {
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Pesquisar").PerformClick();
+                    codigos.AddRange(((IEnumerable<TALNOBEX.Apolo.Model.BensApreendidos.Relatorio.BensApreendidosRelatorio>)Todos(tela).OfType<DataGridView>().Single().DataSource).Select(b => b.Codigo));
+                });
+                Assert.Equal(new string[0], caminho.Mensagens);
+                Assert.Contains("992209", codigos);
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
+
         /// <summary>
         /// A PKCS#7 with the document inside, signed by a self-signed certificate with the e-CPF
         /// otherName (birth date 01/01/1980, CPF 000.000.001-91).

@@ -56,7 +56,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
             filtro.Add("INICIO", dtpInicio.Value.Date);
             filtro.Add("FINAL", dtpFinal.Value.Date.Add(new TimeSpan(23, 59, 59)));
             filtro.Add("CATEGORIA", Convert.ToInt32(cbCategoria.SelectedValue));
-            filtro.Add("LOTACAO", cbLotacao.SelectedIndex > 0 ? Convert.ToString(cbLotacao.SelectedValue) : null);
+            filtro.Add("LOTACAO", cbLotacao.SelectedIndex > 0 ? Convert.ToString(cbLotacao.SelectedValue) : "-1");
             filtro.Add("ORGAOEXTERNO", Convert.ToInt32(cbOrgao.SelectedValue));
             Grade.DataSource = biz.RelatorioBensApreendidos(filtro);
         }
