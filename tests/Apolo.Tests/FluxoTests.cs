@@ -333,6 +333,32 @@ namespace Apolo.Tests
             }
         }
 
+        [Fact]
+        public void ProcessoEncerradoDosBensApreendidosAbreOResumo()
+        {
+            const string limpar = "DELETE FROM BensApreendidosProcesso WHERE BensApreendidosProcessoID = 992210; DELETE FROM Processo WHERE Protocolo = 992210;";
+            Executar(limpar + ProcessoDeTeste + " VALUES (992210, '0992210-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0); UPDATE Processo SET Data_encerramento = '2020-03-01' WHERE Protocolo = 992210;"
+                + " SET IDENTITY_INSERT BensApreendidosProcesso ON; INSERT INTO BensApreendidosProcesso (BensApreendidosProcessoID, Protocolo, ComarcaID, NumeroUnico, DataCadastro) VALUES (992210, 992210, 1, '0992210-00.2020.8.11.0001', GETDATE()); SET IDENTITY_INSERT BensApreendidosProcesso OFF");
+            try
+            {
+                Caminho caminho = Caminhar("BensApreendidosFluxo", null, tela =>
+                {
+                    if (tela.GetType().Name != "ProcessoListaBens") return;
+                    Controle<MaskedTextBox>(tela, "txtFiltro").Text = "992210";
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Buscar").PerformClick();
+                    DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                    typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[]
+                        { new DataGridViewCellEventArgs(grade.Columns["btnVisualizarProcesso"].Index, grade.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == 992210).Index) });
+                });
+                Assert.Equal(new[] { "ProcessoListaBens", "ProcessoResumo" }, caminho.Passos);
+                Assert.Equal(new string[0], caminho.Mensagens);
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
+
         /// <summary>
         /// A PKCS#7 with the document inside, signed by a self-signed certificate with the e-CPF
         /// otherName (birth date 01/01/1980, CPF 000.000.001-91).

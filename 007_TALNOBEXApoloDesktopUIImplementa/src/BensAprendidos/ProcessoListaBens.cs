@@ -174,8 +174,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
                 // Column 0 is the hidden BensApreendidosProcessoID column, so the ID is read even
                 // though it is not shown.
                 int bensApreendidosProcessoId = Convert.ToInt32(linha.Cells[0].Value);
-                // The record is loaded again by ID, so Encerrado comes from the stored record and
-                // not from the grid row.
+                // The record is loaded again by ID; Find computes Encerrado as the list does.
                 BensApreendidosProcesso bensApreendidosProcesso = BizBensApreendidosProcesso.Find(bensApreendidosProcessoId);
                 Context.SetValue("BensApreendidosProcesso", bensApreendidosProcesso);
                 // Open cases go to the letters list and closed ones to the summary.

@@ -52,13 +52,15 @@ namespace TALNOBEX.Apolo.Core.Data
         /// <summary>
         /// Loads the case with its children and keeps only the items and letters that have no
         /// DataExclusao, so soft-deleted rows are hidden. The loaded case must exist, because its
-        /// lists are read right away.
+        /// lists are read right away. Encerrado is computed as Listar computes it.
         /// </summary>
         public override BensApreendidosProcesso Find(int key)
         {
             var processo = SqlHelper.SelectOnCascade<BensApreendidosProcesso>(Transaction, key);
             processo.BensApreendidosItems = processo.BensApreendidosItems.Where(x => x.DataExclusao == null).ToList();
             processo.BensApreendidosMovimentos = processo.BensApreendidosMovimentos.Where(x => x.DataExclusao == null).ToList();
+            processo.Encerrado = Connection.Query<bool>("SELECT CAST(case when p.Data_encerramento is NOT null then 1 else 0 end AS bit) FROM Processo p WHERE p.Protocolo = @Protocolo AND p.Cod_Comarca = @ComarcaID",
+                new { processo.Protocolo, processo.ComarcaID }, Transaction).FirstOrDefault();
 
             return processo;
         }
