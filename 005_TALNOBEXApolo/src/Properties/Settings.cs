@@ -134,7 +134,7 @@ namespace TALNOBEX.Apolo.Properties {
         #region Conexão e impressora
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1;Initial Catalog=Apolo_sql_028;Persist Security Info=True;User ID=sa;Password=apolo")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.10;Initial Catalog=Apolo_sql_028;Persist Security Info=True;User ID=report_user;Password=YOUR_PASSWORD")]
         public string Apolo_sql_028ConnectionString5 {
             get {
                 return ((string)(this["Apolo_sql_028ConnectionString5"]));
