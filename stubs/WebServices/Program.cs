@@ -1,4 +1,4 @@
-// Stand-in for the outside web services the Apolo program calls (GIF digital seals, CNJ BNMP warrants, Receita CPF lookup, OAB lawyer lookup, conciliação, arrecadação REST API): one HttpListener on 127.0.0.1 that routes each request by path to the service that answers it from its own store.
+// Stand-in for the outside web services the Apolo program calls (GIF digital seals, CNJ BNMP warrants, Receita CPF lookup, OAB lawyer lookup, arrecadação REST API): one HttpListener on 127.0.0.1 that routes each request by path to the service that answers it from its own store.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -34,10 +34,8 @@ namespace Stubs.WebServices
             var bnmp = new MandadoPrisaoService();
             var receita = new ConsultaCpfService(dados);
             var oab = new ConsultaAdvogadoService(dados);
-            var conciliacao = new ConciliacaoService();
             var arrecadacao = new ArrecadacaoApi(dados);
             rotas.Add(Rota("/Privado/GIF/GifJudicialService.svc", (r, c) => Soap11(c, selos.Atender)));
-            rotas.Add(Rota("/Privado/Conciliacao/ConciliacaoService.svc", (r, c) => Soap11(c, conciliacao.Atender)));
             rotas.Add(Rota("/MPWS/mandadoPrisaoService", (r, c) => Soap11(c, bnmp.Atender)));
             rotas.Add(Rota("/testeReceitaFederal/", (r, c) => Soap11(c, receita.Atender)));
             rotas.Add(Rota("/cnaws/service.asmx", (r, c) => Soap11(c, oab.Atender)));
