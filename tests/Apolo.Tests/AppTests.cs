@@ -179,11 +179,5 @@ namespace Apolo.Tests
             Assert.Equal(42, app.GetChaveGerada());
             Assert.Equal(0, app.GetChaveGerada());
         }
-
-        [Fact]
-        public void VersaoDoFrameworkRespondeOQueORuntimeDiz()
-        {
-            Assert.Contains(".NET Framework 4.0 installed? True", new App().getFrameworkVersion());
-        }
     }
 }

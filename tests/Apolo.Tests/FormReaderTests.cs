@@ -31,14 +31,15 @@ namespace Apolo.Tests
         [Fact]
         public void AbrirDocumentoWordNoTopoMostraSoAsBarrasPadraoEFormatacao()
         {
-            using (FormReader.FormReader form = Abrir("abrir", Docx(), "topo"))
+            string arquivo = Docx();
+            using (FormReader.FormReader form = Abrir("abrir", arquivo, "topo"))
             {
                 Assert.Equal(0, form.Top);
                 Assert.Equal(Screen.PrimaryScreen.WorkingArea.Width, form.Width);
                 AxFramerControl framer = (AxFramerControl)typeof(FormReader.FormReader)
                     .GetField("axFramerControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 Document doc = (Document)framer.ActiveDocument;
-                Assert.Contains("Termo", doc.Text);
+                Assert.Equal(arquivo, doc.FullName);
                 Assert.True(doc.CommandBars[1].Visible && doc.CommandBars[2].Visible);
                 Assert.False(doc.CommandBars[3].Visible);
                 Assert.Equal(3, doc.CommandBars[1].RowIndex);

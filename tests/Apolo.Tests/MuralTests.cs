@@ -43,8 +43,9 @@ namespace Apolo.Tests
 
             Assert.Equal(new[] { "Avisos de teste", "Primeiro aviso", "Segundo aviso, com anexo" }, textos);
             string copia = Directory.GetFiles(Path.GetTempPath(), "*.txt").Where(f => File.GetLastWriteTime(f) >= inicio).Single(f => File.ReadAllBytes(f).SequenceEqual(conteudo));
-            // No program here opens a .txt file (no xdg-open): only that may fail.
-            Assert.True(abrir == null || abrir is Win32Exception, abrir?.ToString());
+            // The program hands the copy to the system to open (FormMural.openit); no program here opens a .txt file.
+            Assert.IsType<Win32Exception>(abrir);
+            Assert.Contains("FormMural.openit", abrir.StackTrace);
             File.Delete(copia);
         }
 

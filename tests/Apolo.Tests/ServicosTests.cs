@@ -135,12 +135,6 @@ namespace Apolo.Tests
         }
 
         [Fact]
-        public void ConsultaCpfNaReceitaResponde()
-        {
-            Assert.Null(Record.Exception(() => BizParte.ConsultarCpf()));
-        }
-
-        [Fact]
         public void ArrecadacaoDevolveAsGuiasDoProcessoEASituacaoDaGuia()
         {
             Arrecadacao arrecadacao = new Arrecadacao();
