@@ -6,24 +6,13 @@ namespace java.awt.datatransfer
     public class DataFlavor
     {
         private readonly string mimeType;
-        private readonly string humanPresentableName;
         private readonly java.lang.Class representationClass;
-
-        public DataFlavor(java.lang.Class representationClass, string humanPresentableName)
-            : this(representationClass, "application/x-java-serialized-object", humanPresentableName) { }
-
-        public DataFlavor(string mimeType, string humanPresentableName) : this(null, mimeType, humanPresentableName) { }
 
         protected DataFlavor(java.lang.Class representationClass, string mimeType, string humanPresentableName)
         {
             this.representationClass = representationClass;
             this.mimeType = mimeType;
-            this.humanPresentableName = humanPresentableName;
         }
-
-        public virtual string getMimeType() { return mimeType; }
-        public virtual string getHumanPresentableName() { return humanPresentableName; }
-        public virtual java.lang.Class getRepresentationClass() { return representationClass; }
 
         public virtual bool equals(DataFlavor that)
         {
@@ -47,13 +36,6 @@ namespace java.awt.@event
 
     public class ActionEvent : java.util.EventObject
     {
-        public const int ACTION_PERFORMED = 1001;
-        private readonly int id;
-        private readonly string command;
-
-        public ActionEvent(object source, int id, string command) : base(source) { this.id = id; this.command = command; }
-
-        public virtual int getID() { return id; }
-        public virtual string getActionCommand() { return command; }
+        public ActionEvent(object source, int id, string command) : base(source) { }
     }
 }

@@ -12,7 +12,6 @@ namespace java.io
     {
         public IOException() { }
         public IOException(string message) : base(message) { }
-        public IOException(string message, java.lang.Throwable cause) : base(message, cause) { }
     }
 
     public class EOFException : IOException
@@ -23,21 +22,13 @@ namespace java.io
 
     public class FileNotFoundException : IOException
     {
-        public FileNotFoundException() { }
         public FileNotFoundException(string message) : base(message) { }
     }
 
     public class InterruptedIOException : IOException
     {
         public int bytesTransferred;
-        public InterruptedIOException() { }
         public InterruptedIOException(string message) : base(message) { }
-    }
-
-    public class UnsupportedEncodingException : IOException
-    {
-        public UnsupportedEncodingException() { }
-        public UnsupportedEncodingException(string message) : base(message) { }
     }
 
     /// <summary>Turns a .NET I/O failure into java.io.IOException.</summary>
@@ -283,10 +274,6 @@ namespace java.io
             count += len;
         }
 
-        public virtual void writeTo(OutputStream @out) { @out.write(buf, 0, count); }
-        public virtual void reset() { count = 0; }
-        public virtual int size() { return count; }
-
         public virtual sbyte[] toByteArray()
         {
             sbyte[] r = new sbyte[count];
@@ -449,15 +436,7 @@ namespace java.io
             return c;
         }
 
-        public int readUnsignedByte() { return next(); }
-        public sbyte readByte() { return (sbyte)next(); }
-        public bool readBoolean() { return next() != 0; }
-        public short readShort() { return (short)((next() << 8) | next()); }
-        public int readUnsignedShort() { return (next() << 8) | next(); }
-        public char readChar() { return (char)readUnsignedShort(); }
         public int readInt() { return (next() << 24) | (next() << 16) | (next() << 8) | next(); }
-        public long readLong() { return ((long)readInt() << 32) | (uint)readInt(); }
-        public int skipBytes(int n) { return (int)skip(n); }
 
         /// <summary>Reads bytes up to "\n", "\r" or "\r\n" as Latin-1 characters; null at end of stream.</summary>
         public string readLine()
@@ -486,30 +465,17 @@ namespace java.io
 
         public override void write(int b) { @out.write(b); written++; }
         public override void write(sbyte[] b, int off, int len) { @out.write(b, off, len); written += len; }
-        public void writeByte(int v) { write(v); }
-        public void writeBoolean(bool v) { write(v ? 1 : 0); }
-        public void writeShort(int v) { write((v >> 8) & 0xff); write(v & 0xff); }
-        public void writeChar(int v) { writeShort(v); }
         public void writeInt(int v) { write((int)((uint)v >> 24)); write((v >> 16) & 0xff); write((v >> 8) & 0xff); write(v & 0xff); }
-        public void writeLong(long v) { writeInt((int)(v >> 32)); writeInt((int)v); }
-        public void writeBytes(string s) { foreach (char c in s) write((sbyte)c); }
-        public int size() { return written; }
     }
 
     public abstract class Writer
     {
-        protected object @lock;
-
-        protected Writer() { @lock = this; }
-
         public abstract void write(char[] cbuf, int off, int len);
         public abstract void flush();
         public abstract void close();
 
-        public virtual void write(int c) { write(new char[] { (char)c }, 0, 1); }
         public virtual void write(char[] cbuf) { write(cbuf, 0, cbuf.Length); }
         public virtual void write(string str) { write(str.ToCharArray(), 0, str.Length); }
-        public virtual void write(string str, int off, int len) { write(str.ToCharArray(off, len), 0, len); }
     }
 
     public abstract class Reader
@@ -522,9 +488,6 @@ namespace java.io
             char[] c = new char[1];
             return read(c, 0, 1) == -1 ? -1 : c[0];
         }
-
-        public virtual int read(char[] cbuf) { return read(cbuf, 0, cbuf.Length); }
-        public virtual bool ready() { return false; }
     }
 
     public class StringReader : Reader
@@ -543,7 +506,6 @@ namespace java.io
             return n;
         }
 
-        public override bool ready() { return true; }
         public override void close() { }
     }
 
@@ -555,7 +517,6 @@ namespace java.io
         private int pendingCount;
 
         public InputStreamReader(InputStream @in) : this(@in, com.ms.vjsharp.lang.StringImpl.DefaultCharset) { }
-        public InputStreamReader(InputStream @in, string charsetName) : this(@in, Encoding.GetEncoding(charsetName)) { }
         private InputStreamReader(InputStream @in, Encoding enc) { this.@in = @in; decoder = enc.GetDecoder(); }
 
         public override int read(char[] cbuf, int off, int len)
@@ -574,7 +535,6 @@ namespace java.io
             return n;
         }
 
-        public override bool ready() { return pendingCount > 0 || @in.available() > 0; }
         public override void close() { @in.close(); }
     }
 
@@ -584,7 +544,6 @@ namespace java.io
         private int peeked = -2;
 
         public BufferedReader(Reader @in) { this.@in = @in; }
-        public BufferedReader(Reader @in, int size) { this.@in = @in; }
 
         public override int read()
         {
@@ -624,14 +583,12 @@ namespace java.io
             return sb.Length == 0 ? null : sb.ToString();
         }
 
-        public override bool ready() { return peeked != -2 || @in.ready(); }
         public override void close() { @in.close(); }
     }
 
     public class PrintStream : FilterOutputStream
     {
         private readonly bool autoFlush;
-        private bool error;
 
         public PrintStream(OutputStream @out) : this(@out, false) { }
         public PrintStream(OutputStream @out, bool autoFlush) : base(@out) { this.autoFlush = autoFlush; }
@@ -643,7 +600,7 @@ namespace java.io
                 @out.write(b);
                 if (autoFlush && b == '\n') @out.flush();
             }
-            catch (IOException) { error = true; }
+            catch (IOException) { }
         }
 
         public override void write(sbyte[] b, int off, int len)
@@ -653,22 +610,20 @@ namespace java.io
                 @out.write(b, off, len);
                 if (autoFlush) @out.flush();
             }
-            catch (IOException) { error = true; }
+            catch (IOException) { }
         }
 
         public override void flush()
         {
             try { @out.flush(); }
-            catch (IOException) { error = true; }
+            catch (IOException) { }
         }
 
         public override void close()
         {
             try { @out.close(); }
-            catch (IOException) { error = true; }
+            catch (IOException) { }
         }
-
-        public virtual bool checkError() { flush(); return error; }
 
         public virtual void print(string s)
         {
@@ -676,20 +631,10 @@ namespace java.io
             write(b, 0, b.Length);
         }
 
-        public virtual void print(object o) { print(o == null ? "null" : o.ToString()); }
         public virtual void print(char c) { print(c.ToString()); }
-        public virtual void print(int i) { print(i.ToString()); }
-        public virtual void print(long l) { print(l.ToString()); }
-        public virtual void print(bool b) { print(b ? "true" : "false"); }
-        public virtual void print(char[] s) { print(new string(s)); }
         public virtual void println() { print(java.lang.System.getProperty("line.separator")); }
         public virtual void println(string s) { print(s + java.lang.System.getProperty("line.separator")); }
         public virtual void println(object o) { println(o == null ? "null" : o.ToString()); }
-        public virtual void println(char c) { println(c.ToString()); }
-        public virtual void println(int i) { println(i.ToString()); }
-        public virtual void println(long l) { println(l.ToString()); }
-        public virtual void println(bool b) { println(b ? "true" : "false"); }
-        public virtual void println(char[] s) { println(new string(s)); }
     }
 
     public class PrintWriter : Writer
@@ -697,7 +642,6 @@ namespace java.io
         protected Writer @out;
         private readonly OutputStream stream;
         private readonly bool autoFlush;
-        private bool error;
 
         public PrintWriter(Writer @out) : this(@out, false) { }
         public PrintWriter(Writer @out, bool autoFlush) { this.@out = @out; this.autoFlush = autoFlush; }
@@ -715,7 +659,7 @@ namespace java.io
                     stream.write(b, 0, b.Length);
                 }
             }
-            catch (IOException) { error = true; }
+            catch (IOException) { }
         }
 
         public override void flush()
@@ -725,7 +669,7 @@ namespace java.io
                 if (@out != null) @out.flush();
                 else stream.flush();
             }
-            catch (IOException) { error = true; }
+            catch (IOException) { }
         }
 
         public override void close()
@@ -735,18 +679,11 @@ namespace java.io
                 if (@out != null) @out.close();
                 else stream.close();
             }
-            catch (IOException) { error = true; }
+            catch (IOException) { }
         }
-
-        public virtual bool checkError() { flush(); return error; }
 
         public virtual void print(string s) { write(s ?? "null"); }
         public virtual void print(object o) { print(o == null ? "null" : o.ToString()); }
-        public virtual void print(char c) { write(c); }
-        public virtual void print(int i) { print(i.ToString()); }
-        public virtual void print(long l) { print(l.ToString()); }
-        public virtual void print(bool b) { print(b ? "true" : "false"); }
-        public virtual void print(char[] s) { write(s); }
         public virtual void println()
         {
             print(java.lang.System.getProperty("line.separator"));
@@ -754,18 +691,11 @@ namespace java.io
         }
         public virtual void println(string s) { print(s); println(); }
         public virtual void println(object o) { print(o); println(); }
-        public virtual void println(char c) { print(c); println(); }
-        public virtual void println(int i) { print(i); println(); }
-        public virtual void println(long l) { print(l); println(); }
-        public virtual void println(bool b) { print(b); println(); }
-        public virtual void println(char[] s) { print(s); println(); }
     }
 
     public class File
     {
         public static readonly string separator = System.IO.Path.DirectorySeparatorChar.ToString();
-        public static readonly char separatorChar = System.IO.Path.DirectorySeparatorChar;
-        public static readonly string pathSeparator = System.IO.Path.PathSeparator.ToString();
         private readonly string path;
 
         public File(string pathname) { path = pathname; }
@@ -776,13 +706,10 @@ namespace java.io
         public virtual string getName() { return System.IO.Path.GetFileName(path.TrimEnd('/', '\\')); }
         public virtual string getParent() { string p = System.IO.Path.GetDirectoryName(path); return string.IsNullOrEmpty(p) ? null : p; }
         public virtual string getAbsolutePath() { return System.IO.Path.GetFullPath(path); }
-        public virtual File getAbsoluteFile() { return new File(getAbsolutePath()); }
         public virtual bool exists() { return System.IO.File.Exists(path) || System.IO.Directory.Exists(path); }
         public virtual bool isFile() { return System.IO.File.Exists(path); }
         public virtual bool isDirectory() { return System.IO.Directory.Exists(path); }
-        public virtual bool canRead() { return exists(); }
         public virtual long length() { return isFile() ? new System.IO.FileInfo(path).Length : 0; }
-        public virtual long lastModified() { return exists() ? (System.IO.File.GetLastWriteTimeUtc(path).Ticks - 621355968000000000L) / 10000L : 0; }
 
         public virtual string[] list()
         {
@@ -790,15 +717,6 @@ namespace java.io
             string[] all = System.IO.Directory.GetFileSystemEntries(path);
             for (int i = 0; i < all.Length; i++) all[i] = System.IO.Path.GetFileName(all[i]);
             return all;
-        }
-
-        public virtual File[] listFiles()
-        {
-            string[] names = list();
-            if (names == null) return null;
-            File[] r = new File[names.Length];
-            for (int i = 0; i < names.Length; i++) r[i] = new File(this, names[i]);
-            return r;
         }
 
         public virtual bool mkdir()
@@ -828,12 +746,6 @@ namespace java.io
             catch (Exception e) when (Io.isIo(e)) { return false; }
         }
 
-        public virtual bool renameTo(File dest)
-        {
-            try { System.IO.File.Move(path, dest.path); return true; }
-            catch (Exception e) when (Io.isIo(e)) { return false; }
-        }
-
         public override bool Equals(object o) { return o is File && ((File)o).path == path; }
         public override int GetHashCode() { return path.GetHashCode() ^ 1234321; }
         public override string ToString() { return path; }
@@ -856,8 +768,6 @@ namespace java.io
 
         public RandomAccessFile(File f, string mode) : this(f.getPath(), mode) { }
 
-        public virtual int read() { return file.ReadByte(); }
-
         public virtual int read(sbyte[] b, int off, int len)
         {
             byte[] buf = new byte[len];
@@ -867,8 +777,6 @@ namespace java.io
             return n;
         }
 
-        public virtual int read(sbyte[] b) { return read(b, 0, b.Length); }
-
         public virtual void write(sbyte[] b, int off, int len)
         {
             byte[] buf = new byte[len];
@@ -877,11 +785,8 @@ namespace java.io
         }
 
         public virtual void write(sbyte[] b) { write(b, 0, b.Length); }
-        public virtual void write(int b) { file.WriteByte((byte)b); }
         public virtual void seek(long pos) { file.Seek(pos, System.IO.SeekOrigin.Begin); }
-        public virtual long getFilePointer() { return file.Position; }
         public virtual long length() { return file.Length; }
-        public virtual void setLength(long len) { file.SetLength(len); }
         public virtual void close() { file.Close(); }
     }
 }

@@ -96,7 +96,6 @@ namespace java.io
             catch (SerializationException e) { throw new NotSerializableException(e.Message); }
         }
 
-        public void defaultWriteObject() { }
         public override void write(int b) { @out.write(b); }
         public override void write(sbyte[] b, int off, int len) { @out.write(b, off, len); }
         public override void flush() { @out.flush(); }
@@ -133,7 +132,6 @@ namespace java.io
 
     public class ObjectStreamException : IOException
     {
-        public ObjectStreamException() { }
         public ObjectStreamException(string message) : base(message) { }
     }
 

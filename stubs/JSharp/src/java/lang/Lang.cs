@@ -16,10 +16,6 @@ namespace java.lang
         int compareTo(object o);
     }
 
-    public interface Cloneable
-    {
-    }
-
     /// <summary>java.lang.Class over System.Type; one instance per type.</summary>
     public sealed class Class
     {
@@ -38,8 +34,6 @@ namespace java.lang
                 return c;
             }
         }
-
-        public static Type ToType(Class c) { return c == null ? null : c.type; }
 
         public Type getType() { return type; }
 
@@ -61,11 +55,7 @@ namespace java.lang
         public string getName() { return type.FullName.Replace('+', '$'); }
 
         public Class getSuperclass() { return FromType(type.BaseType); }
-        public Class getComponentType() { return FromType(type.GetElementType()); }
-        public bool isArray() { return type.IsArray; }
-        public bool isInterface() { return type.IsInterface; }
         public bool isAssignableFrom(Class c) { return type.IsAssignableFrom(c.type); }
-        public bool isInstance(object o) { return type.IsInstanceOfType(o); }
 
         public object newInstance()
         {
@@ -127,21 +117,15 @@ namespace java.lang
 
         public static string getProperty(string key) { return props.getProperty(key); }
         public static string getProperty(string key, string def) { return props.getProperty(key, def); }
-        public static string setProperty(string key, string value) { return (string)props.setProperty(key, value); }
-        public static java.util.Properties getProperties() { return props; }
         public static void setProperties(java.util.Properties p) { props = p ?? defaultProperties(); }
 
         /// <summary>Native libraries are bound on first P/Invoke call; this only checks that one can be found.</summary>
         public static void loadLibrary(string libname) { }
-
-        public static void exit(int status) { global::System.Environment.Exit(status); }
-        public static void gc() { global::System.GC.Collect(); }
     }
 
     public class ArrayStoreException : RuntimeException
     {
         public ArrayStoreException() { }
-        public ArrayStoreException(string message) : base(message) { }
     }
 
     public sealed class StringBuffer
@@ -156,48 +140,26 @@ namespace java.lang
         public StringBuffer append(object o) { sb.Append(o == null ? "null" : o.ToString()); return this; }
         public StringBuffer append(StringBuffer o) { sb.Append(o == null ? "null" : o.ToString()); return this; }
         public StringBuffer append(char c) { sb.Append(c); return this; }
-        public StringBuffer append(char[] s) { sb.Append(s); return this; }
-        public StringBuffer append(char[] s, int offset, int len) { sb.Append(s, offset, len); return this; }
         public StringBuffer append(int i) { sb.Append(i); return this; }
         public StringBuffer append(long l) { sb.Append(l); return this; }
         public StringBuffer append(bool b) { sb.Append(b ? "true" : "false"); return this; }
         public StringBuffer append(double d) { sb.Append(Double.toString(d)); return this; }
-        public StringBuffer append(float f) { sb.Append(Double.toString(f)); return this; }
 
         public StringBuffer insert(int offset, string s) { sb.Insert(offset, s ?? "null"); return this; }
-        public StringBuffer insert(int offset, object o) { sb.Insert(offset, o == null ? "null" : o.ToString()); return this; }
         public StringBuffer insert(int offset, char c) { sb.Insert(offset, c); return this; }
-        public StringBuffer insert(int offset, int i) { sb.Insert(offset, i); return this; }
-        public StringBuffer insert(int offset, long l) { sb.Insert(offset, l); return this; }
-        public StringBuffer insert(int offset, char[] s) { sb.Insert(offset, s); return this; }
 
         public int length() { return sb.Length; }
-        public int capacity() { return sb.Capacity; }
         public char charAt(int i)
         {
             if (i < 0 || i >= sb.Length) throw new StringIndexOutOfBoundsException(i);
             return sb[i];
         }
-        public void setCharAt(int i, char c) { sb[i] = c; }
         public void ensureCapacity(int capacity) { sb.EnsureCapacity(capacity); }
         public void setLength(int len)
         {
             if (len < 0) throw new StringIndexOutOfBoundsException(len);
             sb.Length = len;
         }
-        public StringBuffer reverse()
-        {
-            char[] c = sb.ToString().ToCharArray();
-            Array.Reverse(c);
-            sb.Length = 0;
-            sb.Append(c);
-            return this;
-        }
-        public StringBuffer delete(int start, int end) { sb.Remove(start, Math.min(end, sb.Length) - start); return this; }
-        public StringBuffer deleteCharAt(int i) { sb.Remove(i, 1); return this; }
-        public string substring(int start) { return sb.ToString(start, sb.Length - start); }
-        public string substring(int start, int end) { return sb.ToString(start, end - start); }
-        public int indexOf(string s) { return sb.ToString().IndexOf(s, StringComparison.Ordinal); }
         public string toString() { return sb.ToString(); }
         public override string ToString() { return sb.ToString(); }
     }
@@ -206,27 +168,16 @@ namespace java.lang
     {
         public abstract int intValue();
         public abstract long longValue();
-        public virtual double doubleValue() { return longValue(); }
-        public virtual sbyte byteValue() { return (sbyte)intValue(); }
-        public virtual short shortValue() { return (short)intValue(); }
     }
 
     public sealed class Integer : Number, Comparable
     {
-        public const int MIN_VALUE = int.MinValue;
-        public const int MAX_VALUE = int.MaxValue;
         private readonly int value;
 
         public Integer(int value) { this.value = value; }
-        public Integer(string s) { value = parseInt(s); }
 
         public override int intValue() { return value; }
         public override long longValue() { return value; }
-        public override double doubleValue() { return value; }
-
-        public static Integer valueOf(int i) { return new Integer(i); }
-        public static Integer valueOf(string s) { return new Integer(parseInt(s)); }
-        public static Integer valueOf(string s, int radix) { return new Integer(parseInt(s, radix)); }
 
         public static int parseInt(string s) { return parseInt(s, 10); }
 
@@ -240,8 +191,6 @@ namespace java.lang
         public static string toString(int i) { return i.ToString(); }
         public static string toString(int i, int radix) { return Long.toString(i, radix); }
         public static string toHexString(int i) { return Convert.ToString(i, 16); }
-        public static string toOctalString(int i) { return Convert.ToString(i, 8); }
-        public static string toBinaryString(int i) { return Convert.ToString(i, 2); }
 
         public int compareTo(object o) { int v = ((Integer)o).value; return value < v ? -1 : (value == v ? 0 : 1); }
         public override bool Equals(object o) { return o is Integer && ((Integer)o).value == value; }
@@ -251,21 +200,12 @@ namespace java.lang
 
     public sealed class Long : Number, Comparable
     {
-        public const long MIN_VALUE = long.MinValue;
-        public const long MAX_VALUE = long.MaxValue;
         private readonly long value;
 
         public Long(long value) { this.value = value; }
-        public Long(string s) { value = parseLong(s); }
 
         public override int intValue() { return (int)value; }
         public override long longValue() { return value; }
-        public override double doubleValue() { return value; }
-
-        public static Long valueOf(long l) { return new Long(l); }
-        public static Long valueOf(string s) { return new Long(parseLong(s)); }
-        public static long parseLong(string s) { return parse(s, 10); }
-        public static long parseLong(string s, int radix) { return parse(s, radix); }
 
         internal static long parse(string s, int radix)
         {
@@ -285,8 +225,6 @@ namespace java.lang
             if (v < long.MinValue || v > long.MaxValue) throw new NumberFormatException("For input string: \"" + s + "\"");
             return (long)v;
         }
-
-        public static string toString(long l) { return l.ToString(); }
 
         public static string toString(long l, int radix)
         {
@@ -321,27 +259,16 @@ namespace java.lang
         public Boolean(string s) { value = s != null && s.Equals("true", StringComparison.OrdinalIgnoreCase); }
 
         public bool booleanValue() { return value; }
-        public static Boolean valueOf(bool b) { return b ? TRUE : FALSE; }
         public static Boolean valueOf(string s) { return new Boolean(s).value ? TRUE : FALSE; }
-        public static string toString(bool b) { return b ? "true" : "false"; }
 
         public override bool Equals(object o) { return o is Boolean && ((Boolean)o).value == value; }
         public override int GetHashCode() { return value ? 1231 : 1237; }
         public override string ToString() { return value ? "true" : "false"; }
     }
 
-    public sealed class Double : Number
+    public sealed class Double
     {
-        private readonly double value;
-        public Double(double value) { this.value = value; }
-
-        public override int intValue() { return (int)value; }
-        public override long longValue() { return (long)value; }
-        public override double doubleValue() { return value; }
-
         public static double longBitsToDouble(long bits) { return BitConverter.Int64BitsToDouble(bits); }
-        public static long doubleToLongBits(double d) { return BitConverter.DoubleToInt64Bits(d); }
-        public static double parseDouble(string s) { return global::System.Double.Parse(s, global::System.Globalization.CultureInfo.InvariantCulture); }
 
         public static string toString(double d)
         {
@@ -350,30 +277,16 @@ namespace java.lang
             string s = d.ToString("R", global::System.Globalization.CultureInfo.InvariantCulture);
             return s.IndexOf('.') < 0 && s.IndexOf('E') < 0 ? s + ".0" : s;
         }
-
-        public override bool Equals(object o) { return o is Double && doubleToLongBits(((Double)o).value) == doubleToLongBits(value); }
-        public override int GetHashCode() { long b = doubleToLongBits(value); return (int)(b ^ (long)((ulong)b >> 32)); }
-        public override string ToString() { return toString(value); }
     }
 
     public sealed class Character
     {
-        private readonly char value;
-        public Character(char value) { this.value = value; }
-        public char charValue() { return value; }
-
         /// <summary>Java whitespace: Unicode space separators other than no-break spaces, plus the ASCII controls 9-13 and 28-31.</summary>
         public static bool isWhitespace(char c)
         {
             if (c == '\u00A0' || c == '\u2007' || c == '\u202F') return false;
             return char.IsWhiteSpace(c) || (c >= '\u001C' && c <= '\u001F');
         }
-
-        public static bool isDigit(char c) { return char.IsDigit(c); }
-        public static bool isLetter(char c) { return char.IsLetter(c); }
-        public static bool isLetterOrDigit(char c) { return char.IsLetterOrDigit(c); }
-        public static char toUpperCase(char c) { return char.ToUpperInvariant(c); }
-        public static char toLowerCase(char c) { return char.ToLowerInvariant(c); }
 
         public static int digit(char c, int radix)
         {
@@ -386,32 +299,14 @@ namespace java.lang
             if (digit < 0 || digit >= radix) return '\0';
             return digit < 10 ? (char)('0' + digit) : (char)('a' + digit - 10);
         }
-
-        public override bool Equals(object o) { return o is Character && ((Character)o).value == value; }
-        public override int GetHashCode() { return value; }
-        public override string ToString() { return value.ToString(); }
     }
 
     public sealed class Math
     {
         private Math() { }
         public static int min(int a, int b) { return a < b ? a : b; }
-        public static long min(long a, long b) { return a < b ? a : b; }
-        public static double min(double a, double b) { return global::System.Math.Min(a, b); }
         public static int max(int a, int b) { return a > b ? a : b; }
-        public static long max(long a, long b) { return a > b ? a : b; }
-        public static double max(double a, double b) { return global::System.Math.Max(a, b); }
-        public static int abs(int a) { return a < 0 ? -a : a; }
-        public static long abs(long a) { return a < 0 ? -a : a; }
-        public static double abs(double a) { return global::System.Math.Abs(a); }
         public static double ceil(double a) { return global::System.Math.Ceiling(a); }
-        public static double floor(double a) { return global::System.Math.Floor(a); }
-        public static double pow(double a, double b) { return global::System.Math.Pow(a, b); }
-        public static double sqrt(double a) { return global::System.Math.Sqrt(a); }
-        public static long round(double a) { return (long)global::System.Math.Floor(a + 0.5); }
-
-        private static readonly Random rnd = new Random();
-        public static double random() { lock (rnd) return rnd.NextDouble(); }
     }
 
     /// <summary>java.lang.Thread over System.Threading.Thread.</summary>
@@ -485,28 +380,12 @@ namespace java.lang
             catch (global::System.Threading.ThreadInterruptedException) { throw new InterruptedException("sleep interrupted"); }
         }
 
-        public static void yield() { global::System.Threading.Thread.Yield(); }
-
-        public void join()
-        {
-            try { if (thread != null) thread.Join(); }
-            catch (global::System.Threading.ThreadInterruptedException) { throw new InterruptedException(); }
-        }
-
-        public void join(long millis)
-        {
-            try { if (thread != null) thread.Join(TimeSpan.FromMilliseconds(millis)); }
-            catch (global::System.Threading.ThreadInterruptedException) { throw new InterruptedException(); }
-        }
-
         public void interrupt() { if (thread != null) thread.Interrupt(); }
-        public bool isAlive() { return thread != null && thread.IsAlive; }
         public void setDaemon(bool on)
         {
             daemon = on;
             if (thread != null) thread.IsBackground = on;
         }
-        public bool isDaemon() { return daemon; }
         public string getName() { return name; }
         public void setName(string name) { this.name = name; }
         public const int MIN_PRIORITY = 1, NORM_PRIORITY = 5, MAX_PRIORITY = 10;
@@ -532,7 +411,6 @@ namespace java.lang
     public class IllegalThreadStateException : IllegalArgumentException
     {
         public IllegalThreadStateException() { }
-        public IllegalThreadStateException(string message) : base(message) { }
     }
 
     /// <summary>Per-thread values held in each java Thread's table.</summary>
@@ -560,12 +438,6 @@ namespace java.lang
             Dictionary<ThreadLocal, object> locals = Thread.currentThread().locals;
             lock (locals) locals[this] = value;
         }
-
-        public virtual void remove()
-        {
-            Dictionary<ThreadLocal, object> locals = Thread.currentThread().locals;
-            lock (locals) locals.Remove(this);
-        }
     }
 
     /// <summary>A ThreadLocal whose value a new Thread takes over from the thread that creates it.</summary>
@@ -581,18 +453,12 @@ namespace java.lang.@ref
     public abstract class Reference
     {
         private readonly global::System.WeakReference weak;
-        internal ReferenceQueue queue;
-
         internal Reference(object referent, ReferenceQueue queue)
         {
             weak = new global::System.WeakReference(referent);
-            this.queue = queue;
-            if (queue != null) queue.track(this);
         }
 
         public virtual object get() { return weak.Target; }
-        public virtual void clear() { weak.Target = null; }
-        internal bool isCleared() { return !weak.IsAlive; }
     }
 
     public class WeakReference : Reference
@@ -601,38 +467,8 @@ namespace java.lang.@ref
         public WeakReference(object referent, ReferenceQueue q) : base(referent, q) { }
     }
 
-    /// <summary>Hands out references whose referent the collector has taken.</summary>
+    /// <summary>The queue a reference is registered with; nothing here reads it back.</summary>
     public class ReferenceQueue
     {
-        private readonly List<Reference> tracked = new List<Reference>();
-
-        internal void track(Reference r) { lock (tracked) tracked.Add(r); }
-
-        public virtual Reference poll()
-        {
-            lock (tracked)
-                for (int i = 0; i < tracked.Count; i++)
-                    if (tracked[i].isCleared())
-                    {
-                        Reference r = tracked[i];
-                        tracked.RemoveAt(i);
-                        return r;
-                    }
-            return null;
-        }
-
-        public virtual Reference remove(long timeout)
-        {
-            long end = System.currentTimeMillis() + timeout;
-            for (;;)
-            {
-                Reference r = poll();
-                if (r != null || (timeout > 0 && System.currentTimeMillis() >= end)) return r;
-                GC.Collect();
-                Thread.sleep(100);
-            }
-        }
-
-        public virtual Reference remove() { return remove(0); }
     }
 }

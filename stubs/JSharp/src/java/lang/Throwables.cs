@@ -10,12 +10,10 @@ namespace java.lang
 
         public Throwable() { }
         public Throwable(string message) : base(message) { }
-        public Throwable(string message, Throwable cause) : base(message, cause) { this.cause = cause; causeSet = true; }
         public Throwable(Throwable cause) : base(cause == null ? null : cause.ToString(), cause) { this.cause = cause; causeSet = true; }
 
         public virtual string getMessage() { return base.Message; }
         public virtual string getLocalizedMessage() { return getMessage(); }
-        public virtual Throwable getCause() { return cause; }
 
         public virtual void initCause(Throwable cause)
         {
@@ -62,7 +60,6 @@ namespace java.lang
     {
         public Exception() { }
         public Exception(string message) : base(message) { }
-        public Exception(string message, Throwable cause) : base(message, cause) { }
         public Exception(Throwable cause) : base(cause) { }
     }
 
@@ -70,7 +67,6 @@ namespace java.lang
     {
         public RuntimeException() { }
         public RuntimeException(string message) : base(message) { }
-        public RuntimeException(string message, Throwable cause) : base(message, cause) { }
         public RuntimeException(Throwable cause) : base(cause) { }
     }
 
@@ -78,19 +74,15 @@ namespace java.lang
     {
         public Error() { }
         public Error(string message) : base(message) { }
-        public Error(string message, Throwable cause) : base(message, cause) { }
-        public Error(Throwable cause) : base(cause) { }
     }
 
     public class LinkageError : Error
     {
-        public LinkageError() { }
         public LinkageError(string message) : base(message) { }
     }
 
     public class UnsatisfiedLinkError : LinkageError
     {
-        public UnsatisfiedLinkError() { }
         public UnsatisfiedLinkError(string message) : base(message) { }
     }
 
@@ -98,13 +90,10 @@ namespace java.lang
     {
         public IllegalArgumentException() { }
         public IllegalArgumentException(string message) : base(message) { }
-        public IllegalArgumentException(string message, Throwable cause) : base(message, cause) { }
-        public IllegalArgumentException(Throwable cause) : base(cause) { }
     }
 
     public class NumberFormatException : IllegalArgumentException
     {
-        public NumberFormatException() { }
         public NumberFormatException(string message) : base(message) { }
     }
 
@@ -112,13 +101,10 @@ namespace java.lang
     {
         public IllegalStateException() { }
         public IllegalStateException(string message) : base(message) { }
-        public IllegalStateException(string message, Throwable cause) : base(message, cause) { }
-        public IllegalStateException(Throwable cause) : base(cause) { }
     }
 
     public class IllegalMonitorStateException : RuntimeException
     {
-        public IllegalMonitorStateException() { }
         public IllegalMonitorStateException(string message) : base(message) { }
     }
 
@@ -126,84 +112,65 @@ namespace java.lang
     {
         public UnsupportedOperationException() { }
         public UnsupportedOperationException(string message) : base(message) { }
-        public UnsupportedOperationException(string message, Throwable cause) : base(message, cause) { }
-        public UnsupportedOperationException(Throwable cause) : base(cause) { }
     }
 
     public class IndexOutOfBoundsException : RuntimeException
     {
-        public IndexOutOfBoundsException() { }
         public IndexOutOfBoundsException(string message) : base(message) { }
     }
 
     public class ArrayIndexOutOfBoundsException : IndexOutOfBoundsException
     {
-        public ArrayIndexOutOfBoundsException() { }
         public ArrayIndexOutOfBoundsException(string message) : base(message) { }
         public ArrayIndexOutOfBoundsException(int index) : base("Array index out of range: " + index) { }
     }
 
     public class StringIndexOutOfBoundsException : IndexOutOfBoundsException
     {
-        public StringIndexOutOfBoundsException() { }
-        public StringIndexOutOfBoundsException(string message) : base(message) { }
         public StringIndexOutOfBoundsException(int index) : base("String index out of range: " + index) { }
     }
 
     public class NegativeArraySizeException : RuntimeException
     {
         public NegativeArraySizeException() { }
-        public NegativeArraySizeException(string message) : base(message) { }
     }
 
     public class ClassCastException : RuntimeException
     {
-        public ClassCastException() { }
         public ClassCastException(string message) : base(message) { }
     }
 
     public class NullPointerException : RuntimeException
     {
         public NullPointerException() { }
-        public NullPointerException(string message) : base(message) { }
     }
 
     public class ArithmeticException : RuntimeException
     {
-        public ArithmeticException() { }
         public ArithmeticException(string message) : base(message) { }
     }
 
     public class SecurityException : RuntimeException
     {
-        public SecurityException() { }
         public SecurityException(string message) : base(message) { }
-        public SecurityException(string message, Throwable cause) : base(message, cause) { }
-        public SecurityException(Throwable cause) : base(cause) { }
     }
 
     public class ClassNotFoundException : Exception
     {
-        public ClassNotFoundException() { }
         public ClassNotFoundException(string message) : base(message) { }
-        public ClassNotFoundException(string message, Throwable cause) : base(message, cause) { }
     }
 
     public class CloneNotSupportedException : Exception
     {
-        public CloneNotSupportedException() { }
-        public CloneNotSupportedException(string message) : base(message) { }
     }
 
     public class IllegalAccessException : Exception
     {
-        public IllegalAccessException() { }
         public IllegalAccessException(string message) : base(message) { }
     }
 
     public class InstantiationException : Exception
     {
-        public InstantiationException() { }
         public InstantiationException(string message) : base(message) { }
     }
 
@@ -218,7 +185,6 @@ namespace java.lang
 {
     public class NoSuchMethodException : Exception
     {
-        public NoSuchMethodException() { }
         public NoSuchMethodException(string message) : base(message) { }
     }
 }

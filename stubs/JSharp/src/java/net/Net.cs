@@ -6,33 +6,27 @@ namespace java.net
 {
     public class MalformedURLException : java.io.IOException
     {
-        public MalformedURLException() { }
         public MalformedURLException(string message) : base(message) { }
     }
 
     public class UnknownHostException : java.io.IOException
     {
-        public UnknownHostException() { }
         public UnknownHostException(string message) : base(message) { }
     }
 
     public class SocketException : java.io.IOException
     {
-        public SocketException() { }
         public SocketException(string message) : base(message) { }
     }
 
     public class SocketTimeoutException : java.io.InterruptedIOException
     {
-        public SocketTimeoutException() { }
         public SocketTimeoutException(string message) : base(message) { }
     }
 
     public class URISyntaxException : java.lang.Exception
     {
-        private readonly string input;
-        public URISyntaxException(string input, string reason) : base(reason + ": " + input) { this.input = input; }
-        public virtual string getInput() { return input; }
+        public URISyntaxException(string input, string reason) : base(reason + ": " + input) { }
     }
 
     public class InetAddress
@@ -58,8 +52,6 @@ namespace java.net
             catch (Exception e) { throw new UnknownHostException(host + ": " + e.Message); }
         }
 
-        public static InetAddress getLocalHost() { return getByName(System.Net.Dns.GetHostName()); }
-
         public virtual string getHostAddress() { return address.ToString(); }
 
         public virtual string getHostName()
@@ -68,8 +60,6 @@ namespace java.net
             try { return System.Net.Dns.GetHostEntry(address).HostName; }
             catch (Exception) { return address.ToString(); }
         }
-
-        public virtual sbyte[] getAddress() { return (sbyte[])(Array)address.GetAddressBytes(); }
 
         public override bool Equals(object o) { return o is InetAddress && ((InetAddress)o).address.Equals(address); }
         public override int GetHashCode() { return address.GetHashCode(); }
@@ -126,13 +116,8 @@ namespace java.net
         }
 
         public virtual int getPort() { return client == null ? 0 : ((System.Net.IPEndPoint)client.Client.RemoteEndPoint).Port; }
-        public virtual int getLocalPort() { return client == null ? -1 : ((System.Net.IPEndPoint)client.Client.LocalEndPoint).Port; }
         public virtual void setSoTimeout(int timeout) { check(); client.ReceiveTimeout = timeout; }
-        public virtual int getSoTimeout() { check(); return client.ReceiveTimeout; }
-        public virtual void setTcpNoDelay(bool on) { check(); client.NoDelay = on; }
         public virtual void close() { if (client != null) client.Close(); }
-        /// <summary>Object.clone() as the J# runtime exposed it: a shallow copy.</summary>
-        public virtual object MemberwiseClone() { return base.MemberwiseClone(); }
         public override string ToString() { return "Socket[addr=" + getInetAddress() + ",port=" + getPort() + "]"; }
 
         private sealed class SocketInput : java.io.StreamInputStream
@@ -160,14 +145,12 @@ namespace java.net
 
     public class ConnectException : SocketException
     {
-        public ConnectException() { }
         public ConnectException(string message) : base(message) { }
     }
 
     public class ServerSocket
     {
         private readonly System.Net.Sockets.TcpListener listener;
-        private int timeout;
 
         public ServerSocket(int port) : this(port, 50, null) { }
         public ServerSocket(int port, int backlog) : this(port, backlog, null) { }
@@ -184,8 +167,6 @@ namespace java.net
 
         public virtual Socket accept()
         {
-            if (timeout > 0 && !listener.Server.Poll(timeout * 1000, System.Net.Sockets.SelectMode.SelectRead))
-                throw new SocketTimeoutException("Accept timed out");
             try { return new Socket(listener.AcceptTcpClient()); }
             catch (Exception e) when (e is System.Net.Sockets.SocketException || e is ObjectDisposedException || e is InvalidOperationException)
             {
@@ -193,7 +174,6 @@ namespace java.net
             }
         }
 
-        public virtual void setSoTimeout(int timeout) { this.timeout = timeout; }
         public virtual int getLocalPort() { return ((System.Net.IPEndPoint)listener.LocalEndpoint).Port; }
         public virtual InetAddress getInetAddress() { return new InetAddress(((System.Net.IPEndPoint)listener.LocalEndpoint).Address, null); }
         public virtual void close() { listener.Stop(); }
@@ -208,7 +188,6 @@ namespace java.net
 
     public interface URLStreamHandlerFactory
     {
-        URLStreamHandler createURLStreamHandler(string protocol);
     }
 
     public abstract class URLStreamHandler
@@ -219,59 +198,38 @@ namespace java.net
 
     public interface ContentHandlerFactory
     {
-        ContentHandler createContentHandler(string mimetype);
     }
 
     public abstract class ContentHandler
     {
-        public virtual object getContent(URLConnection urlc) { return urlc.getInputStream(); }
         public virtual object MemberwiseClone() { return base.MemberwiseClone(); }
     }
 
     public sealed class URL
     {
-        private static URLStreamHandlerFactory factory;
         private readonly Uri uri;
         private readonly string spec;
-        private readonly URLStreamHandler handler;
 
         public URL(string spec)
         {
             try { uri = new Uri(spec, UriKind.Absolute); }
             catch (UriFormatException e) { throw new MalformedURLException(e.Message + ": " + spec); }
             this.spec = spec;
-            if (factory != null) handler = factory.createURLStreamHandler(uri.Scheme);
-        }
-
-        public URL(string protocol, string host, int port, string file) : this(protocol + "://" + host + (port == -1 ? "" : ":" + port) + file) { }
-
-        public static void setURLStreamHandlerFactory(URLStreamHandlerFactory fac)
-        {
-            if (factory != null) throw new java.lang.Error("factory already defined");
-            factory = fac;
         }
 
         public string getProtocol() { return uri.Scheme; }
         public string getHost() { return uri.Host; }
         public int getPort() { return uri.IsDefaultPort && spec.IndexOf(":" + uri.Port, StringComparison.Ordinal) < 0 ? -1 : uri.Port; }
-        public int getDefaultPort() { return uri.Port; }
         public string getFile() { return uri.PathAndQuery; }
-        public string getPath() { return uri.AbsolutePath; }
-        public string getQuery() { return uri.Query.Length > 0 ? uri.Query.Substring(1) : null; }
-        public string getRef() { return uri.Fragment.Length > 0 ? uri.Fragment.Substring(1) : null; }
         internal Uri toUri() { return uri; }
 
         public URLConnection openConnection()
         {
-            if (handler != null) return handler.openConnection(this);
             if (uri.Scheme == "http" || uri.Scheme == "https") return new WebURLConnection(this);
             if (uri.Scheme == "file") return new WebURLConnection(this);
             throw new MalformedURLException("unknown protocol: " + uri.Scheme);
         }
 
-        public java.io.InputStream openStream() { return openConnection().getInputStream(); }
-
-        public string toExternalForm() { return spec; }
         public override string ToString() { return spec; }
         public override bool Equals(object o) { return o is URL && ((URL)o).uri.Equals(uri); }
         public override int GetHashCode() { return uri.GetHashCode(); }
@@ -281,24 +239,17 @@ namespace java.net
     {
         protected URL url;
         protected bool connected;
-        protected bool doInput = true;
         protected bool doOutput;
-        protected bool useCaches = true;
         protected readonly Dictionary<string, string> requestProperties = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         protected URLConnection(URL url) { this.url = url; }
 
         public abstract void connect();
 
-        public virtual URL getURL() { return url; }
-        public virtual void setDoInput(bool v) { doInput = v; }
-        public virtual bool getDoInput() { return doInput; }
+        public virtual void setDoInput(bool v) { }
         public virtual void setDoOutput(bool v) { doOutput = v; }
-        public virtual bool getDoOutput() { return doOutput; }
-        public virtual void setUseCaches(bool v) { useCaches = v; }
-        public virtual bool getUseCaches() { return useCaches; }
+        public virtual void setUseCaches(bool v) { }
         public virtual void setRequestProperty(string key, string value) { requestProperties[key] = value; }
-        public virtual string getRequestProperty(string key) { string v; return requestProperties.TryGetValue(key, out v) ? v : null; }
 
         public virtual java.io.InputStream getInputStream() { throw new UnknownServiceException("protocol doesn't support input"); }
         public virtual java.io.OutputStream getOutputStream() { throw new UnknownServiceException("protocol doesn't support output"); }
@@ -348,21 +299,12 @@ namespace java.net
 
     public class UnknownServiceException : java.io.IOException
     {
-        public UnknownServiceException() { }
         public UnknownServiceException(string message) : base(message) { }
     }
 
     public abstract class HttpURLConnection : URLConnection
     {
         public const int HTTP_OK = 200;
-        public const int HTTP_CREATED = 201;
-        public const int HTTP_ACCEPTED = 202;
-        public const int HTTP_NO_CONTENT = 204;
-        public const int HTTP_BAD_REQUEST = 400;
-        public const int HTTP_UNAUTHORIZED = 401;
-        public const int HTTP_FORBIDDEN = 403;
-        public const int HTTP_NOT_FOUND = 404;
-        public const int HTTP_INTERNAL_ERROR = 500;
 
         protected string method = "GET";
         protected int responseCode = -1;
@@ -370,9 +312,7 @@ namespace java.net
         protected HttpURLConnection(URL url) : base(url) { }
 
         public virtual void setRequestMethod(string method) { this.method = method; }
-        public virtual string getRequestMethod() { return method; }
         public abstract int getResponseCode();
-        public abstract void disconnect();
     }
 
     /// <summary>http, https and file connections through System.Net.WebRequest; POST when output was asked for.</summary>
@@ -478,11 +418,6 @@ namespace java.net
             return (int)response.ContentLength;
         }
 
-        public override void disconnect()
-        {
-            if (response != null) response.Close();
-        }
-
         private sealed class ResponseInput : java.io.StreamInputStream
         {
             internal ResponseInput(System.IO.Stream s) : base(s) { }
@@ -507,10 +442,7 @@ namespace java.net
 
         public string getScheme() { return uri.IsAbsoluteUri ? uri.Scheme : null; }
         public string getHost() { return uri.IsAbsoluteUri && uri.Host.Length > 0 ? uri.Host : null; }
-        public int getPort() { return uri.IsAbsoluteUri && !uri.IsDefaultPort ? uri.Port : -1; }
-        public string getPath() { return uri.IsAbsoluteUri ? uri.AbsolutePath : text; }
         public string toASCIIString() { return uri.IsAbsoluteUri ? uri.AbsoluteUri : Uri.EscapeUriString(text); }
-        public URL toURL() { return new URL(text); }
         public override string ToString() { return text; }
         public override bool Equals(object o) { return o is URI && ((URI)o).text == text; }
         public override int GetHashCode() { return text.GetHashCode(); }

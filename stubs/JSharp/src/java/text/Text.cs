@@ -7,25 +7,19 @@ namespace java.text
 {
     public class ParseException : java.lang.Exception
     {
-        private readonly int errorOffset;
-        public ParseException(string s, int errorOffset) : base(s) { this.errorOffset = errorOffset; }
-        public virtual int getErrorOffset() { return errorOffset; }
+        public ParseException(string s, int errorOffset) : base(s) { }
     }
 
     public abstract class DateFormat
     {
-        public const int FULL = 0, LONG = 1, MEDIUM = 2, SHORT = 3, DEFAULT = MEDIUM;
         protected java.util.Calendar calendar = new java.util.GregorianCalendar();
 
         public abstract string format(java.util.Date date);
         public abstract java.util.Date parse(string source);
 
         public virtual void setTimeZone(java.util.TimeZone zone) { calendar.setTimeZone(zone); }
-        public virtual java.util.TimeZone getTimeZone() { return calendar.getTimeZone(); }
 
         public static DateFormat getDateTimeInstance() { return new SimpleDateFormat("MMM d, yyyy h:mm:ss a", java.util.Locale.getDefault()); }
-        public static DateFormat getDateInstance() { return new SimpleDateFormat("MMM d, yyyy", java.util.Locale.getDefault()); }
-        public static DateFormat getTimeInstance() { return new SimpleDateFormat("h:mm:ss a", java.util.Locale.getDefault()); }
     }
 
     public class SimpleDateFormat : DateFormat
@@ -33,15 +27,12 @@ namespace java.text
         private readonly string pattern;
         private readonly DateTimeFormatInfo names;
 
-        public SimpleDateFormat() : this("dd/MM/yy HH:mm") { }
         public SimpleDateFormat(string pattern) : this(pattern, java.util.Locale.getDefault()) { }
         public SimpleDateFormat(string pattern, java.util.Locale locale)
         {
             this.pattern = pattern;
             names = locale.culture().DateTimeFormat;
         }
-
-        public virtual string toPattern() { return pattern; }
 
         private static string pad(int v, int n) { return v.ToString().PadLeft(n, '0'); }
 

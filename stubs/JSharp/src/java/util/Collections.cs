@@ -12,10 +12,6 @@ namespace java.util
         void remove();
     }
 
-    public interface ListIterator : Iterator
-    {
-    }
-
     public interface Enumeration
     {
         bool hasMoreElements();
@@ -37,9 +33,7 @@ namespace java.util
         object[] toArray(object[] a);
         bool add(object o);
         bool remove(object o);
-        bool containsAll(Collection c);
         bool addAll(Collection c);
-        bool removeAll(Collection c);
         bool retainAll(Collection c);
         void clear();
     }
@@ -51,9 +45,7 @@ namespace java.util
         void add(int index, object element);
         object remove(int index);
         int indexOf(object o);
-        int lastIndexOf(object o);
         bool addAll(int index, Collection c);
-        List subList(int fromIndex, int toIndex);
     }
 
     public interface Set : Collection
@@ -62,20 +54,15 @@ namespace java.util
 
     public interface SortedSet : Set
     {
-        object first();
-        object last();
     }
 
     public interface Map
     {
         int size();
-        bool isEmpty();
         bool containsKey(object key);
-        bool containsValue(object value);
         object get(object key);
         object put(object key, object value);
         object remove(object key);
-        void putAll(Map m);
         void clear();
         Set keySet();
         Collection values();
@@ -85,7 +72,6 @@ namespace java.util
         {
             object getKey();
             object getValue();
-            object setValue(object value);
         }
     }
 
@@ -99,12 +85,6 @@ namespace java.util
     {
         public NoSuchElementException() { }
         public NoSuchElementException(string message) : base(message) { }
-    }
-
-    public class ConcurrentModificationException : java.lang.RuntimeException
-    {
-        public ConcurrentModificationException() { }
-        public ConcurrentModificationException(string message) : base(message) { }
     }
 
     /// <summary>Java equality: both null, or a.Equals(b).</summary>
@@ -209,14 +189,6 @@ namespace java.util
             return changed;
         }
 
-        public virtual bool removeAll(Collection c)
-        {
-            bool changed = false;
-            for (Iterator i = iterator(); i.hasNext();)
-                if (c.contains(i.next())) { i.remove(); changed = true; }
-            return changed;
-        }
-
         public virtual bool retainAll(Collection c)
         {
             bool changed = false;
@@ -260,7 +232,6 @@ namespace java.util
 
         public override int size() { return items.Count; }
         public override Iterator iterator() { return new SnapshotIterator(items.ToArray(), o => items.Remove(o)); }
-        public virtual ListIterator listIterator() { return new ListItr(this); }
         public override bool contains(object o) { return indexOf(o) >= 0; }
         public override object[] toArray() { return items.ToArray(); }
         public override bool add(object o) { items.Add(o); return true; }
@@ -274,7 +245,6 @@ namespace java.util
         public override bool addAll(Collection c) { object[] a = c.toArray(); items.AddRange(a); return a.Length > 0; }
         public virtual bool addAll(int index, Collection c) { object[] a = c.toArray(); items.InsertRange(index, a); return a.Length > 0; }
         public override void clear() { items.Clear(); }
-        public override bool removeAll(Collection c) { return items.RemoveAll(o => c.contains(o)) > 0; }
         public override bool retainAll(Collection c) { return items.RemoveAll(o => !c.contains(o)) > 0; }
 
         public virtual object get(int index) { check(index, items.Count); return items[index]; }
@@ -282,8 +252,6 @@ namespace java.util
         public virtual void add(int index, object element) { check(index, items.Count + 1); items.Insert(index, element); }
         public virtual object remove(int index) { check(index, items.Count); object old = items[index]; items.RemoveAt(index); return old; }
         public virtual int indexOf(object o) { for (int i = 0; i < items.Count; i++) if (Eq.eq(o, items[i])) return i; return -1; }
-        public virtual int lastIndexOf(object o) { for (int i = items.Count - 1; i >= 0; i--) if (Eq.eq(o, items[i])) return i; return -1; }
-        public virtual List subList(int fromIndex, int toIndex) { ArrayList l = new ArrayList(); l.items.AddRange(items.GetRange(fromIndex, toIndex - fromIndex)); return l; }
 
         public override bool Equals(object o)
         {
@@ -299,27 +267,6 @@ namespace java.util
             foreach (object o in items) h = unchecked(31 * h + Eq.hash(o));
             return h;
         }
-
-        private sealed class ListItr : ListIterator
-        {
-            private readonly AbstractList list;
-            private int pos, last = -1;
-            internal ListItr(AbstractList list) { this.list = list; }
-            public bool hasNext() { return pos < list.items.Count; }
-            public object next()
-            {
-                if (pos >= list.items.Count) throw new NoSuchElementException();
-                last = pos;
-                return list.items[pos++];
-            }
-            public void remove()
-            {
-                if (last < 0) throw new java.lang.IllegalStateException();
-                list.items.RemoveAt(last);
-                pos = last;
-                last = -1;
-            }
-        }
     }
 
     public class ArrayList : AbstractList
@@ -327,20 +274,13 @@ namespace java.util
         public ArrayList() { }
         public ArrayList(int capacity) : base(capacity) { }
         public ArrayList(Collection c) : base(c) { }
-        public virtual void ensureCapacity(int capacity) { if (items.Capacity < capacity) items.Capacity = capacity; }
-        public virtual void trimToSize() { items.TrimExcess(); }
     }
 
     public class LinkedList : AbstractList
     {
         public LinkedList() { }
         public LinkedList(Collection c) : base(c) { }
-        public virtual void addFirst(object o) { items.Insert(0, o); }
-        public virtual void addLast(object o) { items.Add(o); }
-        public virtual object getFirst() { if (items.Count == 0) throw new NoSuchElementException(); return items[0]; }
-        public virtual object getLast() { if (items.Count == 0) throw new NoSuchElementException(); return items[items.Count - 1]; }
         public virtual object removeFirst() { if (items.Count == 0) throw new NoSuchElementException(); return remove(0); }
-        public virtual object removeLast() { if (items.Count == 0) throw new NoSuchElementException(); return remove(items.Count - 1); }
     }
 
     public class Vector : AbstractList
@@ -348,12 +288,10 @@ namespace java.util
         public Vector() { }
         public Vector(int capacity) : base(capacity) { }
         public Vector(int capacity, int increment) : base(capacity) { }
-        public Vector(Collection c) : base(c) { }
 
         public virtual void addElement(object o) { lock (this) items.Add(o); }
         public virtual object elementAt(int index) { lock (this) return get(index); }
         public virtual object firstElement() { lock (this) { if (items.Count == 0) throw new NoSuchElementException(); return items[0]; } }
-        public virtual object lastElement() { lock (this) { if (items.Count == 0) throw new NoSuchElementException(); return items[items.Count - 1]; } }
         public virtual void setElementAt(object o, int index) { lock (this) set(index, o); }
         public virtual void insertElementAt(object o, int index) { lock (this) add(index, o); }
         public virtual void removeElementAt(int index) { lock (this) remove(index); }
@@ -370,7 +308,6 @@ namespace java.util
         public virtual object push(object o) { addElement(o); return o; }
         public virtual object peek() { lock (this) { if (items.Count == 0) throw new EmptyStackException(); return items[items.Count - 1]; } }
         public virtual object pop() { lock (this) { object o = peek(); items.RemoveAt(items.Count - 1); return o; } }
-        public virtual bool empty() { return size() == 0; }
     }
 
     public class EmptyStackException : java.lang.RuntimeException
@@ -378,24 +315,16 @@ namespace java.util
         public EmptyStackException() { }
     }
 
-    /// <summary>Map entry that writes setValue back into its map.</summary>
+    /// <summary>A map's entry: its key and value.</summary>
     internal sealed class MapEntry : Map.Entry
     {
         private readonly object key;
-        private object value;
-        private readonly Map owner;
+        private readonly object value;
 
-        internal MapEntry(object key, object value, Map owner) { this.key = key; this.value = value; this.owner = owner; }
+        internal MapEntry(object key, object value) { this.key = key; this.value = value; }
 
         public object getKey() { return key; }
         public object getValue() { return value; }
-        public object setValue(object v)
-        {
-            object old = value;
-            value = v;
-            if (owner != null) owner.put(key, v);
-            return old;
-        }
 
         public override bool Equals(object o)
         {
@@ -421,7 +350,7 @@ namespace java.util
         {
             List<object> snapshot = new List<object>();
             foreach (KeyValuePair<object, object> e in map.pairs())
-                snapshot.Add(kind == 0 ? e.Key : kind == 1 ? e.Value : new MapEntry(e.Key, e.Value, map));
+                snapshot.Add(kind == 0 ? e.Key : kind == 1 ? e.Value : new MapEntry(e.Key, e.Value));
             return new SnapshotIterator(snapshot.ToArray(), removeOne);
         }
 
@@ -536,7 +465,6 @@ namespace java.util
 
         public HashMap() { table = new Dictionary<object, object>(); }
         public HashMap(int capacity) { table = new Dictionary<object, object>(capacity); }
-        public HashMap(int capacity, float loadFactor) : this(capacity) { }
         public HashMap(Map m) : this() { putAll(m); }
 
         private static object wrap(object k) { return k ?? NullKey; }
@@ -572,19 +500,11 @@ namespace java.util
         public override void clear() { table.Clear(); }
     }
 
-    public abstract class Dictionary
-    {
-        public abstract Enumeration keys();
-        public abstract Enumeration elements();
-    }
-
     /// <summary>Synchronized map that takes no null key or value.</summary>
     public class Hashtable : HashMap
     {
         public Hashtable() { }
         public Hashtable(int capacity) : base(capacity) { }
-        public Hashtable(int capacity, float loadFactor) : base(capacity) { }
-        public Hashtable(Map m) { putAll(m); }
 
         public override object put(object key, object value)
         {
@@ -611,11 +531,9 @@ namespace java.util
     public class TreeMap : AbstractMap, SortedMap
     {
         private readonly SortedDictionary<object, object> tree;
-        private readonly Comparator comparator;
 
         public TreeMap() : this((Comparator)null) { }
-        public TreeMap(Comparator c) { comparator = c; tree = new SortedDictionary<object, object>(new ComparatorAdapter(c)); }
-        public TreeMap(Map m) : this((Comparator)null) { putAll(m); }
+        public TreeMap(Comparator c) { tree = new SortedDictionary<object, object>(new ComparatorAdapter(c)); }
 
         internal override IEnumerable<KeyValuePair<object, object>> pairs() { return new List<KeyValuePair<object, object>>(tree); }
 
@@ -637,8 +555,6 @@ namespace java.util
             return old;
         }
         public override void clear() { tree.Clear(); }
-
-        public virtual Comparator getComparator() { return comparator; }
 
         public virtual object firstKey()
         {
@@ -662,7 +578,6 @@ namespace java.util
         internal readonly AbstractMap map;
 
         public HashSet() { map = new HashMap(); }
-        public HashSet(int capacity) { map = new HashMap(capacity); }
         public HashSet(Collection c) : this() { addAll(c); }
         internal HashSet(AbstractMap map) { this.map = map; }
 
@@ -691,19 +606,11 @@ namespace java.util
     {
         public TreeSet() : base(new TreeMap()) { }
         public TreeSet(Comparator c) : base(new TreeMap(c)) { }
-        public TreeSet(Collection c) : this() { addAll(c); }
-
-        public virtual object first() { return ((TreeMap)map).firstKey(); }
-        public virtual object last() { return ((TreeMap)map).lastKey(); }
     }
 
     public class Collections
     {
         private Collections() { }
-
-        public static readonly List EMPTY_LIST = new UnmodifiableList(new ArrayList());
-
-        public static void sort(List list) { sort(list, null); }
 
         /// <summary>Stable sort (insertion), as Java's sort is stable.</summary>
         public static void sort(List list, Comparator c)
@@ -724,21 +631,16 @@ namespace java.util
         public static Map synchronizedMap(Map m) { return new SynchronizedMap(m); }
         public static Map unmodifiableMap(Map m) { return new UnmodifiableMap(m); }
         public static List unmodifiableList(List l) { return new UnmodifiableList(l); }
-        public static Set unmodifiableSet(Set s) { return new UnmodifiableSet(s); }
-        public static List synchronizedList(List l) { return l; }
 
         private sealed class SynchronizedMap : Map
         {
             private readonly Map m;
             internal SynchronizedMap(Map m) { this.m = m; }
             public int size() { lock (this) return m.size(); }
-            public bool isEmpty() { lock (this) return m.isEmpty(); }
             public bool containsKey(object key) { lock (this) return m.containsKey(key); }
-            public bool containsValue(object value) { lock (this) return m.containsValue(value); }
             public object get(object key) { lock (this) return m.get(key); }
             public object put(object key, object value) { lock (this) return m.put(key, value); }
             public object remove(object key) { lock (this) return m.remove(key); }
-            public void putAll(Map map) { lock (this) m.putAll(map); }
             public void clear() { lock (this) m.clear(); }
             public Set keySet() { lock (this) return m.keySet(); }
             public Collection values() { lock (this) return m.values(); }
@@ -753,13 +655,10 @@ namespace java.util
             private readonly Map m;
             internal UnmodifiableMap(Map m) { this.m = m; }
             public int size() { return m.size(); }
-            public bool isEmpty() { return m.isEmpty(); }
             public bool containsKey(object key) { return m.containsKey(key); }
-            public bool containsValue(object value) { return m.containsValue(value); }
             public object get(object key) { return m.get(key); }
             public object put(object key, object value) { throw new java.lang.UnsupportedOperationException(); }
             public object remove(object key) { throw new java.lang.UnsupportedOperationException(); }
-            public void putAll(Map map) { throw new java.lang.UnsupportedOperationException(); }
             public void clear() { throw new java.lang.UnsupportedOperationException(); }
             public Set keySet() { return new UnmodifiableSet(m.keySet()); }
             public Collection values() { return new UnmodifiableSet(new HashSet(m.values())); }
@@ -798,20 +697,5 @@ namespace java.util
     {
         private Arrays() { }
         public static List asList(object[] a) { ArrayList l = new ArrayList(a.Length); l.items.AddRange(a); return l; }
-        public static void sort(object[] a) { sort(a, null); }
-        public static void sort(object[] a, Comparator c)
-        {
-            ArrayList l = (ArrayList)asList(a);
-            Collections.sort(l, c);
-            l.toArray(a);
-        }
-        public static bool equals(sbyte[] a, sbyte[] b)
-        {
-            if (a == b) return true;
-            if (a == null || b == null || a.Length != b.Length) return false;
-            for (int i = 0; i < a.Length; i++) if (a[i] != b[i]) return false;
-            return true;
-        }
-        public static void fill(sbyte[] a, sbyte v) { for (int i = 0; i < a.Length; i++) a[i] = v; }
     }
 }

@@ -22,14 +22,10 @@ namespace java.util
         }
 
         public virtual long getTime() { return time; }
-        public virtual void setTime(long time) { this.time = time; }
         public virtual bool after(Date d) { return time > d.time; }
         public virtual bool before(Date d) { return time < d.time; }
         public virtual int compareTo(Date d) { return time < d.time ? -1 : (time == d.time ? 0 : 1); }
         public virtual int compareTo(object o) { return compareTo((Date)o); }
-
-        internal DateTime toUtc() { return new DateTime(EpochTicks + time * 10000L, DateTimeKind.Utc); }
-        internal static long fromUtc(DateTime utc) { return (utc.Ticks - EpochTicks) / 10000L; }
 
         public override bool Equals(object o) { return o is Date && ((Date)o).time == time; }
         public override int GetHashCode() { return (int)time ^ (int)(time >> 32); }
@@ -79,10 +75,7 @@ namespace java.util
             return (TimeZone)defaultZone.MemberwiseClone();
         }
 
-        public static void setDefault(TimeZone zone) { defaultZone = zone; }
-
         public virtual string getID() { return id; }
-        public virtual void setID(string id) { this.id = id; }
         public virtual int getRawOffset() { return rawOffset; }
 
         /// <summary>Fixes the offset; the zone keeps no daylight rule after this.</summary>
@@ -101,12 +94,10 @@ namespace java.util
     public sealed class Locale
     {
         public static readonly Locale US = new Locale("en", "US");
-        public static readonly Locale ENGLISH = new Locale("en", "");
         private static Locale defaultLocale;
         private readonly string language, country;
 
         public Locale(string language, string country) { this.language = language.ToLowerInvariant(); this.country = country.ToUpperInvariant(); }
-        public Locale(string language) : this(language, "") { }
 
         public static Locale getDefault()
         {
@@ -118,10 +109,6 @@ namespace java.util
             }
             return defaultLocale;
         }
-
-        public static void setDefault(Locale l) { defaultLocale = l; }
-        public string getLanguage() { return language; }
-        public string getCountry() { return country; }
 
         internal CultureInfo culture()
         {
@@ -137,12 +124,10 @@ namespace java.util
     /// <summary>Calendar fields over an instant and a zone; set() is lenient and resolved on the next read.</summary>
     public abstract class Calendar
     {
-        public const int ERA = 0, YEAR = 1, MONTH = 2, WEEK_OF_YEAR = 3, WEEK_OF_MONTH = 4, DATE = 5, DAY_OF_MONTH = 5,
-            DAY_OF_YEAR = 6, DAY_OF_WEEK = 7, DAY_OF_WEEK_IN_MONTH = 8, AM_PM = 9, HOUR = 10, HOUR_OF_DAY = 11,
+        public const int ERA = 0, YEAR = 1, MONTH = 2, DAY_OF_MONTH = 5,
+            DAY_OF_YEAR = 6, DAY_OF_WEEK = 7, AM_PM = 9, HOUR = 10, HOUR_OF_DAY = 11,
             MINUTE = 12, SECOND = 13, MILLISECOND = 14, ZONE_OFFSET = 15, DST_OFFSET = 16;
-        public const int JANUARY = 0, FEBRUARY = 1, MARCH = 2, APRIL = 3, MAY = 4, JUNE = 5, JULY = 6, AUGUST = 7,
-            SEPTEMBER = 8, OCTOBER = 9, NOVEMBER = 10, DECEMBER = 11;
-        public const int SUNDAY = 1, MONDAY = 2, TUESDAY = 3, WEDNESDAY = 4, THURSDAY = 5, FRIDAY = 6, SATURDAY = 7;
+        public const int JANUARY = 0;
         public const int AM = 0, PM = 1;
 
         private TimeZone zone;
@@ -155,10 +140,6 @@ namespace java.util
             this.zone = zone;
             setTimeInMillis(java.lang.System.currentTimeMillis());
         }
-
-        public static Calendar getInstance() { return new GregorianCalendar(); }
-        public static Calendar getInstance(TimeZone zone) { return new GregorianCalendar(zone); }
-        public static Calendar getInstance(TimeZone zone, Locale l) { return new GregorianCalendar(zone, l); }
 
         private void computeFields()
         {
@@ -215,24 +196,6 @@ namespace java.util
             set(SECOND, second);
         }
 
-        public virtual void add(int field, int amount)
-        {
-            if (field == MILLISECOND || field == SECOND || field == MINUTE || field == HOUR || field == HOUR_OF_DAY)
-            {
-                long unit = field == MILLISECOND ? 1 : field == SECOND ? 1000 : field == MINUTE ? 60000 : 3600000;
-                setTimeInMillis(getTimeInMillis() + unit * amount);
-                return;
-            }
-            set(field, get(field) + amount);
-            if (field == MONTH || field == YEAR)
-            {
-                int y = fields[YEAR] + (int)System.Math.Floor(fields[MONTH] / 12.0);
-                int m = ((fields[MONTH] % 12) + 12) % 12;
-                int max = DateTime.DaysInMonth(y, m + 1);
-                if (fields[DAY_OF_MONTH] > max) fields[DAY_OF_MONTH] = max;
-            }
-        }
-
         public virtual void clear()
         {
             for (int i = 0; i < fields.Length; i++) fields[i] = 0;
@@ -263,42 +226,30 @@ namespace java.util
             this.zone = zone;
             setTimeInMillis(t);
         }
-
-        public virtual bool after(object when) { return when is Calendar && getTimeInMillis() > ((Calendar)when).getTimeInMillis(); }
-        public virtual bool before(object when) { return when is Calendar && getTimeInMillis() < ((Calendar)when).getTimeInMillis(); }
     }
 
     public class GregorianCalendar : Calendar
     {
         public GregorianCalendar() : base(TimeZone.getDefault()) { }
         public GregorianCalendar(TimeZone zone) : base(zone) { }
-        public GregorianCalendar(Locale locale) : base(TimeZone.getDefault()) { }
         public GregorianCalendar(TimeZone zone, Locale locale) : base(zone) { }
 
         public GregorianCalendar(int year, int month, int day) : this(year, month, day, 0, 0, 0) { }
-
-        public GregorianCalendar(int year, int month, int day, int hour, int minute) : this(year, month, day, hour, minute, 0) { }
 
         public GregorianCalendar(int year, int month, int day, int hour, int minute, int second) : base(TimeZone.getDefault())
         {
             set(year, month, day, hour, minute, second);
             set(MILLISECOND, 0);
         }
-
-        public virtual bool isLeapYear(int year) { return DateTime.IsLeapYear(year); }
     }
 
     public class Properties : Hashtable
     {
-        protected Properties defaults;
-
         public Properties() { }
-        public Properties(Properties defaults) { this.defaults = defaults; }
 
         public virtual string getProperty(string key)
         {
-            string v = base.get(key) as string;
-            return v == null && defaults != null ? defaults.getProperty(key) : v;
+            return base.get(key) as string;
         }
 
         public virtual string getProperty(string key, string def) { return getProperty(key) ?? def; }
@@ -307,8 +258,7 @@ namespace java.util
         public virtual Enumeration propertyNames()
         {
             Hashtable all = new Hashtable();
-            for (Properties p = this; p != null; p = p.defaults)
-                foreach (object k in p.keySet().toArray()) if (!all.containsKey(k)) all.put(k, k);
+            foreach (object k in keySet().toArray()) all.put(k, k);
             return all.keys();
         }
 
@@ -377,16 +327,6 @@ namespace java.util
                 @out.println(k + "=" + (v.Length > 40 ? v.Substring(0, 37) + "..." : v));
             }
         }
-
-        public virtual void store(java.io.OutputStream @out, string header)
-        {
-            StringBuilder sb = new StringBuilder();
-            if (header != null) sb.Append('#').Append(header).Append('\n');
-            sb.Append('#').Append(new Date()).Append('\n');
-            foreach (object k in keySet().toArray()) sb.Append(k).Append('=').Append(get(k)).Append('\n');
-            foreach (char c in sb.ToString()) @out.write(c);
-            @out.flush();
-        }
     }
 
     public class StringTokenizer : Enumeration
@@ -440,12 +380,9 @@ namespace java.util
     {
         private readonly System.Random rnd;
         public Random() { rnd = new System.Random(); }
-        public Random(long seed) { rnd = new System.Random((int)(seed ^ (seed >> 32))); }
         public virtual int nextInt() { lock (rnd) return rnd.Next(int.MinValue, int.MaxValue); }
         public virtual int nextInt(int n) { lock (rnd) return rnd.Next(n); }
         public virtual long nextLong() { return ((long)nextInt() << 32) + nextInt(); }
-        public virtual double nextDouble() { lock (rnd) return rnd.NextDouble(); }
-        public virtual bool nextBoolean() { return nextInt(2) == 1; }
         public virtual void nextBytes(sbyte[] bytes)
         {
             byte[] b = new byte[bytes.Length];
@@ -468,37 +405,27 @@ namespace java.util
             this.source = source;
         }
 
-        public virtual object getSource() { return source; }
         public override string ToString() { return GetType().FullName + "[source=" + source + "]"; }
     }
 
     public class MissingResourceException : java.lang.RuntimeException
     {
-        private readonly string className, key;
-        public MissingResourceException(string s, string className, string key) : base(s) { this.className = className; this.key = key; }
-        public virtual string getClassName() { return className; }
-        public virtual string getKey() { return key; }
+        public MissingResourceException(string s, string className, string key) : base(s) { }
     }
 
     public abstract class ResourceBundle
     {
-        protected ResourceBundle parent;
-
         protected abstract object handleGetObject(string key);
         public abstract Enumeration getKeys();
 
         public object getObject(string key)
         {
-            for (ResourceBundle b = this; b != null; b = b.parent)
-            {
-                object o = b.handleGetObject(key);
-                if (o != null) return o;
-            }
+            object o = handleGetObject(key);
+            if (o != null) return o;
             throw new MissingResourceException("Can't find resource for bundle " + GetType().FullName + ", key " + key, GetType().FullName, key);
         }
 
         public string getString(string key) { return (string)getObject(key); }
-        public string[] getStringArray(string key) { return (string[])getObject(key); }
     }
 
     public class PropertyResourceBundle : ResourceBundle

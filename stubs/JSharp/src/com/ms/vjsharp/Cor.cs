@@ -6,18 +6,9 @@ namespace com.ms.vjsharp.cor
     /// <summary>Java modifier bits carried by JavaFlagsAttribute.</summary>
     public sealed class JavaFlags
     {
-        public const int PUBLIC = 0x0001;
         public const int PRIVATE = 0x0002;
         public const int PROTECTED = 0x0004;
-        public const int STATIC = 0x0008;
-        public const int FINAL = 0x0010;
         public const int SYNCHRONIZED = 0x0020;
-        public const int VOLATILE = 0x0040;
-        public const int TRANSIENT = 0x0080;
-        public const int NATIVE = 0x0100;
-        public const int INTERFACE = 0x0200;
-        public const int ABSTRACT = 0x0400;
-        public const int STRICT = 0x0800;
         private JavaFlags() { }
     }
 

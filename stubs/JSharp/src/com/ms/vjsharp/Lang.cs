@@ -42,30 +42,9 @@ namespace com.ms.vjsharp.lang
             return java.lang.Class.FromType(o.GetType());
         }
 
-        public static int hashCode(object o)
-        {
-            return o.GetHashCode();
-        }
-
-        public static bool equals(object a, object b)
-        {
-            return a.Equals(b);
-        }
-
         public static void wait(object o)
         {
             try { Monitor.Wait(o); }
-            catch (SynchronizationLockException e) { throw new java.lang.IllegalMonitorStateException(e.Message); }
-            catch (ThreadInterruptedException) { throw new java.lang.InterruptedException(); }
-        }
-
-        public static void wait(object o, long millis)
-        {
-            try
-            {
-                if (millis == 0) Monitor.Wait(o);
-                else Monitor.Wait(o, TimeSpan.FromMilliseconds(millis));
-            }
             catch (SynchronizationLockException e) { throw new java.lang.IllegalMonitorStateException(e.Message); }
             catch (ThreadInterruptedException) { throw new java.lang.InterruptedException(); }
         }
@@ -112,12 +91,6 @@ namespace com.ms.vjsharp.lang
             catch (Exception) { return Encoding.GetEncoding(28591); }
         }
 
-        internal static Encoding charset(string name)
-        {
-            try { return Encoding.GetEncoding(name); }
-            catch (ArgumentException) { throw new java.io.UnsupportedEncodingException(name); }
-        }
-
         internal static sbyte[] toSBytes(byte[] b)
         {
             sbyte[] r = new sbyte[b.Length];
@@ -152,8 +125,6 @@ namespace com.ms.vjsharp.lang
                 if (s[i] != o[i]) return s[i] - o[i];
             return s.Length - o.Length;
         }
-
-        public static int compareTo(string s, object o) { return compareTo(s, (string)o); }
 
         /// <summary>String.hashCode(): s[0]*31^(n-1) + ... + s[n-1].</summary>
         public static int hashCode(string s)
@@ -200,7 +171,6 @@ namespace com.ms.vjsharp.lang
             if (from > s.Length) return str.Length == 0 ? s.Length : -1;
             return s.IndexOf(str, from, StringComparison.Ordinal);
         }
-        public static int indexOf(string s, int ch) { return s.IndexOf((char)ch); }
         public static int indexOf(string s, int ch, int from)
         {
             if (from < 0) from = 0;
@@ -212,15 +182,8 @@ namespace com.ms.vjsharp.lang
         public static int lastIndexOf(string s, int ch) { return s.LastIndexOf((char)ch); }
 
         public static bool startsWith(string s, string prefix) { return s.StartsWith(prefix, StringComparison.Ordinal); }
-        public static bool startsWith(string s, string prefix, int offset)
-        {
-            return offset >= 0 && offset <= s.Length - prefix.Length && string.CompareOrdinal(s, offset, prefix, 0, prefix.Length) == 0;
-        }
-        public static bool endsWith(string s, string suffix) { return s.EndsWith(suffix, StringComparison.Ordinal); }
-        public static string replace(string s, char oldChar, char newChar) { return s.Replace(oldChar, newChar); }
 
         public static sbyte[] getBytes(string s) { return toSBytes(DefaultCharset.GetBytes(s)); }
-        public static sbyte[] getBytes(string s, string charsetName) { return toSBytes(charset(charsetName).GetBytes(s)); }
 
         public static string createString(char[] value) { return new string(value); }
         public static string createString(char[] value, int offset, int count) { return new string(value, offset, count); }
@@ -229,22 +192,8 @@ namespace com.ms.vjsharp.lang
         {
             return DefaultCharset.GetString(toBytes(bytes, offset, length));
         }
-        public static string createString(sbyte[] bytes, string charsetName)
-        {
-            return charset(charsetName).GetString(toBytes(bytes, 0, bytes.Length));
-        }
-        public static string createString(sbyte[] bytes, int offset, int length, string charsetName)
-        {
-            return charset(charsetName).GetString(toBytes(bytes, offset, length));
-        }
-        public static string createString(StringBuilder sb) { return sb.ToString(); }
 
-        public static string valueOf(object o) { return o == null ? "null" : o.ToString(); }
-        public static string valueOf(char[] data) { return new string(data); }
-        public static string valueOf(int i) { return i.ToString(); }
-        public static string valueOf(long l) { return l.ToString(); }
         public static string valueOf(char c) { return c.ToString(); }
-        public static string valueOf(bool b) { return b ? "true" : "false"; }
     }
 }
 
@@ -253,8 +202,6 @@ namespace com.ms.vjsharp.@struct
     /// <summary>A Java class that stands for a native structure through its helper struct.</summary>
     public interface IJavaStruct
     {
-        void copyToJavaStruct(object urtStruct);
-        object getUrtStruct();
     }
 
     public sealed class JavaStructMarshalHelper
