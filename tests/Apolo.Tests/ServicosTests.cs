@@ -78,38 +78,38 @@ namespace Apolo.Tests
         [Fact]
         public void SeloDigitalRegistraOAtoEChancelaOPdf()
         {
-            // FormControleSelo's session (SetVariaveis) and its save (Gravar): the act is saved with
-            // a seal of the court unit, sent to the seal service and the PDF gets the seal's stamp.
-            int vara = NovaVara();
+            // FormControleSelo as the front end opens it: the process and the act's PDF given, "Salvar"
+            // saves the act (which has no form) with a seal of the court unit, writes the PDF with the
+            // seal's stamp and shows no error.
             Banco.Executar("DELETE FROM SeloDigitalAto WHERE Protocolo = 991601; DELETE FROM ExpedicaoDocumento WHERE Protocolo = 991601; DELETE FROM Processo WHERE Protocolo = 991601;"
-                + Banco.Processo(991601)
-                + " IF NOT EXISTS (SELECT 1 FROM Juiz WHERE Cod_juiz = 9916) INSERT INTO Juiz (Cod_juiz, Nome_juiz, Cargo) VALUES (9916, 'Juíza de Teste', 'Juíza de Direito');"
-                + " IF NOT EXISTS (SELECT 1 FROM Substituicao_juiz WHERE Cod_juiz = 9916) INSERT INTO Substituicao_juiz (Cod_lotacao, Cod_juiz, Juiz_simultaneo, Data_inicio) VALUES ('1VC', 9916, 0, '2020-01-01')");
-            ApoloApp.GetConnection = () => DadosTests.Conexao;
-            ApoloApp.CodigoUsuario = 1;
-            ApoloApp.CodigoLotacao = "1VC";
-            ApoloApp.Matricula = 1;
-            ApoloApp.Cod_lotacao_peg = vara;
-            ApoloApp.seloDigitalLiberado = true;
-
-            Dialogos.Fechar(() =>
+                + Banco.Processo(991601));
+            string pdf = Path.Combine(Path.GetTempPath(), "ato991601.pdf");
+            File.WriteAllBytes(pdf, Pdf());
+            // the sealed copy goes beside it, named as the code names it
+            string selado = Path.GetDirectoryName(pdf) + "\\ato991601_selado.pdf";
+            File.Delete(selado);
+            List<string> mensagens = new List<string>();
+            bool gravado = false;
+            Dialogos.Fechar(() => new App().OpenForm(DadosTests.Conexao, "FormControleSelo", 1, "1VC", new DicionarioApolo()), form =>
             {
-                Expedidor b = new Expedidor();
-                b.Protocolo = 991601;
-                b.CamposPreDefinidos["TipoAto"] = "Certidão";
-                SeloDigitalTipoAto novoAto = new SeloDigitalTipoAto { TipoAto = "Certidão", Ato = "Certidão" };
-                ExpedicaoDocumentoItem item = new ExpedicaoDocumentoItem { IDZona = 0 };
-                b.EDocumento.ExpedicaoDocumentoItems.Add(item);
-                ConteudoHelper.PopulaDadosDocumento(b);
-                Assert.True(b.SalvarDados(novoAto) > 0);
-
-                Assert.Equal("", BizSeloDigital.IncluirAtoJudicial(item.IDExpedicaoDocumentoItem, b.Processo));
-                SeloDigitalAto ato = BizSeloDigital.GetSelo(item.IDExpedicaoDocumentoItem);
-                Assert.Equal(1, (int)ato.IDSituacaoAtoSelo);
-
-                byte[] selado = BizSeloDigital.InserirChancelAto(Pdf(), EnumPosicaoChancela.Ultima);
-                Assert.Contains(ato.NumeroSeloDigital, Encoding.ASCII.GetString(new iTextSharp.text.pdf.PdfReader(selado).GetPageContent(1)));
+                if (Dialogos.Responder(form, mensagens, false)) return;
+                if (gravado)
+                {
+                    form.Close();
+                    return;
+                }
+                gravado = true;
+                TextBox[] campos = FluxoTests.Todos(form.Controls["pnFundo"].Controls["cabecalhoExpedicao1"]).OfType<TextBox>().ToArray();
+                campos[0].Text = "991601";
+                FluxoTests.Todos(form).OfType<Button>().Single(b => b.Text == "Carregar").PerformClick();
+                campos[1].Text = "Certidão";
+                campos[3].Text = pdf;
+                // through the message queue, so that the boxes the save may show are answered
+                form.BeginInvoke((Action)((Button)FluxoTests.Todos(form).Single(c => c.Name == "btnGravar")).PerformClick);
             });
+            Assert.Equal(new string[0], mensagens);
+            SeloDigitalAto ato = BizSeloDigital.GetSelo(Convert.ToInt32(Banco.Escalar("SELECT IDExpedicaoDocumentoItem FROM SeloDigitalAto WHERE Protocolo = 991601")));
+            Assert.Contains(ato.NumeroSeloDigital, Encoding.ASCII.GetString(new iTextSharp.text.pdf.PdfReader(File.ReadAllBytes(selado)).GetPageContent(1)));
         }
 
         [Fact]

@@ -169,9 +169,10 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                     }
 
                 }
-                // The title defaults to the form type. A non-textual field named "TituloDocumento"
-                // or "_tituloDocumento_" with a default value overrides it.
-                var tituloDocumento = bOExpedidor.Formulario.ExpedicaoTipoFormularios.TipoFormulario;
+                // The title defaults to the form type (none for the seal's act, which has no form).
+                // A non-textual field named "TituloDocumento" or "_tituloDocumento_" with a default
+                // value overrides it.
+                var tituloDocumento = bOExpedidor.Formulario?.ExpedicaoTipoFormularios.TipoFormulario;
                 var variavelTituloDocumento = bOExpedidor.ExpedicaoCampoFormulario
                     .Where(x => x.IDTipoCampoExpedicao != (int)ECampoFormulario.Textual)
                     .Where(x => new string[] { "TituloDocumento", "_tituloDocumento_" }.Contains(x.Variavel)).FirstOrDefault();
@@ -182,7 +183,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                 }
                 // The title is written only when no earlier step has already given
                 // "_tituloDocumento_" a value, so an explicit value entered in the form is kept.
-                if (string.IsNullOrEmpty(DocumentoHelper.GetValue(bOExpedidor, "_tituloDocumento_")))
+                if (tituloDocumento != null && string.IsNullOrEmpty(DocumentoHelper.GetValue(bOExpedidor, "_tituloDocumento_")))
                 {
                     DocumentoHelper.Atualiza(bOExpedidor, "_tituloDocumento_", tituloDocumento.ToUpper(), false);
                 }

@@ -130,18 +130,18 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                 // This removes any earlier order text. Only the signature type 2 path with a
                 // Mandado form sets it again below.
                 DeleteKey(expedidor, "_juizOrdenou_");
-                var tipoFormulario = GetTipoFormulario(expedidor.Formulario.ExpedicaoTipoFormularios.IDExpedicaoTipoFormulario);
+                // The seal's act (FormControleSelo) has no form, so it has no form type either.
+                var tipoFormulario = expedidor.Formulario == null ? TipoFormulario.Personalizado : GetTipoFormulario(expedidor.Formulario.ExpedicaoTipoFormularios.IDExpedicaoTipoFormulario);
                 // The "Determino" wording is the default. Signature type 2 replaces both fields
                 // with the request wording.
                 Atualiza(expedidor, "_tipoDeterminacao_", "Determino");
                 Atualiza(expedidor, "_tipoDeterminacao2_", "Determino");
                 // A signature type already in the fields takes precedence over the document's
-                // IDTipoAssinatura. The fallback turns a null IDTipoAssinatura into an empty
-                // string.
+                // IDTipoAssinatura. A null IDTipoAssinatura (the seal's act) is read as 0.
                 string codigoTipoAssinatura = GetValue(expedidor, "_tipoAssinatura_");
                 if (string.IsNullOrEmpty(codigoTipoAssinatura))
                 {
-                    codigoTipoAssinatura = expedicaoDocumento.IDTipoAssinatura.ToString();
+                    codigoTipoAssinatura = expedicaoDocumento.IDTipoAssinatura.GetValueOrDefault().ToString();
                 }
                 int idJuiz = expedidor.JuizAndamento.GetValueOrDefault();
 
@@ -212,7 +212,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                 assinaturaJuiz = AssinaturaHelper.GetAssinaturaDocumento(expedidor);
                 Atualiza(expedidor, "_assinatura_", AsposeHelper.GerarRtfAlinhado(assinaturaJuiz, "L"), false);
                 Atualiza(expedidor, "_assinatura2_", AsposeHelper.GerarRtfAlinhado(assinaturaJuiz, "L"), false);
-                // int.Parse throws when the signature code is empty or not numeric. The outer
+                // int.Parse throws when the signature code in the fields is not numeric. The outer
                 // catch then shows that error as an alert.
                 if (int.Parse(codigoTipoAssinatura) > 2)
                 {
@@ -220,10 +220,9 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                 }
                 if (expedicaoDocumento.IDExpedicaoDocumento > 0)
                 {
-                    // Both flags are read with .Value, so a saved document is expected to carry
-                    // them.
-                    string pode172cpc = expedicaoDocumento.PodeCumprirForaExpediente.Value ? "Sim" : "Não";
-                    string atoUrgente = expedicaoDocumento.AtoUrgente.Value ? "Sim" : "Não";
+                    // A flag the document does not carry (the seal's act) reads as "Não".
+                    string pode172cpc = expedicaoDocumento.PodeCumprirForaExpediente.GetValueOrDefault() ? "Sim" : "Não";
+                    string atoUrgente = expedicaoDocumento.AtoUrgente.GetValueOrDefault() ? "Sim" : "Não";
                     string reuPreso = expedicaoDocumento.Processo.Reu_preso ? "Sim" : "Não";
                     Atualiza(expedidor, "172cpc", pode172cpc, false);
                     Atualiza(expedidor, "urgente", atoUrgente, false);
