@@ -172,15 +172,6 @@ namespace Apolo.Tests
         }
 
         [Fact]
-        public void ChaveGeradaELidaUmaVezSo()
-        {
-            ApoloApp.ChaveAndamento = () => 42;
-            App app = new App();
-            Assert.Equal(42, app.GetChaveGerada());
-            Assert.Equal(0, app.GetChaveGerada());
-        }
-
-        [Fact]
         public void VersaoDoFrameworkRespondeOQueORuntimeDiz()
         {
             Assert.Contains(".NET Framework 4.0 installed? True", new App().getFrameworkVersion());

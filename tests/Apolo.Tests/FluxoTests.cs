@@ -506,6 +506,9 @@ namespace Apolo.Tests
             Assert.Equal(new[] { "ControleDocumentosWizard", "ControleListaArquivos", "ListaAndamento", "ControleGerarAndamento" }, caminho.Passos);
             Assert.True(caminho.Finalizado);
             Assert.Equal("Juntada do documento n.º 990701", Executar("SELECT Descricao_ocorrencia FROM Andamento WHERE Protocolo = 990701"));
+            // the front end reads back the andamento the flow generated, once
+            Assert.Equal(Executar("SELECT Chave_ocorrencia FROM Andamento WHERE Protocolo = 990701"), new App().GetChaveGerada());
+            Assert.Equal(0, new App().GetChaveGerada());
         }
     
         private const string ProcessoDeTeste = " IF NOT EXISTS (SELECT 1 FROM Classes_CNJ WHERE seq_classe = 9916) INSERT INTO Classes_CNJ (seq_classe, desc_classe) VALUES (9916, 'Classe de teste');"
@@ -704,6 +707,7 @@ namespace Apolo.Tests
             Assert.Equal(new[] { "ExpedicaoComarca", "ControleExpedicao2", "ListaAndamento", "TextoAndamento", "DetalhesAndamento", "FinalizarAndamento" }, caminho.Passos);
             Assert.True(caminho.Finalizado);
             Assert.Equal("Processo remetido à Comarca de COMARCA DE EXEMPLO - Mato Grosso.", Executar("SELECT Descricao_ocorrencia FROM Andamento WHERE Protocolo = 990807"));
+            Assert.Equal(Executar("SELECT Chave_ocorrencia FROM Andamento WHERE Protocolo = 990807"), new App().GetChaveGerada());
         }
 
         [Fact]

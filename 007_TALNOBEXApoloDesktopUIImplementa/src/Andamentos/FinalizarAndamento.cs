@@ -25,6 +25,9 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.Andamentos
         {
             int chave = BizAndamento.InsertOrUpdateAndamento(andamento);
             if (chave == 0 && andamento.Chave_ocorrencia == 0) return false;
+            // O front end lê a chave do andamento gravado pelo App.GetChaveGerada.
+            int chaveGerada = andamento.Chave_ocorrencia;
+            ApoloApp.ChaveAndamento = () => chaveGerada;
             MessageBox.Show("Andamento gravado com sucesso.", "Informação");
             return true;
         }

@@ -44,7 +44,10 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.Juntada
                 andamento.Cod_tipo_andamento = (int)cbTipo.SelectedValue;
                 andamento.Descricao_ocorrencia = txtTexto.Text.Trim();
                 andamento.Confirmado = true;
-                if (BizAndamento.InsertOrUpdateAndamento(andamento) == 0) return false;
+                int chave = BizAndamento.InsertOrUpdateAndamento(andamento);
+                if (chave == 0) return false;
+                // O front end lê a chave do andamento gerado pelo App.GetChaveGerada.
+                ApoloApp.ChaveAndamento = () => chave;
             }
             BizApolo.VincularDocumentosPEA(andamento.Chave_ocorrencia, Context.GetValue<int>("IdDocumento"));
             MessageBox.Show("Documento juntado com sucesso.", "Informação");
