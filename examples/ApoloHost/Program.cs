@@ -74,14 +74,16 @@ namespace ApoloHost
         }
 
         /// <summary>
-        /// As Access passes them: a whole number as int, a comma list of them as int[], else text.
+        /// As Access passes them: a whole number as int, a comma list of them as int[] (a trailing comma
+        /// makes a one-item list: 5,), a value in quotes as text ("123"), else text.
         /// </summary>
         static object Valor(string texto)
         {
             int numero;
-            var partes = texto.Split(',');
+            if (texto.Length > 1 && texto.StartsWith("\"") && texto.EndsWith("\"")) return texto.Substring(1, texto.Length - 2);
+            var partes = texto.TrimEnd(',').Split(',');
             if (int.TryParse(texto, out numero)) return numero;
-            if (partes.Length > 1 && partes.All(p => int.TryParse(p, out numero))) return partes.Select(int.Parse).ToArray();
+            if ((partes.Length > 1 || texto.EndsWith(",")) && partes.All(p => int.TryParse(p, out numero))) return partes.Select(int.Parse).ToArray();
             return texto;
         }
     }
