@@ -77,6 +77,51 @@ INSERT INTO situacaomandado (codsituacao, situacao)
   VALUES (1, 'Aguardando cumprimento'), (2, 'Cumprido'), (3, 'Revogado')
   ON CONFLICT DO NOTHING;
 
+-- The forms the code names by number: 1700 issues the alvará (App's ExpedirAlvaraJudicial, through ExpedicaoAutomatica)
+-- and 1701 is the outgoing letter that OficioCadastroSaida ends on (BensApreendidosEncaminhamentoFluxo); their form
+-- types (13 reads as an ofício in DocumentoHelper.GetTipoFormulario). Type of feito 3 lists them for any case.
+INSERT INTO expedicaotipoformulario (idexpedicaotipoformulario, tipoformulario, finalidade, idclasseimprensa)
+  VALUES (13, 'Ofício', 'Ofício', 0), (22, 'Alvará', 'Alvará judicial', 0)
+  ON CONFLICT DO NOTHING;
+INSERT INTO expedicaoformulario (idexpedicaoformulario, nome, descricao, idtipoformulario, idtipoandamento, abreviarnomemenoridade, multiplosprocessos, codigotipofeito, ativo, confidencial, incluircertidao, idgrupoformulario)
+  VALUES (1700, 'Alvará judicial', 'Alvará judicial', 22, 1, 0, 0, 3, 1, 0, 0, 0),
+         (1701, 'Ofício de encaminhamento de bens', 'Ofício de saída', 13, 1, 0, 0, 3, 1, 0, 0, 0)
+  ON CONFLICT DO NOTHING;
+
+-- JECRIM value lists (BizJecrim: the interview's answers, the report filters and the reports' names). Natures and drugs
+-- keep the numbers of eTipoNaturezaFlag and eTipoDrogaFlag, identification types those of the report filter
+-- (1 victim, 2 author, 3 others), and relation 7 is "Outros" as the socio-economic report reads it.
+INSERT INTO jecrimvlnatureza (naturezaid, natureza) VALUES (3, 'Calúnia'), (7, 'Ameaça'), (15, 'Art. 28 da Lei 11.343 / 06 - Posse de Drogas para Consumo Pessoal'), (17, 'Lesão Corporal') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvldroga (drogaid, nome) VALUES (1, 'Bebidas alcoólicas'), (2, 'Tabaco / cigarro'), (3, 'Maconha'), (4, 'Cocaína'), (6, 'Crack'), (10, 'Outras') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvltipodroga (tipodrogaid, nome) VALUES (1, 'Lícita'), (2, 'Ilícita') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlidentificacaotipo (identificacaotipoid, nome) VALUES (1, 'Vítima'), (2, 'Autor dos fatos'), (3, 'Outros') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlrelacaoentrepartes (relacaoentrepartesid, nome) VALUES (1, 'Cônjuge / companheiro'), (2, 'Vizinho'), (3, 'Desconhecido'), (7, 'Outros') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlprocedimentogeradopor (procedimentogeradoporid, nome) VALUES (1, 'Termo circunstanciado'), (2, 'Boletim de ocorrência'), (3, 'Inquérito policial') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlestadocivil (estadocivilid, nome) VALUES (1, 'Solteiro(a)'), (2, 'Casado(a)'), (3, 'União estável'), (4, 'Divorciado(a)') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlescolaridade (escolaridadeid, nome) VALUES (1, 'Fundamental incompleto'), (2, 'Fundamental completo'), (3, 'Médio completo'), (4, 'Superior completo') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlfaixaidade (faixaidadeid, faixaidade) VALUES (1, '18 a 24 anos'), (2, '25 a 39 anos'), (3, '40 a 59 anos'), (4, '60 anos ou mais') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlrendapessoal (rendapessoalid, nome) VALUES (1, 'Sem renda'), (2, 'Até 1 salário mínimo'), (3, 'De 1 a 3 salários mínimos'), (4, 'Mais de 3 salários mínimos') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvltipotrabalhador (tipotrabalhadorid, nome) VALUES (1, 'Empregado com carteira'), (2, 'Autônomo'), (3, 'Informal') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvltipomoradia (tipomoradiaid, nome) VALUES (1, 'Própria'), (2, 'Alugada'), (3, 'Cedida') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlcomquemmora (comquemmoraid, nome) VALUES (1, 'Sozinho'), (2, 'Com a família'), (3, 'Com amigos') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlmotivoparouestudar (motivoparouestudarid, nome) VALUES (1, 'Trabalho'), (2, 'Desinteresse'), (3, 'Uso de drogas') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlbeneficio (beneficioid, nome) VALUES (1, 'Bolsa Família'), (2, 'Benefício de Prestação Continuada'), (3, 'Aposentadoria') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlbeneficiopsicossocial (beneficiopsicossocialid, nome) VALUES (1, 'Melhora no convívio familiar'), (2, 'Retorno ao trabalho'), (3, 'Retorno aos estudos') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlfrequenciausodroga (frequenciausodrogaid, frequencia) VALUES (1, 'Diária'), (2, 'Semanal'), (3, 'Mensal'), (4, 'Eventual') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlondeobtemrecursosparaconseguirdroga (ondeobtemrecursosparaconseguirdrogaid, nome) VALUES (1, 'Trabalho'), (2, 'Família'), (3, 'Amigos') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlalguemsabesobreusodrogasquem (alguemsabesobreusodrogasquemid, nome) VALUES (1, 'Família'), (2, 'Amigos'), (3, 'Ninguém') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvldrogaconsequenciasaude (drogaconsequenciasaudeid, nome) VALUES (1, 'Nenhuma'), (2, 'Problemas respiratórios'), (3, 'Problemas psíquicos') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlconsumodrogastrouxeconsequenciarelacaofamiliar (consumodrogastrouxeconsequenciarelacaofamiliarid, nome) VALUES (1, 'Brigas'), (2, 'Afastamento'), (3, 'Separação') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlhouveimpactousodrogasvidafinanceira (houveimpactousodrogasvidafinanceiraid, nome) VALUES (1, 'Dívidas'), (2, 'Venda de bens'), (3, 'Perda do emprego') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlhouveimpactousodrogasvidasocial (houveimpactousodrogasvidasocialqualid, nome) VALUES (1, 'Perda de amizades'), (2, 'Isolamento'), (3, 'Conflitos na vizinhança') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlnaturezaproblemajustica (naturezaproblemajusticaid, natureza) VALUES (1, 'Criminal'), (2, 'Cível'), (3, 'Família') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlvitimadeviolenciatipo (vitimadeviolenciatipoid, nome) VALUES (1, 'Física'), (2, 'Psicológica'), (3, 'Sexual') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlquantotemposemusodrogas (quantotemposemusodrogasid, nome) VALUES (1, 'Menos de 1 mês'), (2, 'De 1 a 6 meses'), (3, 'Mais de 6 meses') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlapostratamentotempoabstinencia (apostratamentotempoabstinenciaid, nome) VALUES (1, 'Menos de 1 mês'), (2, 'De 1 a 6 meses'), (3, 'Mais de 6 meses') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvltratamentoforma (tratamentoformaid, nome) VALUES (1, 'Voluntário'), (2, 'Determinado judicialmente') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvltratamentomodalidade (tratamentomodalidadeid, nome) VALUES (1, 'Ambulatorial'), (2, 'Internação'), (3, 'Grupo de apoio') ON CONFLICT DO NOTHING;
+INSERT INTO jecrimvlencaminhamentos (encaminhamentosid, nome) VALUES (1, 'CAPS AD'), (2, 'Grupo de apoio'), (3, 'Assistência social') ON CONFLICT DO NOTHING;
+
 -- Rows above given their own keys leave the identity columns behind them: each identity goes on after its highest key.
 DO $$
 DECLARE c record;

@@ -427,20 +427,30 @@ namespace Apolo.Tests
         [Fact]
         public void NovaEntrevistaJecrimGravadaAoFinalizar()
         {
-            object entrevista = null;
+            TALNOBEX.Apolo.Model.JECRIM.JecrimEntrevistaInicial entrevista = null;
             Caminho caminho = Caminhar("JecrimFluxo", null, tela =>
             {
                 if (tela.GetType().Name == "JecrimEntrevistaListar")
                     Todos(tela).OfType<Button>().Single(b => b.Text == "Nova entrevista").PerformClick();
                 else
-                    entrevista = Todos(tela).OfType<PropertyGrid>().First().SelectedObject;
+                {
+                    // answers from the seed's value lists: a term of circumstance, about the author of the facts
+                    entrevista = (TALNOBEX.Apolo.Model.JECRIM.JecrimEntrevistaInicial)Todos(tela).OfType<PropertyGrid>().First().SelectedObject;
+                    entrevista.Codigo = "JEC-990902";
+                    entrevista.ProcedimentoGeradoPorID = 1;
+                    entrevista.JecrimIdentificacao.IdentificacaoTipoID = 2;
+                }
             });
             Assert.Equal(new[] { "JecrimEntrevistaListar", "JecrimEntrevista" }, caminho.Passos);
             Assert.Equal(new[] { "Entrevista gravada com sucesso." }, caminho.Mensagens);
             Assert.True(caminho.Finalizado);
-            int id = ((TALNOBEX.Apolo.Model.JECRIM.JecrimEntrevistaInicial)entrevista).EntrevistaInicialID;
+            int id = entrevista.EntrevistaInicialID;
             Assert.True(id > 0);
-            Executar("DELETE FROM JecrimEntrevistaInicial WHERE EntrevistaInicialID = @valor", id);
+            // the interview list names the answers
+            TALNOBEX.Apolo.Model.JECRIM.JecrimItemList item = new TALNOBEX.Apolo.Core.Biz.BizJecrim().Listar("JEC-990902", 1).Single();
+            Executar("DELETE FROM JecrimIdentificacao WHERE EntrevistaInicialID = @valor; DELETE FROM JecrimEntrevistaInicial WHERE EntrevistaInicialID = @valor", id);
+            Assert.Equal("Termo circunstanciado", item.Procedimento);
+            Assert.Equal("Autor dos fatos", item.Identificacao);
         }
 
         [Fact]
@@ -758,13 +768,11 @@ namespace Apolo.Tests
         [Fact]
         public void BemDoProcessoEscolhidoLevaAoOficioDeSaida()
         {
-            Executar("DELETE FROM BensApreendidosEncaminhamento WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosMovimentoItem WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosMovimento WHERE NumeroOficio = '990809/2020'; DELETE FROM BensApreendidosItem WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosProcesso WHERE Protocolo = 990809; DELETE FROM Andamento WHERE Protocolo = 990809; DELETE FROM Processo WHERE Protocolo = 990809; DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 1701;"
+            Executar("DELETE FROM BensApreendidosEncaminhamento WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosMovimentoItem WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosMovimento WHERE NumeroOficio = '990809/2020'; DELETE FROM BensApreendidosItem WHERE BensApreendidosItemID = 990809; DELETE FROM BensApreendidosProcesso WHERE Protocolo = 990809; DELETE FROM Andamento WHERE Protocolo = 990809; DELETE FROM Processo WHERE Protocolo = 990809;"
                 + ProcessoDeTeste + " VALUES (990809, '0990809-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
                 + " SET IDENTITY_INSERT BensApreendidosProcesso ON; INSERT INTO BensApreendidosProcesso (BensApreendidosProcessoID, Protocolo, ComarcaID, BensApreendidosProcessoGUID, NumeroUnico, DataCadastro) VALUES (990809, 990809, 1, '00000000-0000-0000-0000-000000990809', '0990809-00.2020.8.11.0001', GETDATE()); SET IDENTITY_INSERT BensApreendidosProcesso OFF;"
                 + " SET IDENTITY_INSERT BensApreendidosItem ON; INSERT INTO BensApreendidosItem (BensApreendidosItemID, BensApreendidosProcessoID, Descricao, Quantidade, QuantidadeAtualizada, Encaminhado, Codigo, DataCadastro, BensApreendidosItemGUID, BensApreendidosProcessoGUID)"
-                + " VALUES (990809, 990809, 'Faca', 3, 3, 0, 990809, GETDATE(), '00000000-0000-0000-0001-000000990809', '00000000-0000-0000-0000-000000990809'); SET IDENTITY_INSERT BensApreendidosItem OFF;"
-                + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados, IDGrupoFormulario)"
-                + " VALUES (1701, 'Ofício de encaminhamento de bens', 'Ofício de saída', 1, 1, 0, 0, 9, 1, 0, 0, 0, 0, 0)");
+                + " VALUES (990809, 990809, 'Faca', 3, 3, 0, 990809, GETDATE(), '00000000-0000-0000-0001-000000990809', '00000000-0000-0000-0000-000000990809'); SET IDENTITY_INSERT BensApreendidosItem OFF");
             Caminho caminho = Caminhar("BensApreendidosEncaminhamentoFluxo", null, tela =>
             {
                 if (tela.GetType().Name == "OficioCadastroSaida")
@@ -781,7 +789,6 @@ namespace Apolo.Tests
                 grade.Rows[0].Cells[4].Value = "2";
                 Todos(tela).OfType<Button>().Single(b => b.Text == "Ofício de saída").PerformClick();
             }, true);
-            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 1701");
             Assert.Equal(new[] { "Operação realizada com sucesso.", "Deseja ir para tela de Expedição ?" }, caminho.Mensagens);
             Assert.Equal(new[] { "EncaminharBens", "OficioCadastroSaida", "ControleExpedicao2" }, caminho.Passos);
             Assert.True(caminho.Finalizado);
