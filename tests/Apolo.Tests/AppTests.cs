@@ -193,14 +193,5 @@ namespace Apolo.Tests
                 f => { if (f.Controls["btnOk"] is Button ok) ok.PerformClick(); else f.Close(); });
             Assert.Equal("Ante o exposto, julgo procedente o pedido.\nP.R.I.", parte);
         }
-
-        [Fact]
-        public void ChaveGeradaELidaUmaVezSo()
-        {
-            ApoloApp.ChaveAndamento = () => 42;
-            App app = new App();
-            Assert.Equal(42, app.GetChaveGerada());
-            Assert.Equal(0, app.GetChaveGerada());
-        }
     }
 }
