@@ -122,6 +122,12 @@ INSERT INTO jecrimvltratamentoforma (tratamentoformaid, nome) VALUES (1, 'Volunt
 INSERT INTO jecrimvltratamentomodalidade (tratamentomodalidadeid, nome) VALUES (1, 'Ambulatorial'), (2, 'Internação'), (3, 'Grupo de apoio') ON CONFLICT DO NOTHING;
 INSERT INTO jecrimvlencaminhamentos (encaminhamentosid, nome) VALUES (1, 'CAPS AD'), (2, 'Grupo de apoio'), (3, 'Assistência social') ON CONFLICT DO NOTHING;
 
+-- The unit's judge: documents (expedição, the seal's act) name the judge in force for the case's unit
+-- (BizPadroes.GetChaveSubstituicao / GetJuizesAtivos).
+INSERT INTO juiz (cod_juiz, nome_juiz, cargo) VALUES (1, 'Juiz de Exemplo', 'Juiz de Direito') ON CONFLICT DO NOTHING;
+INSERT INTO substituicao_juiz (chave_substituicao, cod_lotacao, data_inicio, cod_juiz, juiz_simultaneo)
+  VALUES (1, '1VC', '2000-01-01', 1, 0) ON CONFLICT DO NOTHING;
+
 -- Rows above given their own keys leave the identity columns behind them: each identity goes on after its highest key.
 DO $$
 DECLARE c record;

@@ -88,6 +88,9 @@ namespace Apolo.Tests
             // the sealed copy goes beside it, named as the code names it
             string selado = Path.GetDirectoryName(pdf) + "\\ato991601_selado.pdf";
             File.Delete(selado);
+            // the unit's stock filled first, so that no refill runs in the background (on the shared context) during the save
+            ApoloApp.GetConnection = () => DadosTests.Conexao;
+            BizSeloDigital.ObterSelosDigitais(0, 1, 1);
             List<string> mensagens = new List<string>();
             bool gravado = false;
             Dialogos.Fechar(() => new App().OpenForm(DadosTests.Conexao, "FormControleSelo", 1, "1VC", new DicionarioApolo()), form =>
