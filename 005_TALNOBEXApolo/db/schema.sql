@@ -947,8 +947,7 @@ CREATE TABLE IF NOT EXISTS distribuicoes_oj (
   oficial_vinculado t_bit,
   numero_mandado integer,
   seq_credito integer,
-  motivo citext,
-  PRIMARY KEY (sequencia)
+  motivo citext
 );
 
 CREATE TABLE IF NOT EXISTS documentovalorpadrao (
