@@ -172,11 +172,12 @@ namespace TALNOBEX.Apolo.Core.Biz
                         progress(Math.Min(50, (int)Math.Round(40.0 + (contador * incr))), "Iniciando montagem dos documentos ( inicial " + (contador + 1) + " de " + contDataReaders + ")");
                         contador++;
 
+                        byte[] conteudo = GetConteudo(dataDeReader["Id_anexo"] as int? ?? default(int));
                         var v = new BizMaterializacao.DocumentoAnexado()
                         {
                             ID = dataDeReader["Id_anexo"] as int? ?? default(int),
                             Extensao = dataDeReader["Extensao_arquivo"] as string,
-                            Conteudo = GetConteudo(dataDeReader["Id_anexo"] as int? ?? default(int)),
+                            Conteudo = conteudo,
                             NomeArquivo = dataDeReader["Nome_arquivo"] as string,
                             TipoAssinatura = dataDeReader["Tipo_assinatura"] as byte? ?? default(byte),
                             Folhas = dataDeReader["Folhas"] as string,
@@ -193,7 +194,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                         {
                             idAnexo = dataDeReader["Id_anexo"] as int? ?? default(int),
                             Extensao = dataDeReader["Extensao_arquivo"] as string,
-                            DocumentoAnexo = GetConteudo(dataDeReader["Id_anexo"] as int? ?? default(int)),
+                            DocumentoAnexo = conteudo,
                             NomeArquivo = dataDeReader["Nome_arquivo"] as string,
                             ChaveOcorrencia = dataDeReader["Chave_ocorrencia"] as int? ?? default(int),
                             DescricaoArquivo = dataDeReader["Descricao_doc_anexo"] as string,
@@ -283,11 +284,12 @@ namespace TALNOBEX.Apolo.Core.Biz
 
                                 while (datareader2.Read())
                                 {
+                                    byte[] conteudo = GetConteudo(datareader2["Id_anexo"] as int? ?? default(int));
                                     var v = new BizMaterializacao.DocumentoAnexado()
                                     {
                                         ID = datareader2["Id_anexo"] as int? ?? default(int),
                                         Extensao = datareader2["Extensao_arquivo"] as string,
-                                        Conteudo = GetConteudo(datareader2["Id_anexo"] as int? ?? default(int)),
+                                        Conteudo = conteudo,
                                         NomeArquivo = datareader2["Nome_arquivo"] as string,
                                         TipoAssinatura = datareader2["Tipo_assinatura"] as byte? ?? default(byte),
                                         Folhas = datareader2["Folhas"] as string,
@@ -298,7 +300,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                                     {
                                         idAnexo = datareader2["Id_anexo"] as int? ?? default(int),
                                         Extensao = datareader2["Extensao_arquivo"] as string,
-                                        DocumentoAnexo = GetConteudo(datareader2["Id_anexo"] as int? ?? default(int)),
+                                        DocumentoAnexo = conteudo,
                                         NomeArquivo = datareader2["Nome_arquivo"] as string,
                                         ChaveOcorrencia = datareader2["Chave_ocorrencia"] as int? ?? default(int),
                                         DescricaoArquivo = datareader2["Descricao_doc_anexo"] as string,
