@@ -254,18 +254,34 @@ namespace Apolo.Tests
         [Fact]
         public void RolDosCulpadosPelaDataDeCondenacao()
         {
+            // The last day counts whole: the row was condemned in its afternoon.
+            RolDosCulpados(new DateTime(2020, 5, 10, 15, 0, 0), form =>
+            {
+                FluxoTests.Controle<DateTimePicker>(form, "dataInicial").Value = new DateTime(2020, 5, 1);
+                FluxoTests.Controle<DateTimePicker>(form, "dataFinal").Value = new DateTime(2020, 5, 10);
+            });
+        }
+
+        [Fact]
+        public void RolDosCulpadosAceitaAPesquisaPadraoDeHojeAHoje()
+        {
+            // The pickers keep the time of day; the first day counts from its start.
+            RolDosCulpados(DateTime.Today, form => { });
+        }
+
+        private static void RolDosCulpados(DateTime condenacao, Action<Form> datas)
+        {
             const string limpar = "DELETE FROM Rol_culpados WHERE chave_rol = 991018; DELETE FROM Estado_Civil WHERE Cod_estado_civil = 9918; DELETE FROM Rol_culpados_situacao WHERE chave_situacao = 991018;";
             FluxoTests.Executar(limpar + " INSERT INTO Estado_Civil (Cod_estado_civil, Estado_civil) VALUES (9918, 'Solteiro');"
                 + " INSERT INTO Rol_culpados_situacao (chave_situacao, descricao) VALUES (991018, 'Ativo');"
                 + " INSERT INTO Rol_culpados (chave_rol, Cod_lotacao, Protocolo, Ano, Numero, Nome, Cod_estado_civil, Sexo, Nome_mae, Data_condenacao, Pena, Enquadramento, situacao)"
-                + " VALUES (991018, '1VC', 991018, 2020, 7, 'Condenado de Teste', 9918, 'M', 'Mae do Condenado', '2020-05-05', '2 anos', 'Art. 155', 991018)");
+                + " VALUES (991018, '1VC', 991018, 2020, 7, 'Condenado de Teste', 9918, 'M', 'Mae do Condenado', '" + condenacao.ToString("yyyy-MM-dd HH:mm:ss") + "', '2 anos', 'Art. 155', 991018)");
             try
             {
                 List<string> vistos = Usar(1018, null, "1VC", form =>
                 {
                     FluxoTests.Controle<RadioButton>(form, "radioDataCond").Checked = true;
-                    FluxoTests.Controle<DateTimePicker>(form, "dataInicial").Value = new DateTime(2020, 5, 1);
-                    FluxoTests.Controle<DateTimePicker>(form, "dataFinal").Value = new DateTime(2020, 5, 10);
+                    datas(form);
                     FluxoTests.Controle<Button>(form, "button1").PerformClick();
                 });
                 string relatorio = Assert.Single(vistos);
@@ -277,17 +293,6 @@ namespace Apolo.Tests
             {
                 FluxoTests.Executar(limpar);
             }
-        }
-
-        [Fact]
-        public void RolDosCulpadosAceitaAPesquisaPadraoDeHojeAHoje()
-        {
-            List<string> vistos = Usar(1018, null, "1VC", form =>
-            {
-                FluxoTests.Controle<RadioButton>(form, "radioDataCond").Checked = true;
-                FluxoTests.Controle<Button>(form, "button1").PerformClick();
-            });
-            Assert.Equal(new[] { "Não existe itens que atendem essa consulta" }, vistos);
         }
     }
 }

@@ -480,6 +480,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
 
                     distribuicao.Cod_oficial = moficiais[seleciona];
                 }
+                distribuicao.NomeOficialJustica = rConcorrentes.Where(x => x.Cod_oficial_justica == distribuicao.Cod_oficial).FirstOrDefault().NomeOficial;
             }
             // The winning round is stored on the object, and GravarDistribuicao later writes it to
             // the distribution row.

@@ -522,12 +522,13 @@ namespace TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters
             get
             {
                 return new[] {
-                    Select + "WHERE rc.Data_condenacao BETWEEN @DataInicial AND @DataFinal ORDER BY rc.Data_condenacao, rc.Nome",
+                    Select + "WHERE rc.Data_condenacao >= @DataInicial AND rc.Data_condenacao < @DataFinal ORDER BY rc.Data_condenacao, rc.Nome",
                     Select + "WHERE rc.Ano = @Ano ORDER BY rc.Numero" };
             }
         }
 
-        public ReportRolCulpadosDataTable GetReportRolCulpadoByDataInicialAndFinal(DateTime dataInicial, DateTime dataFinal) { return this.Consultar<ReportRolCulpadosDataTable>(0, dataInicial, dataFinal); }
+        /// <summary>Every row condemned on any day from the first date's to the last's, whatever their time of day.</summary>
+        public ReportRolCulpadosDataTable GetReportRolCulpadoByDataInicialAndFinal(DateTime dataInicial, DateTime dataFinal) { return this.Consultar<ReportRolCulpadosDataTable>(0, dataInicial.Date, dataFinal.Date.AddDays(1)); }
 
         public ReportRolCulpadosDataTable GetRepostRolCulpadoByAno(string ano) { return this.Consultar<ReportRolCulpadosDataTable>(1, ano); }
     }
