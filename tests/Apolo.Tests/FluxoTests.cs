@@ -285,12 +285,12 @@ namespace Apolo.Tests
                 + " DELETE FROM Mandados WHERE Numero_mandado IN (990601, 990602, 990603); DELETE FROM Processo WHERE Protocolo = 990601;"
                 + " DELETE FROM Grupos_de_oficiais WHERE Cod_tipo_oficial = 990601; DELETE FROM Oficial_de_Justica WHERE Cod_oficial_justica IN (990601, 990604);";
             // The second warrant has no officer type, so it is not distributed; each distribution row goes in with the Sequencia the mapping sends (0).
-            // Two officers are eligible for the first warrant drawn.
+            // Two officers are eligible for the first warrant drawn; the third is on call (plantão), so it goes to the first of them in code order with no draw.
             Executar(limpar + Banco.Processo(990601)
                 + " SET IDENTITY_INSERT Oficial_de_Justica ON; INSERT INTO Oficial_de_Justica (Cod_oficial_justica, Nome_oficial_justica, Ativo) VALUES (990601, 'Oficial de teste', 1), (990604, 'Oficial de teste 2', 1); SET IDENTITY_INSERT Oficial_de_Justica OFF;"
                 + " INSERT INTO Grupos_de_oficiais (Cod_tipo_oficial, Cod_oficial_justica, Data_inclusao) VALUES (990601, 990601, GETDATE()), (990601, 990604, GETDATE());"
-                + " SET IDENTITY_INSERT Mandados ON; INSERT INTO Mandados (Numero_mandado, Protocolo, Cod_lotacao, Data_inclusao, Cod_tipo_oficial)"
-                + " VALUES (990601, 990601, '1VC', GETDATE(), 990601), (990602, 990601, '1VC', GETDATE(), NULL), (990603, 990601, '1VC', GETDATE(), 990601); SET IDENTITY_INSERT Mandados OFF");
+                + " SET IDENTITY_INSERT Mandados ON; INSERT INTO Mandados (Numero_mandado, Protocolo, Cod_lotacao, Data_inclusao, Cod_tipo_oficial, Plantao)"
+                + " VALUES (990601, 990601, '1VC', GETDATE(), 990601, 0), (990602, 990601, '1VC', GETDATE(), NULL, 0), (990603, 990601, '1VC', GETDATE(), 990601, 1); SET IDENTITY_INSERT Mandados OFF");
             try
             {
                 Caminho caminho = Caminhar("DistribuicaoMandado", null, tela =>
@@ -304,6 +304,8 @@ namespace Apolo.Tests
                 Assert.Equal(2, Executar("SELECT COUNT(*) FROM Mandados WHERE Numero_mandado IN (990601, 990603) AND Cod_oficial_justica IN (990601, 990604) AND Data_distribuicao IS NOT NULL"));
                 Assert.Equal(2, Executar("SELECT COUNT(*) FROM Distribuicoes_oj WHERE Cod_oficial_justica IN (990601, 990604)"));
                 Assert.Equal(2, Executar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 990601 AND Cod_tipo_andamento = 87 AND Descricao_ocorrencia LIKE '%Oficial: Oficial de teste%'"));
+                Assert.Equal(990601, Executar("SELECT Cod_oficial_justica FROM Mandados WHERE Numero_mandado = 990603"));
+                Assert.Equal(1, Executar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 990601 AND Descricao_ocorrencia LIKE '%Oficial: Oficial de teste, % Nr: 990603'"));
             }
             finally
             {

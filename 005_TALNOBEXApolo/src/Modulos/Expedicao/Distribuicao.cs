@@ -353,12 +353,8 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
         /// </summary>
         private void GetRodada(Distribuicao distribuicao, int[] moficiais, int vlrodada, List<Distribuicoes_oj_cont> rTipoProc)
         {
-            List<Concorrentes> rConcorrentes = new List<Concorrentes>();
-            // During on-call (plantão) no competitors are loaded, so the list stays empty.
-            if (!distribuicao.Plantao)
-            {
-                rConcorrentes = BizMandado.GetConcorrentes(distribuicao, vlrodada);
-            }
+            // During on-call (plantão) the competitors are loaded with the on-call keys that DistribuirOficial set.
+            List<Concorrentes> rConcorrentes = BizMandado.GetConcorrentes(distribuicao, vlrodada);
 
 
             int nOficiaisMoficial = 0;
