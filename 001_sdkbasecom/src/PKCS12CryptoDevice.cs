@@ -52,8 +52,10 @@ namespace sdk_base_com
         public static PKCS12CryptoDevice getInstance(String pfxFileName, char[] pfxPassword)
         {
             File file = new File(pfxFileName);
-            if (file.Equals(PKCS12CryptoDevice.file))
+            if (file.Equals(PKCS12CryptoDevice.file) && pfxPassword != null)
             {
+                KeyStore check = CryptoFactory.getFactory().createKeyStore("PKCS12", "J128");
+                check.load(new FileInputStream(file), pfxPassword);
                 return reference;
             }
             return (PKCS12CryptoDevice)getInstance(file, pfxPassword);
