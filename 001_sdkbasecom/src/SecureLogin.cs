@@ -91,7 +91,22 @@ namespace sdk_base_com
 			X509Store x509Store = new X509Store(StoreName.My);
 			x509Store.Open(OpenFlags.ReadOnly);
 			X509Certificate2Collection certificates = x509Store.Certificates;
-			X509Certificate2 certificate = certificates[0];
+			X509Certificate2 certificate = null;
+			foreach (X509Certificate2 candidate in certificates)
+			{
+				if (candidate.HasPrivateKey)
+				{
+					certificate = candidate;
+					break;
+				}
+			}
+			if (certificate == null)
+			{
+				this.user = new User();
+				this.user.setValid(false);
+				this.user.setErrorMessage("Certificado do Usuario nao encontrado");
+				return false;
+			}
 			ContentInfo content = new ContentInfo(challenge);
 			SignedCms signedCms = new SignedCms(content);
 			CmsSigner signer = new CmsSigner(certificate);
@@ -112,6 +127,12 @@ namespace sdk_base_com
 			}
 			catch (EvaluateException)
 			{
+				this.user.setErrorMessage("Chave do Usuario Invalida");
+				result = false;
+			}
+			catch (System.Security.Cryptography.CryptographicException)
+			{
+				this.user.setValid(false);
 				this.user.setErrorMessage("Chave do Usuario Invalida");
 				result = false;
 			}
