@@ -73,7 +73,19 @@ namespace sdk_base_com
 			X509Store x509Store = new X509Store(StoreName.My);
 			x509Store.Open(OpenFlags.ReadOnly);
 			X509Certificate2Collection certificates = x509Store.Certificates;
-			X509Certificate2 certificate = certificates[0];
+			X509Certificate2 certificate = null;
+			foreach (X509Certificate2 candidate in certificates)
+			{
+				if (candidate.HasPrivateKey)
+				{
+					certificate = candidate;
+					break;
+				}
+			}
+			if (certificate == null)
+			{
+				throw new InvalidOperationException("Certificado do Usuario nao encontrado");
+			}
 			ContentInfo content = new ContentInfo(bytes);
 			SignedCms signedCms = new SignedCms(content);
 			CmsSigner cmsSigner = new CmsSigner(certificate);
