@@ -78,8 +78,8 @@ namespace sdk_base_com
                 {
                     // Any failure, including "no reader" or "no card", reaches the caller as
                     // GeneralSecurityException carrying only the message text. When that happens,
-                    // instance stays set to a half-initialized object, so later calls return it
-                    // without retrying the search.
+                    // instance is cleared, so later calls retry the search.
+                    instance = null;
                     throw new java.security.GeneralSecurityException(ex.Message);
 
                 }
@@ -122,8 +122,8 @@ namespace sdk_base_com
                 try
                 {
                     // cryptokiLib and slot are overwritten on every pass. After the loop they
-                    // belong to the last reader tried, and that reader need not be the one
-                    // recorded in slotNumber.
+                    // belong to the last reader tried, which is the one recorded in slotNumber
+                    // when a token was found.
                     cryptokiLib = SCCryptoki.load(terminalInfoArray[slotNum]);
                     slot = cryptokiLib.getSlot();
                     if (slot != null)
@@ -141,9 +141,8 @@ namespace sdk_base_com
                 slotNum = slotNum + 1;
             }
 
-            // Only a null slot is rejected here. If slots load but none reports a token, the token
-            // comes from the last reader probed and slotNumber keeps its earlier value.
-            if (slot == null) throw new TokenNotPresentException("Smart-card não inserido no leitor ou não reconhecido.");
+            // A null slot is rejected here, and so is the case where no reader reports a token.
+            if (slot == null || !alreadyOpened) throw new TokenNotPresentException("Smart-card não inserido no leitor ou não reconhecido.");
             token = slot.getToken();
         }
 
@@ -278,13 +277,22 @@ namespace sdk_base_com
             if (lastCertificateIndex != -1)
                 return certificatesWithKey[lastCertificateIndex].getCertificate();
 
-            // use() and release() bracket the token access. The release below is reached only when
-            // nothing before it throws.
+            // use() and release() bracket the token access. When a step before the release below
+            // throws, the token is released before the error is passed on.
             token.use();
-            keyStoreHasEntries();
-            X509CertificateImpl[] certificates = getCertificateAndKey();
+            X509CertificateImpl[] certificates = null;
+            try
+            {
+                keyStoreHasEntries();
+                certificates = getCertificateAndKey();
+                if (certificates.Length == 0) throw new GeneralSecurityException("Repositorio de chaves não contem certificados para a escolha do usuário.");
+            }
+            catch
+            {
+                token.release();
+                throw;
+            }
             X509CertificateImpl cert = null;
-            if (certificates.Length == 0) throw new GeneralSecurityException("Repositorio de chaves não contem certificados para a escolha do usuário.");
             // The first paired end-entity certificate is always the one chosen, and no choice is
             // offered to the user.
             if (certificates.Length >= 1)
@@ -311,10 +319,18 @@ namespace sdk_base_com
         public PrivateKey getPrivateKey()
         {
             token.use();
-            this.keyStoreHasEntries();
-            // Called inside the caller's own use/release, so the certificate choice is nested
-            // within this token use.
-            this.getUserCertificate();
+            try
+            {
+                this.keyStoreHasEntries();
+                // Called inside the caller's own use/release, so the certificate choice is nested
+                // within this token use.
+                this.getUserCertificate();
+            }
+            catch
+            {
+                token.release();
+                throw;
+            }
 
             Key rsaPrivateKey = null;
 
