@@ -107,7 +107,7 @@ namespace sdk_base_com
                     assinante.setHash(makeHashDoc(sigInfo.getEncryptedDigest()));
                     if (certificate != null)
                     {
-                        assinante.loadCertificate(certificate, certManager, crlManager, signingTime,checkCRL);
+                        assinante.loadCertificate(certificate, certManager, crlManager, signingTime ?? currentDate ?? new java.util.Date(), checkCRL);
                         sigMessage.verifySignature(sigInfo, certificate.getPublicKey());
                     }
                 }
@@ -152,7 +152,11 @@ namespace sdk_base_com
         {
             br.com.prinodor.pkix.x509.AttributeList authAttr = sigInfo.getAuthenticatedAttributes();
             SigningTimeAttribute sigtAttr = new SigningTimeAttribute();
+            if (authAttr == null)
+                return null;
             sigtAttr = (SigningTimeAttribute)(authAttr.getAttribute(SigningTimeAttribute.OID));
+            if (sigtAttr == null)
+                return null;
             return sigtAttr.getSigningTime();
         }
         private string makeHashDoc(sbyte[] document)
