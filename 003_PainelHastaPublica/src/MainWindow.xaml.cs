@@ -129,6 +129,7 @@ namespace PainelHastaPublica
 
             itensControladosStackPanel.Children.Add(txtBem);
 
+            itensControladosStackPanel.UpdateLayout();
             OrganizeItensControlados();
         }
 
@@ -158,6 +159,7 @@ namespace PainelHastaPublica
             str.Append(item);
 
             textBlockItensSustados.Text = str.ToString();
+            itensSustadosStackPanel.UpdateLayout();
             OrganizeItensSustados();
         }
 
