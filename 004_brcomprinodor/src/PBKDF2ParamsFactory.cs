@@ -116,7 +116,7 @@ public class PBKDF2ParamsFactory : PBEParameterValueFactory
     {
         // The algorithm OID is compared as a string, so the constant must be turned to text in the
         // same form.
-        if (!prfParams.getAlgorithm().Equals(br.com.prinodor.pkcs.pkcs5.asn1.PKCS5v20Constants.ID_PBKDF2.ToString()))
+        if (!prfParams.getAlgorithm().ToString().Equals(br.com.prinodor.pkcs.pkcs5.asn1.PKCS5v20Constants.ID_PBKDF2.ToString()))
             throw new PBEException("Key derivation function must be PBKDF2");
 
         // Assumes the KDF identifier always carries parameters; PBKDF2 has no usable form without
@@ -133,9 +133,11 @@ public class PBKDF2ParamsFactory : PBEParameterValueFactory
         var keySize = getKeySize(kdfParams);
         var prfScheme = getPrfScheme(kdfParams);
         string engineOid = engineParams.getAlgorithm().ToString();
-        // An unregistered engine OID gives a null scheme, which getEngineSpec dereferences on the
-        // non-NULL parameter path.
+        // An unregistered engine OID gives a null scheme, which is refused before getEngineSpec
+        // uses it.
         PBKDF2EngineScheme engineScheme = PBKDF2EngineScheme.getSchemeByOid(engineOid);
+        if (engineScheme == null)
+            throw new PBEException("Unsupported underlying engine alg:" + engineOid);
         var engineSpec = getEngineSpec(engineScheme, engineParams);
 
         var pbkdf2Params = new PBKDF2Parameters(new PBKDF2Scheme(prfScheme, engineScheme), engineSpec, keySize);
