@@ -260,6 +260,7 @@ namespace br.com.prinodor.asn1
         public virtual void setByteArray(sbyte[] b)
         {
             this.byteSource = new ByteArrayByteSource(b);
+            this.byteArray = null;
         }
 
         public virtual ByteSource getByteSourceContent()
