@@ -53,7 +53,7 @@ namespace br.com.prinodor.asn1
 
         public override bool Equals(object o)
         {
-            return (((ASN1Boolean)o).value == this.value);
+            return (o is ASN1Boolean) && (((ASN1Boolean)o).value == this.value);
         }
     }
 }
