@@ -55,7 +55,12 @@ namespace br.com.prinodor.asn1
 
         public override bool Equals(object o)
         {
-            return (((ASN1Integer)o).value.Equals(value));
+            ASN1Integer other = o as ASN1Integer;
+            if (other == null)
+                return false;
+            if (other.value == null)
+                return value == null;
+            return (other.value.Equals(value));
         }
     }
 }
