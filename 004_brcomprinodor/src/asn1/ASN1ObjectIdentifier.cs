@@ -128,8 +128,10 @@ public partial class ASN1ObjectIdentifier:ASN1Object
 	public override bool Equals(System.Object o)
 	{
 		
-		// The cast throws if the argument is not an ASN1ObjectIdentifier.
-		int[] ids2 = ((ASN1ObjectIdentifier) o).ids;
+		// Null or anything that is not an ASN1ObjectIdentifier is not equal.
+		if (!(o is ASN1ObjectIdentifier other))
+			return false;
+		int[] ids2 = other.ids;
 		
 		if (ids2.Length != ids.Length)
 			return false;
