@@ -99,7 +99,7 @@ namespace br.com.prinodor.asn1
 		public virtual Date getTime()
 		{
 			calendar.clear();
-			calendar.set(Calendar.YEAR, year);
+			calendar.set(Calendar.YEAR, year < 100 ? (year < 50 ? year + 2000 : year + 1900) : year);
 			calendar.set(Calendar.MONTH, month - 1 + Calendar.JANUARY);
 			calendar.set(Calendar.DAY_OF_MONTH, day);
 			calendar.set(Calendar.HOUR_OF_DAY, hour);
