@@ -35,9 +35,11 @@ namespace br.com.prinodor.asn1 {
             BufferedByteSourceStream self = this;
             int l = 0;
             // Loops across stream boundaries until len is filled or no stream remains. A stream
-            // returning -1 would make tlen negative and grow len.
+            // returning no bytes ends the loop.
             while (self.getCurStream() != null && len > 0) {
                 int tlen = self.getCurStream().readBytes(b, start, len);
+                if (tlen <= 0)
+                    break;
                 if (marking && tlen > 0)
                     backStreams.add((object)new ByteArrayByteSource(b, start, tlen).getReadStream());
                 len -= tlen;
@@ -66,6 +68,8 @@ namespace br.com.prinodor.asn1 {
             for (; num > 0 && self.getCurStream() != null; ) {
                 ByteSourceStream s = self.getCurStream();
                 int len = s.skip(num);
+                if (len <= 0)
+                    break;
                 l += len;
                 num -= len;
             }
