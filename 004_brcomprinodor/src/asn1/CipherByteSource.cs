@@ -73,6 +73,12 @@ namespace br.com.prinodor.asn1
 					int readed = stream.readBytes(readBuffer, 0, readBuffer.Length);
 					buf = cipher.update(readBuffer, 0, readed);
 					bufPos = 0;
+					// A partial block held back by the cipher gives no output yet, so read on.
+					if (buf == null || buf.Length == 0)
+					{
+						buf = null;
+						processBuffer();
+					}
 				}
 			}
 
@@ -234,7 +240,8 @@ namespace br.com.prinodor.asn1
 			for (count = 0; (responseSize = bss.readBytes(buf)) > 0;)
 			{
 				sbyte[] response = cipher.update(buf, 0, responseSize);
-				count += response.Length;
+				if (response != null)
+					count += response.Length;
 			}
 			try
 			{
