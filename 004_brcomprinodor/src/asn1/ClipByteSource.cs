@@ -49,13 +49,14 @@ namespace br.com.prinodor.asn1
 				if (ClipByteSource.cat.isDebugEnabled())
 					ClipByteSource.cat.debug("readBytes: start start:" + start + " len:" + outerInstance.len);
 				int res;
-				// Counts the full l as read whatever the inner stream returns, so rest and the
-				// result assume the inner read filled the whole range.
+				// Counts only what the inner stream really read, so rest and the
+				// result follow the count the inner read returns.
 				if (rest > 0)
 				{
 					int l = System.Math.Min(rest, tlen);
-					stream.readBytes(b, start, l);
-					rest -= l;
+					l = stream.readBytes(b, start, l);
+					if (l > 0)
+						rest -= l;
 					res = l;
 				}
 				else
