@@ -323,9 +323,11 @@ namespace br.com.prinodor.asn1
     [global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/asn1/ByteSource;")]
     public class EmptyByteSource : ByteSource
     {
-        private static readonly EmptyByteSource instance;
+        private static EmptyByteSource instance;
         public static EmptyByteSource getInstance()
         {
+            if (EmptyByteSource.instance == null)
+                EmptyByteSource.instance = new EmptyByteSource();
             return EmptyByteSource.instance;
         }
         private EmptyByteSource()
