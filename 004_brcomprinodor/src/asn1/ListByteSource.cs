@@ -215,6 +215,7 @@ namespace br.com.prinodor.asn1
             [JavaThrownExceptions("1;br/com/prinodor/asn1/ByteSourceException;")]
             public virtual int /* int */ skip(int /* int */ tlen)
             {
+                skip();
                 checkCurSource();
                 int /* int */ tlen_beg = tlen;
                 while (tlen > 0 && curSource != null)
