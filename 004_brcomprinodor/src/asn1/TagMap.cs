@@ -135,7 +135,7 @@ namespace br.com.prinodor.asn1
 				{
 					throw new java.lang.IllegalArgumentException("Ocorreu conflito de tags em mergeMap tag=" + t);
 				}
-				addTag((br.com.prinodor.asn1.TagMapElement) tagMap.map.get(t), index);
+				addTag(t, (br.com.prinodor.asn1.TagMapElement) tagMap.map.get(t), index);
 			}
 		}
 
