@@ -111,11 +111,10 @@ namespace br.com.prinodor.asn1 {
 			/// <exception cref="br.com.prinodor.asn1.ByteSourceException">
 			/// </exception>
 			public virtual int skip(int tlen) {
-				// Advances the position by the full requested amount even if the underlying skip
-				// moves fewer bytes.
+				// Advances the position by the amount the underlying skip actually moved.
 				int len = java.lang.Math.min(source.length - position, tlen);
 				try {
-					inputStream.skip(len);
+					len = (int) inputStream.skip(len);
 				} catch (java.io.IOException e) {
 					throw new ByteSourceException("Error during skip operation", e);
 				}
@@ -126,10 +125,11 @@ namespace br.com.prinodor.asn1 {
 			/// <exception cref="br.com.prinodor.asn1.ByteSourceException">
 			/// </exception>
 			public virtual br.com.prinodor.asn1.ByteSource readByteSource(int tlen) {
-				// Ignores the requested length and clips everything from the current position,
-				// then skips to the end.
-				br.com.prinodor.asn1.ByteSource clip = new br.com.prinodor.asn1.ClipByteSource(new URLConnectionByteSource(source.url), position, source.length);
-				this.skip(source.length);
+				// Clips the requested length (capped at the remainder) from the current position,
+				// then skips past it.
+				int len = java.lang.Math.min(tlen, source.length - position);
+				br.com.prinodor.asn1.ByteSource clip = new br.com.prinodor.asn1.ClipByteSource(new URLConnectionByteSource(source.url), position, len);
+				this.skip(len);
 				return clip;
 			}
 			
