@@ -134,7 +134,7 @@ namespace br
 							queue = (Queue) queues.get(name);
 							if (queue == null && createOnDemand)
 							{
-								queue = new ArrayListQueue(name);
+								queue = queueFactory.createQueue(name);
 								// The monitor on queues is re-entrant, so addQueue can take the
 								// same lock again from inside this block.
 								addQueue(queue);
