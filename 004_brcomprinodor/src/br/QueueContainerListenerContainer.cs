@@ -82,7 +82,7 @@ namespace br
 						Debug.checkParam(param != 0, "queue cannot be null");
 						lock (listeners)
 						{
-							for (java.util.Iterator i = listeners.iterator(); i.hasNext(); )
+							for (java.util.Iterator i = new java.util.ArrayList(listeners).iterator(); i.hasNext(); )
 							{
 								QueueContainerListener listener = (QueueContainerListener) i.next();
 								// Listeners run while the list lock is held; a listener that
@@ -108,7 +108,7 @@ namespace br
 						Debug.checkParam(param != 0, "queue cannot be null");
 						lock (listeners)
 						{
-							for (java.util.Iterator i = listeners.iterator(); i.hasNext(); )
+							for (java.util.Iterator i = new java.util.ArrayList(listeners).iterator(); i.hasNext(); )
 							{
 								QueueContainerListener listener = (QueueContainerListener) i.next();
 								listener.queueRemoved(queue);
