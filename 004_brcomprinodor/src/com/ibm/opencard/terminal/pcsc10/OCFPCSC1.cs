@@ -340,6 +340,11 @@ namespace com.ibm.opencard.terminal.pcsc10
         throw new NegativeArraySizeException();
       sbyte[] readerList = new sbyte[length1];
       OCFPCSC1.SCardListReadersNative(groups, readerList, scardListReadersRV.lenReaderList, scardListReadersRV, exception);
+      if (exception.throwsException)
+      {
+        string str = StringImpl.trim(StringImpl.createString(exception.exceptionMessage));
+        throw new PcscException("PCSC Exception in method SCardListReaders: \"" + str + "\" return code = " + (object) scardListReadersRV.returnCode);
+      }
       string readerListString = StringImpl.createString(readerList);
       int length2 = 1;
       if (length2 < 0)
