@@ -55,6 +55,7 @@ namespace br.com.prinodor.j128
 						java.lang.System.arraycopy(digested, 0, returnArray, retOffset, digested.Length);
 						retOffset += digested.Length;
 					}
+					i++;
 				}
 				return returnArray;
 			}
