@@ -27,11 +27,11 @@ namespace br.com.prinodor.j128
 		}
 		public override bool Equals(System.Object o)
 		{
-			return equals((BigPoint) o);
+			return o is BigPoint && equals((BigPoint) o);
 		}
 		public override int GetHashCode()
 		{
-			return x.GetHashCode() % y.GetHashCode();
+			return x.GetHashCode() ^ y.GetHashCode();
 		}
 	}
 }
