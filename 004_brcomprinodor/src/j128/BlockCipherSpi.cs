@@ -498,6 +498,8 @@ public abstract class BlockCipherSpi : global::javax.crypto.CipherSpi
         {
             // handle final bytes for encryption
             if (input != null) len = this.engineUpdate(input, inputOffset, inputLen, output, outputOffset);
+            if (!this.hasPadding && this.bufferOffset != 0)
+                throw new global::javax.crypto.IllegalBlockSizeException("message is not multiple of block size.");
             this.DoPadding();
             len += this.engineUpdate(null, 0, 0, output, outputOffset + len);
         }
@@ -617,7 +619,7 @@ public abstract class BlockCipherSpi : global::javax.crypto.CipherSpi
         cat.debug("DoPadding()");
         if (!this.hasPadding)
         {
-            this.bufferOffset = this.blockSize; // nothing to do
+            // nothing to do, no pending bytes remain
         }
         else
         {
