@@ -80,11 +80,17 @@ namespace br.com.prinodor.j128 {
         public override void engineInit(sbyte[] @params) {
             javax.crypto.spec.DHParameterSpec specTmp;
             try {
-                AlgorithmIdentifier ai = new AlgorithmIdentifier();
-                ai.decode(@params);
-                specTmp = decodeSpec(ai);
-                if (specTmp == null)
-                    throw new java.io.IOException("Invalid encoded key: Algorithm Identifier is not DH Key Agreement");
+                try {
+                    DHParameter dhParam = new DHParameter();
+                    dhParam.decode(@params);
+                    specTmp = decodeSpec(dhParam);
+                } catch (DecodingException) {
+                    AlgorithmIdentifier ai = new AlgorithmIdentifier();
+                    ai.decode(@params);
+                    specTmp = decodeSpec(ai);
+                    if (specTmp == null)
+                        throw new java.io.IOException("Invalid encoded key: Algorithm Identifier is not DH Key Agreement");
+                }
             } catch (DecodingException e) {
                 throw new java.io.IOException("Error decoding Diffie-Hellman parameter :" + e.getMessage());
             }
