@@ -150,6 +150,7 @@ namespace br.com.prinodor.j128 {
             if ((dbmSpec.getMacAlgorithmParameterSpec() != null)) {
                 try {
                     java.security.AlgorithmParameters macParams = br.com.prinodor.jca.CryptoFactory.getFactory().createAlgorithmParameters(dbmSpec.getMacAlgorithm());
+                    macParams.init(dbmSpec.getMacAlgorithmParameterSpec());
                     // The name owf is reused here for the MAC identifier.
                     owf = new br.com.prinodor.pkix.x509.exp.asn1.AlgorithmIdentifier();
                     owf.decode(macParams.getEncoded());
@@ -159,6 +160,9 @@ namespace br.com.prinodor.j128 {
                 }
                 catch (br.com.prinodor.asn1.DecodingException d) {
                     throw new java.io.IOException(d.getMessage());
+                }
+                catch (java.security.spec.InvalidParameterSpecException ipse) {
+                    throw new java.io.IOException(ipse.getMessage());
                 }
             }
             else {
