@@ -57,6 +57,7 @@ namespace br.com.prinodor.j128 {
             }
             this.primeSize = tmpPrimeSize;
             this.exponentSize = tmpExecutorSize;
+            this.random = random;
         }
         
         public override java.security.AlgorithmParameters engineGenerateParameters() {
