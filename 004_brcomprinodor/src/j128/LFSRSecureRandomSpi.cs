@@ -44,19 +44,19 @@ namespace br.com.prinodor.j128
 			seed = adjustSeed(seed_);
 
 			// Pegando primeiros 4 bytes para LFSR1
-			LFSR1 = toInt(seed, 0, 4);
+			LFSR1 ^= toInt(seed, 0, 4);
 			// A register holding zero would stay zero forever, so zero words are replaced with
 			// fixed nonzero values.
 			if(LFSR1 == 0)
 				LFSR1 = 1;
 			
 			// Pegando do 5 ao 8o bytes para LFSR2
-			LFSR2 = toInt(seed, 4, 4);
+			LFSR2 ^= toInt(seed, 4, 4);
 			if (LFSR2 == 0)
 				LFSR2 = 5;
 
 			// Pegando do 9 ao 12o bytes para LFSR3
-			LFSR3 = toInt(seed, 8, 4);
+			LFSR3 ^= toInt(seed, 8, 4);
 			if (LFSR3 == 0)
 				LFSR3 = 6;
 		}
