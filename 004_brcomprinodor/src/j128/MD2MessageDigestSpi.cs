@@ -177,6 +177,7 @@ namespace br.com.prinodor.j128
 			// separately.
 			m.X = (sbyte[]) X.Clone();  // X array
 			m.checksum = (sbyte[]) checksum.Clone();  // checksum array
+			m.buffer = (sbyte[]) buffer.Clone();  // remaining bytes buffer
             m.l = l;  // l variable
 			return m;
 		}		
