@@ -57,8 +57,10 @@ namespace br.com.prinodor.j128
 	{
 	    if (version >= 256)
 		return version;
-	    else
+	    else if (version < KEYSIZE.Length)
 		return KEYSIZE[version];
+	    else
+		return System.Array.IndexOf(VERSION, version);
 	}
 
         void encode(){
@@ -147,7 +149,7 @@ namespace br.com.prinodor.j128
                 RC2VersionParams rc2ParamVersion = cbc.getParams();
                 iv = rc2ParamVersion.getIv().getByteArray();
                 int version = rc2ParamVersion.getVersion().getValue().intValue();
-                if (version < 0 || (version < 256 && version >= KEYSIZE.Length))
+                if (version < 0 || (version < 256 && version >= KEYSIZE.Length && System.Array.IndexOf(VERSION, version) < 0))
                     throw new java.io.IOException("Error decoding params: unsupported RC2 version " + version);
                 keyBits = getKeySize(version);
             }
