@@ -195,6 +195,7 @@ namespace br.com.prinodor.j128
         catch (ShortBufferException e)
         {
             e.printStackTrace();
+            throw;
         }
         i = j = 0;
         this.iniBox.CopyTo(S, 0);
