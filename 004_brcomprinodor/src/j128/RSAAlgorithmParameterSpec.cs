@@ -65,7 +65,7 @@ namespace br.com.prinodor.j128
 		[JavaThrownExceptions("1;java/security/spec/InvalidParameterSpecException;")]
         public virtual void setPublicExponentType(int publicExponentType)
 		{
-			if (publicExponentType < 1 && publicExponentType > 5)
+			if (publicExponentType < 1 || publicExponentType > 5)
 				throw new InvalidParameterSpecException("invalid private key type");
 				
 			this.publicExponentType = publicExponentType;
@@ -93,7 +93,7 @@ namespace br.com.prinodor.j128
 		[JavaThrownExceptions("1;java/security/spec/InvalidParameterSpecException;")]
 		public virtual void  keyTestings(int level)
 		{
-			if (level < 1 && level > 4)
+			if (level < 1 || level > 4)
 				throw new InvalidParameterSpecException("not a valid level");
 				
 			this.hc = level;
