@@ -27,8 +27,7 @@ namespace br.com.prinodor.j128
 		}
 		
 		/// <summary>
-		/// An unsupported strength falls back to 512; if that also fails, the previous parameters
-		/// stay in place.
+		/// An unsupported strength is refused with an InvalidParameterException.
 		/// </summary>
 		public override void initialize(int strength, java.security.SecureRandom random)
 		{
@@ -40,13 +39,7 @@ namespace br.com.prinodor.j128
 			}
 			catch (java.security.spec.InvalidParameterSpecException)
 			{
-				try 
-				{
-					params_Renamed_Field = new RSAAlgorithmParameterSpec(512);
-				}
-				catch (java.security.spec.InvalidParameterSpecException)
-				{
-				}
+				throw new java.security.InvalidParameterException("unsupported key size: " + strength);
 			}
 		}
 		
