@@ -87,7 +87,7 @@ namespace br.com.prinodor.j128
 			javax.crypto.SecretKey secretKey = null;
 			try
 			{
-				secretKey = br.com.prinodor.j128.SharedSecretKeyFactorySpi.getInstance().engineGenerateSecret(new javax.crypto.spec.SecretKeySpec(secret, algorithm));
+				secretKey = new javax.crypto.spec.SecretKeySpec(secret, algorithm);
 			}
 			catch (java.security.spec.InvalidKeySpecException e)
 			{
