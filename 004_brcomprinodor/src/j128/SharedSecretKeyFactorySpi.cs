@@ -30,6 +30,7 @@ namespace br.com.prinodor.j128
 			catch (br.com.prinodor.asn1.DecodingException e)
 			{
 				e.printStackTrace();
+				throw new java.security.spec.InvalidKeySpecException(new System.Text.StringBuilder().Append("Invalid key spec: ").Append(e.getMessage()).ToString());
 			}
 			return sskey;
 		}
