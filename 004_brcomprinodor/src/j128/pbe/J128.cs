@@ -699,7 +699,8 @@ namespace br.com.prinodor.j128.pbe {
             int saltFill = 0;
             // Salt and password are each stretched to a multiple of mdInputSize by repeating their
             // bytes. When the length is already a multiple, a whole extra block is still added.
-            // With mdInputSize 64: salt 8 gives saltFill 64, while salt 64 gives saltFill 128.
+            // With mdInputSize 64: salt 8 gives saltFill 64, while salt 64 gives saltFill 128. An
+            // empty password fills nothing.
             int saltRemainder = (mdInputSize 
                         - (saltLength % mdInputSize));
             saltFill = (saltLength + saltRemainder);
@@ -707,7 +708,7 @@ namespace br.com.prinodor.j128.pbe {
             int passFill = 0;
             int passRemainder = (mdInputSize 
                         - (passLength % mdInputSize));
-            passFill = (passLength + passRemainder);
+            passFill = ((passLength == 0) ? 0 : (passLength + passRemainder));
 
             int sArraySize = (saltFill + passFill);
             
