@@ -194,10 +194,10 @@ namespace br.com.prinodor.j128.pbe
 			cat.info("Initializing PBE alias :\"" + alias + "\"");
 			
 			// The check comes before any use of paramSpec, so a wrong type fails early. A null
-			// paramSpec would reach GetType() in the message.
+			// paramSpec is reported as null in the message.
 			if (!(paramSpec is PBEParameterSpec))
 			{
-				throw new InvalidAlgorithmParameterException("AlgorithmParameterSpec must be PBEParameterSpec (is:" + paramSpec.GetType().FullName + ")");
+				throw new InvalidAlgorithmParameterException("AlgorithmParameterSpec must be PBEParameterSpec (is:" + (paramSpec == null ? "null" : paramSpec.GetType().FullName) + ")");
 			}
 			PBEParameterSpec pspec = (PBEParameterSpec) paramSpec;
 			
