@@ -58,10 +58,10 @@ namespace javax.crypto.spec
 					if ((key[i + offset] & round[r]) == round[r])
 						b++;
 				// A byte fails if its low bit is set while the count is odd, or if its low bit is
-				// clear.
+				// clear while the count is even.
 				if ((b & 1) == 1 && (key[i + offset] & 1) == 1)
 					return false;
-				if ((key[i + offset] & 1) != 1)
+				if ((b & 1) == 0 && (key[i + offset] & 1) != 1)
 					return false;
 			}
 			return true;
