@@ -353,12 +353,11 @@ public partial class DefaultCryptoFactory : global::br.com.prinodor.jca.ICryptoF
     [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/security/NoSuchAlgorithmException;")]
     public virtual global::java.security.SecureRandom createSecureRandom(global::System.String algorithm)
     {
-        // The check gates the call. The object returned comes from the no-argument SecureRandom
-        // constructor.
+        // The check gates the call. The object returned is created for the requested algorithm.
         if(!check(algorithm, global::br.com.prinodor.jca.EngineType.TYPE_SECURE_RANDOM))
             throw new global::java.security.NoSuchAlgorithmException("Algorithm not found :" + algorithm);
         else
-            return new global::java.security.SecureRandom();
+            return global::java.security.SecureRandom.getInstance(algorithm);
     }
     
     [global::com.ms.vjsharp.cor.JavaThrownExceptions("2;java/security/NoSuchAlgorithmException;java/security/NoSuchProviderException;")]
