@@ -62,8 +62,10 @@ namespace br.com.prinodor.misc {
 			int n;
 
 			while((n = @in.read(buff)) >= 0) {
-				// A short read replaces the buffer with a smaller copy, and later reads use that
-				// smaller size.
+				int m;
+				while (n < buff.Length && (m = @in.read(buff, n, buff.Length - n)) > 0)
+					n += m;
+				// A short final chunk replaces the buffer with a smaller copy.
 				if (n<buff.Length) {
 					sbyte[] newbuff =
 						new sbyte[n];
@@ -106,6 +108,9 @@ namespace br.com.prinodor.misc {
 			int n;
 
 			while((n = @in.read(buff)) >= 0) {
+				int m;
+				while (n < buff.Length && (m = @in.read(buff, n, buff.Length - n)) > 0)
+					n += m;
 				if (n<buff.Length) {
 					sbyte[] newbuff =
 						new sbyte[n];
