@@ -15,11 +15,15 @@ namespace br.com.prinodor.misc {
 		{        
 			java.io.FileInputStream fis = new java.io.FileInputStream(cfgFileName);		
 			
-			// available() is taken as the file length and a single read as a complete one; the
-			// stream is never closed here.
-			sbyte[] binData = new sbyte[fis.available()];      
+			// available() is taken as the file length and a single read as a complete one.
+			sbyte[] binData;
+			try {
+				binData = new sbyte[fis.available()];      
 
-			fis.read(binData);
+				fis.read(binData);
+			} finally {
+				fis.close();
+			}
 			sbyte[] decBinData = decrypt(binData,password);
 			
 			parseEncoded(decBinData);
