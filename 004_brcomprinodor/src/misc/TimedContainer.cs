@@ -34,8 +34,8 @@ namespace br.com.prinodor.misc {
 				element[0] = key;
 				element[1] = value;
 				element[2] = new java.lang.Long(java.lang.System.currentTimeMillis());
-				// Replacing a key adds a second queue entry; the first one to expire removes the
-				// key even if it was renewed.
+				// Replacing a key adds a second queue entry; only the entry still mapped to the
+				// key removes it when it expires.
 				Object retval = hashtable.put(key, element);
 				this.queue.enqueue(element);
 				global::com.ms.vjsharp.lang.ObjectImpl.notifyAll(this);
@@ -104,7 +104,8 @@ namespace br.com.prinodor.misc {
 				}
 
 				// An entry already removed by key is removed again here without effect.
-				hashtable.remove(element[0]);
+				if (hashtable.get(element[0]) == element)
+					hashtable.remove(element[0]);
 			}
 		}
 
