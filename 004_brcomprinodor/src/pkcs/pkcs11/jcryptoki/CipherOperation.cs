@@ -64,6 +64,9 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 		
 		private BufferList bufferList;
 		
+		// Set when the token final call has completed but its output is still queued.
+		private bool finalPending;
+		
 		/// <throws>  CryptokiException </throws>
 		public CipherOperation(int cipherMode, Session session, MechanismType type, KeyObject key, sbyte[] @params)
 		{
@@ -144,38 +147,49 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 		/// <throws>  javax.crypto.ShortBufferException </throws>
 		public virtual int doFinal(sbyte[] output, int offset, int len)
 		{
-			CipherResult result;
-			if (cipherMode == ENCRYPT_MODE)
-				result = func.encryptFinal(sessionHandle);
-			else
-				result = func.decryptFinal(sessionHandle);
-			
-			if (result.getResult().getValue() != 0)
-				throw new CryptokiException(result.getResult());
-			
-			sbyte[] decrypted = result.getData();
-			bufferList.addBuffer(decrypted, 0);
+			if (!finalPending)
+			{
+				CipherResult result;
+				if (cipherMode == ENCRYPT_MODE)
+					result = func.encryptFinal(sessionHandle);
+				else
+					result = func.decryptFinal(sessionHandle);
+				
+				if (result.getResult().getValue() != 0)
+					throw new CryptokiException(result.getResult());
+				
+				sbyte[] decrypted = result.getData();
+				bufferList.addBuffer(decrypted, 0);
+			}
 
-			int rc = this.bufferList.readBuffer(output, offset, len);
-			if (this.bufferList.getBufferSize() > 0)
+			if (this.bufferList.getBufferSize() > len)
+			{
+				finalPending = true;
 				throw new javax.crypto.ShortBufferException("Buffer too small, rest=" + bufferList.getBufferSize());
+			}
+			finalPending = false;
+			int rc = this.bufferList.readBuffer(output, offset, len);
 			return rc;
 		}
 		
 		/// <throws>  CryptokiException </throws>
 		public virtual sbyte[] doFinal()
 		{
-			CipherResult result;
-			if (cipherMode == ENCRYPT_MODE)
-				result = func.encryptFinal(sessionHandle);
-			else
-				result = func.decryptFinal(sessionHandle);
-			
-			if (result.getResult().getValue() != 0)
-				throw new CryptokiException(result.getResult());
-			
-			sbyte[] decrypted = result.getData();
-			bufferList.addBuffer(decrypted, 0);
+			if (!finalPending)
+			{
+				CipherResult result;
+				if (cipherMode == ENCRYPT_MODE)
+					result = func.encryptFinal(sessionHandle);
+				else
+					result = func.decryptFinal(sessionHandle);
+				
+				if (result.getResult().getValue() != 0)
+					throw new CryptokiException(result.getResult());
+				
+				sbyte[] decrypted = result.getData();
+				bufferList.addBuffer(decrypted, 0);
+			}
+			finalPending = false;
 
             int size = this.bufferList.getBufferSize();
 			sbyte[] allDecrypted = new sbyte[size];
