@@ -115,8 +115,9 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 			License.checkJ128SmartCardLicense();
 			this.libraryAlias = libName;
 			this.dllname = dllname;
-			aliasToCryptokiMap.put(libName, this);
-			dllToCryptokiMap.put(dllname, this);
+			java.lang.@ref.WeakReference wr = new java.lang.@ref.WeakReference(this);
+			aliasToCryptokiMap.put(libName, wr);
+			dllToCryptokiMap.put(dllname, wr);
 			
 			this.functions = func;
 			if (debug)
