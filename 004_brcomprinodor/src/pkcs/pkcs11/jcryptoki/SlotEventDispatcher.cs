@@ -63,8 +63,8 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
         {
             while (true)
             {
-                // The lock is held while blocking for a slot event, so addListener and
-                // removeListener block until an event arrives and is dispatched.
+                // The lock is released while blocking for a slot event, so addListener and
+                // removeListener do not wait for an event to arrive.
                 lock (listeners)
                 {
                     // Sleeps while there are no listeners, so the library is not polled when
@@ -79,10 +79,13 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
                         {
                         }
                     }
+                }
 
-                    cat.info("Waiting for event");
-                    // Passing true blocks this thread until the library reports a slot event.
-                    lib.getFunctions().waitForSlotEvent(true);
+                cat.info("Waiting for event");
+                // Passing true blocks this thread until the library reports a slot event.
+                lib.getFunctions().waitForSlotEvent(true);
+                lock (listeners)
+                {
                     dispatch();
                 }
             }
