@@ -134,7 +134,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
 		/// <summary>
 		/// Each algorithm passes only the mechanisms the token has, and null for the rest. An
 		/// algorithm whose three mechanisms are all absent adds nothing. The last argument is the
-		/// fixed block size in bytes: 16 for AES, CAST5 and CAST128, and 8 for the others.
+		/// fixed block size in bytes: 16 for AES, and 8 for the others.
 		/// </summary>
 		private static java.util.List createSymmCiphers(br.com.prinodor.pkcs.pkcs11.jcryptoki.MechanismSet ms)
 		{
@@ -147,8 +147,8 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
 			list.addAll(EngineInformations.createSymmCiphers(EngineInformations.RC5_ALG, !ms.hasMechanism(MechanismType.RC5_CBC_PAD)?null:MechanismType.RC5_CBC_PAD, !ms.hasMechanism(MechanismType.RC5_CBC)?null:MechanismType.RC5_CBC, !ms.hasMechanism(MechanismType.RC5_ECB)?null:MechanismType.RC5_ECB, 8));
 			list.addAll(EngineInformations.createSymmCiphers(EngineInformations.CAST_ALG, !ms.hasMechanism(MechanismType.CAST_CBC_PAD)?null:MechanismType.CAST_CBC_PAD, !ms.hasMechanism(MechanismType.CAST_CBC)?null:MechanismType.CAST_CBC, !ms.hasMechanism(MechanismType.CAST_ECB)?null:MechanismType.CAST_ECB, 8));
 			list.addAll(EngineInformations.createSymmCiphers(EngineInformations.CAST3_ALG, !ms.hasMechanism(MechanismType.CAST3_CBC_PAD)?null:MechanismType.CAST3_CBC_PAD, !ms.hasMechanism(MechanismType.CAST3_CBC)?null:MechanismType.CAST3_CBC, !ms.hasMechanism(MechanismType.CAST3_ECB)?null:MechanismType.CAST3_ECB, 8));
-			list.addAll(EngineInformations.createSymmCiphers(EngineInformations.CAST5_ALG, !ms.hasMechanism(MechanismType.CAST5_CBC_PAD)?null:MechanismType.CAST5_CBC_PAD, !ms.hasMechanism(MechanismType.CAST5_CBC)?null:MechanismType.CAST5_CBC, !ms.hasMechanism(MechanismType.CAST5_ECB)?null:MechanismType.CAST5_ECB, 16));
-			list.addAll(EngineInformations.createSymmCiphers(EngineInformations.CAST128_ALG, !ms.hasMechanism(MechanismType.CAST128_CBC_PAD)?null:MechanismType.CAST128_CBC_PAD, !ms.hasMechanism(MechanismType.CAST128_CBC)?null:MechanismType.CAST128_CBC, !ms.hasMechanism(MechanismType.CAST128_ECB)?null:MechanismType.CAST128_ECB, 16));
+			list.addAll(EngineInformations.createSymmCiphers(EngineInformations.CAST5_ALG, !ms.hasMechanism(MechanismType.CAST5_CBC_PAD)?null:MechanismType.CAST5_CBC_PAD, !ms.hasMechanism(MechanismType.CAST5_CBC)?null:MechanismType.CAST5_CBC, !ms.hasMechanism(MechanismType.CAST5_ECB)?null:MechanismType.CAST5_ECB, 8));
+			list.addAll(EngineInformations.createSymmCiphers(EngineInformations.CAST128_ALG, !ms.hasMechanism(MechanismType.CAST128_CBC_PAD)?null:MechanismType.CAST128_CBC_PAD, !ms.hasMechanism(MechanismType.CAST128_CBC)?null:MechanismType.CAST128_CBC, !ms.hasMechanism(MechanismType.CAST128_ECB)?null:MechanismType.CAST128_ECB, 8));
 			list.addAll(EngineInformations.createSymmCiphers(EngineInformations.CDMF_ALG, !ms.hasMechanism(MechanismType.CDMF_CBC_PAD)?null:MechanismType.CDMF_CBC_PAD, !ms.hasMechanism(MechanismType.CDMF_CBC)?null:MechanismType.CDMF_CBC, !ms.hasMechanism(MechanismType.CDMF_ECB)?null:MechanismType.CDMF_ECB, 8));
 			return list;
 		}
@@ -201,7 +201,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
 				// The "/ECB" engine has no aliases and takes the null params translator. It is
 				// added only when the ECB mechanism itself is present.
 				if (ecbMec != null)
-					list.add(new PKCS11CipherEngineInfo(algName + EngineInformations.ECB_SUFFIX, new ECBSymmCipherChainFactory(params_Renamed, nullParams, bscalc), new SimpleStatusVerifier(sma), new DefaultKeyWrapStrategyFactory(cbcPadMec, EngineInformations.IV_PARAM_TRANS)));
+					list.add(new PKCS11CipherEngineInfo(algName + EngineInformations.ECB_SUFFIX, new ECBSymmCipherChainFactory(params_Renamed, nullParams, bscalc), new SimpleStatusVerifier(sma), new DefaultKeyWrapStrategyFactory(ecbMec, nullParams)));
 			}
 			return list;
 		}
