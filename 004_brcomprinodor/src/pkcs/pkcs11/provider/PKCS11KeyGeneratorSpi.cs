@@ -20,7 +20,7 @@ public class PKCS11KeyGeneratorSpi:StructuredKeyGeneratorSpi{
     /// <summary>
     /// Logs token failures before they are wrapped in KeyGeneratorException.
     /// </summary>
-    static private readonly Category cat;
+    static private readonly Category cat = Category.getInstance(typeof(PKCS11KeyGeneratorSpi).FullName);
     
     private TokenContext context;
     
