@@ -131,10 +131,13 @@ namespace br.com.prinodor.pkcs.pkcs11.provider {
             Token token = context.getToken();
             MechanismInformation info = null;
             try {
-                // A CryptokiException is swallowed here and leaves info null, so the next line
-                // then fails with a null reference instead of a token error.
+                // A CryptokiException is reported as an InvalidAlgorithmParameterException carrying
+                // the token error.
                 info = token.getMechanismInfo(type);
-            } catch (CryptokiException) { }
+            } catch (CryptokiException ex) {
+                cat.error("Error retrieving mechanism information", ex);
+                throw new InvalidAlgorithmParameterException("Error retrieving mechanism information:" + ex);
+            }
             int maxKeySize = info.getMaxKeySize();
 
             // Example: if the token reports 2048 and 4096 is requested, an adjustable spec is
