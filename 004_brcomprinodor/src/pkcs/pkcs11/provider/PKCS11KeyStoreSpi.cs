@@ -254,9 +254,10 @@ namespace br.com.prinodor.pkcs.pkcs11.provider
                         cat.debug("getCertificateChain: oldSubject=\"" + thisSubject + "\" " + "nextSubject=\""
                                   + nextSubject + "\" handle=" + obj.getHandle());
                     // A self-signed root has issuer equal to subject; this check stops the walk
-                    // after adding the root once. Longer issuer loops are not detected here.
-                    if (thisSubject != null
-                        && thisSubject.Equals(nextSubject))
+                    // after adding the root once. Longer issuer loops stop when a certificate
+                    // would be added a second time.
+                    if ((thisSubject != null
+                        && thisSubject.Equals(nextSubject)) || toReturn.contains(obj))
                     {
                         break;
                     }
