@@ -75,9 +75,9 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 			
 			int nblocks;
 			
-			// Uses >= so a buffer that becomes exactly full is forwarded at once, e.g. block size
-			// 8, pos 5, len 3 forwards one full block.
-			if (pos + len >= blockBuffer.Length)
+			// In pad mode a buffer that becomes exactly full is forwarded at once, e.g. block size
+			// 8, pos 5, len 3 forwards one full block; otherwise it is held back for flush.
+			if (pos + len > blockBuffer.Length || (padMode && pos + len == blockBuffer.Length))
 			{
 				int overlappingQt = blockBuffer.Length - pos;
 				
