@@ -9,8 +9,8 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 		public PKCS11DigestConsumer(DataConsumer nextConsumer, PKCS11DigestParams params_Renamed):base(nextConsumer)
 		{
 			this.params_Renamed = params_Renamed;
-			// The digest is started lazily on the first chunk, so a consumer that is flushed with
-			// no data never calls digestInit.
+			// The digest is started lazily on the first chunk, or on flush when no data
+			// was consumed.
 			mustInit = true;
 		}
 		
@@ -38,11 +38,17 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 		}
 		
 		/// <summary>
-		/// Runs digestFinal even when nothing was consumed and init never ran; the result is then
-		/// whatever the token returns for that case.
+		/// Runs digestFinal even when nothing was consumed; init is then run first, so the result
+		/// is the digest of empty data.
 		/// </summary>
 		public override void  flush()
 		{
+			if (mustInit)
+			{
+				init();
+				mustInit = false;
+			}
+			
 			CryptokiFunctions functions = params_Renamed.getFunctions();
 			DigestResult dr = functions.digestFinal(params_Renamed.getSession());
 			
