@@ -14,7 +14,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 		
 		public override void  consume(ByteBufferRef ref_Renamed)
 		{
-			// Signing starts on the first chunk; flush calls signFinal even when no chunk arrived.
+			// Signing starts on the first chunk, or at flush when no chunk arrived.
 			if (mustInit)
 			{
 				init();
@@ -31,6 +31,12 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 		
 		public override void  flush()
 		{
+			if (mustInit)
+			{
+				init();
+				mustInit = false;
+			}
+			
 			CryptokiFunctions functions = @params.getFunctions();
 			SignResult sr = functions.signFinal(@params.getSession());
 			
