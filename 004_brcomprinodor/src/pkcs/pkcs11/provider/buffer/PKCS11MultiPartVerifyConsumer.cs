@@ -41,11 +41,12 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
         {
             CryptokiFunctions functions = @params.getFunctions();
             ReturnValue rv = functions.verifyFinal(@params.getSession(), sigBuf.extractContents());
-            // A bad signature returns false, but mustInit stays false, so the next consume skips
-            // verifyInit.
+            // A bad signature returns false; the token operation has ended, so the next consume
+            // calls verifyInit again.
             if (rv.getValue() == PKCS11Constants.CKR_SIGNATURE_INVALID)
             {
                 cat.warn("signature invalid");
+                mustInit = true;
                 return false;
             }
 
