@@ -29,9 +29,9 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 			// search first 00
 			int first0 = firstZero(buffer, offset + 2);
 			
-			// Requires a leading 0, the expected block type and at least ten padding bytes before
-			// the zero separator. With offset 0, the zero must be at index 12 or later.
-			if ((buffer[offset] != 0) || (buffer[offset + 1] != blockType) || (first0 < offset + 12))
+			// Requires a leading 0, the expected block type and at least eight padding bytes before
+			// the zero separator. With offset 0, the zero must be at index 10 or later.
+			if ((buffer[offset] != 0) || (buffer[offset + 1] != blockType) || (first0 < offset + 10))
 			{
 				throw new TransformException("Wrong block format");
 			}
