@@ -44,12 +44,18 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
 			if (bufLen > block.Length - 11)
 				throw new TransformException("Message to long, should at most (" + block.Length + "-11=" + (block.Length - 11));
 
-			// Example: block 128, data 20 gives 105 random padding bytes.
+			// Example: block 128, data 20 gives 105 padding bytes.
 			int padLen = block.Length - bufLen - 3;
 
             //generates pads
 		    sbyte[] pads = new sbyte[padLen];
-		    secureRandom.nextBytes(pads);
+		    if (blockType == BLOCK_TYPE_01)
+		    {
+		        for (int i = 0; i < padLen; i++)
+		            pads[i] = -1;
+		    }
+		    else
+		        secureRandom.nextBytes(pads);
 
 		    // padding bytes must not be zero
 		    for (int i = 0; i < padLen; i++)
