@@ -94,7 +94,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies
                 }
                 PKCS11CipherParams pKCS11CipherParams = rSAPKCSCipherChainFactory.createParams(MechanismType.RSA_PKCS, context, key, 1);
                 DataConsumer dataConsumer = new PKCS11SinglePartCipherConsumer(endConsumer, pKCS11CipherParams);
-                return new DataBlockBuffer(keySize, dataConsumer);
+                return new DataBlockBuffer(keySize - 11, dataConsumer);
             }
             if (context.hasMechanism(MechanismType.RSA_X_509))
             {
