@@ -99,8 +99,8 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
                 new SCLibInfo("3B F4 18 00 02 C1 0A 31 FE 58 56 34 63 76 C5", 
                 "cmP11")
             );
-            // Same ATR as the first entry, so this later put replaces that library name in the
-            // map; the terminal name is not part of the stored key.
+            // Same ATR as the first entry; its terminal name puts it in the separate map that is
+            // consulted only for Zyt terminals.
             this.addLib
             (
                 new SCLibInfo("3B B7 94 00 81 31 FE 65 53 50 4B 32 33 90 00 D1", 
@@ -136,6 +136,12 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
 
         public virtual void addLib(SCLibInfo libInfo)
         {
+            string terminal = libInfo.getTerminalName();
+            if (terminal != null && terminal.ToLower().IndexOf("zyt", StringComparison.Ordinal) >= 0)
+            {
+                SCBinder.terminalBinds.put(libInfo.getAtr(), libInfo.getLibName());
+                return;
+            }
             // The lookup key joins ATR and terminal name, but the stored key is the ATR alone, so
             // the remove rarely matches; put on the ATR replaces any previous value anyway.
             if (SCBinder.binds.containsKey(new StringBuffer().append(libInfo.getAtr()).append(libInfo.getTerminalName()).ToString()))
@@ -167,8 +173,7 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
         /// </summary>
         public virtual string getName(sbyte[] atr, string terminalName)
         {
-            // Any terminal name without "zyt" becomes "default"; terminalName is not used
-            // afterwards, so null throws here.
+            // Any terminal name without "zyt" becomes "default"; null throws here.
             if (terminalName.ToLower().IndexOf("zyt", StringComparison.Ordinal) < 0)
             {
                 terminalName = "default";
@@ -204,6 +209,19 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
                     SCBinder.cat.debug("Obter libname");
                     result = (string)SCBinder.binds.get(text2);
                     break;
+                }
+            }
+            if (!"default".Equals(terminalName))
+            {
+                Iterator iterator2 = SCBinder.terminalBinds.keySet().iterator();
+                while (iterator2.hasNext())
+                {
+                    string text3 = (string)iterator2.next();
+                    if (text.StartsWith(text3.ToUpper(), StringComparison.Ordinal))
+                    {
+                        result = (string)SCBinder.terminalBinds.get(text3);
+                        break;
+                    }
                 }
             }
             SCBinder.cat.debug
@@ -269,12 +287,15 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
         {
             SCBinder.cat = Category.getInstance("br.com.prinodor.pkcs.pkcs11.sc");
             SCBinder.binds = Collections.synchronizedMap(new HashMap());
+            SCBinder.terminalBinds = Collections.synchronizedMap(new HashMap());
         }
         
         
         private static readonly Category cat;
         
         private static readonly Map binds;
+
+        private static readonly Map terminalBinds;
 
         private static SCBinder instance;
     }
