@@ -17,6 +17,8 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
         {
             OCFPCSC1.loadLib();
             SmartCard.ocf = new OCFPCSC1();
+            // One context serves every later status query, so none is left behind per call.
+            SmartCard.context = SmartCard.ocf.SCardEstablishContext(0);
             SmartCard.started = true;
         }
 
@@ -45,7 +47,7 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
         /// </summary>
         public static bool isTokenPresent(string terminalName)
         {
-            int num = SmartCard.ocf.SCardEstablishContext(0);
+            int num = SmartCard.context;
             PcscReaderState[] array = new PcscReaderState[1];
             array[0] = new PcscReaderState();
             array[0].CurrentState = 0;
@@ -62,5 +64,7 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
         private static bool started;
 
         private static OCFPCSC1 ocf;
+
+        private static int context;
     }
 }
