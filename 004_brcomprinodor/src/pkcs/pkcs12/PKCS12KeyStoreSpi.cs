@@ -345,6 +345,8 @@ namespace br.com.prinodor.pkcs.pkcs12
 					break;
 				}
 			}
+			if (res == null && bag is PKCS12X509CertBag)
+				res = ((X509Certificate) ((PKCS12X509CertBag) bag).getCertificate()).getSubjectDN().getName();
 			if (res != null)
 			{
 				cat.debug("extractAlias: returning:" + res);
@@ -549,8 +551,12 @@ namespace br.com.prinodor.pkcs.pkcs12
 				cat.debug("engineLoad: start stream:" + stream);
 			if (stream == null)
 				return ;
-			sbyte[] data = new sbyte[stream.available()];
-            stream.read(data);
+			java.io.ByteArrayOutputStream bout = new java.io.ByteArrayOutputStream();
+			sbyte[] buf = new sbyte[4096];
+			int n;
+			while ((n = stream.read(buf)) != -1)
+				bout.write(buf, 0, n);
+			sbyte[] data = bout.toByteArray();
 			stream.close();
 			PFXMessage pfxMsg;
 			try
