@@ -174,7 +174,8 @@ namespace br.com.prinodor.pkcs.pkcs12
 			// The SHA-1 algorithm identifier carries an explicit ASN.1 NULL as its parameters.
 			digAlgId.setParameters(new ASN1Any(ASN1Null.getCachedBytes()));
 			digInfo.setDigestAlgorithm(digAlgId);
-			digInfo.setDigest(calcDigest(data));
+			macValue = calcDigest(data);
+			digInfo.setDigest(macValue);
 			return digInfo;
 		}
 
