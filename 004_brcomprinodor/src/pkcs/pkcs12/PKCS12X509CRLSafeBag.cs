@@ -66,9 +66,8 @@ namespace br.com.prinodor.pkcs.pkcs12
 		{
 			try
 			{
-				// Unlike the certificate bag, the CRL encoding is returned without an extra OCTET
-				// STRING wrap.
-				return this.crl.getEncoded();
+				// The CRL encoding is returned wrapped in an OCTET STRING.
+				return (new br.com.prinodor.asn1.ASN1OctetString(this.crl.getEncoded())).getBytes();
 			}
 			catch (java.security.cert.CRLException x)
 			{
