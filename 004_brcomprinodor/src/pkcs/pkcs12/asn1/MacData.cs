@@ -85,7 +85,7 @@ public partial class MacData : ASN1Sequence
             }
             if (ITERATIONS_PROTO.hasTag(decoder.peekTag()))
             {
-                if (iterations == null) iterations = new ASN1Integer();
+                iterations = new ASN1Integer();
                 iterations._decode(decoder);
                 // Remembers that iterations was explicitly present, so that a value equal to the
                 // default is still written back on encode.
