@@ -328,11 +328,12 @@ namespace br.com.prinodor.pkcs.pkcs7
             CertificateSet certificateSet = new CertificateSet();
             if (certs == null)
                 return certificateSet;
-            // Certificates are decoded only for versions 1 and 2; for version 3 the returned set
-            // stays empty.
+            // Certificates are decoded from the sequence form for version 2 and from the set form
+            // for versions 1 and 3.
             switch (getVersion())
             {
                 case 1:
+                case 3:
                     decodeCertsV15(certs.getCertSet(), certificateSet);
                     break;
                 case 2:
@@ -350,11 +351,12 @@ namespace br.com.prinodor.pkcs.pkcs7
                 return certificateRevocationSet;
             try
             {
-                // As with certificates, CRLs are read only for versions 1 and 2; version 3 yields
-                // an empty set.
+                // As with certificates, CRLs are read from the sequence form for version 2 and
+                // from the set form for versions 1 and 3.
                 switch (getVersion())
                 {
                     case 1:
+                    case 3:
                         CertificateRevocationLists certificateRevocationLists = crls.getCrlSet();
                         for (int i = 0; i < certificateRevocationLists.size(); i++)
                             certificateRevocationSet.addCRL(new X509CRLImpl(certificateRevocationLists.get(i)));
