@@ -71,10 +71,9 @@ namespace br.com.prinodor.pkcs.pkcs8
 		public virtual void setPassword(char[] password)
 		{
 			cachedEncrPrivKeyInfo = null;
-			pbeKey = new sbyte[password.Length];
-			// Each char is narrowed to one byte, so only characters below 256 keep their value;
-			// wider characters lose their high bits.
-			for(int i = 0; i < pbeKey.Length; i++) pbeKey[i] = (sbyte)password[i];
+			// The chars are turned into bytes through the string's byte form, the same way
+			// setPassword(string) and decrypt derive the key.
+			pbeKey = global::com.ms.vjsharp.lang.StringImpl.getBytes(global::com.ms.vjsharp.lang.StringImpl.createString(password));
 		}
 
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs8/PKCS8Exception;")]
@@ -92,8 +91,7 @@ namespace br.com.prinodor.pkcs.pkcs8
 		{
 			global::javax.crypto.spec.SecretKeySpec pbeKeySpec = null;
 			global::javax.crypto.Cipher cipher = null;
-			// The key is built from the string's byte form, while setPassword(char[]) narrows
-			// chars directly, so non-ASCII passwords can produce different bytes on the two paths.
+			// The key is built from the string's byte form, as both setPassword overloads do.
 			pbeKeySpec = new global::javax.crypto.spec.SecretKeySpec(global::com.ms.vjsharp.lang.StringImpl.getBytes(global::com.ms.vjsharp.lang.StringImpl.createString(password)), pbeAlgorithm);
 			cipher = global::br.com.prinodor.jca.CryptoFactory.getFactory().createCipher(pbeAlgorithm, "J128");
 			// Mode 2 is Cipher.DECRYPT_MODE; pbeParameterSpec must already be set, either by
