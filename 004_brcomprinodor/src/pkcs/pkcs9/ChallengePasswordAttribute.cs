@@ -79,9 +79,9 @@ return ;
 					break;
 				
 				
-				// The universal string is read as raw octets and turned into a string with the
-				// runtime's default byte conversion, not as four-byte characters.
-				case 2:  challengePassword = StringImpl.createString(((ASN1OctetString) cp.getUniversalString()).getByteArray());
+				// The universal string is read as raw octets and turned into a string as
+				// big-endian four-byte characters.
+				case 2:  challengePassword = new System.Text.UTF32Encoding(true, false).GetString((byte[])(object)((ASN1OctetString) cp.getUniversalString()).getByteArray());
 					stringEncodeType = UNIVERSAL_STRING;
 					break;
 				
@@ -122,7 +122,7 @@ return ;
 					break;
 				
 				
-				case UNIVERSAL_STRING:  cp.setUniversalString(StringImpl.getBytes(challengePassword));
+				case UNIVERSAL_STRING:  cp.setUniversalString((sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(challengePassword));
 					break;
 				
 				
