@@ -80,9 +80,9 @@ namespace br.com.prinodor.pkcs.pkcs9
                     this.stringEncodeType = PRINTABLE_STRING;
                     break;
                 case br.com.prinodor.pkcs.pkcs9.asn1.UnstructuredAddress.UNIVERSALSTRING:
-                    // UniversalString is held as raw octets and converted to text with the
-                    // platform byte conversion, not through the generic-string text accessor.
-                    this.unstructuredAddress = StringImpl.createString(((ASN1OctetString)((DirectoryString)unstructuredAddress).getUniversalString()).getByteArray());
+                    // UniversalString is held as raw octets and converted to text as big-endian
+                    // four-byte characters, not through the generic-string text accessor.
+                    this.unstructuredAddress = new System.Text.UTF32Encoding(true, false).GetString((byte[])(object)((ASN1OctetString)((DirectoryString)unstructuredAddress).getUniversalString()).getByteArray());
                     this.stringEncodeType = UNIVERSAL_STRING;
                     break;
                 case br.com.prinodor.pkcs.pkcs9.asn1.UnstructuredAddress.UTF8STRING:
@@ -117,7 +117,7 @@ namespace br.com.prinodor.pkcs.pkcs9
                     ((DirectoryString)unstructuredAddress).setPrintableString(this.unstructuredAddress);
                     break;
                 case UNIVERSAL_STRING:
-                    ((DirectoryString)unstructuredAddress).setUniversalString(StringImpl.getBytes(this.unstructuredAddress));
+                    ((DirectoryString)unstructuredAddress).setUniversalString((sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(this.unstructuredAddress));
                     break;
                 case UTF8_STRING:
                     ((DirectoryString)unstructuredAddress).setUtf8String(this.unstructuredAddress);
