@@ -465,6 +465,7 @@ namespace br.com.prinodor.pkix.cmp
 				try
 				{
 					cipher.init(1, symmetricKey);
+					encryptionAlgorithmParameters = cipher.getParameters();
 				}
 				catch (InvalidKeyException ex)
 				{
