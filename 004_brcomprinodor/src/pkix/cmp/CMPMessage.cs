@@ -387,7 +387,7 @@ namespace br.com.prinodor.pkix.cmp
 			bool notYet = true;
 			System.Object o = CMPMessage.messageTypes.get(new java.lang.Integer(which));
 			if (o != null)
-				global::br.com.prinodor.debug.Debug.checkParam(o.Equals(c) ^ notYet, new System.Text.StringBuilder().Append(new System.Text.StringBuilder().Append(new System.Text.StringBuilder().Append("another class already registered as ").Append(which).ToString()).Append(": ").ToString()).Append(((java.lang.Class) o).getName()).ToString());
+				global::br.com.prinodor.debug.Debug.checkParam(o.Equals(c) || !notYet, new System.Text.StringBuilder().Append(new System.Text.StringBuilder().Append(new System.Text.StringBuilder().Append("another class already registered as ").Append(which).ToString()).Append(": ").ToString()).Append(((java.lang.Class) o).getName()).ToString());
 			else
 				CMPMessage.messageTypes.put(new java.lang.Integer(which), c);
 		}
