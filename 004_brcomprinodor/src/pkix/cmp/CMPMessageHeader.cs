@@ -204,6 +204,7 @@ namespace br.com.prinodor.pkix.cmp
 					{
 						throw new CMPException("Excecao durante a pesquisa de algoritmo", e);
 					}
+					retHeader.setProtectionAlg(algId);
 			}
 			
 			if (senderKeyIdentifier != null)
