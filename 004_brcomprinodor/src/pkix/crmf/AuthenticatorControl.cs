@@ -62,7 +62,9 @@ namespace br.com.prinodor.pkix.crmf
 		
 		public override void  decodeValue(sbyte[] value_Renamed)
 		{
-			this.value_Renamed = System.Text.Encoding.Default.GetString((byte[]) (System.Array) value_Renamed);
+			ASN1UTF8String utf8 = new ASN1UTF8String();
+			utf8.decode(value_Renamed);
+			this.value_Renamed = utf8.getText();
 		}
 		
 		public override sbyte[] encodeValue()
