@@ -35,9 +35,10 @@ namespace br.com.prinodor.pkix.crmf
 			string type=((ASN1ObjectIdentifier)av.getType()).ToString();
 			sbyte[] value=((ASN1Any)av.getValue()).getByteArray();
 	
-			// An unregistered type yields null here, and the newInstance call below fails with a
-			// null dereference rather than a CRMFException.
+			// An unregistered type yields null here, which is reported as a CRMFException.
 			java.lang.Class c=(java.lang.Class)controls.get(type);
+			if(c==null)
+				throw new CRMFException( "Unknown control type " + type );
 	
 			try {
 				// The class needs a public no-argument constructor; decodeValue then fills the
