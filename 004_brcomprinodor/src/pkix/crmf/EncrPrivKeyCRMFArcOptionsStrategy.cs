@@ -168,18 +168,22 @@ namespace br.com.prinodor.pkix.crmf
             }
             try
             {
-                // No parameter spec is passed, so symmAlgParamSpec is not used on this path.
-                symmCipher.init(2, symmKeyInst);
+                // The stored parameter spec, such as an IV, is passed when one is present.
+                if (this.symmAlgParamSpec != null) symmCipher.init(2, symmKeyInst, this.symmAlgParamSpec);
+                else symmCipher.init(2, symmKeyInst);
             }
             catch (global::java.security.InvalidKeyException e)
             {
                 throw new CRMFException("Invalid symmetric key", e);
             }
-            symmCipher.update(encValue);
+            catch (global::java.security.InvalidAlgorithmParameterException e)
+            {
+                throw new CRMFException("Invalid symmetric algorithm parameters", e);
+            }
             sbyte[] encodedPrivKey;
             try
             {
-                encodedPrivKey = symmCipher.doFinal();
+                encodedPrivKey = symmCipher.doFinal(encValue);
             }
             catch (global::javax.crypto.BadPaddingException e)
             {
@@ -243,17 +247,27 @@ namespace br.com.prinodor.pkix.crmf
             global::javax.crypto.SecretKey symmetricKey = symmKeyGen.generateKey();
             try
             {
-                // Mode 1 is Cipher.ENCRYPT_MODE.
-                symmCipher.init(1, symmetricKey);
+                // Mode 1 is Cipher.ENCRYPT_MODE. A stored parameter spec is used when present;
+                // otherwise any IV the provider generates is kept with the other parameters.
+                if (this.symmAlgParamSpec != null) symmCipher.init(1, symmetricKey, this.symmAlgParamSpec);
+                else
+                {
+                    symmCipher.init(1, symmetricKey);
+                    sbyte[] iv = symmCipher.getIV();
+                    if (iv != null) this.symmAlgParamSpec = new javax.crypto.spec.IvParameterSpec(iv);
+                }
             }
             catch (global::java.security.InvalidKeyException e)
             {
                 throw new CRMFException("Invalid encoded symmetric key", e);
             }
-            symmCipher.update(privKeyBytes);
+            catch (global::java.security.InvalidAlgorithmParameterException e)
+            {
+                throw new CRMFException("Invalid symmetric algorithm parameters", e);
+            }
             try
             {
-                this.encValue = symmCipher.doFinal();
+                this.encValue = symmCipher.doFinal(privKeyBytes);
             }
             catch (global::java.security.GeneralSecurityException e)
             {
