@@ -19,7 +19,7 @@ namespace br.com.prinodor.pkix.crmf
         /// Size in bytes of the random block used for the key-match test. It must fit the client
         /// cipher's limit for one block, or encryption fails with IllegalBlockSizeException.
         /// </summary>
-        private const int TEST_BLOCK_SIZE = 1024;
+        private const int TEST_BLOCK_SIZE = 32;
 
         private sbyte[] encKey;
         private java.security.PrivateKey privateKey;		
