@@ -127,6 +127,8 @@ namespace br.com.prinodor.pkix.ocsp
                         throw new InvalidOCSPResponseException(InvalidOCSPResponseException.UNMATCH_RESPONSE);
                     emptyResponseNonce = false;
                 }
+                if (emptyResponseNonce)
+                    throw new InvalidOCSPResponseException(InvalidOCSPResponseException.UNMATCH_RESPONSE);
             }
 
         }
