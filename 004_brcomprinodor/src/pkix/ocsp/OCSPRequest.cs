@@ -87,7 +87,7 @@ namespace br.com.prinodor.pkix.ocsp
 		}
 		/// <summary>
 		/// Verifies the signature over the re-encoded to-be-signed part; a mismatch is reported
-		/// through the JCA Signature.verify result or its exceptions, not by this method.
+		/// by throwing SignatureException.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("4;br/com/prinodor/pkix/ocsp/OCSPEncodingException;java/security/NoSuchAlgorithmException;java/security/InvalidKeyException;java/security/SignatureException;")]
 		public virtual void verify(java.security.cert.X509Certificate signerCert)
@@ -110,7 +110,8 @@ namespace br.com.prinodor.pkix.ocsp
 			java.security.Signature sig = br.com.prinodor.jca.CryptoFactory.getFactory().createSignature(sigAlgName);
 			sig.initVerify(((java.security.cert.Certificate) signerCert).getPublicKey());
 			sig.update(bytes);
-			sig.verify(signature.getSignature().getContent());
+			if (!sig.verify(signature.getSignature().getContent()))
+				throw new java.security.SignatureException("OCSP Request signature does not match the signer's key");
 		}
 		/// <summary>
 		/// Fills requestorName, requestList and extensions from the decoded structure; requests are
@@ -318,7 +319,9 @@ namespace br.com.prinodor.pkix.ocsp
 						}
 					}
 				}
+				asn1Sig.setCerts(asn1Certs);
 			}
+			signature = asn1Sig;
 		}
 		/// <summary>
 		/// Silently does nothing when either certificate is null.
