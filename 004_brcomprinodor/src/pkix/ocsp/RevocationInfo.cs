@@ -30,7 +30,7 @@ namespace br.com.prinodor.pkix.ocsp
 		}
 
 		/// <summary>
-		/// Builds revocation data from a time alone; the time must not be earlier than the moment
+		/// Builds revocation data from a time alone; the time must not be later than the moment
 		/// of construction.
 		/// </summary>
 		public RevocationInfo(java.util.Date revocationTime)
@@ -41,10 +41,10 @@ namespace br.com.prinodor.pkix.ocsp
 				throw new java.lang.IllegalArgumentException("revocationTime cannot be null");
 			}
 			// Compared with the clock at construction, so a time equal to now passes but one a
-			// millisecond old is rejected.
-			if (revocationTime.before(new java.util.Date()))
+			// millisecond ahead is rejected.
+			if (revocationTime.after(new java.util.Date()))
 			{
-				throw new java.lang.IllegalArgumentException("revocationTime cannot be a past time");
+				throw new java.lang.IllegalArgumentException("revocationTime cannot be a future time");
 			}
 			this.revocationTime = revocationTime;
 		}		
