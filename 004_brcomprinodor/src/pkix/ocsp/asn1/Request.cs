@@ -488,7 +488,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 			// set to the shared VERSION_DEFAULT object rather than a fresh copy.
 			if (decoder.peekTag().Equals((System.Object) (VERSION_TAG)))
 			{
-				if (version == null)
+				if (version == null || (System.Object) version == (System.Object) VERSION_DEFAULT)
 					version = new Version();
 				version.decode(decoder, true, VERSION_TAG);
 			}
