@@ -179,7 +179,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
 					// no ordering before them.
 					if (ORDERING_PROTO.hasTag(decoder.peekTag()))
 					{
-						if (ordering == null)
+						if (ordering == null || System.Object.ReferenceEquals(ordering, ORDERING_DEFAULT))
 						    ordering = new br.com.prinodor.asn1.ASN1Boolean();
 						ordering._decode(decoder);
 					}
