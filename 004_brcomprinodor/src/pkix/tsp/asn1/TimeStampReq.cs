@@ -167,7 +167,7 @@ namespace br.com.prinodor.pkix.tsp.asn1
 			
 			if (CERT_REQ_PROTO.hasTag(decoder.peekTag()))
 			{
-				if (this.certReq == null)
+				if (this.certReq == null || (System.Object) this.certReq == (System.Object) CERT_REQ_DEFAULT)
 					this.certReq = new ASN1Boolean();
 				this.certReq._decode(decoder);
 			} 
