@@ -21,13 +21,13 @@ namespace br.com.prinodor.pkix.tsp.transport
 		}
 
 		/// <summary>
-		/// Replaces the whole JVM system property set with just this proxy's host and port, so the
+		/// Adds this proxy's host and port to the existing JVM system properties, so the
 		/// setting applies process-wide. With a connection, Basic credentials are also added as
 		/// "user:password" in Base64.
 		/// </summary>
 		public virtual void  configure(java.net.URLConnection conn)
 		{
-			java.util.Properties properties = new java.util.Properties();
+			java.util.Properties properties = java.lang.System.getProperties();
 			properties.put(protocol + ".proxyHost", getHost());
 			properties.put(protocol + ".proxyPort", "" + getPort());
 			java.lang.System.setProperties(properties);

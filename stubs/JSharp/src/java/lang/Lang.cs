@@ -115,6 +115,7 @@ namespace java.lang
             return o == null ? 0 : global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(o);
         }
 
+        public static java.util.Properties getProperties() { return props; }
         public static string getProperty(string key) { return props.getProperty(key); }
         public static string getProperty(string key, string def) { return props.getProperty(key, def); }
         public static void setProperties(java.util.Properties p) { props = p ?? defaultProperties(); }
