@@ -47,8 +47,8 @@ namespace br.com.prinodor.pkix.tsp.transport
 		}
 
 		/// <summary>
-		/// The request is kept in a shared field; a second performQuery before the first thread
-		/// reads it may make both threads send the later request.
+		/// The request is kept in a shared field; each query thread takes its own copy of it
+		/// when the thread is created.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual void  performQuery(TSPRequest request)
@@ -58,7 +58,7 @@ namespace br.com.prinodor.pkix.tsp.transport
 				new java.lang.Thread(thr).start();
 		}
 
-		private void  execute()
+		private void  execute(TSPRequest request)
 		{
 			TSPResponse response = null;
 			ResponseEvent evt = null;
@@ -84,13 +84,15 @@ namespace br.com.prinodor.pkix.tsp.transport
 		{
 			public virtual void  run()
 			{
-				adapter.execute();
+				adapter.execute(request);
 			}
 			public QueryRunnable(RequestHandlerObservableAdapter enclosingInstance)
 			{
 				adapter = enclosingInstance;
+				request = enclosingInstance.request;
 			}
 			private RequestHandlerObservableAdapter adapter;
+			private TSPRequest request;
 
 		}
 	}
