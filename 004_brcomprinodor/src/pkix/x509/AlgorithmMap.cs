@@ -157,7 +157,8 @@ namespace br.com.prinodor.pkix.x509
 		{
 			// The digest OID found for the signature name is turned back into its digest name. For
 			// SHA1withRSA this gives "1.3.14.3.2.26", which maps to "SHA1".
-			return getAlgorithm(getMessageDigestOid(signatureAlgorithm));
+			System.String mdOid = getMessageDigestOid(signatureAlgorithm);
+			return (mdOid == null)?null:getAlgorithm(mdOid);
 		}
 		
 		public virtual System.String getEncryptionOid(System.String algorithm)
@@ -530,10 +531,10 @@ namespace br.com.prinodor.pkix.x509
 			p["DES.spec"] = "javax.crypto.spec.IvParameterSpec";
 			p["DES3.spec"] = "javax.crypto.spec.IvParameterSpec";
 			
-			p["PBES1WithMD5AndDES.spec"] = "javax.crypto.PBEParameterSpec";
-			p["PBES1WithMD5AndRC2.spec"] = "javax.crypto.PBEParameterSpec";
-			p["PBES1WithSHA1AndDES.spec"] = "javax.crypto.PBEParameterSpec";
-			p["PBES1WithSHA1AndRC2.spec"] = "javax.crypto.PBEParameterSpec";
+			p["PBES1WithMD5AndDES.spec"] = "javax.crypto.spec.PBEParameterSpec";
+			p["PBES1WithMD5AndRC2.spec"] = "javax.crypto.spec.PBEParameterSpec";
+			p["PBES1WithSHA1AndDES.spec"] = "javax.crypto.spec.PBEParameterSpec";
+			p["PBES1WithSHA1AndRC2.spec"] = "javax.crypto.spec.PBEParameterSpec";
 			
 			p["PBE-PKCS12WithSHA1AndRC2-40.spec"] = "javax.crypto.spec.PBEParameterSpec";
 			p["PBE-PKCS12WithSHA1AndRC4-40.spec"] = "javax.crypto.spec.PBEParameterSpec";
