@@ -78,7 +78,7 @@ namespace br.com.prinodor.pkix.x509
 			for (int i = 0; i < attribList.size(); i++)
 			{
 				X509Attribute attrib = (X509Attribute) attribList.get(i);
-				if (attrib.getAttributeType().Equals(oid))
+				if (attrib.getAttributeType().ToString().Equals(oid))
 				{
 					attribList.remove(i);
 					i--;
