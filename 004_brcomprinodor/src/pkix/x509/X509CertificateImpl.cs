@@ -627,6 +627,7 @@ namespace br.com.prinodor.pkix.x509
             
             // force the cache to be refilled
             encodedCertificate = null;
+            certificate = null;
             // Builds the certificate now, so invalid parameters such as a bad version or reversed
             // validity fail inside sign rather than on a later getEncoded.
             getCertificate();
@@ -970,6 +971,7 @@ namespace br.com.prinodor.pkix.x509
         public virtual void setExtensions(X509Extensions extensions)
         {
             this.extensions = extensions;
+            invalidateCertificate();
         }
 
         /// <summary>
