@@ -82,10 +82,10 @@ namespace br.com.prinodor.pkix.x509
 				X509ExtensionObject tmp_obj = X509ExtensionObject.getInstance(outer);
 				if (cat.isDebugEnabled())
 					cat.debug("X509Extensions() :\nExtension:\n" + outer + "\n" + "Decoded to:" + tmp_obj + "\n");
-				// An unsupported extension is rejected whether it is critical or not, unless
-				// ignoreUnsupported is set. When it is set, the extension is kept, so
+				// An unsupported critical extension is rejected, unless
+				// ignoreUnsupported is set. Otherwise the extension is kept, so
 				// getUnsupportedExtensions can still report it later.
-				if ((tmp_obj is X509UnsupportedExtension) && !ignoreUnsupported)
+				if ((tmp_obj is X509UnsupportedExtension) && tmp_obj.isCritical() && !ignoreUnsupported)
 					throw new X509UnsupportedExtensionException("Unsupported exception found:" + tmp_obj);
 				addExtension(tmp_obj);
 			}
@@ -253,7 +253,7 @@ namespace br.com.prinodor.pkix.x509
 		
 		/// <summary>
 		/// Collects every extension that was decoded as X509UnsupportedExtension, critical or not.
-		/// The result is empty when the constructor ran with ignoreUnsupported set to false.
+		/// The result holds no critical extension when the constructor ran with ignoreUnsupported set to false.
 		/// </summary>
 		public virtual X509Extensions getUnsupportedExtensions()
 		{
