@@ -188,6 +188,8 @@ namespace br.com.prinodor.pkix.x509
                 else
                 {
                     cat.debug("Componente é em Hexa");
+                    this.value = (ASN1GenericString)X509Principal.NameItem.getStringType(type).copy();
+                    this.value.setText(value);
                     this.trimmedValue = value;
                 }
                 this.type = type;
