@@ -87,9 +87,9 @@ namespace br.com.prinodor.pkix.x509.attrs
 				case 1:  title = x520Title.getPrintableString().getText();
 					break;
 				
-				// UniversalString bytes are turned into text with the platform default encoding,
+				// UniversalString bytes are turned into text as four-byte big-endian characters,
 				// the same encoding used when encoding in getAttributeValues.
-				case 2:  title = System.Text.Encoding.Default.GetString((byte[]) (System.Array) x520Title.getUniversalString().getByteArray());
+				case 2:  title = new System.Text.UTF32Encoding(true, false).GetString((byte[]) (System.Array) x520Title.getUniversalString().getByteArray());
 					break;
 				
 				case 3:  title = x520Title.getUtf8String().getText();
@@ -123,9 +123,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 					break;
 				
 				case UNIVERSAL_STRING: 
-					// Uses the platform default encoding, matching decodeValues, so a title
-					// round-trips only when both sides share that encoding.
-					x520Title.setUniversalString((sbyte[]) (System.Array) System.Text.Encoding.Default.GetBytes(title));
+					// Uses four-byte big-endian characters, matching decodeValues.
+					x520Title.setUniversalString((sbyte[]) (System.Array) new System.Text.UTF32Encoding(true, false).GetBytes(title));
 					break;
 				
 				case UTF8_STRING: 
