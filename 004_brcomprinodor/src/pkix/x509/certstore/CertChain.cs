@@ -323,13 +323,13 @@ namespace br.com.prinodor.pkix.x509.certstore
 		public virtual CertChain trimTo(CertSetViewFilter filter)
 		{
 			int pos;
-			// Finds the first matching entry. The result holds only the entries before it. With no
-			// match it is a copy of the whole chain.
+			// Finds the first matching entry. The result holds it and the entries after it. With no
+			// match it is empty.
 			for (pos = 0; (pos < entries.Length) && (!filter.accepted(entries[pos])); pos++)
 			{
 				;
 			}
-			return new CertChain(entries, 0, pos);
+			return new CertChain(entries, pos, entries.Length - pos);
 		}
 		
 		/// <summary> Finds a certificate and returns a new chain with all certficates
@@ -599,10 +599,9 @@ namespace br.com.prinodor.pkix.x509.certstore
 					break;
 				}
 				
-				// Policy mappings and the self-issued check below read entries[depth], not the
-				// entry at length - depth - 1 that was processed above, so they only line up when
-				// both index the same position.
-				X509PolicyMappingsExtension policyMapping = (X509PolicyMappingsExtension) entries[depth].getCert().getExtensions().getExtension(X509PolicyMappingsExtension.OID);
+				// Policy mappings and the self-issued check below read the same entry that was
+				// processed above.
+				X509PolicyMappingsExtension policyMapping = (X509PolicyMappingsExtension) entry.getCert().getExtensions().getExtension(X509PolicyMappingsExtension.OID);
 				if (policyMapping != null)
 				{
 					if (inhibit_policy_mapping > 0)
@@ -625,7 +624,7 @@ namespace br.com.prinodor.pkix.x509.certstore
 					validPolicyTree = new TrimPolicyTreeVisitor(depth).trim(validPolicyTree);
 				}
 				
-				if (!entries[depth].isSelfIssued())
+				if (!entry.isSelfIssued())
 				{
 					// Counters stop at 0 and are not decremented for self-issued certificates.
 					explicit_policy = (explicit_policy <= 0?0:explicit_policy - 1);
