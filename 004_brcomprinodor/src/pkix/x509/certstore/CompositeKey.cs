@@ -35,9 +35,11 @@ namespace br.com.prinodor.pkix.x509.certstore
 		
 		public CompositeKey(java.lang.Comparable[] keys)
 		{
-			// This constructor never calls calcHashCode, so the hash stays 0 and every key made
-			// this way lands in the same hash bucket.
+			// The array is copied and the hash is computed the same way as in the other
+			// constructors.
 			this.keys = (java.lang.Comparable[]) global::com.ms.vjsharp.lang.__n3dd5e814ad6b667eca28007b.clone(keys);
+			
+			calcHashCode();
 		}
 		
 		private void  calcHashCode()
