@@ -9,13 +9,13 @@ namespace br.com.prinodor.pkix.x509.certstore
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/certstore/ValidatorException;")]
 		public virtual void  validate(CertChain chain, CertificateValidationParams @params)
 		{
-			// Works from index 0 upward. Each entry is checked against the constraints gathered
+			// Works from the last index down to 0. Each entry is checked against the constraints gathered
 			// from earlier entries, and only after that are its own constraints added, so a
 			// certificate is never tested against its own extension.
 			int size = chain.size();
 			java.util.List permittedList = new java.util.LinkedList();
 			br.com.prinodor.pkix.x509.imp.X509SubTrees excluded = new br.com.prinodor.pkix.x509.imp.X509SubTrees();
-			for (int i = 0; i < size; i++)
+			for (int i = size - 1; i >= 0; i--)
 			{
 				CertEntry entry = chain.getEntry(i);
 				X509CertificateImpl certEntryImpl = entry.getCert();
