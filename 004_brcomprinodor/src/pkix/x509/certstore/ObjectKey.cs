@@ -2,8 +2,7 @@ using System;
 namespace br.com.prinodor.pkix.x509.certstore
 {
 	/// <summary>
-	/// Equality is not overridden, so two ObjectKeys with equal values are equal only if they are
-	/// the same instance.
+	/// Two ObjectKeys are equal when their values are equal.
 	/// </summary>
 	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Comparable;")]
 	[global::com.ms.vjsharp.cor.JavaFlags(32)]
@@ -31,6 +30,15 @@ namespace br.com.prinodor.pkix.x509.certstore
 		{
 			cat.debug("hashCode: this:" + this + " code:" + hashCode);
 			return this.hashCode;
+		}
+		
+		public  override bool Equals(System.Object obj)
+		{
+			if (!(obj is ObjectKey))
+			{
+				return false;
+			}
+			return this.value.Equals(((ObjectKey) obj).value);
 		}
 		
 		/// <summary>
