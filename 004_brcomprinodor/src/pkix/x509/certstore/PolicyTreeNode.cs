@@ -130,7 +130,7 @@ namespace br.com.prinodor.pkix.x509.certstore
 			
 			while (it.hasNext())
 			{
-				max = System.Math.Max(max, ((PolicyTreeNode) it.next()).depth);
+				max = System.Math.Max(max, ((PolicyTreeNode) it.next()).getTotalDepth());
 			}
 			return max;
 		}
