@@ -67,9 +67,8 @@ namespace br.com.prinodor.pkix.x509.exp
 					x509DS.setString(ds.getPrintableString().getText(),PRINTABLE_STRING);
 					break;
 				case UNIVERSAL_STRING:
-					// UniversalString content is turned into text with the platform's default code
-					// page, so the result depends on the machine's system encoding.
-					x509DS.setString(System.Text.Encoding.Default.GetString((byte[]) (Array) ds.getUniversalString().getByteArray()),UNIVERSAL_STRING);
+					// UniversalString content is turned into text as big-endian four-byte characters.
+					x509DS.setString(new System.Text.UTF32Encoding(true, false).GetString((byte[]) (Array) ds.getUniversalString().getByteArray()),UNIVERSAL_STRING);
 					break;
 				case UTF8_STRING:
 					x509DS.setString(ds.getUtf8String().getText(),UTF8_STRING);
@@ -100,10 +99,8 @@ namespace br.com.prinodor.pkix.x509.exp
 					ds.setPrintableString(str);
 					break;
 				case UNIVERSAL_STRING:
-					// Mirrors the decode path: the text goes out through the default code page,
-					// not as four-byte characters, so only this same conversion reads it back
-					// unchanged.
-					ds.setUniversalString((sbyte[]) (Array) System.Text.Encoding.Default.GetBytes(str));
+					// Mirrors the decode path: the text goes out as big-endian four-byte characters.
+					ds.setUniversalString((sbyte[]) (Array) new System.Text.UTF32Encoding(true, false).GetBytes(str));
 					break;
 				case UTF8_STRING:
 					ds.setUtf8String(str);
