@@ -354,8 +354,9 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		{
 			int result = 0;
 			
-			// A null birthDate makes this throw; a birth date must be set before hashing.
-			result = birthDate.GetHashCode();
+			// A null birthDate contributes nothing to the hash.
+			if (birthDate != null)
+				result = birthDate.GetHashCode();
 			
 			if (cpf != null)
 				result += cpf.GetHashCode();
