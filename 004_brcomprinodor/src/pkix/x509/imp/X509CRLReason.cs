@@ -20,10 +20,23 @@ namespace br.com.prinodor.pkix.x509.imp {
         public const int PRIVILEGE_WITHDRAWN = 9;
         public const int AACOMPROMISE = 10;
         /// <summary>
-        /// This map is never filled by the code shown, so getReasonName returns whatever it holds
-        /// and null for codes that are absent.
+        /// This map is filled by the static constructor, so getReasonName returns the name of each
+        /// defined code and null for codes that are absent.
         /// </summary>
         private static readonly Map names = (Map)(new java.util.HashMap());
+
+        static X509CRLReason() {
+            names.put(new java.lang.Integer(UNSPECIFIED), "unspecified");
+            names.put(new java.lang.Integer(KEY_COMPROMISE), "keyCompromise");
+            names.put(new java.lang.Integer(CACOMPROMISE), "cACompromise");
+            names.put(new java.lang.Integer(AFFILIATION_CHANGED), "affiliationChanged");
+            names.put(new java.lang.Integer(SUPERSEDED), "superseded");
+            names.put(new java.lang.Integer(CESSATION_OF_OPERATION), "cessationOfOperation");
+            names.put(new java.lang.Integer(CERTIFICATE_HOLD), "certificateHold");
+            names.put(new java.lang.Integer(REMOVE_FROM_CRL), "removeFromCRL");
+            names.put(new java.lang.Integer(PRIVILEGE_WITHDRAWN), "privilegeWithdrawn");
+            names.put(new java.lang.Integer(AACOMPROMISE), "aACompromise");
+        }
         private int reason;
 
         public X509CRLReason(int reason) {
