@@ -6,8 +6,8 @@ namespace br.com.prinodor.pkix.x509.imp
 {
 	/// <summary>
 	/// Wraps a CRL distribution point. The crlIssuer, fullName and nameRelativeToCRLIssuer fields
-	/// are kept mutually exclusive by the setters and the decoding constructor, so at most one is
-	/// non-null at a time.
+	/// are kept mutually exclusive by the setters; the decoding constructor may keep crlIssuer
+	/// together with one of the two name forms.
 	/// </summary>
 	public class X509DistributionPoint
 	{
@@ -87,11 +87,14 @@ namespace br.com.prinodor.pkix.x509.imp
 		public X509DistributionPoint(DistributionPoint dp)
 		{
 			X509DistributionPoint _this = this;
-			// When cRLIssuer is present, any distributionPoint in the input is ignored, which
-			// matches the one-of rule the setters keep.
+			// When cRLIssuer is present, any distributionPoint in the input is decoded as well.
 			if (dp.hasCRLIssuer()) 
 			{
 				this.crlIssuer = new X509GeneralNameList(dp.getCRLIssuer());
+				if (dp.hasDistributionPoint()) 
+				{
+					_this.decodeDPN(dp.getDistributionPoint());
+				}
 			} 
 			else 
 			{
@@ -175,10 +178,15 @@ namespace br.com.prinodor.pkix.x509.imp
 		public virtual DistributionPoint getDistributionPoint()
 		{
 			DistributionPoint dp = new DistributionPoint();
-			// crlIssuer wins over the distribution point name, mirroring the decoding constructor.
+			// crlIssuer is encoded together with any distribution point name, mirroring the decoding constructor.
 			if (this.crlIssuer != null) 
 			{
 				dp.setCRLIssuer(this.crlIssuer.getGeneralNames());
+				DistributionPointName issuerDpn = this.getDistributionPointName();
+				if (issuerDpn != null) 
+				{
+					dp.setDistributionPoint(issuerDpn);
+				}
 			} 
 			else 
 			{
