@@ -58,6 +58,9 @@ namespace br.com.prinodor.pkix.x509.imp
 			}
 
 			System.String host = uri.getHost();
+			// A URI without a host cannot satisfy the constraint.
+			if (host == null)
+				return false;
 			// A leading dot means a suffix match: with domain ".example.com", host "a.example.com"
 			// (13 chars) ends in the last 12 chars and is longer, so it passes, but "example.com"
 			// itself is not longer and fails.
