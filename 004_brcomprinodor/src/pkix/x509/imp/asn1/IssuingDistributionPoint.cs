@@ -198,7 +198,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 				{
 					if (decoder.peekTag().Equals(ONLY_CONTAINS_USER_CERTS_TAG))
 					{
-						if (onlyContainsUserCerts == null) onlyContainsUserCerts = new ASN1Boolean();
+						if (onlyContainsUserCerts == null || object.ReferenceEquals(onlyContainsUserCerts, ONLY_CONTAINS_USER_CERTS_DEFAULT)) onlyContainsUserCerts = new ASN1Boolean();
 						// The boolean fields are decoded with implicit tags, so the context tag
 						// replaces the BOOLEAN tag on the wire.
 						onlyContainsUserCerts.decode(decoder, false, ONLY_CONTAINS_USER_CERTS_TAG);
@@ -217,7 +217,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 					{
 						if (decoder.peekTag().Equals(ONLY_CONTAINS_CACERTS_TAG))
 						{
-							if (onlyContainsCACerts == null) onlyContainsCACerts = new ASN1Boolean();
+							if (onlyContainsCACerts == null || object.ReferenceEquals(onlyContainsCACerts, ONLY_CONTAINS_CACERTS_DEFAULT)) onlyContainsCACerts = new ASN1Boolean();
 							onlyContainsCACerts.decode(decoder, false, ONLY_CONTAINS_CACERTS_TAG);
 						}
 						else
@@ -248,7 +248,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 							{
 								if (decoder.peekTag().Equals(INDIRECT_CRL_TAG))
 								{
-									if (indirectCRL == null) indirectCRL = new ASN1Boolean();
+									if (indirectCRL == null || object.ReferenceEquals(indirectCRL, INDIRECT_CRL_DEFAULT)) indirectCRL = new ASN1Boolean();
 									indirectCRL.decode(decoder, false, INDIRECT_CRL_TAG);
 								}
 								else
@@ -260,7 +260,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 									onlyContainsAttributeCerts = ONLY_CONTAINS_ATTRIBUTE_CERTS_DEFAULT;
 								else if (decoder.peekTag().Equals(ONLY_CONTAINS_ATTRIBUTE_CERTS_TAG))
 								{
-									if (onlyContainsAttributeCerts == null) onlyContainsAttributeCerts = new ASN1Boolean();
+									if (onlyContainsAttributeCerts == null || object.ReferenceEquals(onlyContainsAttributeCerts, ONLY_CONTAINS_ATTRIBUTE_CERTS_DEFAULT)) onlyContainsAttributeCerts = new ASN1Boolean();
 									onlyContainsAttributeCerts.decode(decoder, false, ONLY_CONTAINS_ATTRIBUTE_CERTS_TAG);
 								}
 								else
