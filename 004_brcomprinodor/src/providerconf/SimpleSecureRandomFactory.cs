@@ -31,8 +31,16 @@ namespace br.com.prinodor.providerconf {
 		
         /// <param name="algName">имя алгоритма, реализуемого генератором</param> 
         /// <param name="provider">имя провайдера, предоставляющего генератор</param> 
-		public SimpleSecureRandomFactory(String algName, String provider):this(algName, Security.getProvider(provider))
+		public SimpleSecureRandomFactory(String algName, String provider):this(algName, lookupProvider(provider))
 		{}
+
+		private static Provider lookupProvider(String name)
+		{
+			Provider found = Security.getProvider(name);
+			if (found == null && name != null)
+				throw new NoSuchProviderException(name);
+			return found;
+		}
 		
         /// <param name="algName">имя алгоритма, реализуемого генератором</param> 
         /// <param name="provider">провайдер, предоставляющий генератор</param> 
