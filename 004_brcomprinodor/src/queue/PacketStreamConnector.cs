@@ -698,9 +698,14 @@ namespace br.com.prinodor.queue
 				return false;
 			}
 			this.sentMessagesHistory.add(id);
-			// Keyed by millisecond time, so two identifications logged in the same millisecond
-			// overwrite one log entry. The earlier one then never expires from the history.
-			this.sentMessageTimeLog.put(new java.lang.Long(java.lang.System.currentTimeMillis()), id);
+			// Keyed by millisecond time. An identification logged in an already used millisecond
+			// takes the next free millisecond, so every entry still expires from the history.
+			long logTime = java.lang.System.currentTimeMillis();
+			while (this.sentMessageTimeLog.containsKey(new java.lang.Long(logTime)))
+			{
+				logTime++;
+			}
+			this.sentMessageTimeLog.put(new java.lang.Long(logTime), id);
 			PacketStreamConnector.cat.info("checkCanSend(QueueMessageIdentification) concluido3 true");
 			return true;
 		}
