@@ -140,9 +140,9 @@ namespace br.com.prinodor.queue
 				}
 			}
 			
-            // True only when a message is queued, so a close during the wait is reported as a
+            // True when closed or a message is queued, so only an expired wait is reported as a
             // timeout.
-            return readEnd.getNumQueuedMessages() > 0;
+            return closed || readEnd.getNumQueuedMessages() > 0;
 		}
 		
         private void waitWithoutTimeOut()
