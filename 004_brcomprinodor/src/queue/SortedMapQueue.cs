@@ -152,6 +152,8 @@ namespace br.com.prinodor.queue
                 if (closed)
                     throw new ClosedReadEndException(this);
 
+                lock (enclosing_instance.queueMap)
+                {
                 java.lang.Long i = (java.lang.Long)enclosing_instance.queueIdMap.get(id);
                 if (i == null)
                     return false;
@@ -164,6 +166,7 @@ namespace br.com.prinodor.queue
                     enclosing_instance.listeners.fireMessageReleased(msg);
 
                     return true;
+                }
                 }
             }
 
