@@ -188,17 +188,16 @@ namespace br.com.prinodor.queue.filepers
 		
 		private void writeCompressedFile(Map queues,Map messageOrder)
 		{
-			// Opening this stream overwrites the old log, so all replay must finish before this
-			// point.
-			ObjectOutputStream newStream=
-				new ObjectOutputStream(new BufferedOutputStream(new FileOutputStream(logFileName)));
+			// Operations are collected first; the old log is set aside only after every message has
+			// been decoded, and is put back if the new one cannot be written whole.
+			List operations=new ArrayList();
 			String[] queueNames=new String[queues.size()];
 			queues.keySet().toArray(queueNames);
 			for (int i=0;i < queueNames.Length;i++)
 			{
 				String queueName=queueNames[i];
 				FilePersistentStoreOperation operation=new AddQueueOperation(queueName);
-				newStream.writeObject(operation);
+				operations.add(operation);
 				Map queue=(Map)queues.get(queueName);
 				QueueMessageIdentification[] ids=new QueueMessageIdentification[queue.size()];
 				queue.keySet().toArray(ids);
@@ -208,7 +207,7 @@ namespace br.com.prinodor.queue.filepers
 					QueueMessageIdentification id=ids[j];
 					sbyte[] message= (sbyte[])queue.get(id);
 					operation=new StoreMessageOperation(queueName,id,message);
-					newStream.writeObject(operation);
+					operations.add(operation);
 					QueueMessage qmessage;
 					try
 					{
@@ -236,7 +235,34 @@ namespace br.com.prinodor.queue.filepers
 			storedQueues=queues;
 			if (cat.isDebugEnabled())
 				cat.debug("storedQueus.size()=="+storedQueues.size());
-			newStream.flush();
+			File oldLog=new File(logFileName+".old");
+			oldLog.delete();
+			new File(logFileName).renameTo(oldLog);
+			ObjectOutputStream newStream=null;
+			try
+			{
+				newStream=new ObjectOutputStream(new BufferedOutputStream(new FileOutputStream(logFileName)));
+				for (int i=0;i < operations.size();i++)
+					newStream.writeObject(operations.get(i));
+				newStream.flush();
+			}
+			catch(java.io.IOException)
+			{
+				try
+				{
+					if (newStream!=null)
+						newStream.close();
+				}
+				catch(java.io.IOException)
+				{}
+				if (oldLog.exists())
+				{
+					new File(logFileName).delete();
+					oldLog.renameTo(new File(logFileName));
+				}
+				throw;
+			}
+			oldLog.delete();
 			logOs=newStream;
 		}
 		

@@ -746,6 +746,12 @@ namespace java.io
             catch (Exception e) when (Io.isIo(e)) { return false; }
         }
 
+        public virtual bool renameTo(File dest)
+        {
+            try { System.IO.File.Move(path, dest.path); return true; }
+            catch (Exception e) when (Io.isIo(e)) { return false; }
+        }
+
         public override bool Equals(object o) { return o is File && ((File)o).path == path; }
         public override int GetHashCode() { return path.GetHashCode() ^ 1234321; }
         public override string ToString() { return path; }
