@@ -246,8 +246,8 @@ public class PrioritizedQueueReadEnd : QueueReadEnd, QueueReadEndListener
         cat.info("releaseMessage() chamado");
         cat.debug("Existem " + priorityVector.size() + " filas cadastradas");
         
-        // Unlike readMessage, this does not stop at the first queue. It calls releaseMessage on
-        // every queue that holds messages.
+        // Like readMessage, this stops at the first queue that holds messages and calls
+        // releaseMessage on that queue only.
         for (int i = 0; i < priorityVector.size(); i++)
         {
             //Obtendo alias da fila
@@ -268,6 +268,7 @@ public class PrioritizedQueueReadEnd : QueueReadEnd, QueueReadEndListener
                 temp.releaseMessage();
                 
                 cat.debug("Mensagens removidas");
+                break;
             }
         }
         
@@ -375,11 +376,11 @@ public class PrioritizedQueueReadEnd : QueueReadEnd, QueueReadEndListener
         this.closed = true;
         
         // Each internal read end that closes calls readEndClosed here, which removes it from
-        // aliasMap while this loop is going through aliasMap.values().
+        // aliasMap, so this loop goes through a copy of aliasMap.values().
         if (closeInternalReadEnds)
         {
             //Close all registered read ends
-            java.util.Iterator itQueues = aliasMap.values().iterator();
+            java.util.Iterator itQueues = new java.util.ArrayList(aliasMap.values()).iterator();
             br.com.prinodor.queue.QueueReadEnd qRE;
             
             while (itQueues.hasNext())
