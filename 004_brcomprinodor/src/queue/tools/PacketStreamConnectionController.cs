@@ -322,6 +322,11 @@ namespace br.com.prinodor.queue.tools
 
             lock (statusLock)
             {
+                if (status != STATUS_CONNECTING)
+                {
+                    con.closeCommunication();
+                    return;
+                }
                 setStatus(STATUS_CONNECTED);
             }
 
