@@ -125,7 +125,7 @@ namespace br.com.prinodor.queue.tools
 			// listeners from another thread blocks until dispatch ends.
 			lock (listeners)
 			{
-				java.util.Iterator listenersIt = listeners.iterator();
+				java.util.Iterator listenersIt = new java.util.ArrayList(listeners).iterator();
 				while (listenersIt.hasNext())
 				{
 					PacketStreamConnectionControllerListener listener = (PacketStreamConnectionControllerListener) listenersIt.next();
