@@ -238,9 +238,17 @@ namespace br.com.prinodor.queue.tools{
                 Monitor.Exit(msgLock);
             }
             if (closeInternalReadEnds) {
-                // The list is walked without its lock; close may raise readEndClosed, which
+                // A copy of the list is walked, because close may raise readEndClosed, which
                 // removes entries.
-                Iterator iterator = this.queues.iterator();
+                List snapshot;
+                object queuesLock = this.queues;
+                Monitor.Enter(queuesLock);
+                try {
+                    snapshot = new ArrayList(this.queues);
+                } finally {
+                    Monitor.Exit(queuesLock);
+                }
+                Iterator iterator = snapshot.iterator();
                 while (iterator.hasNext())
                     ((QueueReadEnd)iterator.next()).close();
             }
