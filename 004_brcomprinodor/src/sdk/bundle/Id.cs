@@ -7,7 +7,7 @@ namespace br.com.prinodor.sdk.bundle {
         
         public const System.String NOT_CA_CONTRAINT = "NOT_CA_CONTRAINT";
         
-        public const System.String DIGITAL_SIGNATURE_NOT_PRESENT = "NOT_CA_CONTRAINT";
+        public const System.String DIGITAL_SIGNATURE_NOT_PRESENT = "DIGITAL_SIGNATURE_NOT_PRESENT";
         
         public const System.String NON_REPUDIATION_NOT_PRESENT = "NON_REPUDIATION_NOT_PRESENT";
         
