@@ -130,7 +130,7 @@ namespace br.com.prinodor.sdk.certificate
             string authorityIdentifier = getAuthorityKeyIdentifier(cert.getCertificate());
             if (authorityIdentifier != null)
             {
-                if (keyIdentifierList.containsKey(authorityIdentifier))
+                if (keyIdentifierList.containsKey(authorityIdentifier) && !isInPath(path, (X509CertificateImpl) keyIdentifierList.get(authorityIdentifier)))
                 {
                     CertificateStatus certStatus = new CertificateStatus();
                     certStatus.setCertificate((X509CertificateImpl) keyIdentifierList.get(authorityIdentifier));
@@ -144,7 +144,7 @@ namespace br.com.prinodor.sdk.certificate
             else
             {
                 X509Principal issuerName = cert.getCertificate().getIssuer();
-                if (subjectList.containsKey(issuerName))
+                if (subjectList.containsKey(issuerName) && !isInPath(path, (X509CertificateImpl) subjectList.get(issuerName)))
                 {
                     CertificateStatus certStatus = new CertificateStatus();
                     certStatus.setCertificate((X509CertificateImpl) subjectList.get(issuerName));
@@ -157,6 +157,14 @@ namespace br.com.prinodor.sdk.certificate
                 else
                     cert.addException(new NotTrustedCertificateException());
             }
+        }
+        
+        private bool isInPath(java.util.ArrayList path, X509CertificateImpl cert)
+        {
+            for (int i = 0; i < path.size(); i++)
+                if (((CertificateStatus) path.get(i)).getCertificate() == cert)
+                    return true;
+            return false;
         }
         
         public virtual X509CertificateImpl getCertificate(X509Principal issuerName)
