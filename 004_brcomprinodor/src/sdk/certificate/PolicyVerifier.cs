@@ -16,7 +16,7 @@ namespace br.com.prinodor.sdk.certificate
 	{
 		/// <summary>
 		/// An absolute policy must equal the certificate's policy OID. A relative one only needs to
-		/// be a prefix of it.
+		/// be a prefix of it that ends at an arc boundary.
 		/// </summary>
 		[JavaFlags(34)]
 		[InnerAttribute]
@@ -111,7 +111,7 @@ namespace br.com.prinodor.sdk.certificate
 				else
 				{
 					/* We have to check relative */
-					if (StringImpl.startsWith(oid, policyOid))
+					if (StringImpl.equals(oid, policyOid) || StringImpl.startsWith(oid, policyOid + "."))
 						return true;
 				}
 			}
