@@ -91,8 +91,16 @@ namespace br.com.prinodor.sdk.crl
                     java.io.FileInputStream fis = new java.io.FileInputStream(file);
                     // available() sizes the buffer and a single read() fills it, so a file that
                     // arrives in more than one read would be only partly parsed.
-                    sbyte[] crl = new sbyte[fis.available()];
-                    fis.read(crl);
+                    sbyte[] crl;
+                    try
+                    {
+                        crl = new sbyte[fis.available()];
+                        fis.read(crl);
+                    }
+                    finally
+                    {
+                        fis.close();
+                    }
 
                     br.com.prinodor.pkix.x509.X509CRLImpl crlObject = new br.com.prinodor.pkix.x509.X509CRLImpl(crl);
 
