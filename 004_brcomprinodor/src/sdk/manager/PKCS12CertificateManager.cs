@@ -86,16 +86,16 @@ namespace br.com.prinodor.sdk.manager
     }
 
     /// <summary>
-    /// The alias is not passed on; the entry is filed under the personal group.
+    /// The entry is filed under the alias in the personal group.
     /// </summary>
     public override void setKeyEntry( string alias, sbyte[] key, X509CertificateImpl[] chain )
     {
-      setKeyEntry( PERSONAL_DOMAIN, key, chain );
+      setKeyEntry( PERSONAL_DOMAIN, alias, key, chain );
     }
 
     public override void setKeyEntry( string alias, Key key, char[] password, X509CertificateImpl[] chain )
     {
-      setKeyEntry( PERSONAL_DOMAIN, key, password, chain );
+      setKeyEntry( PERSONAL_DOMAIN, alias, key, password, chain );
     }
 
     /// <summary>
