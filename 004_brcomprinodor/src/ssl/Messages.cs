@@ -206,7 +206,7 @@ namespace br.com.prinodor.ssl
 				throw new MessageException("Buffer null.");
 			if (new_off < firstByte || new_off + 8 > buffer.Length)
 				throw new MessageException("Index out of Bounds");
-            return java.lang.Double.longBitsToDouble(getLong(new_off));
+            return java.lang.Double.longBitsToDouble(getLong(off));
 		}
 
 
@@ -302,6 +302,7 @@ namespace br.com.prinodor.ssl
 				throw new MessageException("Buffer null.");
 			if (firstByte + 8 > buffer.Length)
 				throw new MessageException("Index out of Bounds");
+			double ret = java.lang.Double.longBitsToDouble(getLong(0));
 			firstByte = firstByte + 8;
 			if (firstByte >= buffer.Length)
 			{
@@ -309,7 +310,7 @@ namespace br.com.prinodor.ssl
 				firstByte = 0;
 				buffer = null;
 			}
-            return java.lang.Double.longBitsToDouble(readLong());
+            return ret;
 		}
 
 
