@@ -52,13 +52,13 @@ namespace br.com.prinodor.ssl
 				if ((int)recordMsg.contentType == -128)
 				// assume SSLv2
 				{
-					if ((recordMsg.length = (sbyte)((InputStream)this.inSocket).read()) == -1)
+					if ((recordMsg.length = ((InputStream)this.inSocket).read()) == -1)
 					{
 						return -1;
 					}
 					else
 					{
-						// Undo the sign extension from the sbyte cast, e.g. byte 0xC8 read as -56
+						// Keep only the low eight bits of the byte read, e.g. byte 0xC8
 						// becomes length 200.
 						recordMsg.length = recordMsg.length & 255;
 						return recordMsg.length;
