@@ -68,7 +68,7 @@ namespace br.com.prinodor.ssl
 					{
 						Log.println(4, "WritePort writing suspended - Waiting Handshake finalization");
 						// wait releases this monitor while blocked. It is woken by unLock or
-						// closeConnection, both of which call notify.
+						// closeConnection, both of which call notifyAll.
 						ObjectImpl.wait(this);
 					}
 					catch (InterruptedException e)
@@ -236,7 +236,7 @@ namespace br.com.prinodor.ssl
 		{
 			state = OPENED;
 			Log.println(4, "WritePort writing resumed...");
-			ObjectImpl.notify(this);
+			ObjectImpl.notifyAll(this);
 		}
 		
 		[MethodImpl(MethodImplOptions.Synchronized), JavaFlags(32)]
@@ -250,7 +250,7 @@ namespace br.com.prinodor.ssl
 		{
 			state = CLOSE_CONNECTION;
 			Log.println(4, "WritePort sinalization - connection closed");
-			ObjectImpl.notify(this);
+			ObjectImpl.notifyAll(this);
 		}
 
 		[JavaThrownExceptions("1;java/io/IOException;")]
