@@ -190,18 +190,23 @@ namespace br.com.prinodor.ssl
 		[vjco.JavaThrownExceptions("2;java/io/IOException;br/com/prinodor/ssl/RecordException;")]
 		public virtual int fillSSL3Body(RecordMsg recordMsg)
 		{
-			recordMsg.buffer = new sbyte[recordMsg.length];
+			if (recordMsg.buffer == null || recordMsg.bytesLidos == 0 || recordMsg.buffer.Length != recordMsg.length)
+				recordMsg.buffer = new sbyte[recordMsg.length];
 			int ret, read;
 			ret = 0;
 			read = 0;
 			try
 			{
 				read = inSocket.read(recordMsg.buffer, recordMsg.bytesLidos, recordMsg.length - recordMsg.bytesLidos);
+				if (read == - 1)
+					return - 1;
 				recordMsg.bytesLidos += read;
 				read = recordMsg.bytesLidos;
 				while (read < recordMsg.length && ret != - 1)
 				{
 					ret = inSocket.read(recordMsg.buffer, read, recordMsg.length - read);
+					if (ret == - 1)
+						return - 1;
 					read += ret;
 					recordMsg.bytesLidos += ret;
 				}
