@@ -57,16 +57,19 @@ namespace br.com.prinodor.ssl
 			}
 			if (names != null)
 			{
+				int pos = 0;
 				for (int j = 0; j < names.Length; ++j)
 				{
-					for (int k = j; k < NUM_CIPHERSUITES; ++k)
+					for (int k = pos; k < NUM_CIPHERSUITES; ++k)
 					{
 						if (items[k].getName().Equals(names[j]) == true)
 						{
 							Ciphersuite tmp = items[k];
 							tmp.setEnabled(true);
-							items[k] = items[j];
-							items[j] = tmp;
+							items[k] = items[pos];
+							items[pos] = tmp;
+							pos++;
+							break;
 						}
 					}
 				}
