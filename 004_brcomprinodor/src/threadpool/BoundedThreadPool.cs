@@ -66,7 +66,7 @@ namespace br.com.prinodor.threadpool
 		{
 			// Bounds must satisfy 1 <= min <= max. Anything else throws before any state changes.
 			if (maxThreads < 0 || minThreads <= 0 || minThreads > maxThreads) throw new IllegalArgumentException(new StringBuffer().append(new StringBuffer().append(new StringBuffer().append(new StringBuffer().append("Invalid min/max threads :(").append(minThreads).ToString()).append("/").ToString()).append(maxThreads).ToString()).append(")").ToString());
-		    int oldMin = minThreads;
+		    int oldMin = this.minThreads;
 			
 			lock (this.lock_Renamed)
 			{
@@ -74,14 +74,14 @@ namespace br.com.prinodor.threadpool
 				this.maxThreads = maxThreads;
 				if (minThreads < oldMin)
 				{
-					while (totalThreads() > oldMin && unused.size() > 0)
+					while (totalThreads() > minThreads && unused.size() > 0)
 					{
-						unused.remove(0);
+						((TaskThread) unused.remove(0)).kill();
 					}
 				}
 				else if (minThreads > oldMin)
 				{
-					while (totalThreads() < oldMin)
+					while (totalThreads() < minThreads)
 					{
 						unused.add(new TaskThread(this));
 					}
