@@ -41,7 +41,7 @@ namespace TALNOBEX.Apolo.Biz
 
                 // PdfSmartCopy reuses identical resources such as fonts and images across the
                 // inputs, which keeps the merged file smaller than a plain PdfCopy would.
-                var writer = new PdfSmartCopy(document, newFile) { PdfVersion = PdfWriter.VERSION_1_7 }; 
+                var writer = new PdfSmartCopy(document, newFile) { PdfVersion = PdfWriter.VERSION_1_7, CloseStream = false }; 
 
                 document.Open();
 
@@ -65,6 +65,8 @@ namespace TALNOBEX.Apolo.Biz
                 writer.Close();
 
                 document.Close();
+
+                newFile.Position = 0;
 
                 return newFile;
             }
