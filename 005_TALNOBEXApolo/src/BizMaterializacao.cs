@@ -120,7 +120,7 @@ namespace TALNOBEX.Apolo
 
             conn.Open();
 
-            return cmd.ExecuteReader();
+            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
         }
 
         /// <summary>
@@ -180,7 +180,8 @@ namespace TALNOBEX.Apolo
             conn.Open();
 
             // COUNT(*) comes back as int, and a null or non-int result maps to 0.
-            return (cmd.ExecuteScalar() as int?).GetValueOrDefault();
+            using (conn)
+                return (cmd.ExecuteScalar() as int?).GetValueOrDefault();
         }
 
         /// <summary>
@@ -207,7 +208,8 @@ namespace TALNOBEX.Apolo
 
             conn.Open();
 
-            return (cmd.ExecuteScalar() as int?).GetValueOrDefault();
+            using (conn)
+                return (cmd.ExecuteScalar() as int?).GetValueOrDefault();
         }
 
         public static SqlDataReader GetPeticaoInicialProcesso(string conexao, int Protocolo)
@@ -254,11 +256,11 @@ namespace TALNOBEX.Apolo
                                 from
                                 (Select Count(*) as qtde from Documentos_Anexados 
                                      where Id_documento <> 0 and Protocolo = {0}
-                                union
+                                union all
                                 Select count(*) as qtde from Andamento a, Tipo_de_andamento ta where ((a.Protocolo = {1}))
                                     and (a.Cod_tipo_andamento = ta.Cod_tipo_andamento) and ((interno = 0) or (Select count(*) from Documentos_Anexados da 
                                     where da.Chave_ocorrencia =  a.Chave_ocorrencia) > 0)
-                               union
+                               union all
                                Select count(*) as qtde from Andamento a
 				                    inner join Documentos d on d.id_documento = a.id_documento_juntada
 				                    inner join Documentos_anexados da on da.id_documento = d.id_documento
@@ -279,13 +281,14 @@ namespace TALNOBEX.Apolo
 
             conn.Open();
 
-            SqlDataReader dr = cmd.ExecuteReader();
+            using (SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.CloseConnection))
+            {
+                // SUM over the union always yields one row, so a single Read is enough. A null sum
+                // maps to 0.
+                dr.Read();
 
-            // SUM over the union always yields one row, so a single Read is enough. A null sum
-            // maps to 0.
-            dr.Read();
-
-            return (dr["qtde"] as int?).GetValueOrDefault();
+                return (dr["qtde"] as int?).GetValueOrDefault();
+            }
         }
 
         /// <summary>
@@ -325,7 +328,8 @@ namespace TALNOBEX.Apolo
 
             conn.Open();
 
-            return (cmd.ExecuteScalar() as int?).GetValueOrDefault();
+            using (conn)
+                return (cmd.ExecuteScalar() as int?).GetValueOrDefault();
         }
 
         public static SqlDataReader GetPeticaoAndamento(string conexao,  int idDocumento, int chaveAndamento, int tipoConsulta)
@@ -371,7 +375,7 @@ namespace TALNOBEX.Apolo
 							d.Autenticidade as Documento_Autenticidade";
                 joinSQL = @"	inner join Documentos d on d.Id_documento = da.Id_documento ";
 
-                whereSQL = string.Format(@"da.desentranhado = 0 and da.Id_documento = {0} or Chave_ocorrencia = {1} ",
+                whereSQL = string.Format(@"da.desentranhado = 0 and (da.Id_documento = {0} or Chave_ocorrencia = {1}) ",
                                                                             idDocumento, chaveAndamento);
 
             }
@@ -605,12 +609,13 @@ namespace TALNOBEX.Apolo
                 conteudo = File.ReadAllBytes(destinationFile);
                 if (getpdfpageCount(conteudo) > 0)
                     return conteudo;
+                File.Delete(destinationFile);
             }
 
             // Se o arquivo estava em 0, então tenta uma outra abordagem
             conteudo = null;
-            // The same destination name is reused. If pdftk is absent, the earlier unparsable
-            // pdfdecrypt output still exists and is returned.
+            // The same destination name is reused. The earlier unparsable pdfdecrypt output was
+            // removed above, so null is returned if pdftk is absent.
             ExecutaComando(Path.Combine(path, nomeArquivo), destinationFile, false);
 
             if (File.Exists(destinationFile))
@@ -900,7 +905,8 @@ namespace TALNOBEX.Apolo
             
             // AutoMapper consumes the whole reader. With SequentialAccess, property mapping must
             // follow the column order.
-            return Mapper.Map<IDataReader, List<MovimentoEAnexo>>(cmd.ExecuteReader(CommandBehavior.SequentialAccess));
+            using (SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.SequentialAccess | CommandBehavior.CloseConnection))
+                return Mapper.Map<IDataReader, List<MovimentoEAnexo>>(dr);
 
         }
 
@@ -920,7 +926,7 @@ namespace TALNOBEX.Apolo
 				                                        and a.Confirmado = 1 and IsNull(a.Situacao,0) = 0 
                                 )
                                 Select ROW_NUMBER() OVER 
-                                        (PARTITION BY a.Chave_ocorrencia, IsNull(da.Id_documento, da1.Id_documento) order by Data_andamento ASC, a.Chave_ocorrencia ASC) as OrdemAnexo,
+                                        (PARTITION BY a.Chave_ocorrencia, IsNull(da.Id_documento, da1.Id_documento) order by IsNull(da.Ordem, da1.Ordem), IsNull(da.Id_anexo, da1.Id_anexo)) as OrdemAnexo,
 	                                    IsNull(da.Id_anexo, da1.Id_anexo) as Id_anexo,
 	                                    IsNull(da.Extensao_arquivo, da1.Extensao_arquivo) as Extensao,
                                         IsNull(da.Documento_anexo, da1.Documento_anexo) as Conteudo,
@@ -967,7 +973,8 @@ namespace TALNOBEX.Apolo
 
             cmd.Parameters.Add(new SqlParameter("@p0", protocolo));
 
-            return Mapper.Map<IDataReader, List<MovimentoEAnexo>>(cmd.ExecuteReader(CommandBehavior.SequentialAccess));
+            using (SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.SequentialAccess | CommandBehavior.CloseConnection))
+                return Mapper.Map<IDataReader, List<MovimentoEAnexo>>(dr);
         }
     }
 }
