@@ -257,7 +257,7 @@ select * from #temp1
 			sqlCommand.CommandText = query;
 			sqlCommand.Parameters.Add(new SqlParameter("@CodLotacaoServidor", SqlDbType.VarChar, 100) { Value = codLotacaoServidor ?? "" });
 			sqlCommand.Parameters.Add(new SqlParameter("@DataRetirada", SqlDbType.DateTime) { Value = dataRetirada });
-			sqlCommand.Parameters.Add(new SqlParameter("@cpfOuOABOuNumAgendamento", SqlDbType.VarChar, 100) { Value = cpfOuOAB ?? "" });
+			sqlCommand.Parameters.Add(new SqlParameter("@cpfOuOABOuNumAgendamento", SqlDbType.VarChar, 100) { Value = (cpfOuOAB ?? "").Replace(".", "").Replace("-", "") });
 
 
 			SqlDataAdapter mSqlDataAdapter = new SqlDataAdapter(sqlCommand);
@@ -265,10 +265,14 @@ select * from #temp1
 
 			// COUNT(*) always returns exactly one row, so the loop returns on its first pass and
 			// the final return 0 is not reached.
-			SqlDataReader sqlReader = sqlCommand.ExecuteReader();
-			while (sqlReader.Read())
+			using (sqlConnection)
+			using (sqlCommand)
+			using (SqlDataReader sqlReader = sqlCommand.ExecuteReader())
 			{
-				return (int)sqlReader["qtde"];
+				while (sqlReader.Read())
+				{
+					return (int)sqlReader["qtde"];
+				}
 			}
 
 			return 0;
