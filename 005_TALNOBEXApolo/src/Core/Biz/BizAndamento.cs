@@ -45,7 +45,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 tb.confidencial = confidencial;
                 tb.Agendar = false;
                 tb.Corregedoria = true;
-                tb.Imprensa = false;
+                tb.Imprensa = imprensa;
                 tb.Impedir_Alt = false;
                 tb.Baixa_Estoque = true;
                 tb.Confirmado = confirmado;
@@ -53,7 +53,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 tb.Cod_juiz = 0;
                 tb.Ano_publicacao = 0;
                 tb.Seq_publicacao = 0;
-                tb.Cod_Classe_Imprensa = 0;
+                tb.Cod_Classe_Imprensa = codClasseImprensa;
                 tb.Hora_digitacao = DateTime.Now;
                 tb.Data_digitacao = DateTime.Now;
                 tb.Ultima_Atualizacao = DateTime.Now;
@@ -169,7 +169,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 drAndamento.Descricao_ocorrencia = descricao_ocorrencia;
                 drAndamento.confidencial = confidencial;
                 drAndamento.Agendar = false;
-                drAndamento.Corregedoria = true;
+                drAndamento.Corregedoria = corregedoria;
                 drAndamento.Imprensa = false;
                 drAndamento.Impedir_Alt = false;
                 drAndamento.Baixa_Estoque = true;
@@ -182,7 +182,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 //apontaTipoLancamento
                 drAndamento.Tipo_lancamento = 5;
 
-                drAndamento.Corregedoria = true;
+                drAndamento.Corregedoria = corregedoria;
                 drAndamento.Hora_digitacao = DateTime.Now;
                 drAndamento.Data_digitacao = DateTime.Now;
                 drAndamento.Ultima_Atualizacao = DateTime.Now;
@@ -585,7 +585,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                             }
                         }
                     }
-                    else
+                    else if (tbAndamento.AndamentoParteDispositivas != null)
                     {
                         //Se ja exitia parte disposititva, verifica se foi digitado algo no campo e atualiza a mesma
                         if (!String.IsNullOrEmpty(tbAndamento.AndamentoParteDispositivas.Descricao_ocorrencia))
@@ -805,8 +805,6 @@ namespace TALNOBEX.Apolo.Core.Biz
                 conexao.Connection.ConnectionString = "Data Source=10.0.150.19;Initial Catalog=Apolo_Sql_028;Persist Security Info=True;User ID=userapolo;Password=<password>";
             }
 
-            TALNOBEX.Apolo.Core.Data.Andamento novoAndamento = andamento.CloneEntity(false) as TALNOBEX.Apolo.Core.Data.Andamento;
-
             // The group of the entry type decides which lotação the entry is filed under for each
             // case.
             short codGrupoAndamento = BizPadroes.GetTipoDeAndamento(andamento.Cod_tipo_andamento.GetValueOrDefault()).FirstOrDefault().Cod_grupo_andamento.GetValueOrDefault();
@@ -818,6 +816,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 foreach (var _protocolo in ProtocolosMarcados)
                 {
                     int protocolo = _protocolo;
+                    TALNOBEX.Apolo.Core.Data.Andamento novoAndamento = andamento.CloneEntity(false) as TALNOBEX.Apolo.Core.Data.Andamento;
 
                     Processo1 proc = conexao.Processo1s.Where(x => x.Protocolo == protocolo).FirstOrDefault<Processo1>();
                     // When the case is not found, an empty lotação is passed to the helper.
