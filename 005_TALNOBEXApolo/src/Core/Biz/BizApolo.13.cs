@@ -142,10 +142,9 @@ namespace TALNOBEX.Apolo.Core.Biz
                     // null string. Sample value: "Tipo=Name=3 andamento(s)".
                     string valor = tipoAndamento + "=" + nomeUsuario.Capitalize() + "=" + qtde.ToString() + " andamento(s)";
 
-                    // Dictionary.Add throws on a duplicate key. When one Lote groups under several
-                    // types or users, the catch below ends the read and keeps only the rows added
-                    // so far.
-                    dct.Add(lote, valor);
+                    // When one Lote groups under several types or users, the later row replaces
+                    // the earlier one and reading goes on.
+                    dct[lote] = valor;
                 }
 
                 scon.Close();
