@@ -80,7 +80,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                                               .OrderBy(and => and.Data_andamento).ThenBy(and => and.Data_digitacao).ToList();
 
 
-                List<Testemunhas_da_parte> testemunhasProcesso = db.Testemunhas_da_partes.Where(t => t.Cod_comarca == codComarca && t.Protocolo == protocolo).ToList();
+                List<Testemunhas_da_parte> testemunhasProcesso = db.Testemunhas_da_partes.Where(t => t.Cod_comarca == codComarca && t.Protocolo == protocoloOrigem).ToList();
 
                 List<Int32?> idsTestemunha = testemunhasProcesso.Select(x => x.Cod_parte).ToList();
 
@@ -161,7 +161,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     _andN.Cod_usuario_confirmacao = 1;
                 });
 
-                var t1 = testemunhasProcesso.CloneAll(false).ToList();
+                var t1 = testemunhasProcesso.CloneAll(true).ToList();
 
                 t1.ForEach(t => { t.Cod_parte = t.Cod_parte != null ? (t.Cod_parte + Incremento) * -1 : (Int32?)null; t.Cod_comarca = ApoloApp.CodigoComarca; t.Protocolo = protocolo; });
 
@@ -187,12 +187,13 @@ namespace TALNOBEX.Apolo.Core.Biz
                 _db.Partes.Context.SubmitChanges();
 
                 _db.Assuntos_CNJ_Processos.InsertAllOnSubmit(_assuntoProcesso);
-                // Party and lawyer links are only inserted when the local protocol has no parties
+                // Party, lawyer and witness links are only inserted when the local protocol has no parties
                 // at all. Subjects and events are inserted either way.
                 if (_db.Processo_Partes.Where(p => p.Protocolo == protocolo).Count() <= 0)
                 {
                     _db.Processo_Partes.InsertAllOnSubmit(pe);
                     _db.Advogado_da_Partes.InsertAllOnSubmit(advogadoProcesso1);
+                    _db.Testemunhas_da_partes.InsertAllOnSubmit(t1);
                 }
 
                 _db.Andamentos.InsertAllOnSubmit(andamentoN);
