@@ -496,8 +496,8 @@ namespace TALNOBEX.Apolo.Core.Biz
 
                 SqlCommand cmd = new SqlCommand { Connection = cn, CommandType = CommandType.Text, CommandText = sql };
                 cmd.Parameters.Add("@protocolo", SqlDbType.Int).Value = protocolo;
+                using (var dt = cmd.ExecuteReader(CommandBehavior.CloseConnection))
                 {
-                    var dt = cmd.ExecuteReader();
                     while (dt.Read())
                     {
                         tempCodLotacao2 = (dt["CodLotacao2"] as string);
@@ -700,7 +700,10 @@ namespace TALNOBEX.Apolo.Core.Biz
             }
             catch (Exception ex)
             {
-                cmd.Transaction.Rollback();
+                if (transacao != null)
+                {
+                    transacao.Rollback();
+                }
                 MessageBox.Show(ex.Message);
             }
             finally
