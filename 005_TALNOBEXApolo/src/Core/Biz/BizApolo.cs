@@ -82,6 +82,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 }
 
 
+                con.Close();
                 return numero_registro;
             }
             catch (Exception er)
@@ -549,13 +550,14 @@ namespace TALNOBEX.Apolo.Core.Biz
                 }
 
                 cmd.Transaction.Commit();
+                con.Close();
                 return iRetorno;
 
 
             }
             catch (Exception er)
             {
-                cmd.Transaction.Rollback();
+                if (cmd.Transaction != null) cmd.Transaction.Rollback();
                 if (con.State == ConnectionState.Open) con.Close();
                 MessageBox.Show(er.Message);
 
