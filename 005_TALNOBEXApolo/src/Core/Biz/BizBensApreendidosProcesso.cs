@@ -392,13 +392,12 @@ namespace TALNOBEX.Apolo.Core.Biz
             // The item and its forwarding are read outside the transaction below, so a change made
             // between the reads and the update is not seen.
             var bem = this.ObterBem(bemId);
-            // Restoring puts the current balance back to the full seized quantity, which assumes
-            // only one forwarding is undone; partial forwardings of the same item are not
-            // reconciled here.
-            bem.QuantidadeAtualizada = bem.Quantidade;
-            bem.Encaminhado = false;
-
             var bemEncaminhamento = this.ObterEncaminhamentoBem(bemId);
+            // Restoring adds this forwarding's quantity back to the current balance; the item
+            // stays marked as forwarded while other forwarded units remain out.
+            bem.QuantidadeAtualizada = bem.QuantidadeAtualizada + bemEncaminhamento.Quantidade.GetValueOrDefault();
+            bem.Encaminhado = bem.QuantidadeAtualizada < bem.Quantidade;
+
             // The forwarding row is marked with an exclusion date rather than deleted, so its
             // history stays readable.
             bemEncaminhamento.DataExclusao = DateTime.Now;
