@@ -902,6 +902,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     // again on exit, which has no further effect. The caller must treat a return
                     // of 0 as failure.
                     scope.Dispose();
+                    dataContext = null;
                     System.Windows.Forms.MessageBox.Show("Estagio 3" + exc.Message);
                     return 0;
                 }
