@@ -243,9 +243,11 @@ namespace TALNOBEX.Apolo.Core.Biz
             // unchanged, so plain text passes straight through.
             try
             {
-                RichTextBox txt = new RichTextBox();
-                txt.Rtf = textoRTF;
-                return txt.Text;
+                using (RichTextBox txt = new RichTextBox())
+                {
+                    txt.Rtf = textoRTF;
+                    return txt.Text;
+                }
             }
             catch
             {
@@ -259,7 +261,9 @@ namespace TALNOBEX.Apolo.Core.Biz
         /// </summary>
         public static string GetTextoRTF(string textoPlanoOuRTF)
         {
-            RichTextBox txt = new RichTextBox();
+            using (Font fonte = new Font("Arial", 11))
+            using (RichTextBox txt = new RichTextBox())
+            {
             try
             { 
                 txt.Rtf = textoPlanoOuRTF; ;                
@@ -268,10 +272,11 @@ namespace TALNOBEX.Apolo.Core.Biz
             {
                 // The font is set before the text so the generated RTF carries Arial 11 rather
                 // than the control default.
-                txt.Font = new Font("Arial", 11);
+                txt.Font = fonte;
                 txt.Text = textoPlanoOuRTF; 
             }
             return txt.Rtf;
+            }
         }
         
 
