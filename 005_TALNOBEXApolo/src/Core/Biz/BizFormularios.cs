@@ -104,9 +104,8 @@ namespace TALNOBEX.Apolo.Core.Biz
             Sql.Append(@"CentralMandados, MultiplosProcessos, CodigoTipoFeito, Ativo, IDTipoAssinatura, ef.IDTipoFormulario, ");
             Sql.Append(@"ImprimirWord, etf.TipoFormulario, etf.IDGrupo, ef.IncluirCertidao, ef.Confidencial from ExpedicaoFormulario ef ");
             Sql.Append(@"inner join ExpedicaoTipoFormulario etf on etf.IDExpedicaoTipoFormulario = ef.IDTipoFormulario ");
-            // When seqClasse is 0 or less no where clause is added at all, so every dispatch form
-            // of every group and class comes back, inactive ones included, and TipoFeitoDesc and
-            // TipoFeito go unused.
+            // When seqClasse is 0 or less the class test is dropped, but the group and TipoFeito
+            // filters still apply.
             if (seqClasse > 0)
             {
                 Sql.Append(@"left join ExpedicaoClasseProcesso ep on ep.IDExpedicaoFormulario = ef.IDExpedicaoFormulario ");
@@ -115,6 +114,11 @@ namespace TALNOBEX.Apolo.Core.Biz
                 // treat as applying to every process type. Only ids from 1000 up are listed.
                 Sql.AppendFormat(@"where (IDGrupo like '{0}') and (ep.IDClasseCnj = {1} or (ep.IDClasseCnj is null and (ef.CodigoTipoFeito = {2} or ef.CodigoTipoFeito = 3))) and ef.IDExpedicaoFormulario >= 1000",
                     TipoFeitoDesc, seqClasse, TipoFeito);
+            }
+            else
+            {
+                Sql.AppendFormat(@"where (IDGrupo like '{0}') and (ef.CodigoTipoFeito = {1} or ef.CodigoTipoFeito = 3) and ef.IDExpedicaoFormulario >= 1000",
+                    TipoFeitoDesc, TipoFeito);
             }
 
             Sql.Append(" order by ef.Nome");
