@@ -856,7 +856,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
                 sqlCommand.CommandType = CommandType.Text;
 
-                sqlCommand.Parameters.Add("@DataVenda", System.Data.SqlDbType.Date).Value = date;
+                sqlCommand.Parameters.Add("@DataVenda", System.Data.SqlDbType.Date).Value = (date == null) ? System.DBNull.Value : (object)date;
 
                 sqlCommand.Parameters.Add("@idHasta", System.Data.SqlDbType.Int).Value = idHasta;
 
@@ -968,7 +968,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
                 sqlCommand.CommandType = CommandType.Text;
 
-                sqlCommand.Parameters.Add("@ValorVenda", System.Data.SqlDbType.Decimal).Value = valorVenda;
+                sqlCommand.Parameters.Add("@ValorVenda", System.Data.SqlDbType.Decimal).Value = (valorVenda == null) ? System.DBNull.Value : (object)valorVenda;
 
                 sqlCommand.Parameters.Add("@idHasta", System.Data.SqlDbType.Int).Value = idHasta;
 
@@ -1260,11 +1260,12 @@ namespace TALNOBEX.Apolo.Core.Biz
                 catch (Exception esql)
                 {
                     // Any failure in the good, photo or depreciation writes undoes all of them.
-                    // The method still returns ds.HastaPublica.
+                    // The error is then passed on to the outer handler, which shows it.
                     if (trans != null)
                     {
                         trans.Rollback();
                     }
+                    throw;
                 }
                 finally
                 {
@@ -1912,10 +1913,10 @@ namespace TALNOBEX.Apolo.Core.Biz
                     WHERE  
                     (@IdHasta is NULL OR IdHastaPublica = @IdHasta) AND
                     (@tipoDoBem is NULL OR h.IDTipoBem = @tipoDoBem ) AND
-                    (@valorInicialVenda is NULL OR @valorInicialVenda >= h.ValorVenda ) AND
-                    (@valorFinalVenda is NULL OR @valorFinalVenda <= h.ValorVenda ) AND
-                    (@valorInicialAvaliacao is NULL OR @valorInicialAvaliacao >= h.ValorAvaliacao) AND
-                    (@valorFinalAvaliacao is NULL OR @valorFinalAvaliacao <= h.ValorAvaliacao) AND                                  
+                    (@valorInicialVenda is NULL OR @valorInicialVenda <= h.ValorVenda ) AND
+                    (@valorFinalVenda is NULL OR @valorFinalVenda >= h.ValorVenda ) AND
+                    (@valorInicialAvaliacao is NULL OR @valorInicialAvaliacao <= h.ValorAvaliacao) AND
+                    (@valorFinalAvaliacao is NULL OR @valorFinalAvaliacao >= h.ValorAvaliacao) AND                                  
                     (@resultado is NULL OR ( @resultado = -1 AND hpr.CodResultado is NULL ) OR (@resultado = hpr.CodResultado) ) AND
                     (@lotacao is NULL or h.IDLotacao = @lotacao ) AND
                     (@situacao is NULL or h.Situacao = @situacao ) AND
