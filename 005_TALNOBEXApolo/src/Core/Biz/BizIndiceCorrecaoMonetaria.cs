@@ -72,7 +72,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             double valorAcumulado = valor1;
 
             //Serão percorridos todos os registros que possuem índice
-            correcoes.Where(x=>x.VariacaoMensal.HasValue).ToList().ForEach(x =>
+            correcoes.Where(x=>x.VariacaoMensal.HasValue).OrderBy(x => x.MesAno).ToList().ForEach(x =>
                 {
                    
                         taxaAcumulada = taxaAcumulada * x.VariacaoMensal.Value;
