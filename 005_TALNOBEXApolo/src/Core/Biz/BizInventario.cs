@@ -66,7 +66,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             // written together by the single SubmitChanges below.
             contexto.InventarioProcessos.Where(x => x.IDInventario == idInventario && ls.Contains(x.Protocolo ?? 0)).ToList().ForEach(x =>
                {
-                   x.Status = listaProtocolos.Where(z => z.Key == x.Protocolo).FirstOrDefault().Key;
+                   x.Status = listaProtocolos.Where(z => z.Key == x.Protocolo).FirstOrDefault().Value;
                    x.Usuario = ApoloApp.CodigoUsuario;
                    x.DataVerificacao = DateTime.Now;
                });
@@ -190,7 +190,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 		                          when Tipo_Destinatario = 4 then 'Nome da Parte' else '' end) as Cabecalho
                         from Processo p
 						left join InventarioProcesso ip on ip.Protocolo = p.Protocolo  
-						left join Inventario i on i.IDUsuario = ip.IDInventario 
+						left join Inventario i on i.IDInventario = ip.IDInventario 
                         left join Lotacao l on p.Cod_Destinatario = l.Cod_lotacao and Tipo_Destinatario = 1
                         LEFT JOIN Tipo_de_Processo t on p.Cod_tipo_processo = t.Cod_tipo_processo and p.Cod_tipo_feito = t.Cod_tipo_feito
                         LEFT JOIN Classes_cnj cc on t.seq_classe_cnj = cc.seq_classe
@@ -821,7 +821,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             contexto.Connection.ConnectionString = ApoloApp.GetConnection();
             string sql = string.Format(@"set dateformat dmy
                                       DECLARE @IDInventario int = {0};
-                                      DECLARE @DataEncerramento DateTime = '{1}'
+                                      DECLARE @DataEncerramento DateTime = NULLIF('{1}', '')
                                       INSERT INTO dbo.[InventarioProcesso]
                                       ( 
                                           [Protocolo]
@@ -836,7 +836,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
                                      Select p.Protocolo, p.Cod_Comarca, p.Cod_lotacao, null, 1, CURRENT_TIMESTAMP, null, @IDInventario from Inventario inv
                                      inner join Processo p on p.Cod_lotacao = inv.CodLotacao
-                                     left join InventarioProcesso ip on ip.CodLotacao = inv.CodLotacao and ip.IDInventario = inv.IDInventario
+                                     left join InventarioProcesso ip on ip.Protocolo = p.Protocolo and ip.CodLotacao = inv.CodLotacao and ip.IDInventario = inv.IDInventario
                                      where inv.IDInventario = @IDInventario and
                                             p.Virtual = 0 and 
                                             inv.Data_fim is null and 
