@@ -24,6 +24,8 @@ namespace TALNOBEX.Apolo.Core.Biz
  
                     string url = TALNOBEX.Apolo.Properties.Settings.Default.ConsultaNacionalOAB;
                     var bind = new BasicHttpBinding { MaxReceivedMessageSize = 100000000 };
+                    bind.ReaderQuotas.MaxArrayLength = (int)bind.MaxReceivedMessageSize;
+                    bind.ReaderQuotas.MaxStringContentLength = (int)bind.MaxReceivedMessageSize;
                     var end = new EndpointAddress(url);
                     service = new ServiceSoapClient(bind, end);
 
