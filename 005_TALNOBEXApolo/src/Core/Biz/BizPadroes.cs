@@ -1316,7 +1316,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             return ultimoCodigo;
         }
         /// <summary>
-        /// Only the "0 = all types" entry is ever added; the rows read are discarded.
+        /// The "0 = all types" entry comes first, followed by the rows read.
         /// </summary>
         public static Dictionary<int, string> GetGrupoTipoParte()
         {
@@ -1341,6 +1341,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     {
                         int codTipo = (dr["Cod_grupo_tipo_parte"] as int?).GetValueOrDefault();
                         string desc = (dr["Grupo_tipo_parte"] as string);
+                        tipoParte.Add(codTipo, desc);
                     }
                 }
             }
@@ -1551,14 +1552,13 @@ namespace TALNOBEX.Apolo.Core.Biz
         /// <summary>
         /// Returns slots keyed by code, always starting with 0, "Selecione um Escaninho". With
         /// shelf 1 the query is replaced by the slots of the given unit's own shelf, and the id
-        /// list is ignored. A null list gives all slots. An empty list produces "in ()", which SQL
-        /// Server rejects.
+        /// list is ignored. A null list gives all slots; an empty list gives none.
         /// </summary>
         public static Dictionary<int, string> GetListaEscaninho(List<int> lista, int codPrateleira, string codLotacao)
         {
             string Query = "Select Cod_escaninho, Escaninho from Escaninho e ";
             if (lista != null)
-                Query += "where Cod_escaninho in (" + string.Join(",", lista.Select(x => x.ToString()).ToArray()) + ") ";
+                Query += lista.Count > 0 ? "where Cod_escaninho in (" + string.Join(",", lista.Select(x => x.ToString()).ToArray()) + ") " : "where 1 = 0 ";
             if (codPrateleira == 1) // 1 - Padrão
             {
                 Query = "select e.cod_escaninho, e.escaninho from prateleira p inner join prateleiraxescaninhos pe on (p.cod_prateleira = pe.cod_prateleira) ";
@@ -1777,8 +1777,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             return escaninho.Select(e => e).ToList<Escaninhos>();
         }
         /// <summary>
-        /// The unit code is never used in the query, so this returns slots on the shelf of any
-        /// unit. A slot appears once for each matching unit.
+        /// Returns the slots on the shelf of the given unit.
         /// </summary>
         public static List<Escaninhos> GetEscaninho(string codLotacao)
         {
@@ -1790,6 +1789,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             return (from list in escaninho
                     join listp in prateleiraxEscaninho on list.Cod_escaninho equals listp.Cod_escaninho
                     join listL in dc.Lotacaos on listp.Cod_prateleira equals listL.Cod_prateleira
+                    where listL.Cod_lotacao == codLotacao
                     select list
                     ).ToList();
         }
@@ -1812,13 +1812,13 @@ namespace TALNOBEX.Apolo.Core.Biz
 
             if (listaLotacao.Count() > 0)
             {
-                // This looks up the case by protocol number. The result is read without a null
-                // check, so the case must exist whenever a substitution is found.
+                // This looks up the case by protocol number. When the case is not found, the
+                // default choice stands.
                 BizPadroes.LotacaoGab m  = GetLotacaoGabinete(protocolo);
 
                 j = listaLotacao.OrderBy(x => x.JuizSimultaneo).FirstOrDefault();
 
-                if (!string.IsNullOrEmpty(m.CodLotacaoGab))
+                if (m != null && !string.IsNullOrEmpty(m.CodLotacaoGab))
                 {
                     j = listaLotacao.Where(x => x.CodLotacaoGab == m.CodLotacaoGab).FirstOrDefault();
                     if(j == null)
