@@ -1093,6 +1093,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
 			                                                        Update Parte set Seq_endereco = @id where Cod_parte = @cod_parte  
 			                                                        Update Testemunhas_da_parte set Seq_endereco = @id where Cod_parte = @cod_parte and IsNull(Seq_endereco,0) = 0 and Protocolo = @Protocolo
+			                                                        set @IdBairro = null
 		                                                        end
 
 		                                                        set @cod_parte_ant = @cod_parte
@@ -1182,6 +1183,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
 				                                                        Update Parte set Seq_endereco = @id where Cod_parte = @cod_parte  
 				                                                        Update Processo_Parte set Seq_endereco = @id where Cod_parte = @cod_parte and IsNull(Seq_endereco,0) = 0
+				                                                        set @IdBairro = null
 				                                                        end
 
 				                                                        set @cod_parte_ant = @cod_parte
@@ -1317,7 +1319,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
 		                                        Update ed set ed.IdBairro = b.IdBairro from Enderecos_parte ed
 		                                        inner join Bairro b on b.BairroNome = ed.Bairro
-		                                        inner join Cidade c on c.CidadeNome = ed.Cidade
+		                                        inner join Cidade c on c.CidadeNome = ed.Cidade and c.IdCidade = b.IDCidade
 		                                        where ed.Seq_Endereco = @id
 
 		                                        delete from @tabela where processado = 1
@@ -1364,7 +1366,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                                         begin 
 										    if (Select count(*) from Enderecos_Parte where Cod_Parte=@CodAdvogado and Tipo = 2)> 0
 											begin
-											   select @id = seq_endereco from Enderecos_Parte where Cod_Parte=@CodAdvogado and Tipo = 2
+											   select @id = seq_endereco, @Bairro = Bairro, @Cidade = Cidade from Enderecos_Parte where Cod_Parte=@CodAdvogado and Tipo = 2
 											   
 											end else begin
 												Select @tipo = 2, @CodAdvogado = pa.Cod_advogado, @Endereco = pa.Endereco, @Bairro = pa.Bairro, 
