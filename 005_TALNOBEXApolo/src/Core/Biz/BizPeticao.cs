@@ -165,7 +165,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 // The doubled braces produce a placeholder such as "{0}". ExecuteQuery turns each
                 // placeholder into a SQL parameter, so the indexes must follow the order of
                 // parametros.
-                sql += String.Format(" where p.Cod_lotacao = {{{0}}}", parametros.Count);
+                sql += String.Format(" where p.Cod_lotacao = {{{0}}} ", parametros.Count);
                 parametros.Add(codLotacao ?? string.Empty);
                 complementoQuery = " and ";
             }
