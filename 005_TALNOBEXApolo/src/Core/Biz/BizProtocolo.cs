@@ -34,7 +34,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
         private static string GetQueryProtocolo(bool isDistribuidor = true)
         {
-            return GetQueryProtocolo() + " and tp.Tipo = 1 and d.Cod_situacao <> 6 ";
+            return GetQueryProtocolo() + " where CodigoTipoProtocolo in (select Cod_tipo_protocolo from Tipo_de_protocolo where Tipo = 1) and CodigoSituacao <> 6 ";
         }
 
         private static string GetQueryProtocolo(string codLotacao)
@@ -250,6 +250,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
         public static List<string> GetDestinosPeticao()
         {
+            query = GetQueryProtocolo();
             return GetListaDocumentos().Where(x => x.DestinoRealPeticao != null).Select(x => x.DestinoRealPeticao).Distinct().ToList();
         }
 
@@ -496,9 +497,9 @@ namespace TALNOBEX.Apolo.Core.Biz
 
                     and 
                     (
-                        (d.Data_protocolo >= @inicial and d.Data_protocolo <= @final) 
+                        (d.Data_protocolo >= @inicial and d.Data_protocolo < @final) 
                         OR
-                        (c.Data >= @inicial and c.Data <= @final) 
+                        (c.Data >= @inicial and c.Data < @final) 
                     )
         
             ) as tb
@@ -510,7 +511,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 from Cargas c with (nolock) 
 	            WHERE c.Origem = @codLotacaoAtual
 	            /*and c.Destino != @codLotacaoAtual -- para não incluir a própria lotação atual;*/
-	            and (c.Data >= @inicial and c.Data <= @final) 
+	            and (c.Data >= @inicial and c.Data < @final) 
 
                 -- para não exibir as Lotações com Cargas pendentes de envio enquanto está montando a carga, na tela 'FormListagem'.
                 and @incluirCargasSemEnvioDentroDoPeriodo = 1
@@ -523,7 +524,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             join Cargas c with (nolock)  on ci.Seq_Carga = c.Seq_Carga
             where 
             c.Data >= @inicial
-            AND c.Data <= @final
+            AND c.Data < @final
             AND c.Origem = @codLotacaoAtual
             AND ci.Data_cancelamento is not null
             AND (
