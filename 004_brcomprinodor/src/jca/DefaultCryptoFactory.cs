@@ -366,7 +366,7 @@ public partial class DefaultCryptoFactory : global::br.com.prinodor.jca.ICryptoF
         if(!check(algorithm, global::br.com.prinodor.jca.EngineType.TYPE_SECURE_RANDOM, provider))
             throw new global::java.security.NoSuchAlgorithmException("Algorithm not found :" + algorithm);
         else
-            return new global::java.security.SecureRandom();
+            return global::java.security.SecureRandom.getInstance(algorithm, provider);
     }
     
     [global::com.ms.vjsharp.cor.JavaThrownExceptions("2;java/security/NoSuchAlgorithmException;java/security/NoSuchProviderException;")]
@@ -375,7 +375,7 @@ public partial class DefaultCryptoFactory : global::br.com.prinodor.jca.ICryptoF
         if(!check(algorithm, global::br.com.prinodor.jca.EngineType.TYPE_SECURE_RANDOM, provider))
             throw new global::java.security.NoSuchAlgorithmException("Algorithm not found :" + algorithm);
         else
-            return new global::java.security.SecureRandom();
+            return global::java.security.SecureRandom.getInstance(algorithm, provider.getName());
     }
     
     [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/security/NoSuchAlgorithmException;")]
