@@ -68,6 +68,8 @@ namespace br.com.prinodor.j128
 		
 		public override bool Equals(System.Object o)
 		{
+			if (!(o is br.com.prinodor.j128.SharedSecretKey))
+				return false;
 			br.com.prinodor.j128.SharedSecretKey ssk = (br.com.prinodor.j128.SharedSecretKey) o;
 			bool isEqual;
 			if (!ssk.x.Equals((System.Object) this.x) || !ssk.y.Equals((System.Object) this.y))
@@ -78,7 +80,7 @@ namespace br.com.prinodor.j128
 		}
 		public override int GetHashCode()
 		{
-			return x.GetHashCode() % y.GetHashCode();
+			return x.GetHashCode() ^ y.GetHashCode();
 		}
 		
 		[JavaFlags(4227076)]
