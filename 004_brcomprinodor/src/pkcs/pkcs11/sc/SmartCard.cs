@@ -28,12 +28,11 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
         }
 
         /// <summary>
-        /// Establishes a new context on each call and does not release it. Returns null when no
-        /// card is present.
+        /// Uses the context established by start. Returns null when no card is present.
         /// </summary>
         public static sbyte[] getATR(string terminalName)
         {
-            int num = SmartCard.ocf.SCardEstablishContext(0);
+            int num = SmartCard.context;
             PcscReaderState[] array = new PcscReaderState[1];
             array[0] = new PcscReaderState();
             array[0].CurrentState = 0;
