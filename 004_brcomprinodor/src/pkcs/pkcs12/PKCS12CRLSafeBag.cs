@@ -109,10 +109,21 @@ namespace br.com.prinodor.pkcs.pkcs12
 					throw new br.com.prinodor.pkcs.pkcs12.PKCS12Exception("Error decoding CRL bag", e);
 				}
 				String oid = bag.getCrlId().ToString();
-				// Unlike certificates, the CRL value's raw bytes are passed on as-is, without
-				// unwrapping an OCTET STRING.
+				// As with certificates, an X.509 CRL is carried inside an OCTET STRING, and its bytes
+				// go to the subclass.
 				if (oid.Equals(br.com.prinodor.pkcs.pkcs12.PKCS12X509CRLSafeBag.OID))
-					return new br.com.prinodor.pkcs.pkcs12.PKCS12X509CRLSafeBag(bag.getCrlValue().getByteArray(), safeBag);
+				{
+					br.com.prinodor.asn1.ASN1OctetString value = new br.com.prinodor.asn1.ASN1OctetString();
+					try
+					{
+						bag.getCrlValue().copyContent(value);
+					}
+					catch (br.com.prinodor.asn1.DecodingException e2)
+					{
+						throw new br.com.prinodor.pkcs.pkcs12.PKCS12Exception("Error decoding X509 CRL in OCTET STRING", e2);
+					}
+					return new br.com.prinodor.pkcs.pkcs12.PKCS12X509CRLSafeBag(value.getByteArray(), safeBag);
+				}
 				throw new br.com.prinodor.pkcs.pkcs12.PKCS12Exception(new java.lang.StringBuffer().append("Unrecognized crl type oid :").append(oid).ToString());
 			}
 			[JavaFlags(2)]
