@@ -39,6 +39,12 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
         }
         public override bool verify(ByteBufferRef sigBuf)
         {
+            // Verifying starts here when no chunk arrived, so empty data is verified too.
+            if (mustInit)
+            {
+                init();
+                mustInit = false;
+            }
             CryptokiFunctions functions = @params.getFunctions();
             ReturnValue rv = functions.verifyFinal(@params.getSession(), sigBuf.extractContents());
             // A bad signature returns false; the token operation has ended, so the next consume
