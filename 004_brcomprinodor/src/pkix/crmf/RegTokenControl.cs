@@ -61,9 +61,10 @@ namespace br.com.prinodor.pkix.crmf
         /// <param name="value">the control to be decoded</param>
 		public override void  decodeValue(System.SByte[] value)
 		{			
-			// Decoding takes the raw bytes as the string, while encodeValue wraps the value in an
-			// ASN.1 UTF8String, so decoding may not return exactly what was encoded.
-			this.value = global::com.ms.vjsharp.lang.StringImpl.createString(value);
+			// The value is read back from the ASN.1 UTF8String that encodeValue writes.
+			ASN1UTF8String utf8 = new ASN1UTF8String();
+			utf8.decode(value);
+			this.value = utf8.getText();
 		}
 		
 		/// <summary>Object encoding
