@@ -92,7 +92,7 @@ namespace br.com.prinodor.pkix.ocsp.asn1
 
             if (decoder.peekTag().Equals(VERSION_TAG))
             {
-                if (version == null)
+                if (version == null || (object)version == (object)VERSION_DEFAULT)
                     version = new Version();
 
                 version.decode(decoder, true, VERSION_TAG);
