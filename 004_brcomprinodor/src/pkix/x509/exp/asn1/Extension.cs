@@ -94,7 +94,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			// is kept in _critical so that an explicit value is written again on encode.
 			if (CRITICAL_PROTO.hasTag(decoder.peekTag()))
 			{
-				if ((critical == null))
+				if ((critical == null) || ((System.Object) critical == (System.Object) CRITICAL_DEFAULT))
 				{
 					critical = new global::br.com.prinodor.asn1.ASN1Boolean();
 				}
