@@ -70,7 +70,7 @@ namespace br.com.prinodor.pkix.x509.imp.asn1
 			{
 				if (CA_PROTO.hasTag(decoder.peekTag()))
 				{
-					if (cA == null)
+					if (cA == null || (System.Object) cA == (System.Object) CA_DEFAULT)
 						cA = new ASN1Boolean();
 					cA._decode(decoder);
 					// A copy of the decoded value is kept so that an explicit default on the wire
