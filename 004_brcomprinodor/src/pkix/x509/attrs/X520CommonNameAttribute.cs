@@ -99,9 +99,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 					break;
                 
 				case UNIVERSAL_STRING:
-					// UniversalString bytes are turned into text with the platform default code
-					// page, so the result depends on the machine's settings.
-					this.commonName = new System.String(System.Text.Encoding.Default.GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
+					// Read as big-endian four-byte characters, as the encoder writes them.
+					this.commonName = new System.String(new System.Text.UTF32Encoding(true, false).GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
 					break;
                 
 				case UTF8_STRING:
@@ -136,9 +135,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 					break;
                 
 				case UNIVERSAL_STRING:
-					// The default code page is used here too, mirroring decodeValues, so a round
-					// trip only keeps characters that code page can represent.
-					attributeValue.setUniversalString((sbyte[])(object)System.Text.Encoding.Default.GetBytes(this.commonName));
+					// Written as big-endian four-byte characters, as the decoder reads them.
+					attributeValue.setUniversalString((sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(this.commonName));
 					break;
                 
 				case UTF8_STRING:
