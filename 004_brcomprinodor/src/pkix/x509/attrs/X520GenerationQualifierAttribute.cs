@@ -98,9 +98,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 					break;
                 
 				case UNIVERSAL_STRING:
-					// Decodes UniversalString bytes with the platform default code page, so
-					// results can differ between machines.
-					this.generationQualifier = new System.String(System.Text.Encoding.Default.GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
+					// Read as big-endian four-byte characters, as the encoder writes them.
+					this.generationQualifier = new System.String(new System.Text.UTF32Encoding(true, false).GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
 					break;
                 
 				case UTF8_STRING:
@@ -135,9 +134,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 					break;
                 
 				case UNIVERSAL_STRING:
-					// The same default code page as decodeValues, so only characters that code
-					// page maps survive a round trip.
-					attributeValue.setUniversalString((sbyte[])(object)System.Text.Encoding.Default.GetBytes(this.generationQualifier));
+					// Written as big-endian four-byte characters, as the decoder reads them.
+					attributeValue.setUniversalString((sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(this.generationQualifier));
 					break;
                 
 				case UTF8_STRING:
