@@ -97,8 +97,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 					break;
                 
 				case UNIVERSAL_STRING:
-					// Platform default code page decoding makes the result machine-dependent.
-					this.givenName = new System.String(System.Text.Encoding.Default.GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
+					// Read as big-endian four-byte characters, as the encoder writes them.
+					this.givenName = new System.String(new System.Text.UTF32Encoding(true, false).GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
 					break;
                 
 				case UTF8_STRING:
@@ -133,9 +133,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 					break;
                 
 				case UNIVERSAL_STRING:
-					// Mirrors the decoder's default code page; characters outside it do not
-					// round-trip.
-					attributeValue.setUniversalString((sbyte[])(object)System.Text.Encoding.Default.GetBytes(this.givenName));
+					// Written as big-endian four-byte characters, as the decoder reads them.
+					attributeValue.setUniversalString((sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(this.givenName));
 					break;
                 
 				case UTF8_STRING:
