@@ -98,9 +98,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 					break;
                 
 				case UNIVERSAL_STRING:
-					// Bytes become text through the platform default code page, so output varies
-					// with system settings.
-					this.initials = new System.String(System.Text.Encoding.Default.GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
+					// Read as big-endian four-byte characters, as the encoder writes them.
+					this.initials = new System.String(new System.Text.UTF32Encoding(true, false).GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
 					break;
                 
 				case UTF8_STRING:
@@ -135,9 +134,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 					break;
                 
 				case UNIVERSAL_STRING:
-					// Same default code page as decoding; unmappable characters are lost in a
-					// round trip.
-					attributeValue.setUniversalString((sbyte[])(object)System.Text.Encoding.Default.GetBytes(this.initials));
+					// Written as big-endian four-byte characters, as the decoder reads them.
+					attributeValue.setUniversalString((sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(this.initials));
 					break;
                 
 				case UTF8_STRING:
