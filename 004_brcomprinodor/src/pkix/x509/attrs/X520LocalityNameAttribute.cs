@@ -98,9 +98,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 					break;
                 
 				case UNIVERSAL_STRING:
-					// Platform default code page decoding, so the text depends on the machine's
-					// settings.
-					this.localityName = new System.String(System.Text.Encoding.Default.GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
+					// Read as big-endian four-byte characters, as the encoder writes them.
+					this.localityName = new System.String(new System.Text.UTF32Encoding(true, false).GetChars((byte[])(object)attributeValue.getUniversalString().getByteArray()));
 					break;
                 
 				case UTF8_STRING:
@@ -135,9 +134,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 					break;
                 
 				case UNIVERSAL_STRING:
-					// Uses the same default code page as decoding, so only characters it can
-					// represent round-trip.
-					attributeValue.setUniversalString((sbyte[])(object)System.Text.Encoding.Default.GetBytes(this.localityName));
+					// Written as big-endian four-byte characters, as the decoder reads them.
+					attributeValue.setUniversalString((sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(this.localityName));
 					break;
                 
 				case UTF8_STRING:
