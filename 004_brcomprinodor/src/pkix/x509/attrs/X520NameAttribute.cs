@@ -55,9 +55,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 			switch(attrValue.which()) {
 				case TELETEX_STRING: name = attrValue.getTeletexString().getText(); break;
 				case PRINTABLE_STRING: name = attrValue.getPrintableString().getText(); break;
-				// Universal strings are turned into text with the machine's default code page, the
-				// same one used when encoding.
-				case UNIVERSAL_STRING: name = System.Text.Encoding.Default.GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
+				// Read as big-endian four-byte characters, as the encoder writes them.
+				case UNIVERSAL_STRING: name = new System.Text.UTF32Encoding(true, false).GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
 				case UTF8_STRING: name = attrValue.getUtf8String().getText(); break;
 				case BMP_STRING: name = attrValue.getBmpString().getText(); break;
 			}
@@ -78,7 +77,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 			case PRINTABLE_STRING: 
 				attrValue.setPrintableString( name ); break;
 			case UNIVERSAL_STRING: 
-				attrValue.setUniversalString( (sbyte[])(object)System.Text.Encoding.Default.GetBytes(name) ); break;
+				attrValue.setUniversalString( (sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(name) ); break;
 			case UTF8_STRING: 
 				attrValue.setUtf8String( name ); break;
 			case BMP_STRING: 
