@@ -53,9 +53,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 			switch(attrValue.which()) {
 				case TELETEX_STRING: organizationName = attrValue.getTeletexString().getText(); break;
 				case PRINTABLE_STRING: organizationName = attrValue.getPrintableString().getText(); break;
-				// Bytes are decoded with the machine's default code page, the same one the encoder
-				// uses.
-				case UNIVERSAL_STRING: organizationName = System.Text.Encoding.Default.GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
+				// Read as big-endian four-byte characters, as the encoder writes them.
+				case UNIVERSAL_STRING: organizationName = new System.Text.UTF32Encoding(true, false).GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
 				case UTF8_STRING: organizationName = attrValue.getUtf8String().getText(); break;
 				case BMP_STRING: organizationName = attrValue.getBmpString().getText(); break;
 			}
@@ -75,7 +74,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 			case PRINTABLE_STRING: 
 				attrValue.setPrintableString( organizationName ); break;
 			case UNIVERSAL_STRING: 
-				attrValue.setUniversalString( (sbyte[])(object)System.Text.Encoding.Default.GetBytes(organizationName) ); break;
+				attrValue.setUniversalString( (sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(organizationName) ); break;
 			case UTF8_STRING: 
 				attrValue.setUtf8String( organizationName ); break;
 			case BMP_STRING:
