@@ -57,9 +57,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 			switch(attrValue.which()) {
 				case TELETEX_STRING: organizationalUnitName = attrValue.getTeletexString().getText(); break;
 				case PRINTABLE_STRING: organizationalUnitName = attrValue.getPrintableString().getText(); break;
-				// Decoding uses the default code page, matching the encoder, so the two sides must
-				// change together.
-				case UNIVERSAL_STRING: organizationalUnitName = System.Text.Encoding.Default.GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
+				// Read as big-endian four-byte characters, as the encoder writes them.
+				case UNIVERSAL_STRING: organizationalUnitName = new System.Text.UTF32Encoding(true, false).GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
 				case UTF8_STRING: organizationalUnitName = attrValue.getUtf8String().getText(); break;
 				case BMP_STRING: organizationalUnitName = attrValue.getBmpString().getText(); break;
 			}
@@ -79,7 +78,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 			case PRINTABLE_STRING: 
 				attrValue.setPrintableString( organizationalUnitName ); break;
 			case UNIVERSAL_STRING: 
-				attrValue.setUniversalString( (sbyte[])(object)System.Text.Encoding.Default.GetBytes(organizationalUnitName) ); break;
+				attrValue.setUniversalString( (sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(organizationalUnitName) ); break;
 			case UTF8_STRING: 
 				attrValue.setUtf8String( organizationalUnitName ); break;
 			case BMP_STRING: 
