@@ -52,8 +52,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 			switch(attrValue.which()) {
 				case TELETEX_STRING: pseudonym = attrValue.getTeletexString().getText(); break;
 				case PRINTABLE_STRING: pseudonym = attrValue.getPrintableString().getText(); break;
-				// Decodes with the default code page, mirroring the encoder.
-				case UNIVERSAL_STRING: pseudonym = System.Text.Encoding.Default.GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
+				// Read as big-endian four-byte characters, as the encoder writes them.
+				case UNIVERSAL_STRING: pseudonym = new System.Text.UTF32Encoding(true, false).GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
 				case UTF8_STRING: pseudonym = attrValue.getUtf8String().getText(); break;
 				case BMP_STRING: pseudonym = attrValue.getBmpString().getText(); break;
 			}
@@ -73,7 +73,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 			case PRINTABLE_STRING: 
 				attrValue.setPrintableString(pseudonym); break;
 			case UNIVERSAL_STRING: 
-				attrValue.setUniversalString((sbyte[])(object)System.Text.Encoding.Default.GetBytes(pseudonym)); break;
+				attrValue.setUniversalString((sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(pseudonym)); break;
 			case UTF8_STRING: 
 				attrValue.setUtf8String(pseudonym); break;
 			case BMP_STRING: 
