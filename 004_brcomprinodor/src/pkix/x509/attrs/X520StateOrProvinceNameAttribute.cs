@@ -54,9 +54,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 			switch(attrValue.which()) {
 				case TELETEX_STRING: stateOrProvinceName = attrValue.getTeletexString().getText(); break;
 				case PRINTABLE_STRING: stateOrProvinceName = attrValue.getPrintableString().getText(); break;
-				// Uses the default code page, as the encoder does, so a change on one side must be
-				// made on both.
-				case UNIVERSAL_STRING: stateOrProvinceName = System.Text.Encoding.Default.GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
+				// Read as big-endian four-byte characters, as the encoder writes them.
+				case UNIVERSAL_STRING: stateOrProvinceName = new System.Text.UTF32Encoding(true, false).GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
 				case UTF8_STRING: stateOrProvinceName = attrValue.getUtf8String().getText(); break;
 				case BMP_STRING: stateOrProvinceName = attrValue.getBmpString().getText(); break;
 			}
@@ -76,7 +75,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 			case PRINTABLE_STRING: 
 				attrValue.setPrintableString(stateOrProvinceName); break;
 			case UNIVERSAL_STRING: 
-				attrValue.setUniversalString((sbyte[])(object)System.Text.Encoding.Default.GetBytes(stateOrProvinceName)); break;
+				attrValue.setUniversalString((sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(stateOrProvinceName)); break;
 			case UTF8_STRING: 
 				attrValue.setUtf8String(stateOrProvinceName); break;
 			case BMP_STRING: 
