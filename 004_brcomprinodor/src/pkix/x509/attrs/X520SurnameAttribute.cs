@@ -53,8 +53,8 @@ namespace br.com.prinodor.pkix.x509.attrs
 			switch(attrValue.which()) {
 				case TELETEX_STRING: surname = attrValue.getTeletexString().getText(); break;
 				case PRINTABLE_STRING: surname = attrValue.getPrintableString().getText(); break;
-				// Decodes with the default code page, mirroring the encoder.
-				case UNIVERSAL_STRING: surname = System.Text.Encoding.Default.GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
+				// Read as big-endian four-byte characters, as the encoder writes them.
+				case UNIVERSAL_STRING: surname = new System.Text.UTF32Encoding(true, false).GetString((byte[])(object)attrValue.getUniversalString().getByteArray()); break;
 				case UTF8_STRING: surname = attrValue.getUtf8String().getText(); break;
 				case BMP_STRING: surname = attrValue.getBmpString().getText(); break;
 			}
@@ -74,7 +74,7 @@ namespace br.com.prinodor.pkix.x509.attrs
 			case PRINTABLE_STRING: 
 				attrValue.setPrintableString( surname ); break;
 			case UNIVERSAL_STRING: 
-				attrValue.setUniversalString( (sbyte[])(object)System.Text.Encoding.Default.GetBytes(surname) ); break;
+				attrValue.setUniversalString( (sbyte[])(object)new System.Text.UTF32Encoding(true, false).GetBytes(surname) ); break;
 			case UTF8_STRING: 
 				attrValue.setUtf8String( surname ); break;
 			case BMP_STRING: 
