@@ -222,9 +222,10 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		{
 			int result = 0;
 			
-			// Throws when birthDate is null. A pisPasep or expedidor hash of zero resets the
-			// product.
-			result = birthDate.GetHashCode();
+			// A null birthDate contributes nothing to the hash. A pisPasep or expedidor hash of
+			// zero resets the product.
+			if (birthDate != null)
+				result = birthDate.GetHashCode();
 			
 			if (cpf != null)
 				result += cpf.GetHashCode();
