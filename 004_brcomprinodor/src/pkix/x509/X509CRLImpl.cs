@@ -539,7 +539,8 @@ namespace br.com.prinodor.pkix.x509
             // The signed data is a fresh encoding of the current fields, not the octets originally
             // read. Verification depends on re-encoding matching those octets.
             signature.update(getTBSCertList());
-            signature.verify(this.signature);
+            if (!signature.verify(this.signature))
+                throw new java.security.SignatureException("Wrong signature");
 		}
 		
 		
