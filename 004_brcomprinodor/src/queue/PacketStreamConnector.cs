@@ -273,7 +273,7 @@ namespace br.com.prinodor.queue
 			object listeners = this.listeners;
 			lock (listeners)
 			{
-				java.util.Iterator it = this.listeners.iterator();
+				java.util.Iterator it = new java.util.ArrayList(this.listeners).iterator();
 				PacketStreamConnector.cat.debug("Total de listeners: " + this.listeners.size());
 				while (it.hasNext())
 				{
@@ -289,7 +289,7 @@ namespace br.com.prinodor.queue
 			object listeners = this.listeners;
 			lock (listeners)
 			{
-				java.util.Iterator it = this.listeners.iterator();
+				java.util.Iterator it = new java.util.ArrayList(this.listeners).iterator();
 				PacketStreamConnector.cat.debug("Total de listeners: " + this.listeners.size());
 				while (it.hasNext())
 				{
@@ -305,7 +305,7 @@ namespace br.com.prinodor.queue
 			object listeners = this.listeners;
 			lock (listeners)
 			{
-				java.util.Iterator it = this.listeners.iterator();
+				java.util.Iterator it = new java.util.ArrayList(this.listeners).iterator();
 				PacketStreamConnector.cat.debug("Total de listeners: " + this.listeners.size());
 				while (it.hasNext())
 				{
@@ -321,7 +321,7 @@ namespace br.com.prinodor.queue
 			object listeners = this.listeners;
 			lock (listeners)
 			{
-				java.util.Iterator it = this.listeners.iterator();
+				java.util.Iterator it = new java.util.ArrayList(this.listeners).iterator();
 				PacketStreamConnector.cat.debug("Total de listeners: " + this.listeners.size());
 				while (it.hasNext())
 				{
@@ -337,7 +337,7 @@ namespace br.com.prinodor.queue
 			object listeners = this.listeners;
 			lock (listeners)
 			{
-				java.util.Iterator it = this.listeners.iterator();
+				java.util.Iterator it = new java.util.ArrayList(this.listeners).iterator();
 				PacketStreamConnector.cat.debug("Total de listeners: " + this.listeners.size());
 				while (it.hasNext())
 				{
