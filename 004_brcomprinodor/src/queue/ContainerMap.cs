@@ -176,7 +176,7 @@ namespace br.com.prinodor.queue
 			global::com.ms.vjsharp.lang.__n3dd5e814ad6b667eca28007b.Enter(o);
 			try
 			{
-				java.util.Iterator iterator = listeners.iterator();
+				java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 				while (iterator.hasNext())
 				{
 					ContainerMapListener containerMapListener = (ContainerMapListener)iterator.next();
@@ -195,7 +195,7 @@ namespace br.com.prinodor.queue
 			global::com.ms.vjsharp.lang.__n3dd5e814ad6b667eca28007b.Enter(o);
 			try
 			{
-				java.util.Iterator iterator = listeners.iterator();
+				java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 				while (iterator.hasNext())
 				{
 					ContainerMapListener containerMapListener = (ContainerMapListener)iterator.next();
