@@ -117,6 +117,30 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void ConsultaBensPorFaixaDeValorAchaOBemDaFaixa()
+        {
+            Bem(991019, 2);
+            List<int> achados = null;
+            int passo = 0;
+            List<string> mensagens = Usar(1006, form =>
+            {
+                if (passo++ > 0) return null;
+                return () =>
+                {
+                    FluxoTests.Controle<ComboBox>(form, "cboTipoPesquisa").SelectedValue = 4;
+                    FluxoTests.Controle<TextBox>(form, "txtValorInicial").Text = "45000";
+                    FluxoTests.Controle<TextBox>(form, "txtValorFinal").Text = "46000";
+                    FluxoTests.Controle<Button>(form, "btnPesquisa").PerformClick();
+                    achados = FluxoTests.Controle<DataGridView>(form, "gridLotes").Rows.Cast<DataGridViewRow>()
+                        .Select(r => Convert.ToInt32(((System.Data.DataRowView)r.DataBoundItem)["IdHastaPublica"])).ToList();
+                };
+            });
+            Assert.Empty(mensagens);
+            // appraised at 45.300, inside the range 45.000 to 46.000
+            Assert.Contains(991019, achados);
+        }
+
+        [Fact]
         public void ConsultaLoteAchaOLoteEImprime()
         {
             Bem(991007, 2, lote: true);
