@@ -114,6 +114,21 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void BairroSemCadastroDaSegundaParteFicaSemIdBairro()
+        {
+            Executar("DELETE FROM Enderecos_Parte WHERE Cod_parte IN (990202, 990203); DELETE FROM Processo_Parte WHERE Protocolo = 990202; DELETE FROM Parte WHERE Cod_parte IN (990202, 990203); DELETE FROM Bairro WHERE IDBairro = 990202;"
+                + " INSERT INTO Parte (Cod_parte, Nome_parte, Endereco, Bairro, Cidade, Cep, Uf) VALUES (990202, @nome, 'Rua A, 10', 'Jardim de Teste', 'Cidade de Teste', 78000000, 'MT'), (990203, 'JOSE DA SILVA', 'Rua B, 20', 'Vila Sem Cadastro', 'Cidade de Teste', 78000000, 'MT');"
+                + " INSERT INTO Processo_Parte (Protocolo, Seq_parte, Cod_parte) VALUES (990202, 1, 990202), (990202, 2, 990203);"
+                + " IF NOT EXISTS (SELECT 1 FROM Cidade WHERE CidadeNome = 'Cidade de Teste') INSERT INTO Cidade (CidadeNome, UF) VALUES ('Cidade de Teste', 'MT');"
+                + " INSERT INTO Bairro (IDBairro, IDCidade, BairroNome) SELECT 990202, IdCidade, 'Jardim de Teste' FROM Cidade WHERE CidadeNome = 'Cidade de Teste'");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            BizParte.VinculaEnderecoProcesso2(990202);
+
+            Assert.IsType<int>(Banco.Escalar("SELECT IDBairro FROM Enderecos_Parte WHERE Cod_parte = 990202 AND Tipo = 4"));
+            Assert.Equal(System.DBNull.Value, Banco.Escalar("SELECT IDBairro FROM Enderecos_Parte WHERE Cod_parte = 990203 AND Tipo = 4"));
+        }
+
+        [Fact]
         public void ClassesDeUrgenciaDoEscaninhoComAsLinhasTodos()
         {
             Executar("DELETE FROM Processo WHERE Protocolo IN (990401, 990402); "
