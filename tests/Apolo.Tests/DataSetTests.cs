@@ -110,6 +110,18 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void ProtocoloExcluidoDoInventarioGuardaOStatusEscolhido()
+        {
+            int inventario = Convert.ToInt32(Banco.Escalar("INSERT INTO Inventario (CodLotacao, Portaria, Data_inicio) VALUES ('1VC', 'Portaria de teste', '2024-01-01'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
+            Banco.Escalar("INSERT INTO InventarioProcesso (IDInventario, Protocolo, CodComarca, CodLotacao, Status) VALUES (" + inventario + ", 990315, 1, '1VC', 0)");
+            // the Inventario screen's "excluir selecionados" button: status 50 for each checked protocol
+            Type biz = typeof(BizApolo).Assembly.GetType("TALNOBEX.Apolo.Core.Biz.BizInventario");
+            biz.GetMethod("ExcluirProtocolosDoInventario").Invoke(null, new object[] { inventario, new System.Collections.Generic.Dictionary<int, int?> { { 990315, 50 } } });
+
+            Assert.Equal(50, Banco.Escalar("SELECT Status FROM InventarioProcesso WHERE Protocolo = 990315 AND IDInventario = " + inventario));
+        }
+
+        [Fact]
         public void MutiraoEProcessosAtivosDaLotacao()
         {
             int id = Convert.ToInt32(Banco.Escalar("INSERT INTO Mutirao (Descricao, DataInicio, DataFim) VALUES ('Mutirão de teste', '2024-01-01', '2024-01-31'); SELECT CAST(SCOPE_IDENTITY() AS int)"));
