@@ -489,7 +489,7 @@ namespace TALNOBEX.Apolo.Core.Data
         }
 
         /// <summary>
-        /// If an item has several forwardings, any one of them may be returned.
+        /// If an item has several forwardings not yet restored, any one of them may be returned.
         /// </summary>
         public virtual BensApreendidosEncaminhamento ObterEncaminhamentoBem(int bemId)
         {
@@ -497,7 +497,7 @@ namespace TALNOBEX.Apolo.Core.Data
 				select * from 
                     BensApreendidosEncaminhamento e
                 where 
-                    e.BensApreendidosItemID = @bemItemId";
+                    e.BensApreendidosItemID = @bemItemId and e.DataExclusao is null";
 
             return Connection.Query<BensApreendidosEncaminhamento>(sql, new { bemItemId = bemId }, Transaction).FirstOrDefault();
         }
