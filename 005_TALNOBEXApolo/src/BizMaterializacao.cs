@@ -153,7 +153,7 @@ namespace TALNOBEX.Apolo
 
             conn.Open();
 
-            return cmd.ExecuteReader();
+            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace TALNOBEX.Apolo
 
             conn.Open();
 
-            return cmd.ExecuteReader();
+            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
         }
 
         /// <summary>
@@ -409,7 +409,7 @@ namespace TALNOBEX.Apolo
 
             conn.Open();
 
-            return cmd.ExecuteReader();
+            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
         }
 
         /// <summary>
