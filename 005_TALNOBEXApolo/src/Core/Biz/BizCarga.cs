@@ -641,7 +641,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
         /// <summary>
         /// Creates one shared context on first use and reuses it for the rest of the process.
-        /// Changes or failed submits left in it carry over into later calls.
+        /// A failed submit drops it, so its changes do not carry over into later calls.
         /// </summary>
         private static Data.SQLMandadosDataContext DataContext
         {
@@ -704,9 +704,10 @@ namespace TALNOBEX.Apolo.Core.Biz
                     }
                     catch( Exception exc)
                     {
-                        // The rollback leaves the shared context holding the failed changes in
-                        // memory; the next submit on it will try to send them again.
+                        // The rollback would leave the shared context holding the failed changes
+                        // in memory, so it is dropped and the next call starts a fresh one.
                         scope.Dispose();
+                        dataContext = null;
                         System.Windows.Forms.MessageBox.Show(exc.Message);
                         return false;
                     }
