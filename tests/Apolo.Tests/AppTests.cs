@@ -184,6 +184,28 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void ImportarDadosCopiaAsTestemunhasDoProcessoDeOrigem()
+        {
+            // one party with two witnesses: both copies keep their sequence, under the remapped codes
+            Banco.Executar("DELETE FROM Testemunhas_da_parte WHERE Protocolo IN (991571, 991572); DELETE FROM Processo_Parte WHERE Protocolo IN (991571, 991572); DELETE FROM Processo WHERE Protocolo IN (991571, 991572);"
+                + " DELETE FROM Parte WHERE Cod_parte IN (99157101, 99157102, 99157103, -109157101, -109157102, -109157103);"
+                + Banco.Processo(991571, 77) + Banco.Processo(991572)
+                + " INSERT INTO Parte (Cod_parte, Nome_parte, Cod_Comarca) VALUES (99157101, 'Autor de origem', 77); INSERT INTO Parte (Cod_parte, Nome_parte, Cod_Comarca) VALUES (99157102, 'Testemunha um', 77);"
+                + " INSERT INTO Parte (Cod_parte, Nome_parte, Cod_Comarca) VALUES (99157103, 'Testemunha dois', 77); INSERT INTO Processo_Parte (Protocolo, Seq_parte, Cod_parte, Cod_Comarca) VALUES (991571, 1, 99157101, 77);"
+                + " INSERT INTO Testemunhas_da_parte (Protocolo, Seq_parte, Seq_testemunha, Cod_parte, Cod_comarca) VALUES (991571, 1, 1, 99157102, 77); INSERT INTO Testemunhas_da_parte (Protocolo, Seq_parte, Seq_testemunha, Cod_parte, Cod_comarca) VALUES (991571, 1, 2, 99157103, 77)");
+            System.Configuration.ApplicationSettingsBase settings = (System.Configuration.ApplicationSettingsBase)typeof(App).Assembly
+                .GetType("TALNOBEX.Apolo.Base.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["ConexaoOrfeu"] = DadosTests.Conexao;
+            DicionarioApolo adicionais = new DicionarioApolo();
+            adicionais["codcomarca"] = 77;
+            adicionais["protocolo"] = 991572;
+            adicionais["protocoloorigem"] = 991571;
+            Dialogos.Fechar(() => new App().OpenForm(DadosTests.Conexao, "ImportarDados", 1, "1VC", adicionais));
+            Assert.Equal("Testemunha um", Banco.Escalar("SELECT p.Nome_parte FROM Testemunhas_da_parte t JOIN Parte p ON p.Cod_parte = t.Cod_parte WHERE t.Protocolo = 991572 AND t.Seq_parte = 1 AND t.Seq_testemunha = 1 AND p.Cod_parte = -109157102"));
+            Assert.Equal("Testemunha dois", Banco.Escalar("SELECT p.Nome_parte FROM Testemunhas_da_parte t JOIN Parte p ON p.Cod_parte = t.Cod_parte WHERE t.Protocolo = 991572 AND t.Seq_parte = 1 AND t.Seq_testemunha = 2 AND p.Cod_parte = -109157103"));
+        }
+
+        [Fact]
         public void BuscarParteDispositivaPeloFormularioDevolveAParteConfirmada()
         {
             Banco.Executar("DELETE FROM PalavraChaveDispositivo WHERE CodigoLotacao = '1VC'; INSERT INTO PalavraChaveDispositivo (CodigoLotacao, PalavraChave) VALUES ('1VC', 'Ante o exposto')");
