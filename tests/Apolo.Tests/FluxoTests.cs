@@ -739,6 +739,17 @@ namespace Apolo.Tests
             Assert.Equal("1", processos);
             Assert.Single(caminho.Janelas);
 
+            // The report filtered by the lawyer's CPF as typed, with its dots and hyphen, as the day's list takes it.
+            caminho = Caminhar("AgendamentoCargaFluxo", null, tela =>
+            {
+                Todos(tela).OfType<TextBox>().Single(t => t.Name == "tbNumAgendamentoCPFOAB").Text = "990801";
+                Todos(tela).OfType<CheckBox>().Single(c => c.Name == "cbFiltrarAdvogado").Checked = true;
+                Todos(tela).OfType<TextBox>().Single(t => t.Name == "tbFiltroCPFouOAB").Text = "000.000.001-91";
+                Todos(tela).OfType<Button>().Single(b => b.Text == "Gerar relatório").PerformClick();
+            });
+            Assert.Equal(new string[0], caminho.Mensagens);
+            Assert.Single(caminho.Janelas);
+
             // The processes handed to the lawyer: the step's own search, after the carga, finds the scheduling no more.
             caminho = Caminhar("AgendamentoCargaFluxo", null, tela =>
             {
