@@ -789,6 +789,35 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void BemEncaminhadoEmDuasPartesRestauradoUmaDeCadaVez()
+        {
+            Executar("DELETE FROM BensApreendidosEncaminhamento WHERE BensApreendidosItemID = 990872; DELETE FROM BensApreendidosItem WHERE BensApreendidosItemID = 990872; DELETE FROM BensApreendidosProcesso WHERE BensApreendidosProcessoID = 990872; DELETE FROM Processo WHERE Protocolo = 990872;"
+                + ProcessoDeTeste + " VALUES (990872, '0990872-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
+                + " SET IDENTITY_INSERT BensApreendidosProcesso ON; INSERT INTO BensApreendidosProcesso (BensApreendidosProcessoID, Protocolo, ComarcaID, BensApreendidosProcessoGUID, NumeroUnico, DataCadastro) VALUES (990872, 990872, 1, '00000000-0000-0000-0000-000000990872', '0990872-00.2020.8.11.0001', GETDATE()); SET IDENTITY_INSERT BensApreendidosProcesso OFF;"
+                + " SET IDENTITY_INSERT BensApreendidosItem ON; INSERT INTO BensApreendidosItem (BensApreendidosItemID, BensApreendidosProcessoID, Descricao, Quantidade, QuantidadeAtualizada, Encaminhado, Codigo, DataCadastro, BensApreendidosItemGUID, BensApreendidosProcessoGUID)"
+                + " VALUES (990872, 990872, 'Celular', 3, 0, 1, 990872, GETDATE(), '00000000-0000-0000-0001-000000990872', '00000000-0000-0000-0000-000000990872'); SET IDENTITY_INSERT BensApreendidosItem OFF;"
+                + " SET IDENTITY_INSERT BensApreendidosEncaminhamento ON; INSERT INTO BensApreendidosEncaminhamento (BensApreendidosEncaminhamentoID, BensApreendidosItemID, Quantidade, BensApreendidosEncaminhamentoGUID) VALUES (990872, 990872, 1, '00000000-0000-0000-0002-000000990872');"
+                + " INSERT INTO BensApreendidosEncaminhamento (BensApreendidosEncaminhamentoID, BensApreendidosItemID, Quantidade, BensApreendidosEncaminhamentoGUID) VALUES (990873, 990872, 2, '00000000-0000-0000-0002-000000990873'); SET IDENTITY_INSERT BensApreendidosEncaminhamento OFF");
+            MethodInfo clicar = typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            object depoisDaPrimeira = null;
+            Caminho caminho = Caminhar("BensApreendidosHistoricoBemFluxo", null, tela =>
+            {
+                Todos(tela).OfType<TextBox>().Single(t => t.Name == "txtProtocolo").Text = "990872";
+                Todos(tela).OfType<Button>().Single(b => b.Text == "Buscar").PerformClick();
+                DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                // one forwarding undone: its units come back, the other's stay out
+                clicar.Invoke(grade, new object[] { new DataGridViewCellEventArgs(grade.Columns["btnRestaurarBem"].Index, 0) });
+                depoisDaPrimeira = Executar("SELECT QuantidadeAtualizada FROM BensApreendidosItem WHERE BensApreendidosItemID = 990872 AND Encaminhado = 1"
+                    + " AND QuantidadeAtualizada = (SELECT SUM(Quantidade) FROM BensApreendidosEncaminhamento WHERE BensApreendidosItemID = 990872 AND DataExclusao IS NOT NULL)");
+                clicar.Invoke(grade, new object[] { new DataGridViewCellEventArgs(grade.Columns["btnRestaurarBem"].Index, 0) });
+            }, true);
+            Assert.Equal(new[] { "Deseja restaurar o bem selecionado?", "Deseja restaurar o bem selecionado?" }, caminho.Mensagens);
+            Assert.NotNull(depoisDaPrimeira);
+            Assert.Equal(3, Executar("SELECT QuantidadeAtualizada FROM BensApreendidosItem WHERE BensApreendidosItemID = 990872 AND Encaminhado = 0"));
+            Assert.Equal(0, Executar("SELECT COUNT(*) FROM BensApreendidosEncaminhamento WHERE BensApreendidosItemID = 990872 AND DataExclusao IS NULL"));
+        }
+
+        [Fact]
         public void MandadoDePrisaoCumpridoEnviadoAoBnmp()
         {
             ServicosTests.ApontarServicos();
