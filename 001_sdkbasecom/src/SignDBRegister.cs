@@ -1,5 +1,6 @@
 using Microsoft.VisualBasic;
 using System;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.Pkcs;
@@ -53,15 +54,7 @@ namespace sdk_base_com
 			X509Store x509Store = new X509Store(StoreName.My);
 			x509Store.Open(OpenFlags.ReadOnly);
 			X509Certificate2Collection certificates = x509Store.Certificates;
-			X509Certificate2 certificate = null;
-			foreach (X509Certificate2 candidate in certificates)
-			{
-				if (candidate.HasPrivateKey)
-				{
-					certificate = candidate;
-					break;
-				}
-			}
+			X509Certificate2 certificate = certificates.OfType<X509Certificate2>().FirstOrDefault(candidate => candidate.HasPrivateKey);
 			if (certificate == null)
 			{
 				throw new InvalidOperationException("Certificado do Usuario nao encontrado");
