@@ -143,24 +143,31 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 			return bufferList.getBufferSize();
 		}
 		
+		/// <summary>
+		/// Runs the token's final call and queues its output.
+		/// </summary>
+		/// <throws>  CryptokiException </throws>
+		private void finish()
+		{
+			CipherResult result;
+			if (cipherMode == ENCRYPT_MODE)
+				result = func.encryptFinal(sessionHandle);
+			else
+				result = func.decryptFinal(sessionHandle);
+			
+			if (result.getResult().getValue() != 0)
+				throw new CryptokiException(result.getResult());
+			
+			sbyte[] decrypted = result.getData();
+			bufferList.addBuffer(decrypted, 0);
+		}
+		
 		/// <throws>  CryptokiException </throws>
 		/// <throws>  javax.crypto.ShortBufferException </throws>
 		public virtual int doFinal(sbyte[] output, int offset, int len)
 		{
 			if (!finalPending)
-			{
-				CipherResult result;
-				if (cipherMode == ENCRYPT_MODE)
-					result = func.encryptFinal(sessionHandle);
-				else
-					result = func.decryptFinal(sessionHandle);
-				
-				if (result.getResult().getValue() != 0)
-					throw new CryptokiException(result.getResult());
-				
-				sbyte[] decrypted = result.getData();
-				bufferList.addBuffer(decrypted, 0);
-			}
+				finish();
 
 			if (this.bufferList.getBufferSize() > len)
 			{
@@ -176,19 +183,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 		public virtual sbyte[] doFinal()
 		{
 			if (!finalPending)
-			{
-				CipherResult result;
-				if (cipherMode == ENCRYPT_MODE)
-					result = func.encryptFinal(sessionHandle);
-				else
-					result = func.decryptFinal(sessionHandle);
-				
-				if (result.getResult().getValue() != 0)
-					throw new CryptokiException(result.getResult());
-				
-				sbyte[] decrypted = result.getData();
-				bufferList.addBuffer(decrypted, 0);
-			}
+				finish();
 			finalPending = false;
 
             int size = this.bufferList.getBufferSize();
