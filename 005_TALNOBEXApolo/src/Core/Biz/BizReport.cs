@@ -150,7 +150,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 							                            from Enquadramento_penal ep
 						                                inner join Legislacao l on l.Cod_legislacao = ep.Cod_legislacao
 						                                left join Legislacao l1 on l1.Cod_legislacao = ep.Cod_legislacao_c
-						                                left join Legislacao l2 on l2.Cod_legislacao = ep.Cod_legislacao_c
+						                                left join Legislacao l2 on l2.Cod_legislacao = ep.Cod_legislacao_c2
 						                                    where Protocolo = rp.Protocolo and Seq_parte = rp.Seq_parte and 
 											                    ep.Fase_prescricao = (select max(Fase_prescricao) as fase from Enquadramento_penal ep1
 												                        where ep1.Protocolo = rp.Protocolo and ep1.Seq_parte = rp.Seq_parte)
