@@ -88,7 +88,7 @@ namespace Apolo.Tests
             // the sealed copy goes beside it, named as the code names it
             string selado = Path.GetDirectoryName(pdf) + "\\ato991601_selado.pdf";
             File.Delete(selado);
-            // the unit's stock filled first, so that no refill runs in the background (on the shared context) during the save
+            // the unit's stock filled first, so that no refill runs in the background during the save
             ApoloApp.GetConnection = () => DadosTests.Conexao;
             BizSeloDigital.ObterSelosDigitais(0, 1, 1);
             List<string> mensagens = new List<string>();

@@ -137,6 +137,8 @@ namespace TALNOBEX.Apolo.Core.Biz
                 {
                     try
                     {
+                        var ctx = new SQLMandadosDataContext();
+                        ctx.Connection.ConnectionString = ApoloApp.GetConnection();
                         var lst = Service.ObterSelosDigitais(codComarca, idVara, 0, matricula).ListaSelosDigitais.Select(x =>
                               new SeloDigitalControle()
                               {
@@ -146,8 +148,8 @@ namespace TALNOBEX.Apolo.Core.Biz
                                   NumeroSeloDigital = x.NumeroSeloDigital,
                                   Matricula = matricula
                               }
-                       ).ToList().Where(x => DataContext.SeloDigitalControles.Where(s => s.IDSeloDigital == x.IDSeloDigital && s.IDVara == idVara).Count() == 0).ToList();
-                        var ns = DataContext.GetTable<SeloDigitalControle>();
+                       ).ToList().Where(x => ctx.SeloDigitalControles.Where(s => s.IDSeloDigital == x.IDSeloDigital && s.IDVara == idVara).Count() == 0).ToList();
+                        var ns = ctx.GetTable<SeloDigitalControle>();
 
                         ns.InsertAllOnSubmit(lst);
                         ns.Context.SubmitChanges();
@@ -437,14 +439,18 @@ namespace TALNOBEX.Apolo.Core.Biz
             SQLMandadosDataContext dataContext = new SQLMandadosDataContext();
             dataContext.Connection.ConnectionString = ApoloApp.GetConnection();
             string retorno = "";
+            var itensEnviados = new HashSet<int>();
             foreach (var s in lista)
             {
                 var item = dataContext.SeloDigitalAtos.Where(i => i.IDSeloDigitalAto == s).
                    FirstOrDefault().IDExpedicaoDocumentoItem;
+                if (!itensEnviados.Add(item))
+                    continue;
                 foreach (var it in dataContext.SeloDigitalAtos.Where(it => it.IDExpedicaoDocumentoItem == item).ToList())
                 {
                     var processo = dataContext.Processos.Where(p => p.Protocolo == it.Protocolo).FirstOrDefault();
-                    retorno = IncluirAtoJudicial(it.IDExpedicaoDocumentoItem, processo);
+                    retorno += IncluirAtoJudicial(it.IDExpedicaoDocumentoItem, processo);
+                    break;
                 }
             }
             return retorno;
