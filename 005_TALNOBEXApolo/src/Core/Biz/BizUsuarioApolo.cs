@@ -62,7 +62,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                         _db.SubmitChanges();
                     }
 
-                    UsuarioxLotacoes usuarioEntidade = _db.UsuarioxLotacoes.Where(x => x.Cod_usuario == usuarioApolo.Cod_usuario).Where(x => x.Cod_lotacao == ApoloApp.CodigoLotacao).FirstOrDefault();
+                    UsuarioxLotacoes usuarioEntidade = _db.UsuarioxLotacoes.Where(x => x.Cod_usuario == novoUsuario.Cod_usuario).Where(x => x.Cod_lotacao == ApoloApp.CodigoLotacao).FirstOrDefault();
 
                     if (usuarioEntidade != null)
                     {
