@@ -405,6 +405,8 @@ namespace TALNOBEX.Apolo.Core.Biz
                 lp.TipoDestinatario = (dr["Tipo_destinatario"] as short?) ?? 0;
                 lp.JuizProcesso = dr["Nome_usuario"] as string;
             }
+            dr.Close();
+            con.Close();
             return lp;
         }
 
@@ -442,6 +444,8 @@ namespace TALNOBEX.Apolo.Core.Biz
                 // wins.
                 var l = lp.Where(x => x.Protocolo == protocolo).FirstOrDefault().JuizProcesso = juiz;
             }
+            dr.Close();
+            con.Close();
             return lp;
         }
 
