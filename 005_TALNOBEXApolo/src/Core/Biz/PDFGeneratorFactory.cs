@@ -113,8 +113,7 @@ namespace TALNOBEX.Apolo.Core.Biz
         /// <summary>
         /// Runs in three phases and reports progress as it goes: pending attached documents are
         /// copied in from the PEA at 15 to 35, initial petitions are read at 40 to 50, and later
-        /// filings at 50 to 90. Any exception discards everything gathered so far and returns an
-        /// empty sequence, so callers cannot tell a failure apart from a case with no documents.
+        /// filings at 50 to 90. Any exception is passed on to the caller.
         /// </summary>
         private IEnumerable<DocumentoAnexado> GetDocumentosAnexados(ProcessoPDFModel processo, Action<int, string> progress)
         {
@@ -122,7 +121,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             {
                 int protocolo = processo.Protocolo;
                 // Takes the first comarca returned; an empty result makes FirstOrDefault yield
-                // null and the property access throws, which ends in the empty return below.
+                // null and the property access throws, which is passed on to the caller.
                 int codComarca = BizPadroes.getComarca1(ApoloApp.GetConnection()).FirstOrDefault().Cod_comarca;
 
                 using (SqlDataReader reader = BizApolo.GetDocumentosOrfeuAindaNaoBaixados(protocolo))
@@ -329,7 +328,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             catch (Exception)
             {
                 // Any failure in any phase, including the PEA inserts, lands here.
-                return Enumerable.Empty<DocumentoAnexado>();
+                throw;
             }
         }
 
@@ -360,9 +359,9 @@ namespace TALNOBEX.Apolo.Core.Biz
             doc.Open();
 
             StringBuilder msg = new StringBuilder();
-            // SingleOrDefault throws when more than one movement shares the key; when none matches
-            // it returns null and reading Folhas throws.
-            msg.AppendFormat("Atenção! O arquivo {0}, do Movimento {1} não é suportado e não foi incluído na montagem", documentoAnexado.NomeArquivo, processo.Andamentos != null ? processo.Andamentos.Where(e => e.ChaveOcorrencia == documentoAnexado.ChaveOcorrencia).SingleOrDefault().Folhas : "1");
+            // Uses the Folhas of the first movement with the key; when none matches it falls back
+            // to "1".
+            msg.AppendFormat("Atenção! O arquivo {0}, do Movimento {1} não é suportado e não foi incluído na montagem", documentoAnexado.NomeArquivo, processo.Andamentos != null ? (processo.Andamentos.Where(e => e.ChaveOcorrencia == documentoAnexado.ChaveOcorrencia).Select(e => (object)e.Folhas).FirstOrDefault() ?? "1") : "1");
             doc.Add(new Paragraph(msg.ToString()));
             doc.Close();
 
