@@ -145,10 +145,9 @@ namespace TALNOBEX.Apolo.Core
             try
             {
                 var webRequest = (HttpWebRequest)WebRequest.Create(url);
-                // The body is sent as ASCII bytes, so characters outside ASCII are replaced before
-                // sending; ContentLength is the byte count after encoding.
+                // The body is sent as UTF-8 bytes; ContentLength is the byte count after encoding.
                 var json = JsonConvert.SerializeObject(objRawBody);
-                var data = Encoding.ASCII.GetBytes(json);
+                var data = Encoding.UTF8.GetBytes(json);
 
                 webRequest.Method = "POST";
                 webRequest.ContentType = "application/json";
@@ -292,7 +291,7 @@ namespace TALNOBEX.Apolo.Core
             // The default key is built from the current HttpContext hash and the thread context
             // id, so different requests get different cached contexts.
             if (key == null)
-                key = "__WRSCDC_" + System.Web.HttpContext.Current.GetHashCode().ToString("x") + System.Threading.Thread.CurrentContext.ContextID.ToString();
+                key = "__WRSCDC_" + System.Web.HttpContext.Current.GetHashCode().ToString("x") + System.Threading.Thread.CurrentContext.ContextID.ToString() + type.FullName;
 
             // Items lives only for the current request, so the cached context is dropped when the
             // request ends.
