@@ -296,6 +296,9 @@ namespace TALNOBEX.Apolo.Core.Data
 
             item.Escaninho = this.Escaninho;
             item.Ordem = this.Ordem;
+            item.IDGrupoEscaninho = this.IDGrupoEscaninho;
+            item.Cod_escaninho_pai = this.Cod_escaninho_pai;
+            item.Padrao = this.Padrao;
 
             return item;
         }
