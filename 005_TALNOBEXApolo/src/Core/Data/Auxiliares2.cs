@@ -1096,6 +1096,7 @@ namespace TALNOBEX.Apolo.Core.Data
 			cloneObj.Complemento = this.Complemento;
 			cloneObj.Lote = this.Lote;
 			cloneObj.IDExpedicaoTextoVersao = this.IDExpedicaoTextoVersao;
+			cloneObj.Cod_lotacao = this.Cod_lotacao;
 			return cloneObj;
 		}
     }
