@@ -408,7 +408,7 @@ namespace TALNOBEX.Apolo.Core.Data
 	                    mv.BensApreendidosMovimentoID
                     FROM BensApreendidosItem item	                    
 	                    JOIN BensApreendidosMovimentoItem mvi ON mvi.BensApreendidosItemID = item.BensApreendidosItemID
-	                    JOIN BensApreendidosMovimento mv ON mv.BensApreendidosMovimentoID = mvi.BensApreendidosItemID
+	                    JOIN BensApreendidosMovimento mv ON mv.BensApreendidosMovimentoID = mvi.BensApreendidosMovimentoID
 	                    LEFT JOIN BensApreendidosOrgao orgaoOrigem ON orgaoOrigem.BensApreendidosOrgaoID = mv.OrgaoOrigemID
                     WHERE 
 	                    item.DataExclusao is null and
