@@ -68,7 +68,7 @@ namespace TALNOBEX.Apolo.Core.Data
             if (codClasseUrgencia == -1)
                 SQL += " and p.cod_classe_urgencia>0 ";
             else if (codClasseUrgencia >= 0)
-                SQL += " and p.cod_classe_urgencia=0 ";
+                SQL += " and p.cod_classe_urgencia=" + codClasseUrgencia + " ";
 
             // Closes the parenthesis left open by the third select, so the grouping applies only
             // to the counted part of the union.
@@ -120,7 +120,7 @@ namespace TALNOBEX.Apolo.Core.Data
                     // For class 2, the department count also includes cases flagged Reu_preso,
                     // whatever their class.
                     if (codClasseUrgencia != 2)
-                        SQL += " and p.cod_classe_urgencia=0 ";
+                        SQL += " and p.cod_classe_urgencia=" + codClasseUrgencia + " ";
                     else
                         SQL += " and (p.cod_classe_urgencia=2 or p.Reu_preso = 1) ";
                 }
@@ -215,9 +215,9 @@ namespace TALNOBEX.Apolo.Core.Data
 
             SQL += " AND Seq_Carga = Seq_carga2 ";
 
-            // Only the department branch adds protocolo > 0; the user branch applies the user and
-            // group filter in its place.
-            SQL += isLotacao ? " and d.protocolo > 0) " : "and ((d.ug_destinatario = 'U' and d.cod_usuario_destinatario = @CodUsuario or (d.ug_destinatario = 'G' and d.cod_usuario_destinatario in (select cod_grupo_usuario from Grupo_usuarioxUsuarios where cod_usuario = @CodUsuario))))) ";
+            // Both branches add protocolo > 0; the user branch also applies the user and group
+            // filter.
+            SQL += isLotacao ? " and d.protocolo > 0) " : "and d.protocolo > 0 and ((d.ug_destinatario = 'U' and d.cod_usuario_destinatario = @CodUsuario or (d.ug_destinatario = 'G' and d.cod_usuario_destinatario in (select cod_grupo_usuario from Grupo_usuarioxUsuarios where cod_usuario = @CodUsuario))))) ";
 
             SQL += " group by d.cod_escaninho, e.escaninho ";
             return Connection.Query<ProcessoDTO>(SQL, new { CodDestinatario, CodUsuario, procurar }, Transaction).ToList();
