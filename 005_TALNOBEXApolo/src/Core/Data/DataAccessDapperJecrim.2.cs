@@ -28,6 +28,8 @@ namespace TALNOBEX.Apolo.Core.Data
             // SingleOrDefault returns null when no header row matches the key and throws if more
             // than one does. Every later query takes its parameters from this returned instance.
             _jec = Connection.Query<JecrimEntrevistaInicial>(sql, _jec, Transaction).SingleOrDefault();
+            if (_jec == null)
+                return null;
 
             #region entrevista inicial
 
