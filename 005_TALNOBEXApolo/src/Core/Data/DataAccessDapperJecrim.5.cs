@@ -164,7 +164,7 @@ namespace TALNOBEX.Apolo.Core.Data
                     left join JecrimVlEscolaridade vle on vle.EscolaridadeID = dsec.EscolaridadeID
                     left join JecrimVlTipoTrabalhador vlt on vlt.TipoTrabalhadorID = dsec.TipoDeTrabalhador
                     left join JecrimVlTipoMoradia vlm on vlm.TipoMoradiaID = dsec.TipoMoradiaID
-                    left join JecrimVlBeneficio vlb on vlb.BeneficioID = dsec.DadosSocioEconomicosECulturaisID
+                    left join JecrimVlBeneficio vlb on vlb.BeneficioID = (select top 1 b.BeneficioID from JecrimDadosSocioEconomicosECulturais_Beneficio b where b.DadosSocioEconomicosECulturaisID = dsec.DadosSocioEconomicosECulturaisID order by b.DadosSocioEconomicosECulturais_BeneficioID)
                     left join JecrimVlRendaPessoal vlr on vlr.RendaPessoalID = dsec.RendaPessoalID
                     left join JecrimEntrevistaInicial_VlNatureza jn on jn.EntrevistaInicialID = ei.EntrevistaInicialID
                     left join JecrimVlNatureza vln on vln.NaturezaID = jn.NaturezaID
@@ -178,7 +178,7 @@ namespace TALNOBEX.Apolo.Core.Data
 						left join JecrimVlEscolaridade vle on vle.EscolaridadeID = dsec.EscolaridadeID
 						left join JecrimVlTipoTrabalhador vlt on vlt.TipoTrabalhadorID = dsec.TipoDeTrabalhador
 						left join JecrimVlTipoMoradia vlm on vlm.TipoMoradiaID = dsec.TipoMoradiaID
-						left join JecrimVlBeneficio vlb on vlb.BeneficioID = dsec.DadosSocioEconomicosECulturaisID
+						left join JecrimVlBeneficio vlb on vlb.BeneficioID = (select top 1 b.BeneficioID from JecrimDadosSocioEconomicosECulturais_Beneficio b where b.DadosSocioEconomicosECulturaisID = dsec.DadosSocioEconomicosECulturaisID order by b.DadosSocioEconomicosECulturais_BeneficioID)
 						left join JecrimVlRendaPessoal vlr on vlr.RendaPessoalID = dsec.RendaPessoalID
 						left join JecrimEntrevistaInicial_VlNatureza jn on jn.EntrevistaInicialID = ei.EntrevistaInicialID
 						left join JecrimVlNatureza vln on vln.NaturezaID = jn.NaturezaID
