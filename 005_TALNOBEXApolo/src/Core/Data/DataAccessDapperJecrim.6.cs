@@ -100,9 +100,8 @@ namespace TALNOBEX.Apolo.Core.Data
                     break;
                 case eFiltroGeneroFlag.Femenino:
                 case eFiltroGeneroFlag.Masculino:
-                    // The enum member's name is compared as text against the stored gender.
-                    // Renaming a member changes the value being matched.
-                    sWhere += " and ji.Genero = '" + eGenero.ToString() + "' ";
+                    // The stored gender is a one-letter code, 'F' or 'M'.
+                    sWhere += " and ji.Genero = '" + (eGenero == eFiltroGeneroFlag.Femenino ? "F" : "M") + "' ";
                     break;
             }
 
