@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using TALNOBEX.Apolo.Model;
 using System.Data;
@@ -36,8 +37,8 @@ namespace TALNOBEX.Apolo.Core.Data
 
             // The start date is cut to midnight, while the end date keeps its time. A caller
             // wanting the whole final day must pass a time near the end of that day. The dates are
-            // formatted as invariant yyyy-MM-dd text for the SQL literal.
-            WHERE += " ei.DataCadastro between '" + DT_INICIO.ToString("yyyy-MM-dd") + "' and '" + DT_FINAL.ToString("yyyy-MM-dd HH:mm:ss") + "' ";
+            // formatted as invariant yyyyMMdd text for the SQL literal.
+            WHERE += " ei.DataCadastro between '" + DT_INICIO.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and '" + DT_FINAL.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' ";
 
             //FILTRA PROCEIMENTO
             if (ProcedimentoId > 0)
@@ -154,7 +155,7 @@ namespace TALNOBEX.Apolo.Core.Data
 					        left join JecrimIdentificacao ji on ji.EntrevistaInicialID = ei.EntrevistaInicialID
 					        left join JecrimDadosComportamentaisEDeSaude jcsaud on jcsaud.EntrevistaInicialID = ei.EntrevistaInicialID
 					        left join JecrimDadosUsoDrogas jdu on jdu.EntrevistaInicialID = ei.EntrevistaInicialID					
-					        left join JecrimDadosUsoDrogas_OndeObtemRecursos jobr on jobr.DadosUsoDrogasID = jdu.DadosUsoDrogasID
+					        outer apply (select top 1 o.* from JecrimDadosUsoDrogas_OndeObtemRecursos o where o.DadosUsoDrogasID = jdu.DadosUsoDrogasID order by o.JecrimDadosUsoDrogas_OndeObtemRecursosID) jobr
 					        left join JecrimDadosSaudeHistoricoUso dsh on dsh.EntrevistaInicialID = ei.EntrevistaInicialID
 					        left join JecrimVlAposTratamentoTempoAbstinencia ta on ta.AposTratamentoTempoAbstinenciaID = dsh.AposTratamentoTempoAbstinenciaID
 					        left join JecrimDadosSaudeHistoricoUso jsh on jsh.EntrevistaInicialID = ei.EntrevistaInicialID
@@ -185,7 +186,7 @@ namespace TALNOBEX.Apolo.Core.Data
 					        left join JecrimIdentificacao ji on ji.EntrevistaInicialID = ei.EntrevistaInicialID
 					        left join JecrimDadosComportamentaisEDeSaude jcsaud on jcsaud.EntrevistaInicialID = ei.EntrevistaInicialID
 					        left join JecrimDadosUsoDrogas jdu on jdu.EntrevistaInicialID = ei.EntrevistaInicialID					
-					        left join JecrimDadosUsoDrogas_OndeObtemRecursos jobr on jobr.DadosUsoDrogasID = jdu.DadosUsoDrogasID
+					        outer apply (select top 1 o.* from JecrimDadosUsoDrogas_OndeObtemRecursos o where o.DadosUsoDrogasID = jdu.DadosUsoDrogasID order by o.JecrimDadosUsoDrogas_OndeObtemRecursosID) jobr
 					        left join JecrimDadosSaudeHistoricoUso dsh on dsh.EntrevistaInicialID = ei.EntrevistaInicialID
 					        left join JecrimVlAposTratamentoTempoAbstinencia ta on ta.AposTratamentoTempoAbstinenciaID = dsh.AposTratamentoTempoAbstinenciaID
 					        left join JecrimDadosSaudeHistoricoUso jsh on jsh.EntrevistaInicialID = ei.EntrevistaInicialID
