@@ -215,11 +215,12 @@ namespace TALNOBEX.Apolo.Core.Data
                 // ArgumentException and no query is sent.
                 ValidarColunasAgrupamento(groups, "UsoAtualDrogas", "Tratamento", "ConsumoDrogasTrouxeConsequenciaRelacaoFamiliar", "HouveImpactoUsoDrogasVidaSocial", "HouveImpactoUsoDrogasVidaFinanceira", "HouveProblemaComJustica", "CondutaEquipe", "TotalGeral");
                 // string.Join puts "tab." only between names, so the first entry goes into ROLLUP
-                // exactly as given. The check above accepts names with or without the "tab."
-                // prefix. ROLLUP(a, b, c) yields rows for (a, b, c), (a, b), (a) and the grand
-                // total.
+                // exactly as given. The check above accepts the "tab." prefix on the first name
+                // only. ROLLUP(a, b, c) yields rows for (a, b, c), (a, b), (a) and the grand
+                // total; with a single name there is no second column, so no HAVING is added.
+                var having = groups.Count > 1 ? $"having GROUPING(tab.{groups[1]}) > 0" : "";
                 query = $@"{query} GROUP BY ROLLUP({string.Join(", tab.", groups.ToArray())})
-                    having GROUPING(tab.{groups[1]}) > 0
+                    {having}
                     order by
 	                    tab.UsoAtualDrogas desc, 
 	                    tab.Tratamento desc, 
