@@ -418,6 +418,14 @@ namespace TALNOBEX.Apolo.Core.Data
 				{
 					this.SendPropertyChanging();
 					this._Bairro1.Entity = value;
+					if ((value != null))
+					{
+						this._IDBairro = value.IDBairro;
+					}
+					else
+					{
+						this._IDBairro = default(System.Nullable<int>);
+					}
 					this.SendPropertyChanged("Bairro1");
 				}
 			}
