@@ -302,6 +302,9 @@ namespace TALNOBEX.Apolo.Core.Data
 			clone.Pendencias = Pendencias;
 			clone.QtdeMandadoPendente = QtdeMandadoPendente;
 			clone.QtdeMandadoRecebido = QtdeMandadoRecebido;
+			clone.SituacaoMandado = SituacaoMandado;
+			clone.DataRecibo = DataRecibo;
+			clone.Cod_usuario = Cod_usuario;
 
 			return clone;
 		}
