@@ -1454,6 +1454,7 @@ namespace TALNOBEX.Apolo.Core.Data
             // cannot throw because a new Mandado's reference has been neither loaded nor assigned.
             // The clone is not added to any item's Mandados.
             entity.IDExpedicaoDocumentoItem = this.IDExpedicaoDocumentoItem;
+            entity.EnvioAutomatico = this.EnvioAutomatico;
 
             return entity;
         }
