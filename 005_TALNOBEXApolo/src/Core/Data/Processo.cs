@@ -2615,6 +2615,7 @@ namespace TALNOBEX.Apolo.Core.Data
 			entity.sub_escaninho = sub_escaninho;
 			entity.Cod_lotacao_gab = Cod_lotacao_gab;
 			entity.Cod_comarca = Cod_comarca;
+			entity.IdProcedimentoEspecializado = IdProcedimentoEspecializado;
 			return entity;
         }
 	}
