@@ -74,6 +74,8 @@ namespace TALNOBEX.Apolo.Core.Helper
                 {
                     // Localiza o sinal de igual, para que ocorra a separação entre chave e valor
                     int posIgual = s.IndexOf("=");
+                    if (posIgual < 0)
+                        continue;
                     // Obtem o nome do campo, que fica antes do igual
                     string tag = s.Substring(0, posIgual).Trim();
                     // Obtém o nome do campo, que fica depois do igual
@@ -86,6 +88,16 @@ namespace TALNOBEX.Apolo.Core.Helper
                             break;
                     }
                 }
+            }
+            // O conteúdo sai mesmo com certificado vencido ou sem cadeia confiável; o nome do
+            // responsável, só quando a cadeia do certificado é válida.
+            try
+            {
+                sc.CheckSignature(false);
+            }
+            catch (CryptographicException)
+            {
+                assinatura = "";
             }
             return new object[] { sc.ContentInfo.Content, assinatura };
         }
@@ -112,7 +124,7 @@ namespace TALNOBEX.Apolo.Core.Helper
 
             try
             {
-                sc.CheckSignature(true);
+                sc.CheckSignature(false);
             }
             catch (CryptographicException)
             {
