@@ -302,6 +302,7 @@ namespace TALNOBEX.Apolo.Core.Helper
                 PdfDestination pd = new PdfDestination(0, -1, -1, 1.0f);
                 PdfAction.GotoLocalPage(1, pd, writer);
                 reader.Close();
+                writer.PageEmpty = false;
                 doc.Close();
                 return ms.ToArray();
             }
@@ -381,13 +382,13 @@ namespace TALNOBEX.Apolo.Core.Helper
                             // points up. Landscape pages not rotated to 90 get horizontal text
                             // near the bottom.
                             if (page.Width <= page.Height)
-                                cb.ShowTextAligned(PdfContentByte.ALIGN_CENTER, texto, (page.Width) - 15, 45, 90);
+                                cb.ShowTextAligned(PdfContentByte.ALIGN_LEFT, texto, (page.Width) - 15, 45, 90);
                             else
                             {
                                 if (rotation == 90)
-                                    cb.ShowTextAligned(PdfContentByte.ALIGN_CENTER, texto, (page.Height) - 15, 45, 90);
+                                    cb.ShowTextAligned(PdfContentByte.ALIGN_LEFT, texto, (page.Height) - 15, 45, 90);
                                 else
-                                    cb.ShowTextAligned(PdfContentByte.ALIGN_CENTER, texto, 45, 0 + 5, 0);
+                                    cb.ShowTextAligned(PdfContentByte.ALIGN_LEFT, texto, 45, 0 + 5, 0);
                             }
 
 
@@ -461,13 +462,13 @@ namespace TALNOBEX.Apolo.Core.Helper
                             cb.SetFontAndSize(times.BaseFont, 8);
 
                             if (page.Width <= page.Height)
-                                cb.ShowTextAligned(PdfContentByte.ALIGN_CENTER, texto, (page.Width) - 5, 45, 90);
+                                cb.ShowTextAligned(PdfContentByte.ALIGN_LEFT, texto, (page.Width) - 5, 45, 90);
                             else
                             {
                                 if (rotation == 90)
-                                    cb.ShowTextAligned(PdfContentByte.ALIGN_CENTER, texto, (page.Height) - 5, 45, 90);
+                                    cb.ShowTextAligned(PdfContentByte.ALIGN_LEFT, texto, (page.Height) - 5, 45, 90);
                                 else
-                                    cb.ShowTextAligned(PdfContentByte.ALIGN_CENTER, texto, 45, 0 + 5, 0);
+                                    cb.ShowTextAligned(PdfContentByte.ALIGN_LEFT, texto, 45, 0 + 5, 0);
                             }
 
 
