@@ -76,9 +76,9 @@ namespace TALNOBEX.Apolo.Core.Helper
             List<T> objectList = new List<T>();
             T item;
 
-            // Stops at the first null, so this only works for reference types. For a value type,
-            // default(T) is never null and the loop never ends.
-            while ((item = dataReader.ConvertTo<T>()) != null)
+            // Stops at the first default(T) (null for reference types). For a value type, a row
+            // that converts to default(T) also ends the list.
+            while (!EqualityComparer<T>.Default.Equals(item = dataReader.ConvertTo<T>(), default(T)))
                 objectList.Add(item);
 
             return objectList;
