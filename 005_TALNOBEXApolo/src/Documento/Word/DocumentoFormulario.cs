@@ -40,14 +40,15 @@ namespace TALNOBEX.Apolo.Documento.Word
             {
                 
                 // Trailing digits are stripped and the name lower-cased, so bookmarks "comarca1"
-                // and "Comarca2" both take the "comarca" value.
+                // and "Comarca2" both take the "comarca" value unless a key matches the full name.
                 String fieldName = Regex.Replace(item.Name, @"[0-9]{1,}$", "").ToLower();
+                String fullName = item.Name.ToLower();
                 KeyValuePair<String, String> variavel;
                 try
                 {
                               // Keys are compared lower-cased and trimmed; a bookmark with no
                               // matching key is skipped by catching the exception from First.
-                              variavel = variaveis.First(x => x.Key.ToLower().Trim() == fieldName);
+                              variavel = variaveis.OrderBy(x => x.Key.ToLower().Trim() == fullName ? 0 : 1).First(x => x.Key.ToLower().Trim() == fullName || x.Key.ToLower().Trim() == fieldName);
                 }
                 catch
                 {
