@@ -207,6 +207,7 @@ namespace TALNOBEX.Apolo.Factory
                 if (novoArquivo != null)
                 {
                     arquivo = novoArquivo;
+                    return arquivo;
                 }
             }
 
