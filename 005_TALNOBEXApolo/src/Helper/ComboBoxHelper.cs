@@ -22,9 +22,9 @@ namespace TALNOBEX.Apolo.Helper
 
             if (source != null)
             {
-                // Only an actual List<object> is read; any other source type yields just the
+                // Any enumerable source is read; a non-enumerable source yields just the
                 // placeholder item.
-                List<Object> itens = (source as List<object>) ?? new List<object>();
+                List<Object> itens = source is System.Collections.IEnumerable ? ((System.Collections.IEnumerable)source).Cast<object>().ToList() : new List<object>();
                 lista.AddRange(itens.Select(r => new ComboBoxItem() { Id = Convert.ToString(r.GetType().GetProperty("Id").GetValue(r,null)), Value = Convert.ToString(r.GetType().GetProperty("Value").GetValue(r,null)) }).ToList());                
             }
 
