@@ -19,6 +19,7 @@ namespace TALNOBEX.Apolo.Helper
             /// </summary>
             public static T Clone<T>(T source)
             {
+                if (source is string) return source;
                 return Deserialize<T>(Serialize(source));
             }
             /// <summary>
@@ -26,8 +27,8 @@ namespace TALNOBEX.Apolo.Helper
             /// </summary>
             public static string Serialize(object value)
             {
-                // Strings are returned as they are, not as XML, so Clone<string> would fail to
-                // deserialize them; null value throws here.
+                // Strings are returned as they are, not as XML, so Deserialize cannot read
+                // them back; null value throws here.
                 if (value.GetType() == typeof(String))
                 {
                     return value.ToString();                
