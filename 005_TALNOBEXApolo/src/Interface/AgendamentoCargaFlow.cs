@@ -308,10 +308,10 @@ namespace TALNOBEX.Apolo.Interface
 
         private void gridAgendamentos_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (gridAgendamentos.SelectedRows.Count > 0)
+            if (e.RowIndex >= 0)
             {
-                // MultiSelect is off with FullRowSelect, so there is at most one selected row.
-                var mov = (AgendamentoGrid)this.gridAgendamentos.SelectedRows[0].DataBoundItem;
+                // RowEnter fires before the selection moves, so the entered row is read by its index.
+                var mov = (AgendamentoGrid)this.gridAgendamentos.Rows[e.RowIndex].DataBoundItem;
                 CarregaAgendamento(mov);
             }
         }
