@@ -47,15 +47,13 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
         {
             enderecoConsulta1.Construir();
             ListaParte = BizParte.GetAdvogadoByNome(Texto);
+            xDados = Dados;
             dataGridView1.DataSource = ListaParte
                 .Select(x => new Lista { CodParte = x.CodParte, NomeParte = x.NomeParte })
                 .ToList();
 
             // With no matches there is nothing to show, so the address panel is disabled.
-            if (ListaParte.Count() == 0)
-                enderecoConsulta1.Enabled = false;
-
-            xDados = Dados;
+            enderecoConsulta1.Enabled = ListaParte.Count() > 0;
         }
 
         private void AlterarSelecao()
@@ -69,13 +67,15 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                 Enderecos_Parte ep = BizParte.GetEndereco(id, 3).Where(x => x.Seq_Endereco == extra).FirstOrDefault();
 
                 // No saved address matches this sequence, so one is built from the search result.
-                // double.Parse throws if Cep is empty or not numeric.
+                // A Cep that is empty or not numeric becomes 0.
                 if (extra <= 0 || ep == null)
                 {
                     ep = new Enderecos_Parte();
                     ep.Tipo = 2;
                     ep.Cod_Parte = id;
-                    ep.Cep = double.Parse(find.Cep);
+                    double cep;
+                    double.TryParse(find.Cep, out cep);
+                    ep.Cep = cep;
                     ep.Endereco = find.Endereco;
                     ep.Bairro = find.Bairro;
                     ep.Cidade = find.Cidade;
