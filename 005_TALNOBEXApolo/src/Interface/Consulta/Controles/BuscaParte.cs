@@ -28,6 +28,7 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
         {
             enderecoConsulta1.Construir();
             ListaParte = BizParte.GetParteByCodigo(codParte);
+            xDados = Dados;
             ParteEndereco = new Dictionary<int, int>();
             ParteEndereco2 = new List<ParteEndereco>();
             dataGridView1.DataSource = ListaParte.Select(x => new Lista()
@@ -42,7 +43,6 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
             {
                 enderecoConsulta1.Enabled = false;
             }
-            xDados = Dados;
         }
 
         public void Busca(string Texto, ref ParteExpedicao Dados)
@@ -50,6 +50,7 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
 
             enderecoConsulta1.Construir();
             ListaParte = BizParte.GetParteByNome(Texto);
+            xDados = Dados;
             ParteEndereco = new Dictionary<int, int>();
             ParteEndereco2 = new List<ParteEndereco>();
             dataGridView1.DataSource = ListaParte.Select(x => new Lista()
@@ -63,7 +64,6 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
             {
                 enderecoConsulta1.Enabled = false;
             }
-            xDados = Dados;
         }
 
         public void Busca(int protocolo, Dictionary<int, int> parteEndereco, ref ParteExpedicao Dados)
@@ -74,6 +74,8 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                 enderecoConsulta1.Construir();
                 // Only the keys, the party codes, are read here.
                 ParteEndereco = parteEndereco;
+                ParteEndereco2 = new List<ParteEndereco>();
+                xDados = Dados;
                 enderecoConsulta1.CodigoProcesso = Protocolo;
                 List<int> codParte = parteEndereco.Select(x => x.Key).ToList();
                 ListaParte = BizParte.GetParteByCodParte(codParte);
@@ -84,7 +86,6 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                     Cpf = x.CpfCgc,
                     Rg = x.Rg_ie
                 }).ToList();
-                xDados = Dados;
             }
             catch (Exception ex)
             {
@@ -100,6 +101,7 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                 // ListaParte starts empty so the Concat below still works when no ordinary party
                 // was requested.
                 ListaParte = new List<ParteExpedicao>();
+                xDados = Dados;
                 enderecoConsulta1.Construir();
                 ParteEndereco2 = parteEndereco;
                 if (ParteEndereco2 == null)
@@ -127,7 +129,6 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                     CodParte = x.CodParte,
                     NomeParte = x.NomeParte
                 }).ToList();
-                xDados = Dados;
             }
             catch (Exception ex)
             {
@@ -160,7 +161,11 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                     IDEndereco = parteExpedicao.SeqEndereco;
 
                 Enderecos_Parte enderecoParte = new Enderecos_Parte();
-                // Without a stored address id, an unsaved kind-4 address is built from the party's
+                if (tipoAdv.Contains(parteExpedicao.CodGrupoParte))
+                {
+                    tipo = 2;
+                }
+                // Without a stored address id, an unsaved address of that kind is built from the party's
                 // own fields.
                 if (IDEndereco <= 0)
                 {
@@ -181,10 +186,6 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                 }
                 else
                 {
-                    if (tipoAdv.Contains(parteExpedicao.CodGrupoParte))
-                    {
-                        tipo = 2;
-                    }
                     enderecoParte = BizParte.GetEndereco(codParte, tipo).Where(x => x.Seq_Endereco == IDEndereco).FirstOrDefault();
                     // If the id is not among the party's addresses of that kind, the case's
                     // addresses are linked first, and the party's first address in the case is
@@ -194,6 +195,23 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                         BizParte.VinculaEnderecoProcesso2(Protocolo);
                         enderecoParte = BizParte.GetEnderecoParte(codParte, Protocolo).FirstOrDefault();
 
+                    }
+                    if (enderecoParte == null)
+                    {
+                        IDEndereco = 0;
+                        enderecoParte = new Enderecos_Parte();
+                        enderecoParte.Tipo = (byte)tipo;
+                        enderecoParte.Cod_Parte = codParte;
+                        try
+                        {
+                            enderecoParte.Cep = double.Parse(parteExpedicao.Cep);
+                        }
+                        catch { }
+                        enderecoParte.Endereco = parteExpedicao.Endereco;
+                        enderecoParte.Bairro = parteExpedicao.Bairro;
+                        enderecoParte.Cidade = parteExpedicao.Cidade;
+                        enderecoParte.Uf = parteExpedicao.Uf;
+                        enderecoParte.Complemento = parteExpedicao.Complemento;
                     }
                 }
                 enderecoConsulta1.CarregaEndereco(enderecoParte, false, ref xDados);
