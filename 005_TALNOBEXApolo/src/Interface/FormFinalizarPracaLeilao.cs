@@ -68,6 +68,12 @@ namespace TALNOBEX.Apolo.Interface
             // Conexao and Lotacao must already be set, because each loader reads them.
             ConfigurarCboTipoBem();
             ConfigurarLista();
+
+            if (IsDisposed)
+            {
+                return;
+            }
+
             ConfigurarTodos();
 
             ShowDialog();
@@ -89,6 +95,7 @@ namespace TALNOBEX.Apolo.Interface
             {
                 MessageBox.Show("Houve um problema na busca dos Dados" + "\nMensagem: " + ex.Message, "Ops!");
                 Dispose();
+                return;
             }
 
             // Rows are built by hand rather than bound, so the old ones must be removed first.
