@@ -585,7 +585,7 @@ namespace TALNOBEX.Apolo.Interface
                 var listaBind = new BindingSource(new BindingList<ProcessoGridModel>(this.ListaProcessosAdicionados), null);
                 gridProcessos.DataSource = listaBind;
                 
-                exibindoIncorretosNaGrid = true;
+                exibindoIncorretosNaGrid = false;
                 AtualizarQtdePendentes();
             }
             else
@@ -1287,6 +1287,7 @@ namespace TALNOBEX.Apolo.Interface
                     // The status is looked up in ListaProcessosAdicionados by protocol, so that
                     // list must hold every checked row.
                     var statusGrid = ListaProcessosAdicionados.Where(x => x.Protocolo == (string)protocoloGrid).FirstOrDefault().Status;
+                    tipoExibicaoDataCross = tipoExibicaoData;
                     if (statusGrid == "1")
                     {
                         tipoExibicaoDataCross = null;
