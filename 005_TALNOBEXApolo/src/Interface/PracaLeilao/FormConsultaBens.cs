@@ -588,7 +588,12 @@ namespace TALNOBEX.Apolo.Interface.PracaLeilao
             decimal value = 0;
             if (decimal.TryParse(val, out value))
             {
+                int distanciaDoFim = txtValorInicial.Text.Length - txtValorInicial.SelectionStart;
+                // Text typed without decimals gains them, and the caret stays before them.
+                if (!txtValorInicial.Text.Contains(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
+                    distanciaDoFim += 3;
                 txtValorInicial.Text = string.Format("{0:N2}", value);
+                txtValorInicial.SelectionStart = Math.Max(0, txtValorInicial.Text.Length - distanciaDoFim);
             }
         }
         /// <summary>
@@ -763,7 +768,7 @@ namespace TALNOBEX.Apolo.Interface.PracaLeilao
         {
             string informacaoAdicional = "Criterio de Filtro:";
             string dadosAdicionais = "";
-            dadosAdicionais += string.Join("\n", this.Criterios.ToArray());
+            dadosAdicionais += string.Join("\n", (this.Criterios ?? new List<string>()).ToArray());
             var aQuemPertenceConsulta = (cboTipoPesquisa.SelectedIndex > 0) ? (" Por " + cboTipoPesquisa.Text ) : "";
             var comarca = BizApolo.getComarca(ApoloApp.OriginalConnection()).First().Comarca;
             var nomeLotacao = BizApolo.GetLotacaoByCodigo(ApoloApp.OriginalConnection(), this.Lotacao).First().Lotacao;
