@@ -230,7 +230,10 @@ namespace TALNOBEX.Apolo.Interface.Processos
                 }
                 else
                 {
+                    enviado = !String.IsNullOrEmpty(Retorno.LotacaoDestino);
                     DevolverProcesso();
+                    if (!enviado)
+                        return;
                 }
 
                 // A send method returns false when CargaJaEnviada stopped it. No success message
