@@ -357,10 +357,10 @@ namespace TALNOBEX.Apolo.Interface.RedistribuicaoLista
                 // created, and no rows are updated.
                 if (Carga > 0)
                 {
-                    // Every row of the shipment is stamped with the new shipment number, not just
-                    // the rows of this list, and ContinueOnConflict lets the other rows save even
+                    // Only the rows of this list on the shipment are stamped with the new shipment
+                    // number, and ContinueOnConflict lets the other rows save even
                     // if some conflict.
-                    DataContext.Lista_Redistribuicaos.Where(lr => lr.SeqCarga == idCarga).ToList().ForEach(x => x.SeqCargaEnvio = Carga);
+                    DataContext.Lista_Redistribuicaos.Where(lr => lr.Lista == idLista && lr.SeqCarga == idCarga).ToList().ForEach(x => x.SeqCargaEnvio = Carga);
                     DataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
                     return true;
                 }
