@@ -50,6 +50,7 @@ namespace TALNOBEX.Apolo.Lib.Entidades
                 MemoryStream memory = new MemoryStream();
                 value.Save(memory, ImageFormat.Gif);
                 Arquivo = memory.ToArray();
+                _imagem = null;
             }
         }
         #endregion
