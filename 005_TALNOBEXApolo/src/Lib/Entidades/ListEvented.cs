@@ -11,7 +11,7 @@ namespace TALNOBEX.Apolo.Lib.Entidades
     /// </summary>
     public class ListEvented<T> : IList<T>
     {
-        private List<T> _itens;
+        private List<T> _itens = new List<T>();
 
         [Browsable(true)]
         public event EventHandler OnCollectionChange;
@@ -180,8 +180,8 @@ namespace TALNOBEX.Apolo.Lib.Entidades
 
         public static implicit operator ListEvented<T>(List<T> lista)
         {
-            // Wraps the given list without copying it; a list built with new has no inner list and
-            // will fail.
+            // Wraps the given list without copying it; a list built with new starts with an empty
+            // inner list.
             return new ListEvented<T>() { _itens = lista };
         }
     }
