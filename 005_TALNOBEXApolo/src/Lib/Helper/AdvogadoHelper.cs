@@ -23,7 +23,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
                 case AdvogadoEstiloFormatacao.ComQualificacao:
                     if (rtf)
                     {
-                        resultado = cabecalho + string.Join("\n", advogados.Select(x => FormatarParte(x, advogadoEstiloFormatacao, rtf)).ToArray()) + " " + "}";
+                        resultado = cabecalho + string.Join("\n", partes.Select(x => FormatarParte(x, advogadoEstiloFormatacao, rtf)).ToArray()) + " " + "}";
                     }
                     else
                     {
@@ -89,7 +89,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
                             resultado = advogados.First().NomeParte.Capitalize() +"OAB: "+advogados.First().Advogado.OAB;
                         }
                         resultado += " e ";
-                        resultado += advogados.Last().NomeParte.Capitalize();
+                        resultado += advogados.Last().NomeParte.Capitalize() +"OAB: "+advogados.Last().Advogado.OAB;
 
                     }
                     else
