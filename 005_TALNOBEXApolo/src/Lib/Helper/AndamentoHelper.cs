@@ -86,16 +86,16 @@ namespace TALNOBEX.Apolo.Lib.Helper
                 return false;
             }
             int grupo_andamento = tipo.Cod_grupo_andamento.GetValueOrDefault();
-            // Groups 1..30 are opening or closing groups, allowed only when the file has no unit
-            // and the date equals the current date-time exactly.
+            // Groups 1..30 are opening or closing groups, allowed only when the file has a unit
+            // and the date equals the current date.
             if (Enumerable.Range(1, 30).Contains(grupo_andamento))
             {
-                if (!string.IsNullOrEmpty(lotacaoProcesso))
+                if (string.IsNullOrEmpty(lotacaoProcesso))
                 {
                     messageOut = "Andamentos de abertura ou de baixa somente podem ser dados em processos que já foram distribuídos";
                     return false;
                 }
-                if (BizPadroes.GetDataHora() != dataAndamento)
+                if (BizPadroes.GetDataHora().Date != dataAndamento.Date)
                 {
                     messageOut = "Andamentos de abertura ou de baixa não podem ser dados em data difente da atual.";
                     return false;
