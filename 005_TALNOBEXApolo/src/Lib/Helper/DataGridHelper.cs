@@ -117,9 +117,9 @@ namespace TALNOBEX.Apolo.Lib.Helper
                     var totalRows = dataGridView.Rows.Count;
                     var rowIndex = dataGridView.SelectedCells[0].OwningRow.Index;
 
-                    // Stops one row before the last, because the last row of an editable grid is
-                    // the new-row placeholder and cannot be moved.
-                    if (rowIndex == totalRows - 2)
+                    // Stops at the last movable row; in an editable grid the last row is the
+                    // new-row placeholder and cannot be moved.
+                    if (rowIndex >= totalRows - (dataGridView.NewRowIndex >= 0 ? 2 : 1))
                         return;
 
                     DataGridViewRowCollection rows = dataGridView.Rows;
