@@ -17,11 +17,12 @@ namespace TALNOBEX.Apolo.Lib.Helper
             try
             {
                 // Empty namespaces drop the xsi and xsd declarations from the root; serialization
-                // errors are swallowed, leaving partial or empty output.
+                // errors are passed on to the caller.
                 tmpSerializer.Serialize(textWriter, objeto, new XmlSerializerNamespaces());
             }
             catch (Exception)
             {
+                throw;
             }
 
             return textWriter.ToString();
