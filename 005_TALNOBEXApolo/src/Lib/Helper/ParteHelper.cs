@@ -465,7 +465,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
                 if (rtf)
                 {
                     if (parte != null)
-                        sb.AppendFormat("{0}{1}{2}{3} ", negrito, parte.Nome_parte.ToUpper(), " (" + parteProcesso.TipoParte.TrimEnd() + ")", desNegrito);
+                        sb.AppendFormat("{0}{1}{2}{3} ", negrito, parteProcesso.NomeParte.ToUpper(), " (" + parteProcesso.TipoParte.TrimEnd() + ")", desNegrito);
 
                     if (advogado != null)
                         sb.AppendFormat("{0}{1}{2}{3} ", negrito, advogado.Nome_advogado.ToUpper(), " (Advogado(a))", desNegrito);
@@ -473,7 +473,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
                 else
                 {
                     if (parte != null)
-                        sb.Append(parte.Nome_parte.ToUpper());
+                        sb.Append(parteProcesso.NomeParte.ToUpper());
 
                     if (advogado != null)
                         sb.Append(advogado.Nome_advogado.ToUpper());
@@ -582,14 +582,11 @@ namespace TALNOBEX.Apolo.Lib.Helper
                 // looked up.
                 if (parteProcesso.EnderecoParte == null)
                 {
-                    // Without a preloaded address and without an address sequence, the method
-                    // returns "" and discards everything built so far, including the separator.
-                    // This path also reads parte and throws when parte is null.
-                    if (parte.Seq_endereco.GetValueOrDefault() == 0)
-                    {
-                        return "";
-                    }
-                    enderecoParte = BizExpedicao.GetEnderecoPartebySeqEndereco(parte.Seq_endereco.GetValueOrDefault()).FirstOrDefault();
+                    // Without a party or an address sequence, no lookup is made and the address
+                    // fields on the ParteExpedicao are used below.
+                    int seq_endereco = parte != null ? parte.Seq_endereco.GetValueOrDefault() : 0;
+                    if (seq_endereco > 0)
+                        enderecoParte = BizExpedicao.GetEnderecoPartebySeqEndereco(seq_endereco).FirstOrDefault();
                 }
                 else
                 {
@@ -1111,9 +1108,9 @@ namespace TALNOBEX.Apolo.Lib.Helper
                 var desNegrito = @"\b0";
 
                 if (rtf)
-                    sb.AppendFormat("{0}{1}{2}{3} ", negrito, parte.Nome_parte.ToUpper(), " (" + parteProcesso.TipoParte.TrimEnd() + ")", desNegrito);
+                    sb.AppendFormat("{0}{1}{2}{3} ", negrito, parteProcesso.NomeParte.ToUpper(), " (" + parteProcesso.TipoParte.TrimEnd() + ")", desNegrito);
                 else
-                    sb.Append(parte.Nome_parte.ToUpper());
+                    sb.Append(parteProcesso.NomeParte.ToUpper());
 
                 string tipoIdentificacao = "Rg:";
                 string tipoDocumento = "Cpf:";
