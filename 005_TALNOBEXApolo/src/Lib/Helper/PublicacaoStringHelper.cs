@@ -21,7 +21,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
                 string textoBuscaAux = caseSensitive ? textoBusca : textoBusca.ToLower();
                 int index = primeira ? textoBuscaAux.IndexOf(textoChave) : textoBuscaAux.LastIndexOf(textoChave);
 
-                if (index > 1)
+                if (index > -1)
                 {
                     int indexPrimeiroEnter = index;
                     int indexSegundoEnter = index;
@@ -34,6 +34,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
                         }
                         indexPrimeiroEnter--;
                     } while (indexPrimeiroEnter > -1);
+                    if (indexPrimeiroEnter < 0) indexPrimeiroEnter = 0;
 
                     do
                     {
