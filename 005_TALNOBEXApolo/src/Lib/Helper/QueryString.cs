@@ -22,8 +22,8 @@ namespace TALNOBEX.Apolo.Lib.Helper
         /// <summary>
         /// Fills this collection from the query part. Only text between the first and second '?' is
         /// read, and pairs are loaded only when that text contains '&amp;', so a lone "?a=1" adds
-        /// nothing. Set replaces, so for a repeated key the last value wins. The stored Uri keeps
-        /// the full original string, query included.
+        /// nothing. Set replaces, so for a repeated key the last value wins. When pairs are loaded
+        /// the stored Uri keeps only the part before the '?'; otherwise it keeps the full original string.
         /// </summary>
         private Uri ParseURI(Uri uri)
         {
@@ -49,7 +49,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
                     }
                 }
             }
-            return new Uri(uri_Original);
+            return new Uri(query.Contains('&') ? url : uri_Original);
         }
 
         /// <summary>
