@@ -36,6 +36,8 @@ namespace TALNOBEX.Apolo.Lib.Helper
                 int Start, End;
                 Start = strSource.IndexOf(strStart, 0) + strStart.Length;
                 End = strSource.IndexOf(strEnd, Start);
+                if (End < 0)
+                    return "";
                 return strSource.Substring(Start, End - Start);
             }
             else
