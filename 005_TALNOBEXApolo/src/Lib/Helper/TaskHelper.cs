@@ -33,7 +33,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
         /// <summary>
         /// The null check guards the subscription below it, across the blank line.
         /// RunWorkerCompleted runs on the UI thread when started from one. If action throws,
-        /// reading e.Result rethrows wrapped.
+        /// the callback is skipped.
         /// </summary>
         public static void Run<T>(Func<T> action, Action<T> callback)
         {
@@ -45,7 +45,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
             
             if (callback != null)
 
-            bw.RunWorkerCompleted += (o, e) => callback((T)e.Result);
+            bw.RunWorkerCompleted += (o, e) => { if (e.Error == null) callback((T)e.Result); };
 
             bw.RunWorkerAsync();
         }
