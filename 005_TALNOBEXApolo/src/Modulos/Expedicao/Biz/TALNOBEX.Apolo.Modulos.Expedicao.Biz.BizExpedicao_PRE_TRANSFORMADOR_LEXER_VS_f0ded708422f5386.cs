@@ -47,7 +47,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
                                         SeqEndereco = (ta.Seq_endereco as int?) ?? 0,
                                         IDZona = (ta.Enderecos_Parte.Bairro1.ZonaTerritorialBairro.ZonaTerritorial.IDZonaTerritorial as int?) ?? 0,
                                         Zona = ta.Enderecos_Parte.Bairro1.ZonaTerritorialBairro.ZonaTerritorial.Descricao,
-                                        EhGrandeDemandado = DataContext.Demandados.Where(de => (ta.Cpf_cgc ?? "").Substring(0, ta.Cpf_cgc.Length - 5) == de.Cpf_Cnpj.Substring(0, de.Cpf_Cnpj.Length - 5)).Count() > 0
+                                        EhGrandeDemandado = DataContext.Demandados.Where(de => (ta.Cpf_cgc ?? "").Length >= 5 && (de.Cpf_Cnpj ?? "").Length >= 5 && (ta.Cpf_cgc ?? "").Substring(0, ta.Cpf_cgc.Length >= 5 ? ta.Cpf_cgc.Length - 5 : 0) == de.Cpf_Cnpj.Substring(0, de.Cpf_Cnpj.Length >= 5 ? de.Cpf_Cnpj.Length - 5 : 0)).Count() > 0
                                     }).ToList();
         }
 
