@@ -298,6 +298,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
             catch (Exception ex)
             {
                 Apolo.Lib.Helper.WindowHelper.Alert(ex.Message, "Atenção");
+                throw;
             }
         }
 
@@ -355,14 +356,14 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                     string _campoValorPadrao = info.Value;
 
                     // Values starting with "{Variaveis}" are not substituted. Each other key
-                    // replaces "@key" in the text with its raw value.
+                    // replaces "@key" in the text with its value, as plain text when it is rich text.
                     if (_campoValorPadrao != null && !_campoValorPadrao.StartsWith("{Variaveis}"))
                     {
                         if (TALNOBEX.Apolo.Lib.Helper.StringHelper.isRtf(_campoValorPadrao))
                         {
                             _campoValorPadrao = TALNOBEX.Apolo.Lib.Helper.StringHelper.ConvertRtfToText(_campoValorPadrao);
                         }
-                        texto = TALNOBEX.Apolo.Lib.Helper.StringHelper.ReplaceInRtf(texto, "@" + info.Key, info.Value);
+                        texto = TALNOBEX.Apolo.Lib.Helper.StringHelper.ReplaceInRtf(texto, "@" + info.Key, _campoValorPadrao);
                     }
                 }
             }
@@ -524,7 +525,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                     String retorno = "";
 
                     // Example: "{GrupoParte;3}" reduces to "3", the part group to match.
-                    string delgrupos = Conteudo.Replace("{", "").Replace("}", "").Replace("[?]", "").Replace(",", "").Replace("GrupoParte;", "");
+                    string delgrupos = Conteudo.Replace("{", "").Replace("}", "").Replace("[?]", "").Replace("GrupoParte;", "");
 
                     var grupo = delgrupos.Split(new char[] { ',' }).Select(x => int.Parse(x)).ToArray();
                     string ssep = "";
