@@ -27,7 +27,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
 
         #endregion
         /// <summary>
-        /// Shared by all instances for the life of the process, so entities from every batch are
+        /// Shared by all instances until a batch fails to be generated, so entities from every batch are
         /// tracked by the same context.
         /// </summary>
         private static SQLMandadosDataContext dataContext = null;
@@ -100,10 +100,8 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                             {
                                 campoTexto = StringHelper.ConvertRtfToText(campoTexto);
                             }
-                            // The original itemCP.Value is substituted, not campoTexto, so the
-                            // RTF-to-text conversion above has no effect on the result. The
-                            // visivel argument is not used.
-                            texto = StringHelper.ReplaceInRtf(texto, "@" + itemCP.Key, itemCP.Value);
+                            // The visivel argument is not used.
+                            texto = StringHelper.ReplaceInRtf(texto, "@" + itemCP.Key, campoTexto);
                         }
                     }
                 }
@@ -303,10 +301,9 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
 
                 if (codTipoCampo == 120)
                 {
-                    // Commas are stripped before the Split(',') below, so a list like
-                    // "{GrupoParte;1,2}" becomes the single token "12" and int.Parse sees one
-                    // group code. A non-numeric remainder throws FormatException.
-                    var myarray = texto.Replace("{", "").Replace("}", "").Replace("[?]", "").Replace(",", "").Replace("GrupoParte;", "");
+                    // A list like "{GrupoParte;1,2}" is split on commas into the group codes
+                    // 1 and 2. A non-numeric remainder throws FormatException.
+                    var myarray = texto.Replace("{", "").Replace("}", "").Replace("[?]", "").Replace("GrupoParte;", "");
                     var grupo = myarray.Split(',').Select(x => int.Parse(x)).ToArray();
                     var retorno = "";
                     var ssep = "";
@@ -433,10 +430,10 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                 table.Context.SubmitChanges(ConflictMode.ContinueOnConflict);
 
                 bOExpedidor.Lote = (int)lote;
-                // The lowest id in this batch number is taken as the batch's first document. If
-                // nothing was inserted, FirstOrDefault returns null and the exception is reported
-                // through ListaDeErros.
-                bOExpedidor.IDExpedicao = (from x in DataContext.ExpedicaoDocumentos where x.Lote == (int)lote orderby x.IDExpedicaoDocumento select x).FirstOrDefault().IDExpedicaoDocumento;
+                // The lowest id among the documents just inserted is taken as the batch's first
+                // document. If nothing was inserted, FirstOrDefault returns null and the exception
+                // is reported through ListaDeErros.
+                bOExpedidor.IDExpedicao = (from x in expedicoes orderby x.IDExpedicaoDocumento select x).FirstOrDefault().IDExpedicaoDocumento;
                 // Pegar o id do primeiro documento pra levar pra tela de rastreamento
                 IdPrimeiroDocumento = bOExpedidor.IDExpedicao;
                 #endregion
@@ -446,6 +443,11 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                 // Replacing the list drops any per-case errors gathered before the failure.
                 ListaDeErros = new List<string>();
                 ListaDeErros.Add(erro.Message + "Ocorreu um erro de processamento, o lote não foi gerado.");
+                if (dataContext != null)
+                {
+                    dataContext.Dispose();
+                }
+                dataContext = null;
             }
         }
 
