@@ -46,8 +46,9 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                         break;
                     case 3: //Servidor
                         var usuario = BizExpedicao.GetUsuario(codAssinatura.GetValueOrDefault()).FirstOrDefault();
-                        // FirstOrDefault can return null here, and the property access would then
-                        // throw. The staff branch assumes the user exists.
+                        // FirstOrDefault can return null here; with no user both parts stay empty.
+                        if (usuario == null)
+                            break;
                         if (usuario.Cod_Tipo_usuario == (int)BizApolo.TipoUsuario.Oficial_Justica)
                         {
                             var oficial = BizExpedicao.GetOficialJusticabyMatricula(usuario.Matricula.GetValueOrDefault()).FirstOrDefault();
@@ -101,12 +102,12 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                     if (item[0].ToString() == "11")
                     {
                         // The judge test is case-insensitive and accepts both spellings, but the
-                        // Gestor test below is case-sensitive. Since Add throws on a repeated key,
-                        // a second judge or Gestor entry ends the whole method with an exception.
+                        // Gestor test below is case-sensitive. A repeated judge or Gestor entry
+                        // replaces the earlier one.
                         if (item[1].ToString().ToLower().Contains("juiz") || item[1].ToString().ToLower().Contains("juíz"))
                         {
                             var assinatura = item[1];
-                            outrasAssinaturas.Add("AssinaturaJuiz", assinatura);
+                            outrasAssinaturas["AssinaturaJuiz"] = assinatura;
 
                             // The same text is also written straight into its own template
                             // variable as left-aligned RTF. Plain "\n" breaks become RTF paragraph
@@ -117,7 +118,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                         else if (item[1].ToString().Contains("Gestor"))
                         {
                             var assinatura = item[1];
-                            outrasAssinaturas.Add("AssinaturaGestor", assinatura);
+                            outrasAssinaturas["AssinaturaGestor"] = assinatura;
 
                             DocumentoHelper.Atualiza(boExpedidor, "_assinaturaGestor_",
                                 AsposeHelper.GerarRtfAlinhado(assinatura.Replace(BREAKLINE_NORMAL, BREAKLINE_RTF), "L"));
@@ -275,6 +276,8 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                     break;
                 case 3: //Servidor
                     var usuario = BizExpedicao.GetUsuario(codAssinatura).FirstOrDefault();
+                    if (usuario == null)
+                        break;
                     if (usuario.Cod_Tipo_usuario == (int)BizApolo.TipoUsuario.Oficial_Justica)
                     {
                         nomeAssinatura = BizExpedicao.GetOficialJusticabyMatricula(usuario.Matricula.GetValueOrDefault()).FirstOrDefault().Nome_oficial_justica;
@@ -448,6 +451,8 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                     break;
                 case 3: //Servidor
                     var usuario = BizExpedicao.GetUsuario(codigoAssinatura).FirstOrDefault();
+                    if (usuario == null)
+                        break;
                     if (usuario.Cod_Tipo_usuario == (int)BizApolo.TipoUsuario.Oficial_Justica)
                     {
                         nomeAssinatura = BizExpedicao.GetOficialJusticabyMatricula(usuario.Matricula.GetValueOrDefault()).FirstOrDefault().Nome_oficial_justica;
