@@ -105,7 +105,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                 else
                 {
                     string lota = (((boExpedidor.Processo == null) ? ApoloApp.CodigoLotacao : boExpedidor.Processo.Cod_lotacao));
-                    if (bOExpedidor.ConfigExpedidor.usaLogadaCabecalho == "Sim")
+                    if (config != null && config.usaLogadaCabecalho == "Sim")
                         lota = ApoloApp.CodigoLotacao;
 
                     if (string.IsNullOrEmpty(lota))
