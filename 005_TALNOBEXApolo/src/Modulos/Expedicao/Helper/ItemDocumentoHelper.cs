@@ -34,7 +34,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
             // carries over. It is set only when imprimirZona is exactly "Sim", and the comparison
             // is case-sensitive.
             ApoloApp.SepararZona = false;
-            if (configExpedidor.imprimirZona == "Sim")
+            if (configExpedidor != null && configExpedidor.imprimirZona == "Sim")
             {
                 ApoloApp.SepararZona = true;
             }
