@@ -119,8 +119,8 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                         _var = customVar;
                     }
                 }
-                // FirstOrDefault on an empty list yields null, so reading Parte would throw here.
-                var parteP = PartesDocumento.FirstOrDefault().Parte;
+                // An empty list gives no first part, so parteP is null and the default salutation is kept.
+                var parteP = PartesDocumento.Count() > 0 ? PartesDocumento.FirstOrDefault().Parte : null;
 
                 string vocativo = StringHelper.MakeBold("Senhor(a): ") + _var;
                 if (parteP != null)
@@ -279,19 +279,21 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                         DocumentoHelper.Atualiza(boExpedidor, "_nomeParte_", parte1.Nome_parte);
                         DocumentoHelper.Atualiza(boExpedidor, "_cpfCgc_", parte1.Cpf_cgc);
 
-                        // Enderecos_Parte is used with no null check, so a part with no address
-                        // throws here.
+                        // The address placeholders are filled only when the part has an address.
                         var endereco = parte1.Enderecos_Parte;
 
-                        DocumentoHelper.Atualiza(boExpedidor, "_enderecoParte_", endereco.Endereco);
-                        DocumentoHelper.Atualiza(boExpedidor, "_cidadeParte_", endereco.Cidade);
-                        DocumentoHelper.Atualiza(boExpedidor, "_ufParte_", endereco.Uf);
-                        string cep = "";
-                        // A null or zero postal code leaves the field empty.
-                        if (endereco.Cep.GetValueOrDefault() > 0)
-                        { cep = endereco.Cep.ToString(); }
+                        if (endereco != null)
+                        {
+                            DocumentoHelper.Atualiza(boExpedidor, "_enderecoParte_", endereco.Endereco);
+                            DocumentoHelper.Atualiza(boExpedidor, "_cidadeParte_", endereco.Cidade);
+                            DocumentoHelper.Atualiza(boExpedidor, "_ufParte_", endereco.Uf);
+                            string cep = "";
+                            // A null or zero postal code leaves the field empty.
+                            if (endereco.Cep.GetValueOrDefault() > 0)
+                            { cep = endereco.Cep.ToString(); }
 
-                        DocumentoHelper.Atualiza(boExpedidor, "_cepParte_", cep);
+                            DocumentoHelper.Atualiza(boExpedidor, "_cepParte_", cep);
+                        }
 
                         #region Dados do Título de Eleitor
                         // Voter data is added only when the _tituloEleitor_ placeholder is
