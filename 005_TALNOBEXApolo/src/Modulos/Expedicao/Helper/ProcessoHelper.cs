@@ -167,11 +167,14 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
 
             }
 
-            // GetJuiz may return null, which would fail here.
-            DocumentoHelper.Atualiza(bOExpedidor, "_nomeJuiz_", juiz.Nome_juiz, false);
-            DocumentoHelper.Atualiza(bOExpedidor, "_cargoJuiz_", juiz.Cargo, false);
-            DocumentoHelper.Atualiza(bOExpedidor, "NomeJuiz", juiz.Nome_juiz, false);
-            DocumentoHelper.Atualiza(bOExpedidor, "CargoJuiz", juiz.Cargo, false);
+            // GetJuiz may return null; the judge keys are then left untouched.
+            if (juiz != null)
+            {
+                DocumentoHelper.Atualiza(bOExpedidor, "_nomeJuiz_", juiz.Nome_juiz, false);
+                DocumentoHelper.Atualiza(bOExpedidor, "_cargoJuiz_", juiz.Cargo, false);
+                DocumentoHelper.Atualiza(bOExpedidor, "NomeJuiz", juiz.Nome_juiz, false);
+                DocumentoHelper.Atualiza(bOExpedidor, "CargoJuiz", juiz.Cargo, false);
+            }
 
             DocumentoHelper.Atualiza(bOExpedidor, "_lotacao_", ApoloApp.LotacaoLogada, false);
             DocumentoHelper.Atualiza(bOExpedidor, "_comarca_", ApoloApp.Comarca, false);
