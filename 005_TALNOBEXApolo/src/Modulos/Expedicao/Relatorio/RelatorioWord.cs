@@ -295,7 +295,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
                                 // stray line breaks stripped.
                                 if (valor.Contains(pula))
                                 {
-                                    valor.Replace(pula, "\\par\r\n");
+                                    valor = valor.Replace(pula, "\\par\r\n");
                                     valor = StringHelper.GerarRtf(valor);
                                 }
                                 else
@@ -340,7 +340,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
                             var valor = "" + varComp.Value;
                             if (valor.Contains(pula))
                             {
-                                valor.Replace(pula, "\\par\r\n");
+                                valor = valor.Replace(pula, "\\par\r\n");
                                 valor = StringHelper.GerarRtf(valor);
                             }
 
@@ -607,7 +607,13 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
                         saida = ChancelaHelper.ChancelarDocumento(saida.ToArray(), texto, new Guid(uidstr));
                     }
 
-                    docRetorno.Save($@"c:\temp\docword.doc", SaveFormat.Doc);
+                    try
+                    {
+                        docRetorno.Save($@"c:\temp\docword.doc", SaveFormat.Doc);
+                    }
+                    catch (Exception)
+                    {
+                    }
                     return saida;
                 }
                 catch (Exception ex)
