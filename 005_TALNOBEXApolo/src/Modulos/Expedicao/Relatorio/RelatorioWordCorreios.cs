@@ -85,7 +85,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
 
         /// <summary>
         /// This constructor leaves ListaDocumentos unset, and _path and the remaining numbers null,
-        /// while generation reads those fields for items that are in production.
+        /// so items in production are numbered without remaining numbers or the XML.
         /// </summary>
         public RelatorioWordCorreios(Expedidor expedidor)
         {
@@ -126,12 +126,12 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
                     // as none).
                     _proximoNumeroEtiqueta = _numeroPrimeiraEtiquetaCuiabaAmbiental;
                     var pegarNumeroUltimaEtiquetaUtilizadaXML = this.PegarNumeroUltimaEtiquetaUtilizadaXML(_path);
-                    var qtdeCartasGeradas = this.GetQtdeCartasGeradas(_path);
+                    var qtdeCartasGeradas = this.GetQtdeCartasGeradas(_path) + ListaArquivosCorreiosXML.Count(x => !string.IsNullOrEmpty(x.NR_CORREIO));
                     // Numbers left over from the other sequence are used first, one per letter
-                    // already recorded in the XML, so the list index equals the count of generated
-                    // letters. Example: with 3 remaining numbers and 1 letter recorded, index 1 is
-                    // used.
-                    if (qtdeCartasGeradas < _etiquetasRemanescentesdeVG.Count())
+                    // already recorded in the XML or numbered earlier in this run, so the list
+                    // index equals the count of generated letters. Example: with 3 remaining
+                    // numbers and 1 letter recorded, index 1 is used.
+                    if (_etiquetasRemanescentesdeVG != null && qtdeCartasGeradas < _etiquetasRemanescentesdeVG.Count())
                     {
                         _proximoNumeroEtiqueta = _etiquetasRemanescentesdeVG[qtdeCartasGeradas];
                     }
@@ -158,6 +158,9 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
         {
             // Campos preenchidos na tela de Dados
             Dictionary<string, string> camposPreDefinidos = boExpedidor.CamposPreDefinidos;
+            bool conteudoUltrapassouItem = false;
+            bool arUltrapassouItem = false;
+            bool problemaConteudoItem = false;
 
             DocumentoHelper.AjustaDadosItem(boExpedidor, item);
 
@@ -188,12 +191,12 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
 
                                 String conteudo = conteudoDoc.Conteudo;
 
-                                // The return value of Replace is discarded here, so only GerarRtf
-                                // changes multi-line content; single-line content has every CR and
-                                // LF stripped before it replaces the variable.
+                                // Multi-line content has its line breaks made RTF paragraphs and
+                                // is wrapped by GerarRtf; single-line content has every CR and LF
+                                // stripped before it replaces the variable.
                                 if (conteudo.Contains(novambuffer))
                                 {
-                                    conteudo.Replace(novambuffer, "\\par\r\n");
+                                    conteudo = conteudo.Replace(novambuffer, "\\par\r\n");
                                     conteudo = StringHelper.GerarRtf(conteudo);
                                 }
                                 else
@@ -233,7 +236,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
 
                         if (value.Contains(novambuffer))
                         {
-                            value.Replace(novambuffer, "\\par\r\n");
+                            value = value.Replace(novambuffer, "\\par\r\n");
                             value = StringHelper.GerarRtf(value);
                         }
                         // A value that contains @ is rebuilt from the original value with its
@@ -245,7 +248,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
                     }
                     catch (Exception)
                     {
-                        _houveProblemaAoGerarCONTEUDO_CartaDoItem = true;
+                        _houveProblemaAoGerarCONTEUDO_CartaDoItem = problemaConteudoItem = true;
                     }
                 }
             }
@@ -273,7 +276,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
             //Caso o item gere mais de uma pagina.
             if (documentoItem.PageCount > 1)
             {
-                _textoConteudoUltrapassou1Pagina = true;
+                _textoConteudoUltrapassou1Pagina = conteudoUltrapassouItem = true;
             }
             TipoFormulario tipoFormulario = boExpedidor.TipoFormulario;
             
@@ -293,7 +296,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
                     mDocumentoConteudo = GerarDocumentoCorreio(mDocumento, item, out qtdePaginasGeradas); //Gera documento matriz, com dados do conteudo
                     if (qtdePaginasGeradas > 1)
                     {
-                        _textoArUltrapassou1Pagina = true;
+                        _textoArUltrapassou1Pagina = arUltrapassouItem = true;
                     }
                     break;
 
@@ -327,10 +330,10 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
                 System.IO.File.WriteAllBytes(nomeArquivo, output);
             }
             int CodigoCerto = 0000;
-            int CodigoAvisoReceb = TextoArUltrapassou1Pagina ? 0001 : 0000;
-            int CodigoArquivoConteudo = TextoConteudoUltrapassou1Pagina ? 0002 : 0000;
+            int CodigoAvisoReceb = arUltrapassouItem ? 0001 : 0000;
+            int CodigoArquivoConteudo = conteudoUltrapassouItem ? 0002 : 0000;
             int CodigoProblemaAoGerarAR = HouveProblemaAoGerarAR_CartaDoItem ? 0004 : 0000;
-            int CodigoAproblemaAoGerarConteudoDoArquivo = HouveProblemaAoGerarCONTEUDO_CartaDoItem ? 0008 : 0000;
+            int CodigoAproblemaAoGerarConteudoDoArquivo = problemaConteudoItem ? 0008 : 0000;
 
             if (CodigoAvisoReceb == 0 && CodigoArquivoConteudo == 0 && !string.IsNullOrEmpty(nomeArquivo))
             {
@@ -418,6 +421,9 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
         /// </summary>
         private void AtualizarUltimaEtiquetaXML(int NovoNumeroEtiqueta, string NovoModuloEtiqueta, string path)
         {
+            // Without a path (the single-argument constructors) there is no XML to update.
+            if (path == null)
+                return;
             string xmlString = "";
             if (!File.Exists(path))
             {
@@ -502,10 +508,10 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
                 string strCep = string.Format("{0:00\\.000\\-000}", etiqueta.CEP_PARTE);
                 AsposeHelper.Replace(matrizCorreio, "@_cep_", strCep);
 
-                string nome = etiqueta.NOME_PARTE.Replace("\r\n", "") ?? "";
+                string nome = (etiqueta.NOME_PARTE ?? "").Replace("\r\n", "");
                 AsposeHelper.Replace(matrizCorreio, "@_nomeParte_", nome);
 
-                string conteudo = etiqueta.conteudo.Replace("\r\n", "") ?? "";
+                string conteudo = (etiqueta.conteudo ?? "").Replace("\r\n", "");
                 AsposeHelper.Replace(matrizCorreio, "@_conteudoAR_", conteudo);
 
                 string forum = DocumentoHelper.GetValue(boExpedidor, "_enderecoForum_");
