@@ -381,9 +381,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                 listaCadaAto.CodLotacao = ApoloApp.CodTipoLotacao == 14 ? ApoloApp.CodigoLotacao : processo.Cod_lotacao;
                 listaCadaAto.DataEmissao = edocumento.DataExpedicao;
                 listaCadaAto.ProcessoPago = !gratuito;
-                // Every updated record is moved onto the first document item, whatever item it was
-                // on before.
-                listaCadaAto.IDExpedicaoDocumentoItem = edocumento.ExpedicaoDocumentoItems.FirstOrDefault().IDExpedicaoDocumentoItem;
+                // Each updated record keeps the document item it is already on.
                 listaCadaAto.DescricaoAto = selo.FirstOrDefault().DescricaoAto;
 
                 EntitySet<ExpedicaoDocumentoParte> partes = edocumento.ExpedicaoDocumentoItems.FirstOrDefault().ExpedicaoDocumentoPartes;
@@ -481,7 +479,8 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                     listaCadaAto.ValorDeposito = valorDeposito;
                     // Stores only the first three characters of the release type. The full text
                     // goes into TipoLiberacaoValor.
-                    listaCadaAto.FormaLiberacao = DocumentoHelper.GetValue(boExpedidor, "tipo_liberacao").Substring(0, 3);
+                    var tipoLiberacao = DocumentoHelper.GetValue(boExpedidor, "tipo_liberacao") ?? "";
+                    listaCadaAto.FormaLiberacao = tipoLiberacao.Length > 3 ? tipoLiberacao.Substring(0, 3) : tipoLiberacao;
                     listaCadaAto.TipoLiberacaoValor = DocumentoHelper.GetValue(boExpedidor, "tipo_liberacao");
                     listaCadaAto.TipoProcedimento = "Digital";
                     listaCadaAto.NumeroDocumentoEmitido = edocumento.NumeroOficio;
