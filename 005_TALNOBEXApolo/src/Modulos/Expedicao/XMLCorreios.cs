@@ -12,7 +12,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
         /// </summary>
         public static string SerializeObject(object obj)
         {
-            System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings() { Indent = true };
+            System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings() { Indent = true, Encoding = new System.Text.UTF8Encoding(false) };
 
             // An empty prefix mapped to an empty namespace stops the serializer from adding the
             // xsi and xsd xmlns declarations to the root element.
