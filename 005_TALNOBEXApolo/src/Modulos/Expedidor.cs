@@ -81,6 +81,7 @@ namespace TALNOBEX.Apolo.Modulos
             AceitaVazio = new List<string>();
 
             ValorPadraoVariavel = new Dictionary<string, string>();
+            IDFormulariosClasse = new List<int>();
 
             IDFormulario = IdFormulario;
 
@@ -578,14 +579,6 @@ namespace TALNOBEX.Apolo.Modulos
                 }
                 else
                 {
-                    if (ApoloApp.seloDigitalLiberado)
-                    {
-                        if (seloTipoAto != null)
-                        {
-                            InserirSeloDigital(seloTipoAto);
-                        }
-                    }
-
                     // Each of these calls submits the same shared context, so the first one
                     // already flushes every pending change. The calls after it find nothing left
                     // to send.
@@ -923,14 +916,18 @@ namespace TALNOBEX.Apolo.Modulos
             get
             {
 
-                // Resets the shared context before querying, so the warrant is read fresh from the
-                // database. This also discards anything the old context was tracking, including
-                // unsaved changes made through EDocumento or Sentenca.
-                dataContext = null;
-                return (from m in DataContext.Mandados
+                // Refreshes the warrant from the database after querying, keeping anything the
+                // shared context is tracking, including unsaved changes made through EDocumento
+                // or Sentenca.
+                var mandado = (from m in DataContext.Mandados
                         join i in DataContext.ExpedicaoDocumentoItems on m.IDExpedicaoDocumentoItem equals i.IDExpedicaoDocumentoItem
                         where i.IDExpedicaoDocumento == IDExpedicao
                         select m).FirstOrDefault();
+                if (mandado != null)
+                {
+                    DataContext.Refresh(RefreshMode.KeepChanges, mandado);
+                }
+                return mandado;
             }
         }
         public EntitySet<Mandado> MandadosToRemove { get; set; }
