@@ -219,7 +219,7 @@ namespace TALNOBEX.Apolo.Modulos
 				                                     begin 
    						                                     select top 1 @nomeParte = Nome_parte, @CodGrupoTipoParte = Cod_grupo_tipo_parte, @TipoParte = TipoParte, 
    								                                          @seqParte = Seq_parte, @FisicaJuridica = Fisica_juridica, @dadosPessoais = DadosPessoais,
-   								                                          @CompletaFisica = @CompletaFisica, @CompletaJuridica = CompletaJuridica, @Endereco = Endereco, @Etiqueta = Etiqueta
+   								                                          @CompletaFisica = CompletaFisica, @CompletaJuridica = CompletaJuridica, @Endereco = Endereco, @Etiqueta = Etiqueta
    							                                    from #TablePartes where processar = 1
 	   	                    
 						                                     if (Upper(@FisicaJuridica) <> 'J')
@@ -285,7 +285,7 @@ namespace TALNOBEX.Apolo.Modulos
 			                                    end
  		                                     end	 
  
-                                             If (@vqtd_a > 1 and @Qtd_autor = 'U')
+                                             If (@vqtd_a > 1 and @qtd_autor_UmTodos = 'U')
                                              begin
                                                If (@vqtd_a = 2)
                                                begin 
@@ -297,7 +297,7 @@ namespace TALNOBEX.Apolo.Modulos
                                                end 
                                              end 
         
-                                             If (@vqtd_r > 1 and @Qtd_reu = 'U')
+                                             If (@vqtd_r > 1 and @qtd_reu_UmTodos = 'U')
                                              begin 
                                                If @vqtd_r = 2 
                                                begin
