@@ -140,7 +140,7 @@ namespace TALNOBEX.Apolo.Modulos
 
                     if (processo == null) return null;
 
-                    IDClasseCnj = TipoDeProcesso.Seq_classe_cnj;
+                    IDClasseCnj = TipoDeProcesso != null ? TipoDeProcesso.Seq_classe_cnj : 0;
 
                 }
                 return processo;
@@ -150,7 +150,7 @@ namespace TALNOBEX.Apolo.Modulos
                 processo = value;
                 // The value must not be null, because its protocol is read straight away.
                 protocolo = processo.Protocolo;
-                IDClasseCnj = TipoDeProcesso.Seq_classe_cnj;
+                IDClasseCnj = TipoDeProcesso != null ? TipoDeProcesso.Seq_classe_cnj : 0;
 
             }
         }
@@ -161,6 +161,7 @@ namespace TALNOBEX.Apolo.Modulos
             {
                 if (idFormulariosClasse == null)
                 {
+                    if (Processo == null || TipoDeProcesso == null) return new List<int>();
                     idFormulariosClasse = (from ec in DataContext.ExpedicaoClasseProcessos
                                            where
                                            ec.IDClasseCnj == TipoDeProcesso.Seq_classe_cnj
