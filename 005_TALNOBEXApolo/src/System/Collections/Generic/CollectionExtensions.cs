@@ -52,7 +52,7 @@ namespace System.Collections.Generic
                 {
                     if (pi.CanRead)
                     {
-                        dataRow.Add(pi.GetValue(entity, new object[] { }));
+                        dataRow.Add(pi.DeclaringType.IsInstanceOfType(entity) ? pi.GetValue(entity, new object[] { }) : null);
                     }
                 }
 
