@@ -53,9 +53,9 @@ namespace WizardFlow.Data
 
                     if (itemData.IDNext != null)
                     {
-                        // The check is on the current key, not on IDNext, so Remove runs for every
-                        // step with a next; removing an absent key just returns false.
-                        if (dic.ContainsKey(key))
+                        // The check is on IDNext, so Remove runs for every step with a next
+                        // whose target is still a start candidate.
+                        if (dic.ContainsKey(itemData.IDNext.Value))
                             dic.Remove(itemData.IDNext.Value);
                     }
 
