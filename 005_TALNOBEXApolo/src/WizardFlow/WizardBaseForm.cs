@@ -486,8 +486,9 @@ namespace WizardFlow {
             ControlWidth = controlWidth;
             ControlHeight = controlHeight;
 
-            // Width and Height are outer sizes; a largest control of 500x300 gives a 516x348 form.
-            Height = ControlHeight + 48;
+            // Width and Height are outer sizes; a largest control 500 wide gives a 516-wide form, and the
+            // height adds the header, the footer, the title bar and the borders.
+            Height = ControlHeight + panelCabecalho.Height + panelRodape.Height + (Height - ClientSize.Height);
             Width = ControlWidth + 16;
 
             // Reposiciona a janela no centro da working area
