@@ -83,10 +83,10 @@ public class jsonHelper
         {
             if (item != null)
             {
-                // Braces are stripped and the text is split on every colon, so a value that itself
-                // contains a colon yields more than two parts and only the first two are used.
-                values = item.ToString().Replace("{", "").Replace("}", "").Split(':');
-                return true;
+                // Braces are stripped and the text is split on the first colon only, so a value that
+                // itself contains a colon is kept whole; an item without a colon is rejected.
+                values = item.ToString().Replace("{", "").Replace("}", "").Split(new char[] { ':' }, 2);
+                return values.Length == 2;
             }
             else return false;
         }
@@ -125,8 +125,7 @@ public class jsonHelper
             string[] values = null;
             if (DescribeKeyValue(item, ref values))
             {
-                // Assumes each item split into at least two parts; an item with no colon makes
-                // values[1] throw.
+                // DescribeKeyValue only accepts items that split into exactly two parts.
                 ResultJson.Add(new LayoutJson(values[0], values[1]));
             }
 
