@@ -133,7 +133,9 @@ namespace TALNOBEX.Apolo.Base
                             {
                                 if (chaveOcorrencia == null)
                                 {
-                                    chaveOcorrencia = new[] { (parametrosAdicionais.First(x => x.Key.ToLower() == "chave_ocorrencia").Value as int?) ?? 0 };
+                                    var chaveUnica = parametrosAdicionais.First(x => x.Key.ToLower() == "chave_ocorrencia").Value as int?;
+                                    if (chaveUnica != null)
+                                        chaveOcorrencia = new[] { chaveUnica.Value };
                                 }
                             }
                             catch (Exception)
@@ -160,7 +162,7 @@ namespace TALNOBEX.Apolo.Base
                         // Only confirmed entries are collected; release-order entries are also
                         // dispatched, but every confirmed entry is passed on to the closing call
                         // below.
-                        chaveOcorrencia.ToList().ForEach(chave =>
+                        (chaveOcorrencia ?? new int[] { }).ToList().ForEach(chave =>
                         {
                             var protAndamento = BizApolo.GetAndamentoByChaveOcorrencia(chave);
                             if (protAndamento.Confirmado)
