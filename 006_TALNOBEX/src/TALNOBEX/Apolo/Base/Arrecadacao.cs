@@ -64,12 +64,14 @@ namespace TALNOBEX.Apolo.Base
         }
 
         /// <summary>
-        /// Moving past the end sets EOF and returns the last guide again; further calls move pos
-        /// beyond the count, so EOF turns false again and the next index throws.
+        /// Moving past the end sets EOF and returns the last guide again; further calls keep pos
+        /// at the count, so EOF stays true.
         /// </summary>
         public GuiaArrecadacaoApi MoveNext()
         {
             pos++;
+            if (pos > GuiasRetorno.Count())
+                pos = GuiasRetorno.Count();
             if (!EOF())
             {
                 GuiaRetorno = GuiasRetorno[pos];
@@ -83,7 +85,8 @@ namespace TALNOBEX.Apolo.Base
             if (pos < 0)
                 pos = 0;
 
-            GuiaRetorno = GuiasRetorno[pos];
+            if (GuiasRetorno.Count() > 0)
+                GuiaRetorno = GuiasRetorno[pos];
             return GuiaRetorno;
         }
 
