@@ -88,6 +88,7 @@ namespace TALNOBEX.Apolo.Base.Interface
             // This replaces the signer list, so SignerCount and NextElement then walk the signers
             // of this document. Indexing [0] throws if no signer is returned.
             ListaAssinantes = access.GetInfoAssinatura(docAssinado.Binario);
+            pos = -1;
 
             return ListaAssinantes[0];
         }
@@ -116,6 +117,7 @@ namespace TALNOBEX.Apolo.Base.Interface
             var byteString = Encoding.ASCII.GetBytes(docAssinado);
 
             ListaAssinantes = access.GetInfoAssinatura(byteString);
+            pos = -1;
 
             return ListaAssinantes[0];
         }
