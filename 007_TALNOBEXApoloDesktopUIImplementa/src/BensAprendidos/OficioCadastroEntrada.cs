@@ -397,6 +397,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
                 catch (Exception ex)
                 {
                     MessageBox.Show("Falha: " + ex.Message);
+                    return;
                 }
             }
 
