@@ -92,7 +92,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
 
             PessoasSelecionadas = new List<ParteExpedicao>();
 
-            txtNrInquerito.Text = BensApreendidosProcesso.NumeroInquerito;
+            txtNrInquerito.Text = BensApreendidosProcesso != null ? BensApreendidosProcesso.NumeroInquerito : "";
             // With a process from the context, its number is fixed. Otherwise the user types it,
             // and IsMaisDeUmProtocolo makes Save check its format.
             if (BensApreendidosProcesso != null)
@@ -109,7 +109,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
 
             LoadChildren();
 
-            this.BaseForm.Titulo = "Cadastrar Ofício Saída - Processo: " + this.BensApreendidosProcesso.Protocolo.ToString();
+            this.BaseForm.Titulo = "Cadastrar Ofício Saída - Processo: " + (this.BensApreendidosProcesso != null ? this.BensApreendidosProcesso.Protocolo.ToString() : "");
             this.BaseForm.MostrarRodape = false;
         }
 
@@ -344,6 +344,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
                 catch (Exception erro)
                 {
                     MessageBox.Show("Falha: " + erro.Message);
+                    return;
                 }
             }
 
@@ -409,13 +410,12 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
             if (processo != null)
             {
                 BensApreendidosProcesso bp = new BensApreendidosProcesso();
-                bp.ComarcaID = ApoloApp.CodigoComarca;
+                bp.ComarcaID = ApoloApp.CodigoComarca == 0 ? 31 : ApoloApp.CodigoComarca;
                 bp.Protocolo = processo.Protocolo;
                 bp.NumeroInquerito = processo.Numero_inquerito;
                 bp.NumeroUnico = processo.NumeroUnico;
 
-                // The lookup uses 31 when CodigoComarca is zero, while bp.ComarcaID keeps the raw
-                // value.
+                // The lookup uses 31 when CodigoComarca is zero, as does bp.ComarcaID.
                 int comarca = ApoloApp.CodigoComarca == 0 ? 31 : ApoloApp.CodigoComarca;
 
                 // Reuses a stored process with the same protocol and comarca. A new one is created
