@@ -142,6 +142,9 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
 
         private void dataGridOficios_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
+
             DataGridViewRow row = (sender as DataGridView).Rows[e.RowIndex];
             BensApreendidosProcessoMovimentoList item = (BensApreendidosProcessoMovimentoList)row.DataBoundItem;
 
