@@ -48,7 +48,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.Fluxos
 
                     // Removes every ID that some step names as IDNext, so fluxoParcial keeps only
                     // steps no other step leads to. Decision targets are not removed here.
-                    if (comp.IDNext != null && fluxoParcial.ContainsKey(index))
+                    if (comp.IDNext != null)
                     {
                         fluxoParcial.Remove(comp.IDNext.Value);
                     }
