@@ -25,6 +25,11 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo.Controles
         /// </summary>
         private int codQuemPreAnalisou;
 
+        /// <summary>
+        /// The date whose judges comboJuiz holds, set by GetJuiz.
+        /// </summary>
+        private DateTime dataJuizes;
+
         #region Variáveis
 
         /// <summary>
@@ -136,6 +141,8 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo.Controles
                 //Não exibir em caso de ser fuja virtual
                 txtFolhas.Enabled = !ptv;
 
+                ExigeDispositivo = (Context.GetValue("ExigeParteDispositiva", null) as bool?) ?? false;
+
                 //controla o para exibição das caixinhas de combo
                 PreencheCombo();
 
@@ -154,7 +161,6 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo.Controles
                 BaseForm.OnAvancar += BaseForm_OnAvancar;
 
                 //Exibe os controles de parte dispositiva
-                ExigeDispositivo = (Context.GetValue("ExigeParteDispositiva", null) as bool?) ?? false;
                 if (ExigeDispositivo)
                 {
                     // This runs after CarregarAndamento, so when the flag is set, this text
@@ -215,12 +221,16 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo.Controles
                 //Atualiza as propriedades do andamento se exigir dispositiva
                 string dispositiva = ParteDispositiva;
                 // A new entry is created only when the andamento has none. An existing
-                // AndamentoParteDispositivas object is not touched here.
+                // AndamentoParteDispositivas object gets the edited text.
                 if (!string.IsNullOrEmpty(dispositiva) && andamento.AndamentoParteDispositivas == null)
                 {
                     AndamentoParteDispositiva pd = new AndamentoParteDispositiva();
                     pd.Descricao_ocorrencia = dispositiva;
                     andamento.AndamentoParteDispositivas = pd;
+                }
+                else if (!string.IsNullOrEmpty(dispositiva))
+                {
+                    andamento.AndamentoParteDispositivas.Descricao_ocorrencia = dispositiva;
                 }
 
                 Context.SetValue("Andamento", andamento);
@@ -254,6 +264,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo.Controles
         {
             try
             {
+                dataJuizes = data.Date;
                 //Obtem a Chave de Substituição pelo método recebendo a data
                 List<JuizesAtivos> juizAtivos = BizPadroes.GetJuizesAtivos(BizPadroes.GetChaveSubstituicao(ApoloApp.CodigoLotacao, data));
 
@@ -321,8 +332,11 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo.Controles
         {
             DateTime dt;
             // An invalid date is replaced by today, and the Data setter reloads the judges for it.
+            // A valid date reloads them only when it changed, so the chosen judge stays.
             if (DateTime.TryParse(txtData.Text, out dt))
-                GetJuiz(dt);
+            {
+                if (dt.Date != dataJuizes) GetJuiz(dt);
+            }
             else
                 Data = DateTime.Now;
         }
@@ -589,8 +603,8 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo.Controles
                     // groups locked.
                     TravarTela(Convert.ToBoolean(andamento.Confirmado));
                     CodClasseImprensa = andamento.Cod_Classe_Imprensa ?? 0;
-                    CodJuiz = andamento.Cod_juiz ?? 0;
                     Data = andamento.Data_andamento != null ? (DateTime)andamento.Data_andamento : DateTime.Now;
+                    CodJuiz = andamento.Cod_juiz ?? 0;
                     Confirmado = andamento.Confirmado;
                     EmCorreicao = andamento.visto_correicao ?? false;
                     Confidencial = andamento.confidencial ?? 0;
