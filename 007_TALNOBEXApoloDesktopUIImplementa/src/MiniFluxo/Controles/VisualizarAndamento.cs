@@ -28,7 +28,11 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo.Controles
             comboJuiz.DataSource = jj.ToList();
             comboJuiz.DisplayMember = "Nome_juiz";
             comboJuiz.ValueMember = "Cod_juiz";
-            comboJuiz.SelectedValue = jj.FirstOrDefault().Cod_juiz;
+            JuizesAtivos juiz = jj.FirstOrDefault();
+            if (juiz != null)
+            {
+                comboJuiz.SelectedValue = juiz.Cod_juiz;
+            }
         }
         private void PreencheCombo()
         {
