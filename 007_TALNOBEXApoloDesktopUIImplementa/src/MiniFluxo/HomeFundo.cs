@@ -48,12 +48,11 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo
             HomeFundoTela homeFundoTela = TALNOBEX.Apolo.Core.Biz.BizApolo.HomeFundo.ObterItensTela();
 
             #region ELEMENTOS HTML
-            // Placeholders are replaced as plain text, so values containing HTML markup or quotes
-            // go into the page as they stand.
+            // Placeholder values are HTML-encoded before they go into the page.
             string finalHTML = HtmlHomeFundo;
-            finalHTML = finalHTML.Replace("{Comarca}", ApoloApp.Comarca);
-            finalHTML = finalHTML.Replace("{Lotacao}", ApoloApp.Lotacao);
-            finalHTML = finalHTML.Replace("{UsuarioNome}", usuarioNome);
+            finalHTML = finalHTML.Replace("{Comarca}", EscaparHtml(ApoloApp.Comarca));
+            finalHTML = finalHTML.Replace("{Lotacao}", EscaparHtml(ApoloApp.Lotacao));
+            finalHTML = finalHTML.Replace("{UsuarioNome}", EscaparHtml(usuarioNome));
             // Lists come from ObterItensTela; a null list throws in the foreach of the writer
             // methods.
             finalHTML = finalHTML.Replace("{ItensMaisAcessados}", EscreverHtmlItensMaisAcessados(homeFundoTela.MaisAcessados));
@@ -73,12 +72,20 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo
             foreach (var item in itens)
             {
                 htmlItens += $@"
-                  <div title=""{item.AvisoTelaInicial}"" class=""conteinerItem"">
+                  <div title=""{EscaparHtml(item.AvisoTelaInicial)}"" class=""conteinerItem"">
                     <span class=""boxItem""></span>
-                    <span onclick = ""navegarLocal('gp=1&link={item.Identificador}&identificador={item.Identificador}&parans={Guid.NewGuid().ToString()}')"" class=""hoverUnderline linkItem"">{item.AvisoTelaInicial}</span>
+                    <span onclick = ""navegarLocal('gp=1&link={EscaparJs(Convert.ToString(item.Identificador))}&identificador={EscaparJs(Convert.ToString(item.Identificador))}&parans={Guid.NewGuid().ToString()}')"" class=""hoverUnderline linkItem"">{EscaparHtml(item.AvisoTelaInicial)}</span>
                   </div>";
             }
             return htmlItens;
+        }
+        private static string EscaparHtml(string valor)
+        {
+            return (valor ?? "").Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&#39;");
+        }
+        private static string EscaparJs(string valor)
+        {
+            return EscaparHtml((valor ?? "").Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n").Replace("\u2028", "\\u2028").Replace("\u2029", "\\u2029"));
         }
         /// <summary>
         /// Same row layout as the most-accessed panel, plus a count badge; group gp=2.
@@ -89,9 +96,9 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo
             foreach (var item in itens)
             {
                 htmlItens += $@"
-                    <div title=""{item.AvisoTelaInicial}: {item.Quantidade}"" class=""conteinerItem"">
+                    <div title=""{EscaparHtml(item.AvisoTelaInicial)}: {item.Quantidade}"" class=""conteinerItem"">
                         <span class=""boxItem""></span>
-                        <span onclick=""navegarLocal('gp=2&link={item.Identificador}&identificador={item.Identificador}&parans={Guid.NewGuid().ToString()}')"" class=""hoverUnderline linkItem"">{item.AvisoTelaInicial}:</span>
+                        <span onclick=""navegarLocal('gp=2&link={EscaparJs(Convert.ToString(item.Identificador))}&identificador={EscaparJs(Convert.ToString(item.Identificador))}&parans={Guid.NewGuid().ToString()}')"" class=""hoverUnderline linkItem"">{EscaparHtml(item.AvisoTelaInicial)}:</span>
                         <span class=""badge badge-primary"">{item.Quantidade}</span>
                     </div>";
             }
@@ -131,9 +138,9 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo
                 // The row is written with the current run's class before the class is switched
                 // below.
                 htmlItens += $@"
-                    <div title=""{item.AvisoTelaInicial}: {item.Quantidade}"" class=""conteinerItem {limitadorOrdem} {ordemAvisos}"">
+                    <div title=""{EscaparHtml(item.AvisoTelaInicial)}: {item.Quantidade}"" class=""conteinerItem {limitadorOrdem} {ordemAvisos}"">
                         <span class=""boxItem""></span>
-                        <span onclick=""navegarLocal('gp=3&link={item.Identificador}&identificador={item.Identificador}&parans={Guid.NewGuid().ToString()}')"" class=""hoverUnderline linkItem"">{item.AvisoTelaInicial}:</span>
+                        <span onclick=""navegarLocal('gp=3&link={EscaparJs(Convert.ToString(item.Identificador))}&identificador={EscaparJs(Convert.ToString(item.Identificador))}&parans={Guid.NewGuid().ToString()}')"" class=""hoverUnderline linkItem"">{EscaparHtml(item.AvisoTelaInicial)}:</span>
                         <span class=""badge badge-{ObterClassAviso(item.AvisoTelaInicial)}"">{item.Quantidade}</span>
                     </div>";
 
