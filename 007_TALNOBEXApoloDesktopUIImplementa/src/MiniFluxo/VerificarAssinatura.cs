@@ -34,7 +34,10 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo
 			// An ID of 0 or below ends the method silently.
 			if (pID > 0)
 			{
-				var anexo = context.Documentos_Anexados.Where(x => x.Id_anexo == pID).FirstOrDefault().Documento_anexo;
+				var registro = context.Documentos_Anexados.Where(x => x.Id_anexo == pID).FirstOrDefault();
+				if (registro == null)
+					return;
+				var anexo = registro.Documento_anexo;
 				
 				var helper = new HelperAssinador();
 
