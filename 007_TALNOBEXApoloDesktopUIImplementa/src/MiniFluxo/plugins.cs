@@ -67,13 +67,13 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.MiniFluxo
             {
                 ID = 1,
                 IDFlow = 1,
-                IDNext = null,
+                IDNext = 2,
                 Tipo = "FormView",
                 Params = "ConferenciaQualidade"
 
             });
-            // Neither entry's IDNext points to the other, so this list holds no link from
-            // ConferenciaQualidade to FinalizaConferencia.
+            // The first entry's IDNext points to the second, linking ConferenciaQualidade to
+            // FinalizaConferencia.
             componentes.Add(new FlowComponentData
             {
                 ID = 2,
