@@ -333,11 +333,11 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
                 {
                     if (numeroConvertido.Length >= 3)
                     {
-                        // With 6 or more digits, the last four are tried as a year. For
+                        // With 7 or more digits, the last four are tried as a year. For
                         // "1234222012" this searches ano 2012, vara 22, processo 1234. The
                         // fallback below then also searches vara 12, processo 12342220 with no
                         // year, and both result sets are appended.
-                        if (numeroConvertido.Length >= 6)
+                        if (numeroConvertido.Length > 6)
                         {
                             int anoPokemon;
                             anoPokemon = int.Parse(numeroConvertido.Substring(numeroConvertido.Length - 4));
@@ -354,11 +354,15 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
                                 processo = null;
                             }
                         }
-                        // The fallback always runs for 3 to 13 digits, with the last two as vara,
-                        // the rest as processo, and ano and digitoVerificador null.
-                        vara = int.Parse(numeroConvertido.Substring(numeroConvertido.Length - 2, 2));
-                        processo = int.Parse(numeroConvertido.Substring(0, numeroConvertido.Length - 2));
-                        dadosProcessos.AddRange(BizProcesso.GetDadosProcesso(processo, vara, ano, digitoVerificador));
+                        // The fallback runs for 3 to 13 digits when the rest fits an int, with the
+                        // last two as vara, the rest as processo, and ano and digitoVerificador null.
+                        long processoFallback = long.Parse(numeroConvertido.Substring(0, numeroConvertido.Length - 2));
+                        if (processoFallback <= int.MaxValue)
+                        {
+                            vara = int.Parse(numeroConvertido.Substring(numeroConvertido.Length - 2, 2));
+                            processo = (int)processoFallback;
+                            dadosProcessos.AddRange(BizProcesso.GetDadosProcesso(processo, vara, ano, digitoVerificador));
+                        }
                     }
                     else
                     {
