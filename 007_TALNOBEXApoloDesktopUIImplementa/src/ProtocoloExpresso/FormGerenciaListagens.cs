@@ -174,6 +174,16 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
         {
             SendKeys.Send("{TAB}");
         }
+
+        private bool PeriodoValido()
+        {
+            DateTime dt;
+            if (radioPeriodoHoje.Checked ||
+                (DateTime.TryParse(this.datePeriodoInicial.Text, out dt) && DateTime.TryParse(this.datePeriodoFinal.Text, out dt)))
+                return true;
+            MessageBox.Show("Informe uma data inicial e uma data final válidas.");
+            return false;
+        }
         private void FormGerenciaListagens_Load(object sender, EventArgs e)
         {
             // Only the columns defined in the designer are shown. Properties of CargaListagem are
@@ -395,6 +405,8 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
 
         private void AbrirListagem(CargaListagem carga = null)
         {
+            if (!PeriodoValido())
+                return;
             var form2 = new FormListagem(this.ComarcaSelecionada,
                 this.CodLotacao,
                 this.CodLotacaoSelecionada,
@@ -438,6 +450,12 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
             // Without a selected lotação the grid stays empty and no query is made.
             if (string.IsNullOrEmpty(this.CodLotacaoSelecionada))
             {
+                return;
+            }
+
+            if (!PeriodoValido())
+            {
+                gridListagemCarregada = true;
                 return;
             }
 
