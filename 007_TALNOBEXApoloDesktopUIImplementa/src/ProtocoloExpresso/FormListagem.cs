@@ -687,7 +687,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
                         _sortDirection = SortOrder.Ascending;
                         break;
                 }
-            switch (e.ColumnIndex)
+            switch (protocolos == null ? -1 : e.ColumnIndex)
             {
                 case 1:
                     if (_sortDirection == SortOrder.Ascending)
