@@ -143,11 +143,11 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
         {
             // The range covers the whole current day. It starts at 00:00:00 and ends one second
             // before the next midnight, i.e. 23:59:59.
-            dateTimePickerDataInicial.Value = DateTime.Now.Date;
-            dateTimePickerDataFinal.Value = DateTime.Now.Date.AddDays(1).AddSeconds(-1);
             // MaxDate pins both pickers to the current day, so no later date can be chosen.
-            dateTimePickerDataInicial.MaxDate = dateTimePickerDataInicial.Value;
-            dateTimePickerDataFinal.MaxDate = dateTimePickerDataFinal.Value;
+            dateTimePickerDataInicial.MaxDate = DateTime.Now.Date;
+            dateTimePickerDataFinal.MaxDate = dateTimePickerDataInicial.MaxDate.AddDays(1).AddSeconds(-1);
+            dateTimePickerDataInicial.Value = dateTimePickerDataInicial.MaxDate;
+            dateTimePickerDataFinal.Value = dateTimePickerDataFinal.MaxDate;
         }
 
         private void FormProtocolar_Load(object sender, EventArgs e)
@@ -733,6 +733,8 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
                         // Reset so Protocolar doesn't send a process left over from an earlier
                         // lookup.
                         ProcessoVinculado.Protocolo = 0;
+                        if (IsJuntada)
+                            btnProtocolar.Enabled = false;
                         lblMensagemErroProtocoloVinculado.Visible = true;
                         lblMensagemErroProtocoloVinculado.Text = string.Format(MensagemErroProcessoVinculado, txtProcessoVinculado.Text, ComarcaSelecionada.Comarca);
                         groupDadosProcessoVinculado.Visible = false;
@@ -752,6 +754,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
 
                         lblMensagemErroProtocoloVinculado.Visible = true;
                         lblMensagemErroProtocoloVinculado.Text = texTo;
+                        ProcessoVinculado.Protocolo = 0;
                         btnProtocolar.Enabled = false;
                         btnNovo.Enabled = true;
                         return false;
@@ -973,7 +976,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
             {
                 var drv = (Protocolo)dataGridViewProtocolosRealizados.Rows[e.RowIndex].DataBoundItem;
                 // This column exists only for gestores; see SetGridColumns.
-                if (dataGridViewProtocolosRealizados.Columns[e.ColumnIndex].Name == "EditarProtocoloVinculadoLinkCol")
+                if (e.ColumnIndex >= 0 && dataGridViewProtocolosRealizados.Columns[e.ColumnIndex].Name == "EditarProtocoloVinculadoLinkCol")
                 {
                     DadosProcesso processoVinculado = new DadosProcesso { Protocolo = 0 };
                     if (drv.ProtocoloVinculado > 0)
