@@ -83,6 +83,9 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
 
 		private void gridCargaItens_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (e.RowIndex < 0)
+				return;
+
 			DataGridViewColumn coluna = this.gridCargaItens.Columns[e.ColumnIndex];
 			DocumentoCargaItemProtocolo cargaItem = this.gridCargaItens.Rows[e.RowIndex].DataBoundItem as DocumentoCargaItemProtocolo;
 
