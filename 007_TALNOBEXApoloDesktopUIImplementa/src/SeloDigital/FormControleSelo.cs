@@ -319,8 +319,8 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.SeloDigital
             Cursor.Current = Cursors.WaitCursor;
             System.ComponentModel.BackgroundWorker backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
             string msg = "";
-            // Blocks FormClosing while the worker runs. Only a call that returns without throwing
-            // sets it back to true.
+            // Blocks FormClosing while the worker runs. It is set back to true when the worker
+            // finishes.
             podeFechar = false;
             backgroundWorker1.DoWork
                 += new System.ComponentModel.DoWorkEventHandler(
@@ -354,6 +354,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.SeloDigital
                     // reloads the list.
                     this.Invoke(new System.Action(() =>
                     {
+                        podeFechar = true;
                         Estado = EstadoTela.Normal;
                     }));
                 });
@@ -400,6 +401,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.SeloDigital
                {
                    this.Invoke(new System.Action(() =>
                    {
+                       podeFechar = true;
                        Estado = EstadoTela.Normal;
                    }));
                });
@@ -494,6 +496,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.SeloDigital
                     this.Invoke(new System.Action(() =>
                     {
 						
+						podeFechar = true;
 						EstadoControle=EstadoTela.Normal;
                     }));
                 });
