@@ -767,6 +767,8 @@ namespace TALNOBEX.Apolo
                 foreach (string name in names)
                 {
                     int pos = name.IndexOf("=");
+                    if (pos < 0)
+                        continue;
 
                     string field = name.Substring(0, pos).Trim();
                     string value = name.Substring(pos + 1);
