@@ -304,7 +304,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                         left  join Juiz j on j.Cod_juiz = ed.CodUsuarioAssinou
                         where sa.IDSituacaoAtoSelo = 0 and ed.ChaveCumprimento > 0").ToList();
 
-                lista.ToList().ForEach(item => {
+                lista.Distinct().ToList().ForEach(item => {
 
                     // Each act is resolved to its case through the document item and document.
                     var processo = dc.ExpedicaoDocumentoItems.Where(eitem => eitem.IDExpedicaoDocumentoItem == item)
