@@ -76,6 +76,20 @@ namespace Apolo.Tests
             }
         }
 
+        // The filing and authenticity lines start 45 points in, so their text stays on the page,
+        // standing or lying.
+        [Fact]
+        public void ChancelaComecaAsLinhasDentroDaPagina()
+        {
+            int paginas = 0;
+            byte[] chancelado = NovoPdf(PageSize.A4, new Rectangle(842, 595)).ChancelarAssinaturaEletronica("FULANO DE TAL", "12345678909", DateTime.Today, DateTime.Now, 4711, ref paginas)
+                .ChancelarAutenticidade(Guid.NewGuid(), "http://validacao.example/web/ValidadorDocumento");
+
+            PdfReader reader = new PdfReader(chancelado);
+            for (int i = 1; i <= 2; i++)
+                Assert.DoesNotMatch(@"-[\d.]+ (-?[\d.]+ )?Tm", Texto(reader, i));
+        }
+
         [Fact]
         public void ChancelaComReparoDevolveNullQuandoNemReparadoAbre()
         {
