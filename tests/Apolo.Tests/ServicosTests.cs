@@ -116,6 +116,22 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void EnvioDosAtosSelecionadosMandaCadaAtoUmaVez()
+        {
+            // Two acts of one document item, both selected in FormControleSelo's list.
+            AtoDeSeloPendente(991605);
+            Banco.Executar("INSERT INTO SeloDigitalAto (IDSituacaoAtoSelo, IDSeloDigital, NumeroSeloDigital, Protocolo, TipoAto, IDExpedicaoDocumentoItem)"
+                + " SELECT TOP 1 0, c.IDSeloDigital, c.NumeroSeloDigital, @protocolo, 'Certidão', a.IDExpedicaoDocumentoItem FROM SeloDigitalAto a JOIN SeloDigitalControle s ON s.IDSeloDigital = a.IDSeloDigital"
+                + " JOIN SeloDigitalControle c ON c.IDVara = s.IDVara AND c.IDSeloDigital > s.IDSeloDigital WHERE a.Protocolo = @protocolo ORDER BY c.IDSeloDigital", 991605);
+            ApoloApp.CodigoUsuario = 1;
+            ApoloApp.CodigoLotacao = "1VC";
+            List<int> atos = new[] { "MIN", "MAX" }.Select(f => Convert.ToInt32(Banco.Escalar("SELECT " + f + "(IDSeloDigitalAto) FROM SeloDigitalAto WHERE Protocolo = 991605"))).ToList();
+
+            Assert.Equal("", BizSeloDigital.IncluirAtoJudicial(atos));
+            Assert.Equal(2, Convert.ToInt32(Banco.Escalar("SELECT COUNT(*) FROM SeloDigitalResultadoEnvio r JOIN SeloDigitalAto a ON a.IDSeloDigitalAto = r.IDSeloDigitalAto WHERE a.Protocolo = 991605")));
+        }
+
+        [Fact]
         public void ReenvioBnmpRenumeraOsMandadosRepetidosDoProcesso()
         {
             Banco.Executar("DELETE FROM Mandados WHERE Protocolo = 991602; DELETE FROM Processo WHERE Protocolo = 991602;"
