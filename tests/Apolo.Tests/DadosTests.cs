@@ -203,5 +203,24 @@ namespace Apolo.Tests
                 Assert.Equal(0, (int)contar.ExecuteScalar());
             }
         }
+
+        [Fact]
+        public void RelatorioSocioEconomicoMostraOBeneficioDaEntrevista()
+        {
+            using (SqlConnection cnx = new SqlConnection(Conexao))
+            {
+                cnx.Open();
+                using (SqlTransaction tr = cnx.BeginTransaction())
+                {
+                    new SqlCommand("INSERT INTO JecrimEntrevistaInicial (Codigo, DataCadastro) VALUES ('T-990501', '2031-05-05');"
+                        + " SET IDENTITY_INSERT JecrimDadosSocioEconomicosECulturais ON; INSERT INTO JecrimDadosSocioEconomicosECulturais (DadosSocioEconomicosECulturaisID, EntrevistaInicialID) SELECT 990501, EntrevistaInicialID FROM JecrimEntrevistaInicial WHERE Codigo = 'T-990501'; SET IDENTITY_INSERT JecrimDadosSocioEconomicosECulturais OFF;"
+                        + " INSERT INTO JecrimDadosSocioEconomicosECulturais_Beneficio (DadosSocioEconomicosECulturaisID, BeneficioID) VALUES (990501, 2)", cnx, tr).ExecuteNonQuery();
+                    var filtro = new Dictionary<string, object> { { "INICIO", new System.DateTime(2031, 5, 1) }, { "FINAL", new System.DateTime(2031, 5, 31) }, { "TIPO_RELATORIO", TALNOBEX.Apolo.Model.JECRIM.Relatorio.eTipoRelatorioFlag.Analitico } };
+
+                    Assert.Equal("Benefício de Prestação Continuada", new DataAccessDapperJecrim(cnx, tr).RelatorioDadosSocioEconomicoCultural(filtro).Single().Beneficio);
+                    tr.Rollback();
+                }
+            }
+        }
     }
 }
