@@ -149,7 +149,7 @@ namespace TALNOBEX.Apolo.Core.Data
                     SQL += " and p.cod_classe_urgencia>0 ";
 
                 if (codClasseUrgencia >= 0)
-                    SQL += " and p.cod_classe_urgencia=0 ";
+                    SQL += " and p.cod_classe_urgencia=" + codClasseUrgencia + " ";
 
                 SQL += " and (Seq_Carga = Seq_carga2 or p.Virtual = 1) ";
 
