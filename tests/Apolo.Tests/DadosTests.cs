@@ -146,6 +146,19 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void EscaninhoDaLotacaoContaOsProcessosDaClasseEscolhida()
+        {
+            Executar("DELETE FROM Processo WHERE Protocolo IN (990431, 990432, 990433); DELETE FROM Escaninho WHERE Cod_escaninho = 990431;"
+                + " INSERT INTO Escaninho (Cod_escaninho, Escaninho) VALUES (990431, 'Escaninho de teste');"
+                + " INSERT INTO Processo (Protocolo, Cod_lotacao, Tipo_Destinatario, Cod_Destinatario, Seq_Carga, Seq_carga2, Cod_classe_urgencia, Cod_escaninho, Cod_ult_tipo_and_ab_bx)"
+                + " VALUES (990431, '1VC', 1, 'T-992', 1, 1, 3, 990431, 0), (990432, '1VC', 1, 'T-992', 1, 1, 3, 990431, 0), (990433, '1VC', 1, 'T-992', 1, 1, 0, 990431, 0)");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            TALNOBEX.Apolo.ApoloApp.CodigoLotacao = "T-992";
+
+            Assert.Equal(2, new BizEscaninho().GetProcesso(3, "", true, false, false).Single().QtdProcesso);
+        }
+
+        [Fact]
         public void CadaAdvogadoSemEnderecoGanhaOSeu()
         {
             Executar("DELETE FROM Enderecos_Parte WHERE Cod_parte IN (990411, 990412) AND Tipo = 2; DELETE FROM Advogado_da_Parte WHERE Protocolo = 990410; DELETE FROM Advogado WHERE Cod_advogado IN (990411, 990412);"
