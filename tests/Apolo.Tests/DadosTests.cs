@@ -235,5 +235,23 @@ namespace Apolo.Tests
                 }
             }
         }
+
+        [Fact]
+        public void RelatorioDeIdentificacaoFiltradoPeloGeneroMasculino()
+        {
+            using (SqlConnection cnx = new SqlConnection(Conexao))
+            {
+                cnx.Open();
+                using (SqlTransaction tr = cnx.BeginTransaction())
+                {
+                    new SqlCommand("INSERT INTO JecrimEntrevistaInicial (Codigo, DataCadastro) VALUES ('T-990502', '2031-06-06');"
+                        + " INSERT INTO JecrimIdentificacao (EntrevistaInicialID, Genero) SELECT EntrevistaInicialID, 'M' FROM JecrimEntrevistaInicial WHERE Codigo = 'T-990502'", cnx, tr).ExecuteNonQuery();
+                    var filtro = new Dictionary<string, object> { { "INICIO", new System.DateTime(2031, 6, 1) }, { "FINAL", new System.DateTime(2031, 6, 30) }, { "GENERO", TALNOBEX.Apolo.Model.JECRIM.Relatorio.eFiltroGeneroFlag.Masculino }, { "TIPO_RELATORIO", TALNOBEX.Apolo.Model.JECRIM.Relatorio.eTipoRelatorioFlag.Analitico } };
+
+                    Assert.Equal("Masculino", new DataAccessDapperJecrim(cnx, tr).RelatorioIdentificacao(filtro).Single().Genero);
+                    tr.Rollback();
+                }
+            }
+        }
     }
 }
