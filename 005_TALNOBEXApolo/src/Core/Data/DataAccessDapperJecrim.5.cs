@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using Dapper;
 using TALNOBEX.Apolo.Model.JECRIM;
@@ -63,7 +64,7 @@ namespace TALNOBEX.Apolo.Core.Data
             eTipoRelatorioFlag tipoRelatorio = CoreHelperAPI.GetValue<eTipoRelatorioFlag>(filtro, "TIPO_RELATORIO");
             List<string> listGroup = CoreHelperAPI.GetValue<List<string>>(filtro, "LIST_GROUP");
 
-            where += " ei.DataCadastro between '" + inicio.ToString("yyyy-MM-dd") + "' and '" + final.ToString("yyyy-MM-dd HH:mm:ss") + "' ";
+            where += " ei.DataCadastro between '" + inicio.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and '" + final.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' ";
 
             // Zero or a negative value means no offence-type filter.
             if (naturezaId > 0)
@@ -99,7 +100,7 @@ namespace TALNOBEX.Apolo.Core.Data
                     break;
                 case eFiltroGeneroFlag.Homem:
                 case eFiltroGeneroFlag.Mulher:
-                    where += " and ji.Genero = '" + genero.ToString() + "' ";
+                    where += " and ji.Genero = '" + (genero == eFiltroGeneroFlag.Mulher ? "F" : "M") + "' ";
                     break;
             }
 
@@ -199,12 +200,11 @@ namespace TALNOBEX.Apolo.Core.Data
                 ValidarColunasAgrupamento(listGroup);
 
                 // string.Join puts "tab." only between items, so the first column goes in
-                // unprefixed and resolves against tab as the only source. listGroup[1] requires at
-                // least two columns; with fewer, indexing throws ArgumentOutOfRangeException.
-                // HAVING keeps only rows where the second column is rolled up. For ROLLUP(a, b,
-                // c), that means the per-a subtotals and the grand total.
+                // unprefixed and resolves against tab as the only source. HAVING keeps only rows
+                // where the second column is rolled up. For ROLLUP(a, b, c), that means the per-a
+                // subtotals and the grand total; a single column gets no HAVING.
                 sql += @" GROUP BY ROLLUP(" + string.Join(", tab.", listGroup.ToArray()) + @")
-                    having GROUPING(tab." + listGroup[1] + @") > 0
+                    " + (listGroup.Count > 1 ? "having GROUPING(tab." + listGroup[1] + ") > 0" : "") + @"
                     order by
 	                    tab.Escolaridade desc, 
 	                    tab.EstudaAtualmente desc, 
@@ -246,7 +246,7 @@ namespace TALNOBEX.Apolo.Core.Data
             eTipoRelatorioFlag tipoRelatorio = CoreHelperAPI.GetValue<eTipoRelatorioFlag>(filtro, "TIPO_RELATORIO");
             List<string> listGroup = CoreHelperAPI.GetValue<List<string>>(filtro, "LIST_GROUP");
 
-            where += " ei.DataCadastro between '" + inicio.ToString("yyyy-MM-dd") + "' and '" + final.ToString("yyyy-MM-dd HH:mm:ss") + "' ";
+            where += " ei.DataCadastro between '" + inicio.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and '" + final.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' ";
 
             // Zero or a negative value means no procedure-origin filter. The jpg join exists only
             // to support this filter.
@@ -287,7 +287,7 @@ namespace TALNOBEX.Apolo.Core.Data
                     break;
                 case eFiltroGeneroFlag.Homem:
                 case eFiltroGeneroFlag.Mulher:
-                    where += " and ji.Genero = '" + genero.ToString() + "' ";
+                    where += " and ji.Genero = '" + (genero == eFiltroGeneroFlag.Mulher ? "F" : "M") + "' ";
                     break;
             }
 
@@ -380,11 +380,11 @@ namespace TALNOBEX.Apolo.Core.Data
                 // Validation must come before concatenating the names into ROLLUP.
                 ValidarColunasAgrupamento(listGroup);
 
-                // The first column is unprefixed and the rest get "tab.". At least two columns are
-                // required, because listGroup[1] is read. Only rows with the second column rolled
-                // up (subtotals on the first column, and the grand total) are kept.
+                // The first column is unprefixed and the rest get "tab.". Only rows with the second
+                // column rolled up (subtotals on the first column, and the grand total) are kept;
+                // a single column gets no HAVING.
                 sql += @" GROUP BY ROLLUP(" + string.Join(", tab.", listGroup.ToArray()) + @")
-                    having GROUPING(tab." + listGroup[1] + @") > 0
+                    " + (listGroup.Count > 1 ? "having GROUPING(tab." + listGroup[1] + ") > 0" : "") + @"
                     order by
 	                    tab.PossuiProblemaSaude desc, 
 	                    tab.TomaMedicamento desc, 
