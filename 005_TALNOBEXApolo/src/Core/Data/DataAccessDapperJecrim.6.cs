@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Globalization;
 using Dapper;
 using TALNOBEX.Apolo.Core.Data;
 using JecrimEntrevistaInicial = TALNOBEX.Apolo.Model.JECRIM.JecrimEntrevistaInicial;
@@ -42,7 +43,7 @@ namespace TALNOBEX.Apolo.Core.Data
             List<string> listGroup = CoreHelperAPI.GetValue<List<string>>(filtro, "LIST_GROUP");
 
             //INICIO
-            sWhere += " jei.DataCadastro between '" + Inicio.ToString("yyyy-MM-dd") + "' and '" + Final.ToString("yyyy-MM-dd HH:mm:ss") + "' ";
+            sWhere += " jei.DataCadastro between '" + Inicio.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and '" + Final.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' ";
             //PROCEDIMENTO
             if (iProcedimento > 0)
             {
@@ -270,15 +271,15 @@ namespace TALNOBEX.Apolo.Core.Data
             {
                 // Only names made of letters, digits, '_' and '.' are used. Names are joined with
                 // ", tab.", so every item except the first gets the tab. prefix. The first is
-                // written bare, which works because tab is the only source. At least two names
-                // must remain, since the HAVING reads the second one.
+                // written bare, which works because tab is the only source. With a single name no
+                // HAVING is added.
                 List<string> listColunas = listGroup.Where(g => g != null && Regex.IsMatch(g, @"^[A-Za-z_][A-Za-z0-9_.]*$")).ToList();
                 // The HAVING keeps only rows where the second column is rolled up. What remains
                 // are the subtotals for each value of the first column, plus the grand total.
                 // Finer levels are dropped. Changing the column order in LIST_GROUP changes which
                 // subtotals appear.
                 sSQL += " GROUP BY ROLLUP(" + string.Join(", tab.", listColunas.ToArray()) + ")" + @"
-                    having GROUPING(tab." + listColunas[1] + @") > 0
+                    " + (listColunas.Count > 1 ? "having GROUPING(tab." + listColunas[1] + ") > 0" : "") + @"
                     order by
 	                    tab.Genero desc, 
 	                    tab.RelacaoEntrePartes desc, 
