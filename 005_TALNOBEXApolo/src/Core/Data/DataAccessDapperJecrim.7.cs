@@ -96,9 +96,8 @@ namespace TALNOBEX.Apolo.Core.Data
                     break;
                 case eFiltroGeneroFlag.Masculino:
                 case eFiltroGeneroFlag.Feminino:
-                    // The enum name itself is compared with the stored Genero text, so the column
-                    // values must match the names Masculino and Feminino.
-                    WHERE += " and ji.Genero = '" + FiltroGenero.ToString() + "' ";
+                    // The stored gender is a one-letter code, 'F' or 'M'.
+                    WHERE += " and ji.Genero = '" + (FiltroGenero == eFiltroGeneroFlag.Feminino ? "F" : "M") + "' ";
                     break;
                 default:
                     break;
@@ -228,10 +227,9 @@ namespace TALNOBEX.Apolo.Core.Data
                 // ROLLUP adds subtotal rows for each prefix of the grouping list, plus a grand
                 // total row. The first entry is joined unprefixed, so it must already carry
                 // "tab."; the rest get "tab." prepended here. The HAVING clause keeps only rows
-                // where the second grouping column is rolled up, so the list must hold at least
-                // two entries or indexing it throws.
+                // where the second grouping column is rolled up; a single entry gets no HAVING.
                 SQL += @" GROUP BY ROLLUP(" + string.Join(", tab.", AgrupadoPor.ToArray()) + @")
-                    having GROUPING(tab." + AgrupadoPor[1] + @") > 0
+                    " + (AgrupadoPor.Count > 1 ? "having GROUPING(tab." + AgrupadoPor[1] + ") > 0" : "") + @"
                     order by
 	                    tab.UsoAtualDrogas desc, 
 	                    tab.Tratamento desc, 
