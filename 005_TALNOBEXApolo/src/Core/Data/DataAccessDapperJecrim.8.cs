@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using Dapper;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio.IdentificacaoProcedimentosDiversos;
 using TALNOBEX.Apolo.Model.JECRIM.Relatorio.UsoDrogasRelacionamentoInterpessoal;
@@ -32,7 +33,7 @@ namespace TALNOBEX.Apolo.Core.Data
             eTipoRelatorioFlag tipoRelatorio = CoreHelperAPI.GetValue<eTipoRelatorioFlag>(filtro, "TIPO_RELATORIO");
             List<string> groups = CoreHelperAPI.GetValue<List<string>>(filtro, "LIST_GROUP");
 
-            where = $"{where} ei.DataCadastro between '{ini.ToString("yyyy-MM-dd")}' and '{fim.ToString("yyyy-MM-dd HH:mm:ss")}' ";
+            where = $"{where} ei.DataCadastro between '{ini.ToString("yyyyMMdd", CultureInfo.InvariantCulture)}' and '{fim.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)}' ";
             // A value of 0 or less means no filter on that field. The aliases used in this WHERE
             // (jpg, vld, ji, dcs) must exist in both the outer query and the grand-total subquery,
             // because the same text is inserted into both.
@@ -61,8 +62,8 @@ namespace TALNOBEX.Apolo.Core.Data
                     where = $"{where} and dcs.TomaMedicamento = 0";
                     break;
             }
-            // The enum name itself is compared with the stored text, so the Masculino and Feminino
-            // names must match the values in ji.Genero. Any other value adds no gender condition.
+            // The stored gender is a one-letter code, 'F' or 'M'. Any other value adds no gender
+            // condition.
             switch (genero)
             {
                 case eFiltroGeneroFlag.SemDefinicaoGenero:
@@ -70,7 +71,7 @@ namespace TALNOBEX.Apolo.Core.Data
                     break;
                 case eFiltroGeneroFlag.Masculino:
                 case eFiltroGeneroFlag.Feminino:
-                    where = $"{where} and ji.Genero = '{genero.ToString()}' ";
+                    where = $"{where} and ji.Genero = '{(genero == eFiltroGeneroFlag.Feminino ? "F" : "M")}' ";
                     break;
             }
 
@@ -146,7 +147,7 @@ namespace TALNOBEX.Apolo.Core.Data
 					        left join JecrimCondutaAdotada_Encaminhamentos cae on cae.CondutaAdotadaID = ca.CondutaAdotadaID
 					        left join JecrimVlEncaminhamentos vle on vle.EncaminhamentosID = cae.EncaminhamentosID
 					        left join JecrimDadosUsoDrogas jdu on jdu.EntrevistaInicialID = ei.EntrevistaInicialID
-					        left join JecrimDadosUsoDrogas_OndeObtemRecursos jobr on jobr.DadosUsoDrogasID = jdu.DadosUsoDrogasID
+					        outer apply (select top 1 o.* from JecrimDadosUsoDrogas_OndeObtemRecursos o where o.DadosUsoDrogasID = jdu.DadosUsoDrogasID order by o.JecrimDadosUsoDrogas_OndeObtemRecursosID) jobr
 					        left join JecrimVlOndeObtemRecursosParaConseguirDroga jor on jor.OndeObtemRecursosParaConseguirDrogaID = jobr.JecrimDadosUsoDrogas_OndeObtemRecursosID
 						                   left join (select 
 						                        jd.EntrevistaInicialID,
@@ -180,7 +181,7 @@ namespace TALNOBEX.Apolo.Core.Data
 					        left join JecrimCondutaAdotada_Encaminhamentos cae on cae.CondutaAdotadaID = ca.CondutaAdotadaID
 					        left join JecrimVlEncaminhamentos vle on vle.EncaminhamentosID = cae.EncaminhamentosID
 					        left join JecrimDadosUsoDrogas jdu on jdu.EntrevistaInicialID = ei.EntrevistaInicialID
-					        left join JecrimDadosUsoDrogas_OndeObtemRecursos jobr on jobr.DadosUsoDrogasID = jdu.DadosUsoDrogasID
+					        outer apply (select top 1 o.* from JecrimDadosUsoDrogas_OndeObtemRecursos o where o.DadosUsoDrogasID = jdu.DadosUsoDrogasID order by o.JecrimDadosUsoDrogas_OndeObtemRecursosID) jobr
 					        left join JecrimVlOndeObtemRecursosParaConseguirDroga jor on jor.OndeObtemRecursosParaConseguirDrogaID = jobr.JecrimDadosUsoDrogas_OndeObtemRecursosID
 						                   left join (select 
 						                        jd.EntrevistaInicialID,
@@ -253,7 +254,7 @@ namespace TALNOBEX.Apolo.Core.Data
             eTipoRelatorioFlag tipoRelatorio = CoreHelperAPI.GetValue<eTipoRelatorioFlag>(filtro, "TIPO_RELATORIO");
             List<string> groups = CoreHelperAPI.GetValue<List<string>>(filtro, "LIST_GROUP");
 
-            where = $"{where} ei.DataCadastro between '{ini.ToString("yyyy-MM-dd")}' and '{fim.ToString("yyyy-MM-dd HH:mm:ss")}' ";
+            where = $"{where} ei.DataCadastro between '{ini.ToString("yyyyMMdd", CultureInfo.InvariantCulture)}' and '{fim.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)}' ";
             if (procedimento > 0) where += string.Format(" and jpg.ProcedimentoGeradoPorID = {0} ", procedimento);
             // The nature join is one-to-many, so an interview with several natures adds one row
             // per nature to both the counts and the grand total.
@@ -401,9 +402,9 @@ namespace TALNOBEX.Apolo.Core.Data
 
                 // The same rule applies here: the first name goes in as given and the rest get
                 // "tab.". The HAVING line keeps only the rollup levels where groups[1] is
-                // aggregated away, so at least two entries are required.
+                // aggregated away; a single entry gets no HAVING.
                 query = $@"{query} GROUP BY ROLLUP({string.Join(", tab.", groups.ToArray())})
-                    having GROUPING(tab.{groups[1]}) > 0
+                    {(groups.Count > 1 ? $"having GROUPING(tab.{groups[1]}) > 0" : "")}
                     order by
 	                    tab.Identificacao desc, 
 	                    tab.Reincidente desc, 
