@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using Dapper;
 using System.Data.SqlClient;
 using System.Data;
@@ -32,7 +33,7 @@ namespace TALNOBEX.Apolo.Core.Data
             eTipoRelatorioFlag tipoRelatorio = filtro.GetValue<eTipoRelatorioFlag>("TIPO_RELATORIO");
             List<string> listGroup = filtro.GetValue<List<string>>("LIST_GROUP");
 
-            where += " jei.DataCadastro between '" + dataInicio.ToString("yyyy-MM-dd") + "' and '" + dataFim.ToString("yyyy-MM-dd HH:mm:ss") + "' ";
+            where += " jei.DataCadastro between '" + dataInicio.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and '" + dataFim.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' ";
 
             if (procedimento > 0)
             {
@@ -202,7 +203,7 @@ namespace TALNOBEX.Apolo.Core.Data
                 // Every entry after the first gets the "tab." prefix from the separator. For a
                 // list of A, B, C this yields "ROLLUP(A, tab.B, tab.C)".
                 sql += " GROUP BY ROLLUP(" + String.Join(", tab.", listGroup.ToArray()) + @")
-                    having GROUPING(tab." + listGroup[1] + @") > 0
+                    " + (listGroup.Count > 1 ? "having GROUPING(tab." + listGroup[1] + ") > 0" : "") + @"
                     order by
 	                    tab.CumpriuMedidaEducativa desc, 
 	                    tab.Drogas desc, 
@@ -236,7 +237,7 @@ namespace TALNOBEX.Apolo.Core.Data
             eTipoRelatorioFlag tipoRelatorio = filtro.GetValue<eTipoRelatorioFlag>("TIPO_RELATORIO");
             List<string> listGroup = filtro.GetValue<List<string>>("LIST_GROUP");
 
-            where += " jei.DataCadastro between '" + dataInicio.ToString("yyyy-MM-dd") + "' and '" + dataFim.ToString("yyyy-MM-dd HH:mm:ss") + "' ";
+            where += " jei.DataCadastro between '" + dataInicio.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and '" + dataFim.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' ";
 
             if (procedimento > 0)
             {
@@ -399,7 +400,7 @@ namespace TALNOBEX.Apolo.Core.Data
                 // The same ROLLUP and HAVING rules apply as in the drug-use report: subtotals of
                 // the first listed column plus the grand total.
                 sql += " GROUP BY ROLLUP(" + String.Join(", tab.", listGroup.ToArray()) + @")
-                    having GROUPING(tab." + listGroup[1] + @") > 0
+                    " + (listGroup.Count > 1 ? "having GROUPING(tab." + listGroup[1] + ") > 0" : "") + @"
                     order by
 	                    tab.CumpriuMedidaEducativa desc, 
 	                    tab.BeneficiouComOAcompanhamentoPsicossocial desc,
@@ -416,8 +417,8 @@ namespace TALNOBEX.Apolo.Core.Data
 
         /// <summary>
         /// Checks every LIST_GROUP entry against the column names the calling report allows. An
-        /// empty list passes here, yet the callers then read listGroup[1], so the summarised
-        /// reports need at least two entries.
+        /// empty list passes here, yet the callers then build an empty ROLLUP, so the summarised
+        /// reports need at least one entry.
         /// </summary>
         private static void ValidarColunasAgrupamento(List<string> listGroup, params string[] colunas)
         {
