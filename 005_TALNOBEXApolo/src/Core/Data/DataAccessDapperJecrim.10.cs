@@ -119,7 +119,7 @@ namespace TALNOBEX.Apolo.Core.Data
             else if (genero == eFiltroGeneroFlag.M || genero == eFiltroGeneroFlag.F)
             {
                 where += " and ji.Genero = @Genero";
-                parametros.Add("Genero", genero == eFiltroGeneroFlag.M ? "Masculino" : "Feminino");
+                parametros.Add("Genero", genero == eFiltroGeneroFlag.M ? "M" : "F");
             }
             return where;
         }
@@ -147,7 +147,7 @@ namespace TALNOBEX.Apolo.Core.Data
             {
                 var grupos = filtro.GetValue<List<string>>("LIST_GROUP");
                 ValidarColunasAgrupamento(grupos, nomes);
-                sql += " GROUP BY ROLLUP(" + string.Join(", tab.", grupos.ToArray()) + ") having GROUPING(tab." + grupos[1] + ") > 0 order by "
+                sql += " GROUP BY ROLLUP(" + string.Join(", tab.", grupos.ToArray()) + ")" + (grupos.Count > 1 ? " having GROUPING(tab." + grupos[1] + ") > 0" : "") + " order by "
                     + string.Join(", ", nomes.Select(n => "tab." + n + " desc").ToArray());
             }
             return Connection.Query<T>(sql, parametros, Transaction).ToList();
