@@ -2,6 +2,7 @@ using Dapper;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using TALNOBEX.Apolo.Core;
 using TALNOBEX.Apolo.Data;
 using TALNOBEX.Apolo.Model.JECRIM;
@@ -44,7 +45,7 @@ namespace TALNOBEX.Apolo.Core.Data
 
             // The start date is cut to midnight, while the end keeps its time of day. BETWEEN
             // includes both ends, so the end value's time sets the last moment included.
-            strFiltro += " jei.DataCadastro between '" + inicio.ToString("yyyy-MM-dd") + "' and '" + final.ToString("yyyy-MM-dd HH:mm:ss") + "' ";
+            strFiltro += " jei.DataCadastro between '" + inicio.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and '" + final.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' ";
             if (procedimento > 0) strFiltro += string.Format(" and jpg.ProcedimentoGeradoPorID = {0} ", procedimento);
             if (natureza > 0) strFiltro += string.Format(" and vln.NaturezaID = {0} ", natureza);
             // Flag values other than the three listed add no condition to the filter.
@@ -79,8 +80,7 @@ namespace TALNOBEX.Apolo.Core.Data
                     break;
             }
 
-            // Only M and F add an equality test. They are compared using the enum member's name as
-            // text.
+            // Only M and F add an equality test, against the stored one-letter code.
             if (tipoGenero == eFiltroGeneroFlag.SemDefinicaoGenero)
             {
                 strFiltro += " and ji.Genero is null ";
@@ -91,7 +91,7 @@ namespace TALNOBEX.Apolo.Core.Data
                 {
                     case eFiltroGeneroFlag.M:
                     case eFiltroGeneroFlag.F:
-                        strFiltro += " and ji.Genero = '" + tipoGenero.ToString() + "' ";
+                        strFiltro += " and ji.Genero = '" + (tipoGenero == eFiltroGeneroFlag.F ? "F" : "M") + "' ";
                         break;
                 }
             }
@@ -283,11 +283,10 @@ namespace TALNOBEX.Apolo.Core.Data
                 // ignores case and keeps the caller's order.
                 listGroup = listGroup.Where(c => colunasPermitidas.Contains(c, StringComparer.OrdinalIgnoreCase)).ToList();
                 // ROLLUP follows the order of listGroup, so the caller's order sets the subtotal
-                // levels. listGroup[1] requires at least two allowed names to remain after
-                // filtering. The HAVING clause keeps only rows where the second listed column is
-                // rolled up.
+                // levels. The HAVING clause keeps only rows where the second listed column is rolled
+                // up; a single allowed name gets no HAVING.
                 sql += " GROUP BY ROLLUP(" + string.Join(", tab.", listGroup.ToArray()) + ")" + @"
-                    having GROUPING(tab." + listGroup[1] + @") > 0
+                    " + (listGroup.Count > 1 ? "having GROUPING(tab." + listGroup[1] + ") > 0" : "") + @"
                     order by
 	                    tab.Escolaridade desc, 
 	                    tab.DrogaFaixaIdade desc, 
@@ -327,7 +326,7 @@ namespace TALNOBEX.Apolo.Core.Data
 
             // The start date is taken at midnight and the end keeps its time. BETWEEN includes
             // both bounds.
-            strFiltro += " ei.DataCadastro between '" + inicio.ToString("yyyy-MM-dd") + "' and '" + final.ToString("yyyy-MM-dd HH:mm:ss") + "' ";
+            strFiltro += " ei.DataCadastro between '" + inicio.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and '" + final.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' ";
             if (procedimento > 0) strFiltro += string.Format(" and jpg.ProcedimentoGeradoPorID = {0} ", procedimento);
             if (natureza > 0) strFiltro += string.Format(" and vln.NaturezaID = {0} ", natureza);
             switch (usoDrogas)
@@ -347,7 +346,7 @@ namespace TALNOBEX.Apolo.Core.Data
                     strFiltro += " and jcsaud.UsuarioDeDrogas = 0 ";
                     break;
             }
-            // Only M and F add a condition. The enum name is compared as text.
+            // Only M and F add a condition, on the stored one-letter code.
             if (tipoGenero == eFiltroGeneroFlag.SemDefinicaoGenero)
             {
                 strFiltro += " and ji.Genero is null ";
@@ -358,7 +357,7 @@ namespace TALNOBEX.Apolo.Core.Data
                 {
                     case eFiltroGeneroFlag.M:
                     case eFiltroGeneroFlag.F:
-                        strFiltro += " and ji.Genero = '"+tipoGenero.ToString()+"' ";
+                        strFiltro += " and ji.Genero = '"+(tipoGenero == eFiltroGeneroFlag.F ? "F" : "M")+"' ";
                         break;
                 }
             }
@@ -467,11 +466,11 @@ namespace TALNOBEX.Apolo.Core.Data
                 // Only the four derived-table column names can reach the GROUP BY text. The match
                 // ignores case and keeps the caller's order.
                 listGroup = listGroup.Where(c => colunasPermitidas.Contains(c, StringComparer.OrdinalIgnoreCase)).ToList();
-                // As in the drug-use history report, ROLLUP follows the order of listGroup, and
-                // listGroup[1] needs at least two allowed names. Rows are kept only where the
-                // second listed column is rolled up.
+                // As in the drug-use history report, ROLLUP follows the order of listGroup. Rows are
+                // kept only where the second listed column is rolled up; a single name gets no
+                // HAVING.
                 sql += " GROUP BY ROLLUP(" + string.Join(", tab.", listGroup.ToArray()) + ")" + @"
-                    having GROUPING(tab." + listGroup[1] + @") > 0
+                    " + (listGroup.Count > 1 ? "having GROUPING(tab." + listGroup[1] + ") > 0" : "") + @"
                     order by
 	                    tab.Escolaridade desc, 
 	                    tab.StatusOcupacionalTrabalha desc, 
