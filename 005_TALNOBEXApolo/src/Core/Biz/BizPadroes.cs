@@ -1111,12 +1111,12 @@ namespace TALNOBEX.Apolo.Core.Biz
         /// </summary>
         public static List<int> GetChaveSubstituicao(string codLotacao, DateTime data)
         {
-            string inicio = string.Format("{0:yyyy-MM-dd}", data);
+            string inicio = string.Format("{0:yyyyMMdd}", data);
             StringBuilder Query = new StringBuilder();
             Query.AppendFormat("Select * from ");
             Query.AppendFormat("(select top 1 chave_substituicao,cod_lotacao_gab,cod_juiz,juiz_simultaneo, ");
             Query.AppendFormat("Data_inicio from substituicao_juiz ");
-            // The date is formatted into the SQL as yyyy-MM-dd text and the unit code goes in as a
+            // The date is formatted into the SQL as yyyyMMdd text and the unit code goes in as a
             // parameter. The TOP 1 sits inside a derived table so it applies only to the
             // non-simultaneous branch and not to the union.
             Query.AppendFormat("where cod_lotacao=@codLotacao and juiz_simultaneo=0 and data_inicio<='{0}' ", inicio);
