@@ -84,7 +84,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 				                      WHERE p.Protocolo = {0}";
 
         /// <summary>
-        /// The date is compared as a 'yyyy-MM-dd' string, so the time of day is dropped and the
+        /// The date is compared as a 'yyyyMMdd' string, so the time of day is dropped and the
         /// whole day of the load movement is included.
         /// </summary>
         static string qrUltimaConclusao = @"Select top 1 
@@ -275,11 +275,11 @@ namespace TALNOBEX.Apolo.Core.Biz
             {
                 if (dataConclusao)
                 {
-                    sql += String.Format(" and pc.DataConclusao between '{0}' and '{1}' ", datas[0].ToString("yyyy-MM-dd"), datas[1].ToString("yyyy-MM-dd"));
+                    sql += String.Format(" and pc.DataConclusao between '{0}' and '{1}' ", datas[0].ToString("yyyyMMdd"), datas[1].ToString("yyyyMMdd"));
                 }
                 else
                 {
-                    sql += String.Format(" and a.Data_andamento between '{0}' and '{1}' ", datas[0].ToString("yyyy-MM-dd"), datas[1].ToString("yyyy-MM-dd"));
+                    sql += String.Format(" and a.Data_andamento between '{0}' and '{1}' ", datas[0].ToString("yyyyMMdd"), datas[1].ToString("yyyyMMdd"));
                 }
             }
 
@@ -419,7 +419,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     // Look back for the latest confirmed conclusion that is no later than the load
                     // movement, by date, and has a smaller key. A 31/32 group found there replaces
                     // the load movement as the conclusion.
-                    string querryUltimaConclusao = string.Format(qrUltimaConclusao, proc.Protocolo, cargaConclusao.Data_andamento.ToString("yyyy-MM-dd"), cargaConclusao.Chave_ocorrencia);
+                    string querryUltimaConclusao = string.Format(qrUltimaConclusao, proc.Protocolo, cargaConclusao.Data_andamento.ToString("yyyyMMdd"), cargaConclusao.Chave_ocorrencia);
                     CargaConclusao DataAndamentoPenultimo = dc.ExecuteQuery<CargaConclusao>(querryUltimaConclusao).FirstOrDefault();
                     if (DataAndamentoPenultimo != null)
                     {
