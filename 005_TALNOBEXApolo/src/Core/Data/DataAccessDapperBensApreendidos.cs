@@ -866,10 +866,10 @@ namespace TALNOBEX.Apolo.Core.Data
             int orgaoExterno = Core.CoreHelperAPI.GetValue<int>(filtro, "ORGAOEXTERNO");
             int comarcaId = ApoloApp.CodigoComarca == 0 ? 31 : ApoloApp.CodigoComarca;
             
-            // Dates are written as yyyy-MM-dd text. The start date keeps no time, so it begins at
+            // Dates are written as yyyyMMdd text. The start date keeps no time, so it begins at
             // midnight, while the end keeps its full time of day.
             whereClause += @" i.Encaminhado = 0 and i.DataCadastro between '" + 
-				inicio.ToString("yyyy-MM-dd") + "' and '" + final.ToString("yyyy-MM-dd HH:mm:ss") + "' ";
+				inicio.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + final.ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' ";
 
             if (categoria > 0)
             {
