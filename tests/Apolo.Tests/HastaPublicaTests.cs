@@ -141,6 +141,41 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void ConsultaBensValorDigitadoFicaNaOrdem()
+        {
+            string digitado = null;
+            int passo = 0;
+            List<string> mensagens = Usar(1006, form =>
+            {
+                if (passo++ > 0) return null;
+                return () =>
+                {
+                    // the court's machines run in pt-BR
+                    System.Globalization.CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+                    Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+                    try
+                    {
+                        FluxoTests.Controle<ComboBox>(form, "cboTipoPesquisa").SelectedValue = 4;
+                        TextBox valor = FluxoTests.Controle<TextBox>(form, "txtValorInicial");
+                        // typed one key at a time, as the user types
+                        foreach (char tecla in "45300")
+                        {
+                            valor.SelectedText = tecla.ToString();
+                            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(valor, new object[] { new KeyEventArgs(Keys.D0 + (tecla - '0')) });
+                        }
+                        digitado = valor.Text;
+                    }
+                    finally
+                    {
+                        Thread.CurrentThread.CurrentCulture = cultura;
+                    }
+                };
+            });
+            Assert.Empty(mensagens);
+            Assert.Equal("45.300,00", digitado);
+        }
+
+        [Fact]
         public void ConsultaLoteAchaOLoteEImprime()
         {
             Bem(991007, 2, lote: true);
