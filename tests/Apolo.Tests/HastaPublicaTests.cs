@@ -176,6 +176,24 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void ConsultaBensImprimeAntesDeBuscar()
+        {
+            string relatorio = null;
+            int passo = 0;
+            List<string> mensagens = Usar(1006, form =>
+            {
+                if (passo++ > 0) return null;
+                return () =>
+                {
+                    FluxoTests.Controle<Button>(form, "button1").PerformClick();
+                    relatorio = Relatorio();
+                };
+            });
+            Assert.Empty(mensagens);
+            Assert.Contains("Relatório de Bens", relatorio);
+        }
+
+        [Fact]
         public void ConsultaLoteAchaOLoteEImprime()
         {
             Bem(991007, 2, lote: true);
