@@ -77,6 +77,31 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void RetornoSemDestinoNaoAvisaSucesso()
+        {
+            const string limpar = "DELETE FROM [Cargas-Itens] WHERE Protocolo = 991075; DELETE FROM Cargas WHERE Origem = '991075'; DELETE FROM Andamento WHERE Protocolo = 991075;"
+                + " DELETE FROM Processo WHERE Protocolo = 991075; DELETE FROM Instituicao WHERE IdInstituicao = 991075;";
+            FluxoTests.Executar(limpar + Banco.Processo(991075) + " UPDATE Processo SET Tipo_destinatario = 5, Cod_destinatario = '991075' WHERE Protocolo = 991075;"
+                + " INSERT INTO Instituicao (IdInstituicao, Nome) VALUES (991075, 'Promotoria de teste')");
+            try
+            {
+                // No destination picked (Mono puts a bound combo back on its first row at the first -1):
+                // the return is refused, and nothing says it was sent.
+                List<string> mensagens = Remeter(991075, form =>
+                {
+                    FluxoTests.Controle<ComboBox>(form, "cboLotacaoDestino").SelectedIndex = -1;
+                    FluxoTests.Controle<ComboBox>(form, "cboLotacaoDestino").SelectedIndex = -1;
+                });
+
+                Assert.Equal(new[] { "O destino selecionado não é válido." }, mensagens);
+            }
+            finally
+            {
+                FluxoTests.Executar(limpar);
+            }
+        }
+
+        [Fact]
         public void PdfDoProcessoGravadoNoArquivoInformado()
         {
             // The working folder the viewer uses too, under this machine's temp folder.
