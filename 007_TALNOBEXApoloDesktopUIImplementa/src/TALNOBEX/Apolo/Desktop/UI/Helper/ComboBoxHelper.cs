@@ -16,10 +16,10 @@ namespace TALNOBEX.Apolo.Desktop.UI.Helper
             List<ComboBoxItem> result = new List<ComboBoxItem>();
             if (source != null)
             {
-                // Only a List<object> is read; any other source type yields just the placeholder.
+                // Any enumerable source is read; any other source type yields just the placeholder.
                 // Each element needs public Id and Value properties, or GetProperty returns null
                 // and the call throws.
-                result.AddRange((source as List<object> ?? new List<object>()).Select(r => new ComboBoxItem() { Id = Convert.ToString(r.GetType().GetProperty("Id").GetValue(r, null)), Value = Convert.ToString(r.GetType().GetProperty("Value").GetValue(r, null)) }).ToList());
+                result.AddRange((source is System.Collections.IEnumerable ? ((System.Collections.IEnumerable)source).Cast<object>() : new List<object>()).Select(r => new ComboBoxItem() { Id = Convert.ToString(r.GetType().GetProperty("Id").GetValue(r, null)), Value = Convert.ToString(r.GetType().GetProperty("Value").GetValue(r, null)) }).ToList());
             }
             combo.ValueMember = "Id";
             combo.DisplayMember = "Value";
