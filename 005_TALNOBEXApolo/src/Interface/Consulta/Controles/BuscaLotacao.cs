@@ -44,14 +44,12 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
         {
             enderecoConsulta1.Construir();
             ListaParte = BizApolo.GetPesquisaLotacao(Texto);
+            xDados = Dados;
             dataGridView1.DataSource = ListaParte
                 .Select(x => new Lista { CodLotacao = x.CodLotacao, Lotacao = x.Lotacao })
                 .ToList();
 
-            if (ListaParte.Count() == 0)
-                enderecoConsulta1.Enabled = false;
-
-            xDados = Dados;
+            enderecoConsulta1.Enabled = ListaParte.Count() > 0;
         }
 
         private void AlterarSelecao()
