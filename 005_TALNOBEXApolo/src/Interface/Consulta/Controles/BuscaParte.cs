@@ -39,10 +39,7 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                 Rg = x.Rg_ie
             }).ToList();
             // With no match the address panel is disabled.
-            if (ListaParte.Count() == 0)
-            {
-                enderecoConsulta1.Enabled = false;
-            }
+            enderecoConsulta1.Enabled = ListaParte.Count() > 0;
         }
 
         public void Busca(string Texto, ref ParteExpedicao Dados)
@@ -60,10 +57,7 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                 Cpf = x.CpfCgc,
                 Rg = x.Rg_ie
             }).ToList();
-            if (ListaParte.Count() == 0)
-            {
-                enderecoConsulta1.Enabled = false;
-            }
+            enderecoConsulta1.Enabled = ListaParte.Count() > 0;
         }
 
         public void Busca(int protocolo, Dictionary<int, int> parteEndereco, ref ParteExpedicao Dados)
