@@ -121,17 +121,18 @@ namespace TALNOBEX.Apolo.Interface.PracaLeilao
 
         private void gridLote_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            AtualizarDados();
+            // RowEnter fires before the selection moves, so the entered row is passed by its index.
+            AtualizarDados(e.RowIndex);
         }
 
-        private void AtualizarDados()
+        private void AtualizarDados(int indice = -1)
         {
             
 
             
             // With no lot selected the preparation group is disabled, so the auction cannot be
             // started.
-            if (gridLote.SelectedRows.Count == 0)
+            if (indice < 0 && gridLote.SelectedRows.Count == 0)
             {
                 this.grupoPreparar.Enabled = false;
                 return;
@@ -139,7 +140,7 @@ namespace TALNOBEX.Apolo.Interface.PracaLeilao
             }
             // The grid row index is used on the binding source, so the grid must stay bound to
             // bsHastaPublica in the same order.
-            var row = ((DataRowView)bsHastaPublica[gridLote.SelectedRows.Cast<DataGridViewRow>().First().Index]).Row as DataSetHastaPublica.HastaPublicaLoteListaRow;
+            var row = ((DataRowView)bsHastaPublica[indice >= 0 ? indice : gridLote.SelectedRows.Cast<DataGridViewRow>().First().Index]).Row as DataSetHastaPublica.HastaPublicaLoteListaRow;
             var agora = BizPadroes.GetHora();
 
             ValorMinimo = Convert.ToDecimal(row.ValorAvaliacao);
