@@ -765,6 +765,28 @@ namespace Apolo.Tests
             Assert.Equal((byte)2, Executar("SELECT p.IdStatus FROM AgendamentoDeCarga a JOIN AgendamentoDeCargaProcessos p ON p.IdAgendamento = a.IdAgendamento WHERE a.IdStatus = 2 AND a.IdAgendamento = 990801"));
         }
 
+        [Theory]
+        [InlineData(false, "Destinatário 990810")]
+        public void DestinatarioDoOficioAchadoPeloNome(bool lotacao, string nome)
+        {
+            Executar("DELETE FROM Parte WHERE Cod_parte = 990810; INSERT INTO Parte (Cod_parte, Nome_parte) VALUES (990810, 'Destinatário 990810')");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => DadosTests.Conexao;
+            string achado = null;
+            // The ofícios' recipient search: the first row found is taken as the recipient.
+            NaJanela(() =>
+            {
+                using (TALNOBEX.Apolo.Interface.Consulta.FormConsultaParteEEntidade busca = new TALNOBEX.Apolo.Interface.Consulta.FormConsultaParteEEntidade { EnableRadioButtonBuscaLotacao = true })
+                {
+                    busca.Show();
+                    Todos(busca).OfType<RadioButton>().Single(r => r.Text == "Lotação").Checked = lotacao;
+                    Todos(busca).OfType<TextBox>().First().Text = nome;
+                    Todos(busca).OfType<Button>().Single(b => b.Text == "Pesquisar").PerformClick();
+                    achado = busca.Dados.NomeParte;
+                }
+            });
+            Assert.Equal(nome, achado);
+        }
+
         [Fact]
         public void BemEncaminhadoRestauradoPeloHistorico()
         {
