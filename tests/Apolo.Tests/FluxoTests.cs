@@ -767,6 +767,7 @@ namespace Apolo.Tests
 
         [Theory]
         [InlineData(false, "Destinatário 990810")]
+        [InlineData(true, "Primeira Vara Cível")]
         public void DestinatarioDoOficioAchadoPeloNome(bool lotacao, string nome)
         {
             Executar("DELETE FROM Parte WHERE Cod_parte = 990810; INSERT INTO Parte (Cod_parte, Nome_parte) VALUES (990810, 'Destinatário 990810')");
