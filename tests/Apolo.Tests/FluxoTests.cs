@@ -975,6 +975,41 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void BaixaDoDiaLancadaNoProcessoDistribuido()
+        {
+            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4909; DELETE FROM Andamento WHERE Protocolo = 990809; DELETE FROM Processo WHERE Protocolo = 990809; DELETE FROM Tipo_de_andamento WHERE Cod_tipo_andamento = 990809;"
+                + ProcessoDeTeste + " VALUES (990809, '0990809-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
+                + " INSERT INTO Tipo_de_andamento (Cod_tipo_andamento, Tipo_andamento, Cod_grupo_andamento, Segredo, Agendar, Estagio, Automatico, bloquear_andamento, Carga, Imprensa, Interno) VALUES (990809, 'Baixa de teste', 25, 0, 0, 0, 0, 0, 0, 0, 0);"
+                + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados, IDGrupoFormulario)"
+                + " VALUES (4909, 'Ofício de teste 4909', 'Ofício de baixa', 1, 990809, 0, 0, 9, 1, 0, 0, 0, 0, 0)");
+            System.Globalization.CultureInfo cultura = null;
+            Fila.Add(() => { cultura = Thread.CurrentThread.CurrentCulture; Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR"); });
+            Caminho caminho = Caminhar("MovimentoOutraComarca", null, tela =>
+            {
+                switch (tela.GetType().Name)
+                {
+                    case "ExpedicaoComarca":
+                        Todos(tela).OfType<TextBox>().First().Text = "990809";
+                        Todos(tela).OfType<ComboBox>().Last().SelectedValue = 4909;
+                        break;
+                    case "ListaAndamento":
+                        Todos(tela).OfType<Button>().Single(b => b.Text == "Novo andamento").PerformClick();
+                        break;
+                    case "DetalhesAndamento":
+                        Todos(tela).OfType<TextBox>().Single(t => t.Name == "txtCodigo").Text = "990809";
+                        // The type is checked as the user leaves its field.
+                        ((ContainerControl)tela).ValidateChildren();
+                        Todos(tela).OfType<RadioButton>().Single(r => r.Name == "raConfirmado").Checked = true;
+                        break;
+                }
+            });
+            Fila.Add(() => Thread.CurrentThread.CurrentCulture = cultura);
+            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4909");
+            Assert.Equal(new[] { "Andamento gravado com sucesso." }, caminho.Mensagens);
+            Assert.Equal(1, Executar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 990809 AND Cod_tipo_andamento = 990809"));
+        }
+
+        [Fact]
         public void ProcessoInformadoCadastradoNosBensApreendidos()
         {
             Executar("DELETE FROM BensApreendidosMovimentoItem WHERE BensApreendidosMovimentoID IN (SELECT BensApreendidosMovimentoID FROM BensApreendidosMovimento WHERE NumeroOficio = '990808/2020');"
