@@ -112,6 +112,15 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void ParteSemEnderecoCadastradoQualificadaComONomeAbreviadoDoSegredo()
+        {
+            // A party of a sealed case with its address typed on the document, none on record.
+            var parte = new TALNOBEX.Apolo.Model.ParteExpedicao { Parte = new TALNOBEX.Apolo.Core.Data.Parte { Nome_parte = "Maria da Silva" }, NomeParte = "Maria da Silva", IDTipoParte = 400, TipoParte = "", Endereco = "Rua A, 10" };
+            Assert.Equal("M. DA S., Endereço: Rua A, 10.", TALNOBEX.Apolo.Lib.Helper.ParteHelper.FormatarPartes(new[] { parte },
+                TALNOBEX.Apolo.Lib.Helper.ParteEstiloFormatacao.DadosPessoaisComNomeEndereco, false, false, true));
+        }
+
+        [Fact]
         public void SituacaoDaPeticaoAlteradaNoSistemaDePeticoes()
         {
             Banco.Executar("DELETE FROM Pej.dbo.Peticao WHERE Protocolo = 990953; INSERT INTO Pej.dbo.Peticao (Protocolo, CodComarca, IdPeticaoSituacao) VALUES (990953, 1, 1)");
