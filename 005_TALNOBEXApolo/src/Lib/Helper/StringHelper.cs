@@ -160,7 +160,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
 
         /// <summary>
         /// Finds the first or last occurrence of textoChave and returns either its line or
-        /// everything from that line's start to the end of the text. A match at index 0 or 1 yields
+        /// everything from that line's start to the end of the text. No match yields
         /// "". The returned text keeps the preceding '\n'. For example, key "key" in "ab\ncd key
         /// ef\ngh" gives "\ncd key ef".
         /// </summary>
@@ -180,7 +180,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
             else
                 index = textoNoLoewr.LastIndexOf(textoChave);
 
-            if (index > 1)
+            if (index > -1)
             {
                 int indexFim = index, ini = index;
                 do
