@@ -179,6 +179,24 @@ namespace Apolo.Tests
             Assert.Equal(0, BizAndamento.excluiAndamentoGerado(Conexao, chave));
         }
 
+        [Fact]
+        public void PartesDaExpedicaoLidasComCpfVazioEGrandeDemandadoCadastrado()
+        {
+            Executar("DELETE FROM Demandados WHERE Id = 990430; DELETE FROM Enderecos_Parte WHERE Cod_parte IN (990430, 990431); DELETE FROM Parte WHERE Cod_parte IN (990430, 990431);"
+                + " INSERT INTO Demandados (Id, Nome, Cpf_Cnpj) VALUES (990430, 'EMPRESA DEMANDADA', '12345678000199');"
+                + " INSERT INTO Parte (Cod_parte, Nome_parte, Cpf_cgc, Seq_endereco) VALUES (990430, @nome, '', 990430), (990431, 'EMPRESA DEMANDADA FILIAL', '12345678000280', 990431);"
+                + " SET IDENTITY_INSERT Enderecos_Parte ON; INSERT INTO Enderecos_Parte (Tipo, Cod_Parte, Seq_Endereco, Endereco) VALUES (4, 990430, 990430, 'Rua A, 10'), (4, 990431, 990431, 'Rua B, 20'); SET IDENTITY_INSERT Enderecos_Parte OFF");
+            // BizExpedicao keeps its context while the connection string reads back the same.
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao + ";Persist Security Info=True";
+            var partes = TALNOBEX.Apolo.Modulos.Expedicao.Biz.BizExpedicao.GetParte(new List<int> { 990430, 990431 });
+            var terceiros = TALNOBEX.Apolo.Modulos.Expedicao.Biz.BizExpedicao.GetTerceiroParte(new List<int> { 990430, 990431 });
+            Executar("DELETE FROM Demandados WHERE Id = 990430");
+
+            Assert.False(partes.Single(p => p.CodParte == 990430).EhGrandeDemandado);
+            Assert.True(partes.Single(p => p.CodParte == 990431).EhGrandeDemandado);
+            Assert.Equal(new[] { false, true }, terceiros.OrderBy(p => p.CodParte).Select(p => p.EhGrandeDemandado));
+        }
+
         private static void Executar(string sql)
         {
             using (SqlConnection cnx = new SqlConnection(Conexao))
