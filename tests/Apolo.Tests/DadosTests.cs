@@ -197,6 +197,17 @@ namespace Apolo.Tests
             Assert.Equal(new[] { false, true }, terceiros.OrderBy(p => p.CodParte).Select(p => p.EhGrandeDemandado));
         }
 
+        [Fact]
+        public void CampoDeGruposDaExpedicaoPegaAsPartesDeCadaGrupoDaLista()
+        {
+            var expedidor = new TALNOBEX.Apolo.Modulos.Expedidor(0, true);
+            expedidor.ParteProcesso = new List<ParteExpedicao> { new ParteExpedicao { CodParte = 5, CodGrupoParte = 1 }, new ParteExpedicao { CodParte = 8, CodGrupoParte = 2 }, new ParteExpedicao { CodParte = 9, CodGrupoParte = 7 } };
+            var campo = new ExpedicaoCampoFormulario { IDTipoCampoExpedicao = 120, Variavel = "_partes_", ValorPadrao = "{GrupoParte;1,2}" };
+            TALNOBEX.Apolo.Modulos.Expedicao.ExpedidorLote.AdicionaControles(expedidor, new List<ExpedicaoCampoFormulario> { campo }, new Dictionary<string, string>());
+
+            Assert.Equal("{Variaveis}idsParte;5#10,8#10", expedidor.CamposPreDefinidos["_partes_"]);
+        }
+
         private static void Executar(string sql)
         {
             using (SqlConnection cnx = new SqlConnection(Conexao))
