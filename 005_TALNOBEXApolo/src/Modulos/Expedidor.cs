@@ -325,7 +325,7 @@ namespace TALNOBEX.Apolo.Modulos
             {
                 ParteProcesso = procBO.ParteProcesso;
                 Testemunha = procBO.Testemunha;
-                TipoProcesso = procBO.TipoDeProcesso;
+                TipoProcesso = procBO.TipoDeProcesso ?? new ProcessoBO.TipoProcesso();
                 IDFormulariosClasse = procBO.IDFormulariosClasse;
                 ProcessoHelper.AtualizaVariaveisProcesso(this);
                 CodLotacao2 = BizApolo.GetEspecializada(this.processo.Protocolo);
