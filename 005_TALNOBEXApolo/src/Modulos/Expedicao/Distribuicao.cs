@@ -108,7 +108,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
             d.Hora_distribuicao = DateTime.Parse((DateTime.Now).ToString("HH:mm:ss"));
             d.Mantem_oj = false;
             d.Gerar_and = true;
-            d.Cod_grupo_do = processo.TipoDeProcesso.Cod_grupo_do;
+            d.Cod_grupo_do = processo.TipoDeProcesso != null ? processo.TipoDeProcesso.Cod_grupo_do : 0;
             d.Cod_lotacao = processo.Processo.Cod_lotacao;
             d.Plantao = mandado.Plantao.GetValueOrDefault();
             d.Central = true;
