@@ -5,6 +5,7 @@ using TALNOBEX.Apolo.Core.Biz;
 using TALNOBEX.Apolo.Core.Data;
 using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo.Model.JECRIM;
+using TALNOBEX.Apolo.Modulos;
 using Xunit;
 
 namespace Apolo.Tests
@@ -51,6 +52,18 @@ namespace Apolo.Tests
             Assert.Equal("S", configuracao.expedidorAssina);
             Assert.Equal("Rua do Fórum, 1", configuracao.enderecoVara);
             Assert.Null(BizApolo.GetExpedicaoConfiguracaoJson("SEM-CONFIG").expedidorAssina);
+        }
+
+        [Fact]
+        public void ProcessoSemClasseCnjCarregadoNaExpedicao()
+        {
+            Executar("DELETE FROM Processo WHERE Protocolo = 990031; INSERT INTO Processo (Protocolo, NumeroUnico, Cod_lotacao, Cod_comarca, Cod_tipo_feito, Cod_tipo_processo, Cod_escaninho, Seq_Carga, Virtual, Executando_proprios_autos, Cod_classe_urgencia, Nao_Pode_retirar_cartorio)"
+                + " VALUES (990031, '0990031-00.2020.8.11.0001', '1VC', 1, 9, 9931, 1, 0, 0, 0, 0, 0)");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            TALNOBEX.Apolo.ApoloApp.CodigoLotacao = "1VC";
+            Expedidor expedidor = new Expedidor();
+            expedidor.Protocolo = 990031;
+            Assert.Equal(990031, expedidor.Processo.Protocolo);
         }
 
         [Fact]
