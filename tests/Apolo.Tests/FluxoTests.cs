@@ -552,6 +552,18 @@ namespace Apolo.Tests
             Assert.True(caminho.Finalizado);
         }
 
+        [Fact]
+        public void FluxoGuardadoComecaPeloPassoQueNenhumOutroSegue()
+        {
+            // The last step is stored first and the first step's successor before its own.
+            Executar("DELETE FROM FluxoStep WHERE IdFluxo = 990511; DELETE FROM Fluxo WHERE IdFluxo = 990511;"
+                + " SET IDENTITY_INSERT Fluxo ON; INSERT INTO Fluxo (IdFluxo, Name, Chave) VALUES (990511, 'Fluxo de teste', 'FluxoDeTeste990511'); SET IDENTITY_INSERT Fluxo OFF;"
+                + " SET IDENTITY_INSERT FluxoStep ON; INSERT INTO FluxoStep (IdFluxoStep, IdFluxo, IdNextStep, Tipo, Params) VALUES (990511, 990511, NULL, 'FormView', 'VisualizarAndamento'), (990512, 990511, 990513, 'FormView', 'UCExemploFluxo1'), (990513, 990511, 990511, 'FormView', 'UCExemploFluxo2'); SET IDENTITY_INSERT FluxoStep OFF");
+            Caminho caminho = Caminhar("FluxoDeTeste990511");
+            Assert.Equal(new[] { "UCExemploFluxo1", "UCExemploFluxo2", "VisualizarAndamento" }, caminho.Passos);
+            Assert.True(caminho.Finalizado);
+        }
+
         /// <summary>
         /// The JECRIM report flows end at their report: the filter screen (without the wizard's
         /// buttons) builds it from the interviews and shows it.
