@@ -162,6 +162,9 @@ namespace Apolo.Tests
             Assert.Equal("2020000000029", arrecadacao.MoveNext().NumeroUnicoGuia);
             arrecadacao.MoveNext();
             Assert.True(arrecadacao.EOF());
+            // a further step past the end stays at the end
+            arrecadacao.MoveNext();
+            Assert.True(arrecadacao.EOF());
 
             GuiaArrecadacaoApi paga = arrecadacao.GetGuia("2021000000037");
             Assert.Equal("Paga", paga.SituacaoGuia);
