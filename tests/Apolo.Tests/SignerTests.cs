@@ -103,6 +103,8 @@ namespace Apolo.Tests
             InfoAssinatura assinante = signer.NextElement();
             Assert.Same(primeiro, assinante);
             Assert.Equal("BELTRANO DE TAL:12345678909 12345678909 01021975 1", assinante.Assinante + " " + assinante.CPF + " " + assinante.DtNascimentoOriginal + " " + assinante.SituacaoDaAssinaturaString);
+            // a second document is walked from its own first signer
+            Assert.Same(signer.GetInfoAssinaturaBytes(new DocBinario { Binario = Assinado(Encoding.UTF8.GetBytes("%PDF-1.4 sentenca")) }), signer.NextElement());
         }
     }
 }
