@@ -115,6 +115,9 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
 
         private void dataGridBensOficio_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
+
             var row = (sender as DataGridView).Rows[e.RowIndex];
             var itemBac = (BensApreendidosProcessoListSimplificado)((DataGridViewRow)row).DataBoundItem;
 
