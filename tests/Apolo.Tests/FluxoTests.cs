@@ -1022,6 +1022,49 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void AndamentoAlteradoGuardaOJuizEAParteDispositivaEditada()
+        {
+            const string limpar = "DELETE FROM FluxoStep WHERE IdFluxo = 990810; DELETE FROM Fluxo WHERE IdFluxo = 990810; DELETE FROM AndamentoTexto WHERE Protocolo = 990810;"
+                + " DELETE FROM AndamentoParteDispositiva WHERE Chave_ocorrencia IN (SELECT Chave_ocorrencia FROM Andamento WHERE Protocolo = 990810); DELETE FROM Andamento WHERE Protocolo = 990810; DELETE FROM Classe_Imprensa WHERE Cod_classe_imprensa = 501;"
+                + " DELETE FROM Tipo_de_andamento WHERE Cod_tipo_andamento = 990810; DELETE FROM substituicao_juiz WHERE Cod_juiz = 990810; DELETE FROM Juiz WHERE Cod_juiz = 990810;";
+            // a second judge of the unit in March 2020, listed after the first one
+            Executar(limpar + " SET IDENTITY_INSERT Fluxo ON; INSERT INTO Fluxo (IdFluxo, Name, Chave) VALUES (990810, 'Alterar andamento', 'AlterarAndamento990810'); SET IDENTITY_INSERT Fluxo OFF;"
+                + " SET IDENTITY_INSERT FluxoStep ON; INSERT INTO FluxoStep (IdFluxoStep, IdFluxo, IdNextStep, Tipo, Params) VALUES (990810, 990810, 990811, 'FormView', 'DetalhesAndamento'), (990811, 990810, NULL, 'FormView', 'FinalizarAndamento'); SET IDENTITY_INSERT FluxoStep OFF;"
+                + " INSERT INTO Tipo_de_andamento (Cod_tipo_andamento, Tipo_andamento, Segredo, Agendar, Estagio, Automatico, bloquear_andamento, Carga, Imprensa, Interno) VALUES (990810, 'Despacho', 0, 0, 0, 0, 0, 0, 0, 0);"
+                + " INSERT INTO Juiz (Cod_juiz, Nome_juiz, Cargo) VALUES (990810, 'Juiz Substituto', 'Juiz de Direito');"
+                + " INSERT INTO substituicao_juiz (Cod_lotacao, Data_inicio, Data_fim, Cod_juiz, Juiz_simultaneo) VALUES ('1VC', '2020-03-01', '2020-03-31', 990810, 1);"
+                + " INSERT INTO Classe_Imprensa (Cod_classe_imprensa, Classe_imprensa) VALUES (501, 'Intimação');"
+                + " INSERT INTO Andamento (Protocolo, Cod_lotacao, Cod_tipo_andamento, Cod_comarca, Agendar, Impedir_Alt, Confirmado, Data_andamento, Descricao_ocorrencia, Cod_juiz, Cod_classe_imprensa) VALUES (990810, '1VC', 990810, 1, 0, 0, 0, '2020-03-10', 'Despacho', 990810, 501);"
+                + " INSERT INTO AndamentoTexto (Chave_ocorrencia, Protocolo, Texto) SELECT Chave_ocorrencia, Protocolo, Descricao_ocorrencia FROM Andamento WHERE Protocolo = 990810;"
+                + " INSERT INTO AndamentoParteDispositiva (Chave_ocorrencia, Descricao_ocorrencia) SELECT Chave_ocorrencia, 'Intime-se.' FROM Andamento WHERE Protocolo = 990810");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => DadosTests.Conexao;
+            DicionarioApolo adicionais = new DicionarioApolo();
+            adicionais["tAndamento"] = TALNOBEX.Apolo.Core.Biz.BizAndamento.GetAndamento(Convert.ToInt32(Executar("SELECT Chave_ocorrencia FROM Andamento WHERE Protocolo = 990810"))).Single();
+            // The movement screen reads its date as the program's users write it (dd/MM/yyyy, Brazilian culture).
+            System.Globalization.CultureInfo cultura = null;
+            Fila.Add(() => { cultura = Thread.CurrentThread.CurrentCulture; Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR"); });
+            try
+            {
+                // the user leaves the date field, which the screen opens in, edits the ruling and saves as not confirmed
+                Caminho caminho = Caminhar("AlterarAndamento990810", adicionais, tela =>
+                {
+                    if (tela.GetType().Name != "DetalhesAndamento") return;
+                    Controle<TextBox>(tela, "txtFolhas").Focus();
+                    Controle<TextBox>(tela, "textBox1").Text = "Intimem-se as partes.";
+                }, true);
+                Assert.Equal("Andamento gravado com sucesso.", caminho.Mensagens.Last());
+                Assert.Equal(new[] { "DetalhesAndamento", "FinalizarAndamento" }, caminho.Passos);
+                Assert.Equal(990810, Executar("SELECT Cod_juiz FROM Andamento WHERE Protocolo = 990810"));
+                Assert.Equal("Intimem-se as partes.", Executar("SELECT p.Descricao_ocorrencia FROM AndamentoParteDispositiva p JOIN Andamento a ON a.Chave_ocorrencia = p.Chave_ocorrencia WHERE a.Protocolo = 990810"));
+            }
+            finally
+            {
+                Fila.Add(() => Thread.CurrentThread.CurrentCulture = cultura);
+                Executar(limpar);
+            }
+        }
+
+        [Fact]
         public void ProcessoInformadoCadastradoNosBensApreendidos()
         {
             Executar("DELETE FROM BensApreendidosMovimentoItem WHERE BensApreendidosMovimentoID IN (SELECT BensApreendidosMovimentoID FROM BensApreendidosMovimento WHERE NumeroOficio = '990808/2020');"
