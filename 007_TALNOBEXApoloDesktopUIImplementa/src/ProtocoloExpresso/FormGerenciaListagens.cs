@@ -195,6 +195,8 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
 
         private void gridViewListagens_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             if (gridViewListagens.Columns[e.ColumnIndex].Name == "EditarLinkCol")
             {
                 var listagem = gridViewListagens.Rows[e.RowIndex].DataBoundItem as CargaListagem;
@@ -208,6 +210,8 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
 
         private void gridViewListagens_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             var listagem = gridViewListagens.Rows[e.RowIndex].DataBoundItem as CargaListagem;
             if (listagem == null)
             {
