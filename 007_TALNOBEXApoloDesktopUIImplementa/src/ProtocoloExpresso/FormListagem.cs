@@ -397,6 +397,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
 
         private void gridProtocolos_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             // se não for a coluna remover, não faz nada
             if (gridProtocolos.Columns[e.ColumnIndex] != ColRemover) return;
 
