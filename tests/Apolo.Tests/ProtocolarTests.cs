@@ -176,5 +176,38 @@ namespace Apolo.Tests
                 FluxoTests.Executar(limpar);
             }
         }
+
+        [Fact]
+        public void JuntadaEmProcessoRemetidoSegueRecusadaAoSairDoCampoDeNovo()
+        {
+            const string limpar = "DELETE FROM Documentos WHERE Protocolo_vinculado = 990403; DELETE FROM Processo WHERE Protocolo = 990403; DELETE FROM Tipo_de_protocolo WHERE Cod_tipo_protocolo = 990403;";
+            FluxoTests.Executar(limpar + Banco.Processo(990403) + " UPDATE Processo SET Cod_ult_tipo_and_ab_bx = 323 WHERE Protocolo = 990403;"
+                + " INSERT INTO Tipo_de_protocolo (Cod_tipo_protocolo, Tipo_protocolo, Tipo) VALUES (990403, 'Juntada de teste', 2)");
+            try
+            {
+                Usar((form, passo) =>
+                {
+                    switch (passo)
+                    {
+                        case 0:
+                            return () => { FluxoTests.Controle<Control>(form, "txtCodTipoProtocolo").Focus(); FluxoTests.Controle<Control>(form, "txtCodTipoProtocolo").Text = "990403"; FluxoTests.Controle<Control>(form, "txtProcessoVinculado").Focus(); };
+                        case 1:
+                            return () => { FluxoTests.Controle<Control>(form, "txtProcessoVinculado").Text = "990403"; FluxoTests.Controle<Control>(form, "cboDestino").Focus(); };
+                        case 2:
+                            return () => { FluxoTests.Controle<Control>(form, "txtProcessoVinculado").Focus(); FluxoTests.Controle<Control>(form, "cboDestino").Focus(); };
+                        case 3:
+                            return () => { FluxoTests.Controle<ComboBox>(form, "cboDestino").SelectedValue = "1VC"; FluxoTests.Controle<Button>(form, "btnProtocolar").PerformClick(); };
+                        default:
+                            return null;
+                    }
+                });
+
+                Assert.Equal(0, Convert.ToInt32(FluxoTests.Executar("SELECT COUNT(*) FROM Documentos WHERE Protocolo_vinculado = 990403")));
+            }
+            finally
+            {
+                FluxoTests.Executar(limpar);
+            }
+        }
     }
 }
