@@ -102,6 +102,45 @@ namespace Apolo.Tests
             }
         }
 
+        /// <summary>
+        /// The process looked up by part of its número único in the search window: number and vara
+        /// (the last four digits then read as a year), or number, vara and year.
+        /// </summary>
+        [Theory]
+        [InlineData("1220-15", 1220, 15, 2020)]
+        [InlineData("9904041-22.2012", 9904041, 22, 2012)]
+        public void ProcessoBuscadoPeloNumeroUnicoEmParte(string numero, int nuNumero, int nuDigito, int nuAno)
+        {
+            FluxoTests.Executar("DELETE FROM Processo WHERE Protocolo = 990404;" + Banco.Processo(990404)
+                + string.Format(" UPDATE Processo SET NuNumero = {0}, NuDigito = {1}, NuAno = {2} WHERE Protocolo = 990404", nuNumero, nuDigito, nuAno));
+            string vinculado = null;
+            try
+            {
+                List<string> mensagens = Usar((form, passo) =>
+                {
+                    switch (form.GetType().Name == "FormProtocolar" ? passo.ToString() : form.GetType().Name)
+                    {
+                        case "0":
+                            return () => { FluxoTests.Controle<Control>(form, "txtCodTipoProtocolo").Focus(); FluxoTests.Controle<Control>(form, "txtCodTipoProtocolo").Text = "1"; FluxoTests.Controle<Control>(form, "txtProcessoVinculado").Focus(); };
+                        case "1":
+                            return FluxoTests.Controle<Button>(form, "btnConsultarProcessoVinculado").PerformClick;
+                        case "FormBuscarProcesso":
+                            return () => { FluxoTests.Controle<RadioButton>(form, "rbBuscarPorNumeroUnico").Checked = true; FluxoTests.Controle<Control>(form, "txtBuscarProcesso").Text = numero; FluxoTests.Controle<Button>(form, "btnBuscarProcesso").PerformClick(); FluxoTests.Controle<Button>(form, "btnSelecionarProcesso").PerformClick(); form.Close(); };
+                        default:
+                            vinculado = FluxoTests.Controle<Control>(form, "lblDadosProcessoProtocolo").Text;
+                            return null;
+                    }
+                });
+
+                Assert.Empty(mensagens);
+                Assert.Equal("990404", vinculado);
+            }
+            finally
+            {
+                FluxoTests.Executar("DELETE FROM Processo WHERE Protocolo = 990404");
+            }
+        }
+
         [Fact]
         public void PeticaoInicialVaiAoDistribuidorComOCarimboSemAno()
         {
