@@ -917,6 +917,32 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void DocumentoConferidoPeloBotaoDoAssistente()
+        {
+            Executar("DELETE FROM Andamento WHERE Protocolo = 990810; DELETE FROM ExpedicaoDocumento WHERE IDExpedicaoDocumento = 990810; DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 990810; DELETE FROM ExpedicaoTextoVersao WHERE IDExpedicaoTextoVersao = 990810;"
+                + " DELETE FROM ExpedicaoTipoFormulario WHERE IDExpedicaoTipoFormulario = 990810; DELETE FROM Tipo_de_andamento WHERE Cod_tipo_andamento = 990810; DELETE FROM Processo WHERE Protocolo = 990810;"
+                + ProcessoDeTeste + " VALUES (990810, '0990810-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
+                + " INSERT INTO Tipo_de_andamento (Cod_tipo_andamento, Tipo_andamento, Segredo, Agendar, Estagio, Automatico, bloquear_andamento, Carga, Imprensa, Interno) VALUES (990810, 'Expedição de mandado', 0, 0, 0, 0, 0, 0, 0, 0);"
+                + " INSERT INTO ExpedicaoTipoFormulario (IDExpedicaoTipoFormulario, TipoFormulario, Finalidade) VALUES (990810, 'Mandado', 'Intimação');"
+                + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados, IDGrupoFormulario)"
+                + " VALUES (990810, 'Mandado de teste 990810', 'Mandado de teste', 990810, 990810, 0, 0, 9, 1, 0, 0, 0, 0, 0);"
+                + " INSERT INTO ExpedicaoTextoVersao (IDExpedicaoTextoVersao, IDExpedicaoFormulario, Cod_usuario_inclusao, Data_inclusao, Cod_lotacao) VALUES (990810, 990810, 1, GETDATE(), '1VC');"
+                + " SET IDENTITY_INSERT ExpedicaoDocumento ON; INSERT INTO ExpedicaoDocumento (IDExpedicaoDocumento, IDExpedicaoFormulario, Protocolo, DataExpedicao, CodigoUsuario, CodUsuarioAssinou, Cod_comarca, Cod_lotacao, AtoUrgente, ReuPreso, PodeCumprirForaExpediente, IDExpedicaoTextoVersao, IDTipoAssinatura)"
+                + " VALUES (990810, 990810, 990810, GETDATE(), 1, 1, 1, '1VC', 0, 0, 0, 990810, 1); SET IDENTITY_INSERT ExpedicaoDocumento OFF");
+            // Only the document is chosen; the wizard's own button finishes the first step.
+            Caminho caminho = Caminhar("AssinadorConf2", null, tela =>
+            {
+                if (tela.GetType().Name != "ConferenciaQualidade") return;
+                DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                grade.ClearSelection();
+                grade.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["IDExpedicaoDocumento"].Value == 990810).Selected = true;
+            });
+            Assert.Equal(new[] { "ConferenciaQualidade", "FinalizaConferencia" }, caminho.Passos);
+            Assert.Equal(new[] { "1 documento(s) conferido(s)." }, caminho.Mensagens);
+            Assert.Equal(1, Executar("SELECT CodUsuarioConferencia FROM ExpedicaoDocumento WHERE IDExpedicaoDocumento = 990810"));
+        }
+
+        [Fact]
         public void ProcessosDoLoteLevadosAExpedicaoComOFormulario()
         {
             Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4905; DELETE FROM Processo WHERE Protocolo IN (990805, 990806); DELETE FROM ExpedicaoDocumentoParte WHERE IDParte = 990805;"
