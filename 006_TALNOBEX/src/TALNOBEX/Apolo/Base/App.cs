@@ -376,9 +376,8 @@ namespace TALNOBEX.Apolo.Base
             string busca = caseSensitive ? textoBusca : textoBusca.ToLower();
             int inicio = primeira ? busca.IndexOf(textoChave) : busca.LastIndexOf(textoChave);
 
-            // A match at index 0 or 1 counts as not found, so a key at the very start of the text
-            // returns an empty string.
-            if (inicio > 1)
+            // No match returns an empty string.
+            if (inicio > -1)
             {
                 int finalparagrafo = inicio;
                 int iniparagrafo = inicio;
