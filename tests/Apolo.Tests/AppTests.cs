@@ -85,6 +85,8 @@ namespace Apolo.Tests
             Assert.Equal("\ndispositivo: julgo procedente".Length, app.buscarParteDispositiva(null, null, 0, "Dispositivo", false, true, true, texto, false, 0).Length);
             Assert.StartsWith("\nDISPOSITIVO: final", app.buscarParteDispositiva(null, null, 0, "dispositivo", false, false, false, texto, false, 0));
             Assert.Equal("", app.buscarParteDispositiva(null, null, 0, "Dispositivo", true, true, true, texto, false, 0));
+            // a key at the very start of the text is found too
+            Assert.Equal("DISPOSITIVO: julgo procedente".Length, app.buscarParteDispositiva(null, null, 0, "Dispositivo", false, true, true, "DISPOSITIVO: julgo procedente\nIntime-se.", false, 0).Length);
         }
 
         [Fact]
