@@ -129,7 +129,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                     // a missing flag counts as a natural person, "F".
                     if ((parteP.Fisica_Juridica ?? "F").ToUpper() == "J")
                     {
-                        vocativo = StringHelper.MakeBold("Senhor(a): ") + string.Format("Representante Legal, {0}", parteP.Nome_parte);
+                        vocativo = StringHelper.MakeBold("Senhor(a): ") + string.Format("Representante Legal, {0}", PartesDocumento.FirstOrDefault().NomeParte);
                     }
                 }
 
@@ -276,7 +276,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                         DocumentoHelper.Atualiza(boExpedidor, "_sexo_", sexo == "M" ? "Masculino" : (sexo == "F" ? "Feminino" : "Transsexual"));
                         DocumentoHelper.Atualiza(boExpedidor, "_dataNascimento_", dNascimentoT.ToString());
                         DocumentoHelper.Atualiza(boExpedidor, "_estadoCivil_", eCivilE);
-                        DocumentoHelper.Atualiza(boExpedidor, "_nomeParte_", parte1.Nome_parte);
+                        DocumentoHelper.Atualiza(boExpedidor, "_nomeParte_", PartesDocumento.FirstOrDefault().NomeParte);
                         DocumentoHelper.Atualiza(boExpedidor, "_cpfCgc_", parte1.Cpf_cgc);
 
                         // The address placeholders are filled only when the part has an address.
