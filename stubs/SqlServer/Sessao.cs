@@ -585,6 +585,10 @@ namespace SqlServerStandIn
         void Selecionar(SelectStatement s)
         {
             PrepararProjecoes(s.QueryExpression);
+            // a CTE's columns reach the result as they are, so its bit casts are projections too
+            foreach (var cte in s.WithCtesAndXmlNamespaces?.CommonTableExpressions ?? Enumerable.Empty<CommonTableExpression>())
+                if (cte.QueryExpression is QuerySpecification q)
+                    foreach (var e in q.SelectElements.OfType<SelectScalarExpression>()) projecoes.Add(e.Expression);
             var tr = new Tradutor(this, s);
             tr.TabelaInto = s.Into;
             foreach (var t in s.ScriptTokenStream.Skip(s.FirstTokenIndex).Take(s.LastTokenIndex - s.FirstTokenIndex + 1))
