@@ -1045,6 +1045,8 @@ namespace Apolo.Tests
             Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 4909");
             Assert.Equal(new[] { "Andamento gravado com sucesso." }, caminho.Mensagens);
             Assert.Equal(1, Executar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 990809 AND Cod_tipo_andamento = 990809"));
+            // the process's movement list, as ListaAndamento shows it, now holds the entry
+            Assert.Equal(990809, TALNOBEX.Apolo.Core.Biz.BizApolo.GetAndamento(990809).Single().CodTipoAndamento);
         }
 
         [Fact]
