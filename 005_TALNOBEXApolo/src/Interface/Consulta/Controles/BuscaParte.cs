@@ -154,15 +154,30 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                 else
                     IDEndereco = parteExpedicao.SeqEndereco;
 
-                Enderecos_Parte enderecoParte = new Enderecos_Parte();
+                Enderecos_Parte enderecoParte = null;
                 if (tipoAdv.Contains(parteExpedicao.CodGrupoParte))
                 {
                     tipo = 2;
                 }
-                // Without a stored address id, an unsaved address of that kind is built from the party's
-                // own fields.
-                if (IDEndereco <= 0)
+                if (IDEndereco > 0)
                 {
+                    enderecoParte = BizParte.GetEndereco(codParte, tipo).Where(x => x.Seq_Endereco == IDEndereco).FirstOrDefault();
+                    // If the id is not among the party's addresses of that kind, the case's
+                    // addresses are linked first, and the party's first address in the case is
+                    // used.
+                    if (enderecoParte == null)
+                    {
+                        BizParte.VinculaEnderecoProcesso2(Protocolo);
+                        enderecoParte = BizParte.GetEnderecoParte(codParte, Protocolo).FirstOrDefault();
+
+                    }
+                }
+                // Without a stored address id, or when none is found for it, an unsaved address of
+                // that kind is built from the party's own fields.
+                if (enderecoParte == null)
+                {
+                    IDEndereco = 0;
+                    enderecoParte = new Enderecos_Parte();
                     enderecoParte.Tipo = (byte)tipo;
                     enderecoParte.Cod_Parte = codParte;
                     // A CEP that does not parse leaves Cep at its default instead of aborting the
@@ -177,36 +192,6 @@ namespace TALNOBEX.Apolo.Interface.Consulta.Controles
                     enderecoParte.Cidade = parteExpedicao.Cidade;
                     enderecoParte.Uf = parteExpedicao.Uf;
                     enderecoParte.Complemento = parteExpedicao.Complemento;
-                }
-                else
-                {
-                    enderecoParte = BizParte.GetEndereco(codParte, tipo).Where(x => x.Seq_Endereco == IDEndereco).FirstOrDefault();
-                    // If the id is not among the party's addresses of that kind, the case's
-                    // addresses are linked first, and the party's first address in the case is
-                    // used.
-                    if (enderecoParte == null)
-                    {
-                        BizParte.VinculaEnderecoProcesso2(Protocolo);
-                        enderecoParte = BizParte.GetEnderecoParte(codParte, Protocolo).FirstOrDefault();
-
-                    }
-                    if (enderecoParte == null)
-                    {
-                        IDEndereco = 0;
-                        enderecoParte = new Enderecos_Parte();
-                        enderecoParte.Tipo = (byte)tipo;
-                        enderecoParte.Cod_Parte = codParte;
-                        try
-                        {
-                            enderecoParte.Cep = double.Parse(parteExpedicao.Cep);
-                        }
-                        catch { }
-                        enderecoParte.Endereco = parteExpedicao.Endereco;
-                        enderecoParte.Bairro = parteExpedicao.Bairro;
-                        enderecoParte.Cidade = parteExpedicao.Cidade;
-                        enderecoParte.Uf = parteExpedicao.Uf;
-                        enderecoParte.Complemento = parteExpedicao.Complemento;
-                    }
                 }
                 enderecoConsulta1.CarregaEndereco(enderecoParte, false, ref xDados);
                 // This stays 0 for an address built from the party's fields. VinculaEndereco
