@@ -31,7 +31,7 @@ namespace Apolo.Tests
         private static List<string> Caminhar(string protocolo, out int linhasNaGrade)
         {
             List<string> mensagens = new List<string>();
-            bool inserido = false;
+            bool inserido = false, recarregando = false, recarregado = false;
             int linhas = -1;
             Exception erro = null;
             // FluxoTests' windows thread: the one UI thread of the test run, as in the host.
@@ -63,16 +63,23 @@ namespace Apolo.Tests
                             {
                                 FluxoTests.Todos(tela).OfType<TextBox>().Single(t => t.Name == "txtProtocolo").Text = protocolo;
                                 FluxoTests.Todos(tela).OfType<Button>().Single(b => b.Name == "btAdicionarProtocolo").PerformClick();
+                                // The click returns once the insert has run through its progress window.
+                                linhas = FluxoTests.Todos(tela).OfType<DataGridView>().Single(g => g.Name == "gridProcessos").Rows.Count;
                             }));
                             return;
                         }
-                        if (linhas < 0)
+                        if (linhas < 0) return;
+                        if (!recarregando)
                         {
-                            linhas = FluxoTests.Todos(tela).OfType<DataGridView>().Single(g => g.Name == "gridProcessos").Rows.Count;
-                            wizard.BeginInvoke((Action)FluxoTests.Todos(tela).OfType<Button>().Single(b => b.Name == "btRecarregarProcessosPortariaAtual").PerformClick);
+                            recarregando = true;
+                            wizard.BeginInvoke((Action)(() =>
+                            {
+                                FluxoTests.Todos(tela).OfType<Button>().Single(b => b.Name == "btRecarregarProcessosPortariaAtual").PerformClick();
+                                recarregado = true;
+                            }));
                             return;
                         }
-                        wizard.Close();
+                        if (recarregado) wizard.Close();
                     };
                     // An error in a window's event is noted (unhandled, Mono would end the windows' loop).
                     ThreadExceptionEventHandler anotar = (o, a) => erro = a.Exception;
