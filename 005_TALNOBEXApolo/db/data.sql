@@ -10,6 +10,10 @@ INSERT INTO comarca (codigocomarca, comarca, ip_servidor, banco_de_dados, usuari
   VALUES (1, 'Comarca de Exemplo', '127.0.0.1', 'Apolo_Sql_001', 'sa', 'apolo')
   ON CONFLICT DO NOTHING;
 
+INSERT INTO comarcas (cod_comarca, comarca)
+  VALUES (1, 'Comarca de Exemplo')
+  ON CONFLICT DO NOTHING;
+
 INSERT INTO lotacao (cod_lotacao, lotacao, local, cod_tipo_feito, sigla_lotacao, cod_tipo_lotacao, cod_lotacao_peg, ativa, real, cod_comarca, centralpracaleilao)
   VALUES ('1VC', 'Primeira Vara Cível', 1, 1, '1VC', 1, 1, 1, 1, 1, 0)
   ON CONFLICT DO NOTHING;
