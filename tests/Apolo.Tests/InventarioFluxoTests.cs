@@ -31,7 +31,7 @@ namespace Apolo.Tests
         private static List<string> Caminhar(string protocolo, out int linhasNaGrade)
         {
             List<string> mensagens = new List<string>();
-            bool inserido = false, recarregando = false, recarregado = false;
+            bool inserido = false;
             int linhas = -1;
             Exception erro = null;
             // FluxoTests' windows thread: the one UI thread of the test run, as in the host.
@@ -56,30 +56,17 @@ namespace Apolo.Tests
                         Inventario tela = wizard == null ? null : FluxoTests.Todos(wizard).OfType<Inventario>().FirstOrDefault();
                         if (++tiques > 120 || erro != null) Application.OpenForms.Cast<Form>().ToList().ForEach(f => f.Close());
                         if (tela == null || Application.OpenForms.Count > 1 || FluxoTests.Todos(tela).OfType<Button>().Single(b => b.Name == "btExcluirSelecionados").Image == null) return;
-                        if (!inserido)
+                        if (inserido) return;
+                        inserido = true;
+                        wizard.BeginInvoke((Action)(() =>
                         {
-                            inserido = true;
-                            wizard.BeginInvoke((Action)(() =>
-                            {
-                                FluxoTests.Todos(tela).OfType<TextBox>().Single(t => t.Name == "txtProtocolo").Text = protocolo;
-                                FluxoTests.Todos(tela).OfType<Button>().Single(b => b.Name == "btAdicionarProtocolo").PerformClick();
-                                // The click returns once the insert has run through its progress window.
-                                linhas = FluxoTests.Todos(tela).OfType<DataGridView>().Single(g => g.Name == "gridProcessos").Rows.Count;
-                            }));
-                            return;
-                        }
-                        if (linhas < 0) return;
-                        if (!recarregando)
-                        {
-                            recarregando = true;
-                            wizard.BeginInvoke((Action)(() =>
-                            {
-                                FluxoTests.Todos(tela).OfType<Button>().Single(b => b.Name == "btRecarregarProcessosPortariaAtual").PerformClick();
-                                recarregado = true;
-                            }));
-                            return;
-                        }
-                        if (recarregado) wizard.Close();
+                            FluxoTests.Todos(tela).OfType<TextBox>().Single(t => t.Name == "txtProtocolo").Text = protocolo;
+                            FluxoTests.Todos(tela).OfType<Button>().Single(b => b.Name == "btAdicionarProtocolo").PerformClick();
+                            // Each click returns once its progress window and message boxes are done.
+                            linhas = FluxoTests.Todos(tela).OfType<DataGridView>().Single(g => g.Name == "gridProcessos").Rows.Count;
+                            FluxoTests.Todos(tela).OfType<Button>().Single(b => b.Name == "btRecarregarProcessosPortariaAtual").PerformClick();
+                            wizard.Close();
+                        }));
                     };
                     // An error in a window's event is noted (unhandled, Mono would end the windows' loop).
                     ThreadExceptionEventHandler anotar = (o, a) => erro = a.Exception;
