@@ -257,7 +257,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
                 resultHelper = ((br.com.prinodor.pkcs.pkcs11.jni.NativeCryptokiFunctions.GenerateKeyPairNativeRV.GenerateKeyPairNativeRVHelper)(callResult.getUrtStruct()));
             }
             br.com.prinodor.pkcs.pkcs11.jni.NativeCryptokiFunctions.GenerateKeyPairNativeRV.GenerateKeyPairNativeRVHelper _generateKeyPairNativeRV = resultHelper;
-            br.com.prinodor.pkcs.pkcs11.jni.NativeCryptokiFunctions.hk(callFunctionsPtr, callSession, callMechanismType, callParams, callParamsLength, callPublicKeyTemplateHandle, callPublicKeyTemplateLength, callPrivateKeyTemplateHandle, callPrivateKeyTemplateLength, _generateKeyPairNativeRV);
+            br.com.prinodor.pkcs.pkcs11.jni.NativeCryptokiFunctions.generateKeyPairNativeImport(callFunctionsPtr, callSession, callMechanismType, callParams, callParamsLength, callPublicKeyTemplateHandle, callPublicKeyTemplateLength, callPrivateKeyTemplateHandle, callPrivateKeyTemplateLength, _generateKeyPairNativeRV);
             // The copy back runs only when a result object was given, matching the null check
             // before the call.
             if (generateKeyPairNativeRV != null) {

@@ -190,7 +190,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 		/// The helper copies the struct out to the native side and back again afterwards; the
 		/// managed fields are only valid once copyToJavaStruct has run.
 		/// </summary>
-		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("doInitialize<PInvokeHelper>wcryptoki_dll")]private static bool doInitialize(string libname, DoInitializeRV doInitializeRV){string marshalToSystemString_libname=global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(libname);NativeCryptokiFunctions.DoInitializeRV.DoInitializeRVHelper _DoInitializeRVHelper_doInitializeRV=doInitializeRV==null?null:(NativeCryptokiFunctions.DoInitializeRV.DoInitializeRVHelper)doInitializeRV.getUrtStruct();bool returnValue=hf(marshalToSystemString_libname, _DoInitializeRVHelper_doInitializeRV);if(doInitializeRV!=null) {doInitializeRV.copyToJavaStruct(_DoInitializeRVHelper_doInitializeRV);}return returnValue;}
+		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("doInitialize<PInvokeHelper>wcryptoki_dll")]private static bool doInitialize(string libname, DoInitializeRV doInitializeRV){string marshalToSystemString_libname=global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(libname);NativeCryptokiFunctions.DoInitializeRV.DoInitializeRVHelper _DoInitializeRVHelper_doInitializeRV=doInitializeRV==null?null:(NativeCryptokiFunctions.DoInitializeRV.DoInitializeRVHelper)doInitializeRV.getUrtStruct();bool returnValue=doInitializeImport(marshalToSystemString_libname, _DoInitializeRVHelper_doInitializeRV);if(doInitializeRV!=null) {doInitializeRV.copyToJavaStruct(_DoInitializeRVHelper_doInitializeRV);}return returnValue;}
 
 		///<summary>
 		///<para>PUBLIC : GetInfoResult getInfo();
@@ -236,7 +236,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 			}
 			return new SlotListResult(slotIds, new ReturnValue(getSlotListRV.returnValue));
 		}
-		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("getSlotList<PInvokeHelper>wcryptoki_dll")]private static bool getSlotList(long functionsPtr, bool onlyIfTokenPresent, GetSlotListRV getSlotListRV){NativeCryptokiFunctions.GetSlotListRV.GetSlotListRVHelper _GetSlotListRVHelper_getSlotListRV=getSlotListRV==null?null:(NativeCryptokiFunctions.GetSlotListRV.GetSlotListRVHelper)getSlotListRV.getUrtStruct();bool returnValue=hq(functionsPtr, onlyIfTokenPresent, _GetSlotListRVHelper_getSlotListRV);if(getSlotListRV!=null) {getSlotListRV.copyToJavaStruct(_GetSlotListRVHelper_getSlotListRV);}return returnValue;}
+		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("getSlotList<PInvokeHelper>wcryptoki_dll")]private static bool getSlotList(long functionsPtr, bool onlyIfTokenPresent, GetSlotListRV getSlotListRV){NativeCryptokiFunctions.GetSlotListRV.GetSlotListRVHelper _GetSlotListRVHelper_getSlotListRV=getSlotListRV==null?null:(NativeCryptokiFunctions.GetSlotListRV.GetSlotListRVHelper)getSlotListRV.getUrtStruct();bool returnValue=getSlotListImport(functionsPtr, onlyIfTokenPresent, _GetSlotListRVHelper_getSlotListRV);if(getSlotListRV!=null) {getSlotListRV.copyToJavaStruct(_GetSlotListRVHelper_getSlotListRV);}return returnValue;}
 
 		///<summary>
 		///<para>PUBLIC : GetSlotInfoResult getSlotInfo(SlotId);
@@ -262,7 +262,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 			SlotInformation si = new SlotInformation(slotDescription, manufacturerID, flags, hardwareVersion, firmwareVersion);
 			return new GetSlotInfoResult(si, new ReturnValue(getSlotInfoRV.returnValue));
 		}
-		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("getSlotInfo<PInvokeHelper>wcryptoki_dll")]private static void getSlotInfo(long functionsPtr, long slotId, GetSlotInfoRV getSlotInfoRV){NativeCryptokiFunctions.GetSlotInfoRV.GetSlotInfoRVHelper _GetSlotInfoRVHelper_getSlotInfoRV=getSlotInfoRV==null?null:(NativeCryptokiFunctions.GetSlotInfoRV.GetSlotInfoRVHelper)getSlotInfoRV.getUrtStruct();hp(functionsPtr, slotId, _GetSlotInfoRVHelper_getSlotInfoRV);if(getSlotInfoRV!=null) {getSlotInfoRV.copyToJavaStruct(_GetSlotInfoRVHelper_getSlotInfoRV);}}
+		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("getSlotInfo<PInvokeHelper>wcryptoki_dll")]private static void getSlotInfo(long functionsPtr, long slotId, GetSlotInfoRV getSlotInfoRV){NativeCryptokiFunctions.GetSlotInfoRV.GetSlotInfoRVHelper _GetSlotInfoRVHelper_getSlotInfoRV=getSlotInfoRV==null?null:(NativeCryptokiFunctions.GetSlotInfoRV.GetSlotInfoRVHelper)getSlotInfoRV.getUrtStruct();getSlotInfoImport(functionsPtr, slotId, _GetSlotInfoRVHelper_getSlotInfoRV);if(getSlotInfoRV!=null) {getSlotInfoRV.copyToJavaStruct(_GetSlotInfoRVHelper_getSlotInfoRV);}}
 
 
 		///<summary>
@@ -295,7 +295,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 			TokenInformation ti = new TokenInformation(label, manufacturerID, model, serialNumber, flags, getTokenInfoResultRV.maxSessionCount, getTokenInfoResultRV.sessionCount, getTokenInfoResultRV.maxReadWriteSessionCount, getTokenInfoResultRV.readWriteSessionCount, getTokenInfoResultRV.maxPinLen, getTokenInfoResultRV.minPinLen, getTokenInfoResultRV.totalPublicMemory, getTokenInfoResultRV.freePublicMemory, getTokenInfoResultRV.totalPrivateMemory, getTokenInfoResultRV.freePrivateMemory, hardwareVersion, firmwareVersion, utcTime);
 			return new GetTokenInfoResult(ti, new ReturnValue(getTokenInfoResultRV.returnValue));
 		}
-		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("getTokenInfo<PInvokeHelper>wcryptoki_dll")]private static void getTokenInfo(long functionsPtr, long slotId, GetTokenInfoResultRV getTokenInfoResultRV){NativeCryptokiFunctions.GetTokenInfoResultRV.GetTokenInfoResultRVHelper _GetTokenInfoResultRVHelper_getTokenInfoResultRV=getTokenInfoResultRV==null?null:(NativeCryptokiFunctions.GetTokenInfoResultRV.GetTokenInfoResultRVHelper)getTokenInfoResultRV.getUrtStruct();hr(functionsPtr, slotId, _GetTokenInfoResultRVHelper_getTokenInfoResultRV);if(getTokenInfoResultRV!=null) {getTokenInfoResultRV.copyToJavaStruct(_GetTokenInfoResultRVHelper_getTokenInfoResultRV);}}
+		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("getTokenInfo<PInvokeHelper>wcryptoki_dll")]private static void getTokenInfo(long functionsPtr, long slotId, GetTokenInfoResultRV getTokenInfoResultRV){NativeCryptokiFunctions.GetTokenInfoResultRV.GetTokenInfoResultRVHelper _GetTokenInfoResultRVHelper_getTokenInfoResultRV=getTokenInfoResultRV==null?null:(NativeCryptokiFunctions.GetTokenInfoResultRV.GetTokenInfoResultRVHelper)getTokenInfoResultRV.getUrtStruct();getTokenInfoImport(functionsPtr, slotId, _GetTokenInfoResultRVHelper_getTokenInfoResultRV);if(getTokenInfoResultRV!=null) {getTokenInfoResultRV.copyToJavaStruct(_GetTokenInfoResultRVHelper_getTokenInfoResultRV);}}
 
 
 
@@ -361,7 +361,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 			}
 			return new GetMechanismListResult(mechanisms, new ReturnValue(getMechanismListRV.returnValue));
 		}
-		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("getMechanismList<PInvokeHelper>wcryptoki_dll")]private static bool getMechanismList(long functionsPtr, long id, GetMechanismListRV getMechanismListRV){NativeCryptokiFunctions.GetMechanismListRV.GetMechanismListRVHelper _GetMechanismListRVHelper_getMechanismListRV=getMechanismListRV==null?null:(NativeCryptokiFunctions.GetMechanismListRV.GetMechanismListRVHelper)getMechanismListRV.getUrtStruct();bool returnValue=hn(functionsPtr, id, _GetMechanismListRVHelper_getMechanismListRV);if(getMechanismListRV!=null) {getMechanismListRV.copyToJavaStruct(_GetMechanismListRVHelper_getMechanismListRV);}return returnValue;}
+		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("getMechanismList<PInvokeHelper>wcryptoki_dll")]private static bool getMechanismList(long functionsPtr, long id, GetMechanismListRV getMechanismListRV){NativeCryptokiFunctions.GetMechanismListRV.GetMechanismListRVHelper _GetMechanismListRVHelper_getMechanismListRV=getMechanismListRV==null?null:(NativeCryptokiFunctions.GetMechanismListRV.GetMechanismListRVHelper)getMechanismListRV.getUrtStruct();bool returnValue=getMechanismListImport(functionsPtr, id, _GetMechanismListRVHelper_getMechanismListRV);if(getMechanismListRV!=null) {getMechanismListRV.copyToJavaStruct(_GetMechanismListRVHelper_getMechanismListRV);}return returnValue;}
 
 		///<summary>
 		///<para>PRIVATE : ReturnValue getMechanismInfo(SlotId, MechanismType, java.lang.Object[], int[]);
@@ -383,7 +383,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 			}
 			return new ReturnValue(getMechanismInfoRV.returnValue);	
 		}
-		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("getMechanismInfo<PInvokeHelper>wcryptoki_dll")]private static bool getMechanismInfo(long functionsPtr, long slotId, long mechanismType, [In, Out]int[] keySizes, GetMechanismInfoRV getMechanismInfoRV){NativeCryptokiFunctions.GetMechanismInfoRV.GetMechanismInfoRVHelper _GetMechanismInfoRVHelper_getMechanismInfoRV=getMechanismInfoRV==null?null:(NativeCryptokiFunctions.GetMechanismInfoRV.GetMechanismInfoRVHelper)getMechanismInfoRV.getUrtStruct();bool returnValue=hm(functionsPtr, slotId, mechanismType, keySizes, _GetMechanismInfoRVHelper_getMechanismInfoRV);if(getMechanismInfoRV!=null) {getMechanismInfoRV.copyToJavaStruct(_GetMechanismInfoRVHelper_getMechanismInfoRV);}return returnValue;}
+		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("getMechanismInfo<PInvokeHelper>wcryptoki_dll")]private static bool getMechanismInfo(long functionsPtr, long slotId, long mechanismType, [In, Out]int[] keySizes, GetMechanismInfoRV getMechanismInfoRV){NativeCryptokiFunctions.GetMechanismInfoRV.GetMechanismInfoRVHelper _GetMechanismInfoRVHelper_getMechanismInfoRV=getMechanismInfoRV==null?null:(NativeCryptokiFunctions.GetMechanismInfoRV.GetMechanismInfoRVHelper)getMechanismInfoRV.getUrtStruct();bool returnValue=getMechanismInfoImport(functionsPtr, slotId, mechanismType, keySizes, _GetMechanismInfoRVHelper_getMechanismInfoRV);if(getMechanismInfoRV!=null) {getMechanismInfoRV.copyToJavaStruct(_GetMechanismInfoRVHelper_getMechanismInfoRV);}return returnValue;}
 
 		///<summary>
 		///<para>PUBLIC : GetMechanismInfoResult getMechanismInfo(SlotId, MechanismType);
@@ -480,7 +480,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 			// return value before using the session.
 			return new OpenSessionResult(new SessionHandle(opensessionRV.handle), new ReturnValue(opensessionRV.returnValue));
 		}
-		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("openSession<PInvokeHelper>wcryptoki_dll")]private static void openSession(long functionsPtr, long id, long flags, OpenSessionRV openSessionRV){NativeCryptokiFunctions.OpenSessionRV.OpenSessionRVHelper _OpenSessionRVHelper_openSessionRV=openSessionRV==null?null:(NativeCryptokiFunctions.OpenSessionRV.OpenSessionRVHelper)openSessionRV.getUrtStruct();hu(functionsPtr, id, flags, _OpenSessionRVHelper_openSessionRV);if(openSessionRV!=null) {openSessionRV.copyToJavaStruct(_OpenSessionRVHelper_openSessionRV);}}
+		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("openSession<PInvokeHelper>wcryptoki_dll")]private static void openSession(long functionsPtr, long id, long flags, OpenSessionRV openSessionRV){NativeCryptokiFunctions.OpenSessionRV.OpenSessionRVHelper _OpenSessionRVHelper_openSessionRV=openSessionRV==null?null:(NativeCryptokiFunctions.OpenSessionRV.OpenSessionRVHelper)openSessionRV.getUrtStruct();openSessionImport(functionsPtr, id, flags, _OpenSessionRVHelper_openSessionRV);if(openSessionRV!=null) {openSessionRV.copyToJavaStruct(_OpenSessionRVHelper_openSessionRV);}}
 
 
 		///<summary>
@@ -497,7 +497,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 			closeSession(functionsPtr, handle.getHandle(), closeSessionRV);
 			return new ReturnValue(closeSessionRV.returnValue);
 		}
-		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("closeSession<PInvokeHelper>wcryptoki_dll")]private static void closeSession(long functionsPtr, long session, CloseSessionRV closeSessionRV){NativeCryptokiFunctions.CloseSessionRV.CloseSessionRVHelper _CloseSessionRVHelper_closeSessionRV=closeSessionRV==null?null:(NativeCryptokiFunctions.CloseSessionRV.CloseSessionRVHelper)closeSessionRV.getUrtStruct();hd(functionsPtr, session, _CloseSessionRVHelper_closeSessionRV);if(closeSessionRV!=null) {closeSessionRV.copyToJavaStruct(_CloseSessionRVHelper_closeSessionRV);}}
+		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("closeSession<PInvokeHelper>wcryptoki_dll")]private static void closeSession(long functionsPtr, long session, CloseSessionRV closeSessionRV){NativeCryptokiFunctions.CloseSessionRV.CloseSessionRVHelper _CloseSessionRVHelper_closeSessionRV=closeSessionRV==null?null:(NativeCryptokiFunctions.CloseSessionRV.CloseSessionRVHelper)closeSessionRV.getUrtStruct();closeSessionImport(functionsPtr, session, _CloseSessionRVHelper_closeSessionRV);if(closeSessionRV!=null) {closeSessionRV.copyToJavaStruct(_CloseSessionRVHelper_closeSessionRV);}}
 
 
 		///<summary>
@@ -525,7 +525,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 			SessionInformation info = new SessionInformation(new SlotId(getSessionInfoResultRV.slotId), new SessionState((int) getSessionInfoResultRV.state), flags, getSessionInfoResultRV.ulDeviceError);
 			return new GetSessionInfoResult(info, new ReturnValue(getSessionInfoResultRV.returnValue));
 		}
-		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("getSessionInfo<PInvokeHelper>wcryptoki_dll")]private static void getSessionInfo(long functionsPtr, long session, GetSessionInfoResultRV getSessionInfoResultRV){NativeCryptokiFunctions.GetSessionInfoResultRV.GetSessionInfoResultRVHelper _GetSessionInfoResultRVHelper_getSessionInfoResultRV=getSessionInfoResultRV==null?null:(NativeCryptokiFunctions.GetSessionInfoResultRV.GetSessionInfoResultRVHelper)getSessionInfoResultRV.getUrtStruct();ho(functionsPtr, session, _GetSessionInfoResultRVHelper_getSessionInfoResultRV);if(getSessionInfoResultRV!=null) {getSessionInfoResultRV.copyToJavaStruct(_GetSessionInfoResultRVHelper_getSessionInfoResultRV);}}
+		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("getSessionInfo<PInvokeHelper>wcryptoki_dll")]private static void getSessionInfo(long functionsPtr, long session, GetSessionInfoResultRV getSessionInfoResultRV){NativeCryptokiFunctions.GetSessionInfoResultRV.GetSessionInfoResultRVHelper _GetSessionInfoResultRVHelper_getSessionInfoResultRV=getSessionInfoResultRV==null?null:(NativeCryptokiFunctions.GetSessionInfoResultRV.GetSessionInfoResultRVHelper)getSessionInfoResultRV.getUrtStruct();getSessionInfoImport(functionsPtr, session, _GetSessionInfoResultRVHelper_getSessionInfoResultRV);if(getSessionInfoResultRV!=null) {getSessionInfoResultRV.copyToJavaStruct(_GetSessionInfoResultRVHelper_getSessionInfoResultRV);}}
 
 
 		///<summary>
@@ -564,7 +564,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 			login(functionsPtr, session.getHandle(), userType.getNum(), pin, pin.Length, loginRV);
 			return new ReturnValue(loginRV.returnValue);
 		}
-		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("login<PInvokeHelper>wcryptoki_dll")]private static void login(long functionsPtr, long session, int userType, string pin, int pinSize, LoginRV loginRV){NativeCryptokiFunctions.LoginRV.LoginRVHelper _LoginRVHelper_loginRV=loginRV==null?null:(NativeCryptokiFunctions.LoginRV.LoginRVHelper)loginRV.getUrtStruct();hs(functionsPtr, session, userType, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(pin), pinSize, _LoginRVHelper_loginRV);if(loginRV!=null) {loginRV.copyToJavaStruct(_LoginRVHelper_loginRV);}}
+		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("login<PInvokeHelper>wcryptoki_dll")]private static void login(long functionsPtr, long session, int userType, string pin, int pinSize, LoginRV loginRV){NativeCryptokiFunctions.LoginRV.LoginRVHelper _LoginRVHelper_loginRV=loginRV==null?null:(NativeCryptokiFunctions.LoginRV.LoginRVHelper)loginRV.getUrtStruct();loginImport(functionsPtr, session, userType, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(pin), pinSize, _LoginRVHelper_loginRV);if(loginRV!=null) {loginRV.copyToJavaStruct(_LoginRVHelper_loginRV);}}
 
 
 		///<summary>
@@ -581,7 +581,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 			logout(functionsPtr, session.getHandle(), logoutRV);
 			return new ReturnValue(logoutRV.returnValue);
 		}
-		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("logout<PInvokeHelper>wcryptoki_dll")]private static void logout(long functionsPtr, long session, LogoutRV logoutRV){NativeCryptokiFunctions.LogoutRV.LogoutRVHelper _LogoutRVHelper_logoutRV=logoutRV==null?null:(NativeCryptokiFunctions.LogoutRV.LogoutRVHelper)logoutRV.getUrtStruct();ht(functionsPtr, session, _LogoutRVHelper_logoutRV);if(logoutRV!=null) {logoutRV.copyToJavaStruct(_LogoutRVHelper_logoutRV);}}
+		[global::com.ms.vjsharp.cor.JavaFlags(266)][global::System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.PInvokeHelperName("logout<PInvokeHelper>wcryptoki_dll")]private static void logout(long functionsPtr, long session, LogoutRV logoutRV){NativeCryptokiFunctions.LogoutRV.LogoutRVHelper _LogoutRVHelper_logoutRV=logoutRV==null?null:(NativeCryptokiFunctions.LogoutRV.LogoutRVHelper)logoutRV.getUrtStruct();logoutImport(functionsPtr, session, _LogoutRVHelper_logoutRV);if(logoutRV!=null) {logoutRV.copyToJavaStruct(_LogoutRVHelper_logoutRV);}}
         
         
 		///<summary>
@@ -643,18 +643,18 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 		[DllImport("wcryptoki.dll", EntryPoint="destroyNativeTemplateArray", CharSet=CharSet.Ansi), JavaFlags(0x10A)]private static extern void destroyNativeTemplateArray(long nativeTemplatesHandle, int length)			;
 
 		// The bridge entry points the PInvokeHelper methods above call; each fills the helper struct.
-		[DllImport("wcryptoki.dll", EntryPoint="doInitialize", CharSet=CharSet.Ansi)]private static extern bool hf(string libname, [In, Out]DoInitializeRV.DoInitializeRVHelper rv);
-		[DllImport("wcryptoki.dll", EntryPoint="getSlotList", CharSet=CharSet.Ansi)]private static extern bool hq(long functionsPtr, bool onlyIfTokenPresent, [In, Out]GetSlotListRV.GetSlotListRVHelper rv);
-		[DllImport("wcryptoki.dll", EntryPoint="getSlotInfo", CharSet=CharSet.Ansi)]private static extern void hp(long functionsPtr, long slotId, [In, Out]GetSlotInfoRV.GetSlotInfoRVHelper rv);
-		[DllImport("wcryptoki.dll", EntryPoint="getTokenInfo", CharSet=CharSet.Ansi)]private static extern void hr(long functionsPtr, long slotId, [In, Out]GetTokenInfoResultRV.GetTokenInfoResultRVHelper rv);
-		[DllImport("wcryptoki.dll", EntryPoint="getMechanismList", CharSet=CharSet.Ansi)]private static extern bool hn(long functionsPtr, long id, [In, Out]GetMechanismListRV.GetMechanismListRVHelper rv);
-		[DllImport("wcryptoki.dll", EntryPoint="getMechanismInfo", CharSet=CharSet.Ansi)]private static extern bool hm(long functionsPtr, long slotId, long mechanismType, [In, Out]int[] keySizes, [In, Out]GetMechanismInfoRV.GetMechanismInfoRVHelper rv);
-		[DllImport("wcryptoki.dll", EntryPoint="openSession", CharSet=CharSet.Ansi)]private static extern void hu(long functionsPtr, long id, long flags, [In, Out]OpenSessionRV.OpenSessionRVHelper rv);
-		[DllImport("wcryptoki.dll", EntryPoint="closeSession", CharSet=CharSet.Ansi)]private static extern void hd(long functionsPtr, long session, [In, Out]CloseSessionRV.CloseSessionRVHelper rv);
-		[DllImport("wcryptoki.dll", EntryPoint="getSessionInfo", CharSet=CharSet.Ansi)]private static extern void ho(long functionsPtr, long session, [In, Out]GetSessionInfoResultRV.GetSessionInfoResultRVHelper rv);
-		[DllImport("wcryptoki.dll", EntryPoint="login", CharSet=CharSet.Ansi)]private static extern void hs(long functionsPtr, long session, int userType, string pin, int pinSize, [In, Out]LoginRV.LoginRVHelper rv);
-		[DllImport("wcryptoki.dll", EntryPoint="logout", CharSet=CharSet.Ansi)]private static extern void ht(long functionsPtr, long session, [In, Out]LogoutRV.LogoutRVHelper rv);
-		[DllImport("wcryptoki.dll", EntryPoint="generateKeyPairNative", CharSet=CharSet.Ansi)]private static extern void hk(long functionsPtr, long session, long mechanismType, [In, Out]sbyte[] @params, int paramsLength, long publicKeyTemplateHandle, int publicKeyTemplateLength, long privateKeyTemplateHandle, int privateKeyTemplateLength, [In, Out]GenerateKeyPairNativeRV.GenerateKeyPairNativeRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="doInitialize", CharSet=CharSet.Ansi)]private static extern bool doInitializeImport(string libname, [In, Out]DoInitializeRV.DoInitializeRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getSlotList", CharSet=CharSet.Ansi)]private static extern bool getSlotListImport(long functionsPtr, bool onlyIfTokenPresent, [In, Out]GetSlotListRV.GetSlotListRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getSlotInfo", CharSet=CharSet.Ansi)]private static extern void getSlotInfoImport(long functionsPtr, long slotId, [In, Out]GetSlotInfoRV.GetSlotInfoRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getTokenInfo", CharSet=CharSet.Ansi)]private static extern void getTokenInfoImport(long functionsPtr, long slotId, [In, Out]GetTokenInfoResultRV.GetTokenInfoResultRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getMechanismList", CharSet=CharSet.Ansi)]private static extern bool getMechanismListImport(long functionsPtr, long id, [In, Out]GetMechanismListRV.GetMechanismListRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getMechanismInfo", CharSet=CharSet.Ansi)]private static extern bool getMechanismInfoImport(long functionsPtr, long slotId, long mechanismType, [In, Out]int[] keySizes, [In, Out]GetMechanismInfoRV.GetMechanismInfoRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="openSession", CharSet=CharSet.Ansi)]private static extern void openSessionImport(long functionsPtr, long id, long flags, [In, Out]OpenSessionRV.OpenSessionRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="closeSession", CharSet=CharSet.Ansi)]private static extern void closeSessionImport(long functionsPtr, long session, [In, Out]CloseSessionRV.CloseSessionRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="getSessionInfo", CharSet=CharSet.Ansi)]private static extern void getSessionInfoImport(long functionsPtr, long session, [In, Out]GetSessionInfoResultRV.GetSessionInfoResultRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="login", CharSet=CharSet.Ansi)]private static extern void loginImport(long functionsPtr, long session, int userType, string pin, int pinSize, [In, Out]LoginRV.LoginRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="logout", CharSet=CharSet.Ansi)]private static extern void logoutImport(long functionsPtr, long session, [In, Out]LogoutRV.LogoutRVHelper rv);
+		[DllImport("wcryptoki.dll", EntryPoint="generateKeyPairNative", CharSet=CharSet.Ansi)]private static extern void generateKeyPairNativeImport(long functionsPtr, long session, long mechanismType, [In, Out]sbyte[] @params, int paramsLength, long publicKeyTemplateHandle, int publicKeyTemplateLength, long privateKeyTemplateHandle, int privateKeyTemplateLength, [In, Out]GenerateKeyPairNativeRV.GenerateKeyPairNativeRVHelper rv);
 		[DllImport("wcryptoki.dll", EntryPoint="createObjectNative", CharSet=CharSet.Ansi)]private static extern void createObjectNativeImport(long functionsPtr, long session, long templatesHandle, int templatesLength, [In, Out]CreateObjectNativeRV.CreateObjectNativeRVHelper rv);
 		[DllImport("wcryptoki.dll", EntryPoint="preGetAttributeValueNative", CharSet=CharSet.Ansi)]private static extern bool preGetAttributeValueNativeImport(long functionsPtr, long session, long objHandle, int len, [In, Out]long[] types, [In, Out]int[] uValueLens, [In, Out]GetAttributeValueNativeRV.GetAttributeValueNativeRVHelper rv);
 		[DllImport("wcryptoki.dll", EntryPoint="getAttributeValueNative", CharSet=CharSet.Ansi)]private static extern bool getAttributeValueNativeImport(long functionsPtr, long session, long objHandle, long type, [In, Out]sbyte[] pValue, int uValueLen, [In, Out]GetAttributeValueNativeRV.GetAttributeValueNativeRVHelper rv);
