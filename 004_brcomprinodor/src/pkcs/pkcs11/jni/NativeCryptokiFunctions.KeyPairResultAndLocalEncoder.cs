@@ -382,7 +382,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
         /// outer class. outer is never read in the code shown.
         /// </summary>
         [global::com.ms.vjsharp.cor.InnerAttribute]
-        public class am : br.com.prinodor.pkcs.pkcs11.LocalEncoder {
+        public class NativeLocalEncoder : br.com.prinodor.pkcs.pkcs11.LocalEncoder {
 			private NativeCryptokiFunctions outer;
 
             /// <summary>
@@ -477,7 +477,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
             /// <summary>
             /// Only the class of the outer instance is looked up, so a null argument fails there.
             /// </summary>
-            public am(NativeCryptokiFunctions a) {
+            public NativeLocalEncoder(NativeCryptokiFunctions a) {
                 this.outer = a;
                 global::com.ms.vjsharp.lang.ObjectImpl.getClass(a);
             }

@@ -124,7 +124,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni{
 		/// </summary>
 		public virtual LocalEncoder getLocalEncoder()
 		{
-			return new am(this);
+			return new NativeLocalEncoder(this);
 		}
 
 	
