@@ -20,7 +20,7 @@ namespace br.com.prinodor.j128
 		private int certainty;
 		private int privateKeyType;
 		private int publicExponentType;
-		private int hc;
+		private int keyTestingLevel;
 		
 		[JavaThrownExceptions("1;java/security/spec/InvalidParameterSpecException;")]
 		public RSAAlgorithmParameterSpec(int strength)
@@ -32,7 +32,7 @@ namespace br.com.prinodor.j128
 			this.certainty = 30;
 			this.privateKeyType = RSA_PRIVATE_CRT_KEY;
 			this.publicExponentType = FERMAT;
-			this.hc = 0;
+			this.keyTestingLevel = 0;
 		}
 		
 		public virtual int getStrength()
@@ -96,12 +96,12 @@ namespace br.com.prinodor.j128
 			if (level < 1 || level > 4)
 				throw new InvalidParameterSpecException("not a valid level");
 				
-			this.hc = level;
+			this.keyTestingLevel = level;
 		}
 		
 		public virtual int getKeyTestings()
 		{
-			return this.hc;
+			return this.keyTestingLevel;
 		}
 		
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]

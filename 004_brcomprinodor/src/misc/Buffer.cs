@@ -3,7 +3,7 @@ namespace br.com.prinodor.misc {
 	public class Buffer {
 		private Queue queue;
 		private int firstIndex;
-		private int fh;
+		private int byteCount;
 		private sbyte[] firstElement;
 
 		/**
@@ -17,16 +17,16 @@ namespace br.com.prinodor.misc {
 			lock(this) {
 				if (buff!=null)
 					if (buff.Length > 0) {
-						// fh counts queued bytes, so it is zero only when the buffer is empty;
+						// byteCount counts queued bytes, so it is zero only when the buffer is empty;
 						// only then does this array become the first element and waiters are
 						// woken.
-						if (fh == 0) {
+						if (byteCount == 0) {
 							firstElement = buff;
 							firstIndex = 0;
 							global::com.ms.vjsharp.lang.ObjectImpl.notifyAll(this);
 						}
 
-						fh += buff.Length;
+						byteCount += buff.Length;
 						queue.enqueue(buff);
 					}
 			}
@@ -35,13 +35,13 @@ namespace br.com.prinodor.misc {
 		public virtual int available()
 		{
 			// Read without the lock, so the value may be stale while another thread adds.
-			return fh;
+			return byteCount;
 		}
 
 		public Buffer() {
 			queue = new Queue();
 			firstIndex = 0;
-			fh = 0;
+			byteCount = 0;
 		}
 	}
 }

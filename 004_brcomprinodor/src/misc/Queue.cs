@@ -3,7 +3,7 @@ namespace br.com.prinodor.misc {
 	public class Queue {
 		private Object[] head;
 		private Object[] tail;
-		private int fi;
+		private int count;
 
 		/**
 	 * adds an object at the end of the queue
@@ -18,7 +18,7 @@ namespace br.com.prinodor.misc {
 				el[1] = null;
 
 				// Entries are two-slot arrays: the value and the next entry.
-				if (fi < 1) {
+				if (count < 1) {
 					head = el;
 					tail = el;
 				} else {
@@ -26,7 +26,7 @@ namespace br.com.prinodor.misc {
 					tail = el;
 				}
 
-				fi++;
+				count++;
 
 				global::com.ms.vjsharp.lang.ObjectImpl.notifyAll(this);
 			}
@@ -39,7 +39,7 @@ namespace br.com.prinodor.misc {
 		public virtual /*synchronized*/ Object dequeue() {
 			lock(this) {
 				// InterruptedException is swallowed, so dequeue waits until an element arrives.
-				while(fi < 1) {
+				while(count < 1) {
 					try {
 						global::com.ms.vjsharp.lang.ObjectImpl.wait(this);
 					} catch(java.lang.InterruptedException e) {
@@ -48,9 +48,9 @@ namespace br.com.prinodor.misc {
 
 				Object retval = head[0];
 				head = (Object[]) head[1];
-				fi--;
+				count--;
 
-				if (fi < 1)
+				if (count < 1)
 					tail = null;
 
 				return retval;
@@ -66,7 +66,7 @@ namespace br.com.prinodor.misc {
 			lock(this) {
 				head = null;
 				tail = null;
-				fi = 0;
+				count = 0;
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace br.com.prinodor.misc {
 		}
 
 		public virtual int available() {
-			return fi;
+			return count;
 		}
 	}
 }

@@ -24,13 +24,13 @@ namespace br.com.prinodor.threadpool
 		private static int threadCount = 0;
 
 		[JavaFlags(32778)]
-		private static Class ju = Class.FromType(typeof(BoundedThreadPool));
+		private static Class classLock = Class.FromType(typeof(BoundedThreadPool));
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		private static string getThreadName()
 		{
 			// The shared counter gives each worker a unique sequential name: TaskThread0,
 			// TaskThread1, and so on.
-			lock (ju)
+			lock (classLock)
 			{
 				return new StringBuffer().append("TaskThread").append((threadCount += 1) - 1).ToString();
 			}

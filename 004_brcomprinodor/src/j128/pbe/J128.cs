@@ -46,11 +46,11 @@ namespace br.com.prinodor.j128.pbe {
         [InnerAttribute()]
         private class Factory : PBMSchemeFactory {
             
-            private PBM_CMPSchemeParams hb;
+            private PBM_CMPSchemeParams schemeParams;
             
             [JavaThrownExceptions("1;br/com/prinodor/j128/pbe/PBEException;")]
             public virtual PBMScheme createPBMScheme(string alias) {
-                return new PBM_CMPScheme(this.hb.algSpec);
+                return new PBM_CMPScheme(this.schemeParams.algSpec);
             }
             
             /// <summary>
@@ -63,7 +63,7 @@ namespace br.com.prinodor.j128.pbe {
             
             [JavaFlags(0x2)]
             public Factory(PBM_CMPSchemeParams a) {
-                this.hb = a;
+                this.schemeParams = a;
                 ObjectImpl.getClass(a);
             }
             [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]

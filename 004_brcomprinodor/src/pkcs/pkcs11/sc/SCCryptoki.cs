@@ -96,7 +96,7 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
         [MethodImpl(MethodImplOptions.Synchronized)]
         private static void incCount()
         {
-            object objectLock = SCCryptoki.fk;
+            object objectLock = SCCryptoki.classLock;
             global::System.Threading.Monitor.Enter(objectLock);
             try
             {
@@ -111,7 +111,7 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
         [MethodImpl(MethodImplOptions.Synchronized)]
         private static void decCount()
         {
-            object objectLock = SCCryptoki.fk;
+            object objectLock = SCCryptoki.classLock;
             global::System.Threading.Monitor.Enter(objectLock);
             try
             {
@@ -126,7 +126,7 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
         [MethodImpl(MethodImplOptions.Synchronized)]
         private static int getCount()
         {
-            object objectLock = SCCryptoki.fk;
+            object objectLock = SCCryptoki.classLock;
             global::System.Threading.Monitor.Enter(objectLock);
             int result;
             try
@@ -189,13 +189,13 @@ namespace br.com.prinodor.pkcs.pkcs11.sc
         
         static SCCryptoki()
         {
-            SCCryptoki.fk = Class.forName("br.com.prinodor.pkcs.pkcs11.sc.SCCryptoki");
+            SCCryptoki.classLock = Class.forName("br.com.prinodor.pkcs.pkcs11.sc.SCCryptoki");
             SCCryptoki.cat = Category.getInstance("br.com.prinodor.pkcs.pkcs11.sc");
             SCCryptoki.libs = Collections.synchronizedMap(new HashMap());
             SCCryptoki.count = 0;
         }
 
-        private static Class fk;
+        private static Class classLock;
         
         private static readonly Category cat;
 
