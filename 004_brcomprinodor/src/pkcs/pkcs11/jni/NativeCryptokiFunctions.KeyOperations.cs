@@ -237,16 +237,6 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
         [System.Diagnostics.DebuggerHidden()]
         [global::com.ms.vjsharp.cor.PInvokeHelperName("generateKeyPairNative<PInvokeHelper>wcryptoki_dll")]
         private static void generateKeyPairNative(long functionsPtr, long session, long mechanismType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] sbyte[] @params, int paramsLength, long publicKeyTemplateHandle, int publicKeyTemplateLength, long privateKeyTemplateHandle, int privateKeyTemplateLength, GenerateKeyPairNativeRV generateKeyPairNativeRV) {
-            long callFunctionsPtr = functionsPtr;
-            long callSession = session;
-            long callMechanismType = mechanismType;
-            sbyte[] callParams = @params;
-            int callParamsLength = paramsLength;
-            long callPublicKeyTemplateHandle = publicKeyTemplateHandle;
-            int callPublicKeyTemplateLength = publicKeyTemplateLength;
-            long callPrivateKeyTemplateHandle = privateKeyTemplateHandle;
-            int callPrivateKeyTemplateLength = privateKeyTemplateLength;
-            br.com.prinodor.pkcs.pkcs11.jni.NativeCryptokiFunctions.GenerateKeyPairNativeRV callResult = generateKeyPairNativeRV;
             br.com.prinodor.pkcs.pkcs11.jni.NativeCryptokiFunctions.GenerateKeyPairNativeRV.GenerateKeyPairNativeRVHelper resultHelper;
             // A null result object is allowed; the native call then receives no result structure
             // and nothing is copied back.
@@ -254,14 +244,13 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
                 resultHelper = null;
             }
             else {
-                resultHelper = ((br.com.prinodor.pkcs.pkcs11.jni.NativeCryptokiFunctions.GenerateKeyPairNativeRV.GenerateKeyPairNativeRVHelper)(callResult.getUrtStruct()));
+                resultHelper = ((br.com.prinodor.pkcs.pkcs11.jni.NativeCryptokiFunctions.GenerateKeyPairNativeRV.GenerateKeyPairNativeRVHelper)(generateKeyPairNativeRV.getUrtStruct()));
             }
-            br.com.prinodor.pkcs.pkcs11.jni.NativeCryptokiFunctions.GenerateKeyPairNativeRV.GenerateKeyPairNativeRVHelper _generateKeyPairNativeRV = resultHelper;
-            br.com.prinodor.pkcs.pkcs11.jni.NativeCryptokiFunctions.generateKeyPairNativeImport(callFunctionsPtr, callSession, callMechanismType, callParams, callParamsLength, callPublicKeyTemplateHandle, callPublicKeyTemplateLength, callPrivateKeyTemplateHandle, callPrivateKeyTemplateLength, _generateKeyPairNativeRV);
+            br.com.prinodor.pkcs.pkcs11.jni.NativeCryptokiFunctions.generateKeyPairNativeImport(functionsPtr, session, mechanismType, @params, paramsLength, publicKeyTemplateHandle, publicKeyTemplateLength, privateKeyTemplateHandle, privateKeyTemplateLength, resultHelper);
             // The copy back runs only when a result object was given, matching the null check
             // before the call.
             if (generateKeyPairNativeRV != null) {
-                generateKeyPairNativeRV.copyToJavaStruct(_generateKeyPairNativeRV);
+                generateKeyPairNativeRV.copyToJavaStruct(resultHelper);
             }
         }
         
