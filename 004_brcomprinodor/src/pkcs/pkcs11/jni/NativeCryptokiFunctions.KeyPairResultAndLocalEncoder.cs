@@ -423,7 +423,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
             /// code reads the array.
             /// </summary>
             public virtual long decodeULong(sbyte[] v) {
-                if (v == null || (System.Int32)v.Length != NativeCryptokiFunctions.getULongSize())
+                if (v == null || v.Length != NativeCryptokiFunctions.getULongSize())
                     throw new java.lang.IllegalArgumentException("Invalid argument");
                 return NativeCryptokiFunctions.decodeULong(v);
             }
@@ -432,7 +432,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jni {
             /// The array length must equal the native bool size exactly.
             /// </summary>
             public virtual bool decodeBool(sbyte[] v) {
-                if (v == null || (System.Int32)v.Length != NativeCryptokiFunctions.getBoolSize())
+                if (v == null || v.Length != NativeCryptokiFunctions.getBoolSize())
                     throw new java.lang.IllegalArgumentException("Invalid argument");
                 return NativeCryptokiFunctions.decodeBool(v);
             }
