@@ -56,7 +56,7 @@ namespace br.com.prinodor.pkcs.pkcs7
                 AlgorithmParameterSpec algParamSpec = algorithmParameterSpec;
                 if (algParamSpec == null && algorithmParameters != null)
                     algParamSpec = algorithmParameters.getParameterSpec(algorithmMap.getSpecClass(contentEncryptionAlgorithm));
-                CipherByteSource content = new CipherByteSource(contentEncryptionAlgorithm, 1, secretKey, algParamSpec, providerconf.getSignEnvMsgEncCipherFactory(), subMessageContent);
+                CipherByteSource content = new CipherByteSource(contentEncryptionAlgorithm, javax.crypto.Cipher.ENCRYPT_MODE, secretKey, algParamSpec, providerconf.getSignEnvMsgEncCipherFactory(), subMessageContent);
                 br.com.prinodor.pkcs.pkcs7.asn1.EncryptedContentInfo encryptedContentInfo = new br.com.prinodor.pkcs.pkcs7.asn1.EncryptedContentInfo();
                 encryptedContentInfo.setContentType(getSubMessage().getASN1ContentType());
                 ContentEncryptionAlgorithmIdentifier cea = new ContentEncryptionAlgorithmIdentifier();
