@@ -176,9 +176,9 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao
 
         }
 
-        private static void openit(string x)
+        private static void openit(string caminho)
         {
-            System.Diagnostics.Process.Start(x);
+            System.Diagnostics.Process.Start(caminho);
         }
         private void BaixarAnexo(int idAnexo)
         {

@@ -84,14 +84,14 @@ namespace TALNOBEX.Apolo.Interop.Expedicao.ControlesUI
             }
         }
 
-        private void GerarLote(Expedidor b)
+        private void GerarLote(Expedidor expedidor)
         {
             btnGravar.Enabled = false;
             pbLote.Value = 0;
             pbLote.Visible = true;
             var lote = new ExpedidorLote();
             var worker = new BackgroundWorker { WorkerReportsProgress = true };
-            worker.DoWork += (o, e) => lote.GerarExpedicao(b, b.EDocumento, b.EDocumento.ExpedicaoConteudoDocumentos, ref worker);
+            worker.DoWork += (o, e) => lote.GerarExpedicao(expedidor, expedidor.EDocumento, expedidor.EDocumento.ExpedicaoConteudoDocumentos, ref worker);
             worker.ProgressChanged += (o, e) => pbLote.Value = Math.Min(100, e.ProgressPercentage);
             worker.RunWorkerCompleted += (o, e) =>
             {
@@ -102,7 +102,7 @@ namespace TALNOBEX.Apolo.Interop.Expedicao.ControlesUI
                     btnGravar.Enabled = true;
                     return;
                 }
-                MessageBox.Show(string.Format("Lote {0} gerado: {1} documento(s).", b.Lote, ApoloApp.ListaProtocolos.Count));
+                MessageBox.Show(string.Format("Lote {0} gerado: {1} documento(s).", expedidor.Lote, ApoloApp.ListaProtocolos.Count));
                 ExpedicaoControleFactory.AlterarEstado(Parent.Controls, EstadoFormulario.Gravado);
             };
             worker.RunWorkerAsync();
