@@ -148,10 +148,10 @@ namespace System
             return string.Format("{0} {1} ", total ? EscreverNumero(valor) : valor.ToString(), unidade);
         }
 
-        private static string ValorComUnidade(string p, Unidades unidades, bool total)
+        private static string ValorComUnidade(string valorString, Unidades unidades, bool total)
         {
             int valor = 0;
-            if (int.TryParse(p, out valor))
+            if (int.TryParse(valorString, out valor))
                 return ValorComUnidade(valor, unidades, total);
 
             return null;

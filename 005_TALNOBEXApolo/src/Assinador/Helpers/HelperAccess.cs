@@ -10,11 +10,11 @@ namespace TALNOBEX.Apolo.Assinador.Helpers
     /// </summary>
     public class HelperAccess
     {
-        private HelperAssinador ha;
+        private HelperAssinador assinador;
 
         public HelperAccess()
         {
-            ha = new HelperAssinador();
+            assinador = new HelperAssinador();
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace TALNOBEX.Apolo.Assinador.Helpers
             {
                 // One document goes in, so First() takes its single result. BinarioDetached is not
                 // copied.
-                DocBinarioAssinado da = ha.Assinar(cpf, new List<DocBinario>() { docAssinar }, false).First();
+                DocBinarioAssinado da = assinador.Assinar(cpf, new List<DocBinario>() { docAssinar }, false).First();
                 docBinarioAssinado = new DocBinarioAssinadoAccess()
                 {
                     Erro = 0,
@@ -51,17 +51,17 @@ namespace TALNOBEX.Apolo.Assinador.Helpers
         /// </summary>
         public TextoAssinado AssinarTexto(string cpf, string texto)
         {
-            return ha.Assinar(cpf, new List<string>() { texto }).First();
+            return assinador.Assinar(cpf, new List<string>() { texto }).First();
         }
 
         public bool CheckAssinatura(byte[] docAssinado)
         {
-            return ha.CheckAssinatura(docAssinado);
+            return assinador.CheckAssinatura(docAssinado);
         }
 
         public List<InfoAssinatura> GetInfoAssinatura(byte[] docAssinado)
         {
-            return ha.GetInfoAssinatura(docAssinado);
+            return assinador.GetInfoAssinatura(docAssinado);
         }
     }
 }

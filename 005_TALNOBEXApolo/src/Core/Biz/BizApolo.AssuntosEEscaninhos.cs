@@ -79,7 +79,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
         #region Atualização Situação Rol de culpados
 
-        internal static string getSituacaoRolCulpado(string cnx, int p)
+        internal static string getSituacaoRolCulpado(string cnx, int chaveSituacao)
         {
             // The situation table is loaded once and cached in Situacoes for every later call, so
             // the cnx passed on later calls is ignored for this lookup.
@@ -92,7 +92,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 }
             }
 
-            var query = Situacoes.Where(x => x.chave_situacao == p);
+            var query = Situacoes.Where(x => x.chave_situacao == chaveSituacao);
             // An unknown situation key gives an empty string rather than an error.
             return (query.Count() > 0 ? query.First().descricao : string.Empty);
         }

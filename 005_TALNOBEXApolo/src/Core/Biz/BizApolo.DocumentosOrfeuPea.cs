@@ -211,11 +211,11 @@ namespace TALNOBEX.Apolo.Core.Biz
 
         // Método que retorna os documentos digitais com binário não baixado, com isto é possível fazer o update
         // tanto de documentos de orfeu quanto PEA
-        internal static SqlDataReader GetDocumentoNaoBaixado(int Protocolo, int p)
+        internal static SqlDataReader GetDocumentoNaoBaixado(int Protocolo, int autenticidade)
         {
             string parametro = String.Format(@"Select d.Protocolo from Documentos d
                                           where d.Autenticidade = {0} and (d.Protocolo_vinculado = {1} or d.Protocolo = {2})
-                                          and (select count(*) from documentos_anexados where protocolo = d.Protocolo)=0", p, Protocolo, Protocolo);
+                                          and (select count(*) from documentos_anexados where protocolo = d.Protocolo)=0", autenticidade, Protocolo, Protocolo);
 
             SqlConnection conn = new SqlConnection(ApoloApp.GetConnection());
             try

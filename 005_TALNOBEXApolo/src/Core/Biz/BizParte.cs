@@ -1625,11 +1625,11 @@ namespace TALNOBEX.Apolo.Core.Biz
             return list;
         }
 
-        public static List<Enderecos_Parte> GetEnderecoParte(List<int> list, byte p)
+        public static List<Enderecos_Parte> GetEnderecoParte(List<int> list, byte tipo)
         {
             SQLMandadosDataContext dtx = new SQLMandadosDataContext();
             dtx.Connection.ConnectionString = ApoloApp.GetConnection();
-            return dtx.Enderecos_Partes.Where(endereco => list.Contains(endereco.Cod_Parte) && endereco.Tipo == p).ToList();
+            return dtx.Enderecos_Partes.Where(endereco => list.Contains(endereco.Cod_Parte) && endereco.Tipo == tipo).ToList();
         }
 
         public static List<Registro_de_prisoes> GetPrisaoParte(List<int> codParte)

@@ -236,24 +236,24 @@ namespace TALNOBEX.Apolo.Lib.Helper
         }
 
         /// <summary>
-        /// p is placed raw between a fixed header and a trailer that closes the outer group.
+        /// conteudo is placed raw between a fixed header and a trailer that closes the outer group.
         /// </summary>
-        public static string GerarRtf(string p)
+        public static string GerarRtf(string conteudo)
         {
             string inicio = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1046{\\fonttbl{\\f0\\fswiss\\fprq2\\fcharset0 Arial;}{\\f1\\fnil\\fcharset0 Microsoft Sans Serif;}}{\\*\\generator Msftedit 5.41.21.2510;}\\viewkind4\\uc1\\pard\\nowidctlpar\\qj\\tx8520\\f0\\fs22\\fnil";
             string fim = "\\par\\pard\\f1\\fs17\\par}";
-            return (string.Format("{0} {1} {2}", inicio, p, fim));
+            return (string.Format("{0} {1} {2}", inicio, conteudo, fim));
         }
 
 
-        public static string GerarRtfBens(string v)
+        public static string GerarRtfBens(string bens)
         {
             var replaceInRtf = ReplaceInRtf(@"{\rtf1\ansi\ansicpg1252\deff0\nouicompat\deflang1046{\fonttbl{\f0\fnil\fcharset0 Arial;}{\f1\fnil\fcharset0 Calibri;}}
 {\*\generator Riched20 10.0.17134}\viewkind4\uc1 
 \pard\sa200\sl276\slmult1\tx142\b\fs22\lang22 Rela\'e7\'e3o  de Bens:\ul\par
 
 \pard\fi1278\sa200\sl276\slmult1\ulnone\b0 @_bens_\f1\par
-}", "@_bens_", v);
+}", "@_bens_", bens);
             return replaceInRtf;
         }
 
@@ -265,13 +265,13 @@ namespace TALNOBEX.Apolo.Lib.Helper
         }
 
         /// <summary>
-        /// \plain resets character formatting, so only p is bold.
+        /// \plain resets character formatting, so only texto is bold.
         /// </summary>
-        public static string MakeBold(string p)
+        public static string MakeBold(string texto)
         {
             var inicio = @"\pard\fi3976\lang22\b\f0\fs20 ";
             var fim = @"\plain \f1\fs20";
-            return String.Format("{0}{1}{2}", inicio, p, fim);
+            return String.Format("{0}{1}{2}", inicio, texto, fim);
         }
 
         /// <summary>

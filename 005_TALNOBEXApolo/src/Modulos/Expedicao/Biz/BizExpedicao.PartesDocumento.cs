@@ -83,9 +83,9 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
         /// <summary>
         /// Returns null when no Parte has that code.
         /// </summary>
-        internal static Parte GetParte(int p)
+        internal static Parte GetParte(int codParte)
         {
-            return DataContext.Partes.Where(pa => pa.Cod_parte == p).FirstOrDefault();
+            return DataContext.Partes.Where(pa => pa.Cod_parte == codParte).FirstOrDefault();
         }
         #endregion
     }

@@ -253,10 +253,10 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
             }
         }
 
-        private static void AjustaVariavelPrazo(Expedidor expedidor, string p)
+        private static void AjustaVariavelPrazo(Expedidor expedidor, string prazo)
         {
             int valorInt = 0;
-            if (int.TryParse(p, out valorInt))
+            if (int.TryParse(prazo, out valorInt))
             {
                 var prazo1 = string.Format("PRAZO PARA CUMPRIMENTO {0} DIAS", valorInt.ToString());
                 DocumentoHelper.Atualiza(expedidor, "_prazoCumprimento_", prazo1);

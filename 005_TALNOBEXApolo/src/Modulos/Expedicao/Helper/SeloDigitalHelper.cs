@@ -14,10 +14,10 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
         /// <summary>
         /// Maps a seal status code to its label; codes other than 0, 1 and 2 read "Outros".
         /// </summary>
-        internal static string GetSituacaoSelo(short p)
+        internal static string GetSituacaoSelo(short codigoSituacao)
         {
             string situacao = null;
-            switch (p)
+            switch (codigoSituacao)
             {
                 case 0:
                     situacao = "Pendente"; break;
