@@ -8,7 +8,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
 	public partial class AuthAttributes : ASN1SetOf
 	{
-		private static readonly be _selector = new be();
+		private static readonly AuthAttributesSelector _selector = new AuthAttributesSelector();
 		/// <summary>
 		/// Set of attributes; the selector supplies an Attribute prototype for every element tag
 		/// while decoding.
@@ -56,7 +56,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 	})]
 		[InnerAttribute()]
 
-		public partial class be : ASN1PrototypeSelector
+		public partial class AuthAttributesSelector : ASN1PrototypeSelector
 		{
 			private br.com.prinodor.asn1.ASN1Object obj;
 			// Returns the same prototype whatever the tag, so every element decodes as an
@@ -65,7 +65,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 			public virtual string getDescription() => "AuthAttributes";
 
-			public be() => obj = new Attribute();
+			public AuthAttributesSelector() => obj = new Attribute();
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
 	public partial class CertificateRevocationLists : ASN1SetOf
 	{
-		private static readonly bf _selector = new bf();
+		private static readonly CertificateRevocationListsSelector _selector = new CertificateRevocationListsSelector();
 		/// <summary>
 		/// Set of revocation lists; every decoded element is given a CertificateList prototype.
 		/// </summary>
@@ -53,7 +53,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 	})]
 		[InnerAttribute()]
 
-		public partial class bf : ASN1PrototypeSelector
+		public partial class CertificateRevocationListsSelector : ASN1PrototypeSelector
 		{
 			private br.com.prinodor.asn1.ASN1Object obj;
 			// Ignores the tag and returns the same prototype every time.
@@ -61,7 +61,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 			public virtual string getDescription() => "CertificateRevocationLists";
 
-			public bf() => obj = new CertificateList();
+			public CertificateRevocationListsSelector() => obj = new CertificateList();
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 {
 	public partial class CertificateSet : ASN1SetOf
 	{
-		private static readonly bg _selector = new bg();
+		private static readonly CertificateSetSelector _selector = new CertificateSetSelector();
 		/// <summary>
 		/// Set of certificate choices; every element decodes as a CertificateChoices, which then
 		/// selects the alternative itself.
@@ -54,7 +54,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 		[JavaFlags(32)]
 		[InnerAttribute()]
 
-		public partial class bg : ASN1PrototypeSelector
+		public partial class CertificateSetSelector : ASN1PrototypeSelector
 		{
 			private br.com.prinodor.asn1.ASN1Object obj;
 			// Always returns the same CertificateChoices prototype, whatever the tag.
@@ -62,7 +62,7 @@ namespace br.com.prinodor.pkix.cms.asn1
 
 			public virtual string getDescription() => "CertificateSet";
 
-			public bg() => obj = new CertificateChoices();
+			public CertificateSetSelector() => obj = new CertificateChoices();
 		}
 	}
 }

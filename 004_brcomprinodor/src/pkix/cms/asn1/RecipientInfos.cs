@@ -6,7 +6,7 @@ using global::com.ms.vjsharp.lang;
 
 public partial class RecipientInfos : ASN1SetOf
 {
-    private static readonly bi _selector = new bi();
+    private static readonly RecipientInfosSelector _selector = new RecipientInfosSelector();
     /// <summary>
     /// Every element of the set is decoded through the shared selector, which always offers a
     /// RecipientInfo prototype whatever the tag.
@@ -57,7 +57,7 @@ public partial class RecipientInfos : ASN1SetOf
     [JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
     [JavaFlags(32)]
     [InnerAttribute()]
-    public partial class bi : ASN1PrototypeSelector
+    public partial class RecipientInfosSelector : ASN1PrototypeSelector
     {
         private br.com.prinodor.asn1.ASN1Object obj;
         /// <summary>
@@ -73,7 +73,7 @@ public partial class RecipientInfos : ASN1SetOf
             return "RecipientInfos";
         }
 
-        public bi()
+        public RecipientInfosSelector()
         {
             obj = new RecipientInfo();
         }

@@ -7,7 +7,7 @@ using global::com.ms.vjsharp.lang;
 
 public partial class SignedAttributes : ASN1SetOf
 {
-    private static readonly bj _selector = new bj();
+    private static readonly SignedAttributesSelector _selector = new SignedAttributesSelector();
     /// <summary>
     /// Every element is decoded as an Attribute through the shared selector, which gives one
     /// prototype whatever the tag.
@@ -57,7 +57,7 @@ public partial class SignedAttributes : ASN1SetOf
     [InnerAttribute()]
     [JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
     [JavaFlags(32)]
-    public partial class bj : ASN1PrototypeSelector
+    public partial class SignedAttributesSelector : ASN1PrototypeSelector
     {
         private br.com.prinodor.asn1.ASN1Object obj;
         /// <summary>
@@ -73,7 +73,7 @@ public partial class SignedAttributes : ASN1SetOf
             return "SignedAttributes";
         }
 
-        public bj()
+        public SignedAttributesSelector()
         {
             obj = new Attribute();
         }

@@ -15,7 +15,7 @@ namespace br.com.prinodor.pkix.ems.asn1
     /// </summary>
     public partial class AttrValues:ASN1SetOf
     {
-        private static readonly bp _selector = new bp();
+        private static readonly AttrValuesSelector _selector = new AttrValuesSelector();
         /// <summary>
         /// Elements are decoded through the prototype selector, which always yields an
         /// AttributeValue.
@@ -66,7 +66,7 @@ namespace br.com.prinodor.pkix.ems.asn1
             visitor.visit(this);
         }
 
-        public partial class bp : ASN1PrototypeSelector
+        public partial class AttrValuesSelector : ASN1PrototypeSelector
         {
             private br.com.prinodor.asn1.ASN1Object obj;
             /// <summary>
@@ -83,7 +83,7 @@ namespace br.com.prinodor.pkix.ems.asn1
                 return "AttrValues";
             }
 
-            public bp()
+            public AttrValuesSelector()
             {
                 this.obj = new AttributeValue();
             }

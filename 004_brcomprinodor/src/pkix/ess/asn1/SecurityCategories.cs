@@ -5,7 +5,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 	*/
 	public partial class SecurityCategories:br.com.prinodor.asn1.ASN1SetOf
 	{
-		private static readonly bq _selector = new bq();
+		private static readonly SecurityCategoriesSelector _selector = new SecurityCategoriesSelector();
 		/**
 		* Createate a new <tt>SecurityCategories</tt> with default constructor on its elements.
 		*/
@@ -96,7 +96,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 		[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
 		[global::com.ms.vjsharp.cor.JavaFlags(32)]
 		[global::com.ms.vjsharp.cor.InnerAttribute()]
-		public partial class bq : br.com.prinodor.asn1.ASN1PrototypeSelector
+		public partial class SecurityCategoriesSelector : br.com.prinodor.asn1.ASN1PrototypeSelector
 		{
 			private br.com.prinodor.asn1.ASN1Object obj;
 			/// <summary>
@@ -113,7 +113,7 @@ namespace br.com.prinodor.pkix.ess.asn1
 				// Used as the type's label in descriptions and messages.
 				return "SecurityCategories";
 			}
-			public bq()
+			public SecurityCategoriesSelector()
 			{
 				// The prototype is created once per selector and shared by every select call.
 				obj = new SecurityCategory();

@@ -11,7 +11,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 	///</summary>
 	public partial class Attributes : br.com.prinodor.asn1.ASN1SetOf
 	{
-		private static readonly bv _selector = new bv();
+		private static readonly AttributesSelector _selector = new AttributesSelector();
 		
 		/// <summary>
 		///Construtor
@@ -20,7 +20,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		{			
 		}
 		
-		public partial class bv : br.com.prinodor.asn1.ASN1PrototypeSelector
+		public partial class AttributesSelector : br.com.prinodor.asn1.ASN1PrototypeSelector
 		{
 			private br.com.prinodor.asn1.ASN1Object obj;
 			public virtual br.com.prinodor.asn1.ASN1Object select(br.com.prinodor.asn1.Tag tag)
@@ -34,7 +34,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			{
 				return "Attributes";
 			}
-			public bv()
+			public AttributesSelector()
 			{
 				// Every element of this set is decoded as an Attribute, regardless of the tag
 				// read.

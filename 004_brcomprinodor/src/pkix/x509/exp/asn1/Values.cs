@@ -5,11 +5,11 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 {
 	public partial class Values : ASN1SetOf
 	{
-		private static readonly cb _selector = new cb();
+		private static readonly ValuesSelector _selector = new ValuesSelector();
 		[JavaFlags(32)]
 		[JavaInterfaces("1;br/com/prinodor/asn1/ASN1PrototypeSelector;")]
 		[InnerAttribute]
-		public partial class cb : ASN1PrototypeSelector
+		public partial class ValuesSelector : ASN1PrototypeSelector
 		{
 			private br.com.prinodor.asn1.ASN1Object obj;
 			
@@ -27,7 +27,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 				return "Values";
 			}
 			
-			public cb()
+			public ValuesSelector()
 			{
 				obj = new AttributeValue();
 			}
