@@ -363,21 +363,21 @@ namespace br.com.prinodor.ssl
 		[JavaFlags(0x22)]
 		private class TimeoutObserver : java.awt.@event.ActionListener
 		{
-			private ReadPort gg;
+			private ReadPort readPort;
 
 			public virtual void actionPerformed(java.awt.@event.ActionEvent e)
 			{
-				if (gg.state != ReadPort.CLOSE_CONNECTION && gg.state != ReadPort.IOEXCEPTION)
-					gg.state = ReadPort.INT_IO_EXCEPTION;
+				if (readPort.state != ReadPort.CLOSE_CONNECTION && readPort.state != ReadPort.IOEXCEPTION)
+					readPort.state = ReadPort.INT_IO_EXCEPTION;
 
-				gg.notifing();
+				readPort.notifing();
 			}
 
 			[JavaFlags(0x0002)]
-			public TimeoutObserver(ReadPort gg)
+			public TimeoutObserver(ReadPort readPort)
 			{
-				this.gg = gg;
-				ObjectImpl.getClass(gg);
+				this.readPort = readPort;
+				ObjectImpl.getClass(readPort);
 			}
 		
 		

@@ -28,16 +28,16 @@ public class QueueAlreadyAddedException : java.lang.Exception
     ///<param name = "cause"></param>
     public QueueAlreadyAddedException(java.lang.Throwable cause)
     {
-        // This constructor takes no message, so the cause is kept only in fw.
+        // This constructor takes no message, so the cause is kept only in this class's own field.
         initCause(cause);
     }
     
     ///<param name = "cause"></param>
     public override void  initCause(java.lang.Throwable cause)
     {
-        // The cause is kept in this class's own field fw, and the base class is not given it. The
-        // printStackTrace overrides print it from fw.
-        fw = cause;
+        // The cause is kept in this class's own field, and the base class is not given it. The
+        // printStackTrace overrides print it from there.
+        this.cause = cause;
     }
     
     ///<param name = "s"></param>
@@ -50,8 +50,8 @@ public class QueueAlreadyAddedException : java.lang.Exception
             // Writes this line before the cause's trace, and writes it even when there is no
             // cause.
             s.println("\tat");
-            if (this.fw != null)
-                this.fw.printStackTrace(s);
+            if (this.cause != null)
+                this.cause.printStackTrace(s);
         }
     }
     
@@ -62,8 +62,8 @@ public class QueueAlreadyAddedException : java.lang.Exception
         {
             base.printStackTrace(s);
             s.println("\tat");
-            if (this.fw != null)
-                this.fw.printStackTrace(s);
+            if (this.cause != null)
+                this.cause.printStackTrace(s);
         }
     }
     
@@ -75,6 +75,6 @@ public class QueueAlreadyAddedException : java.lang.Exception
         return base.MemberwiseClone();
     }
     
-    private java.lang.Throwable fw;
+    private java.lang.Throwable cause;
 }
 }

@@ -9,7 +9,7 @@ namespace br.com.prinodor.sdk.identities
     /// </summary>
     public class FileIdentityManager : IdentityManager
     {
-        private SecurityConfig jt;
+        private SecurityConfig config;
         private string password;
         public IdentityManagerParameters param;
 
@@ -23,15 +23,15 @@ namespace br.com.prinodor.sdk.identities
             this.param = param;
             string identitiesFileName = ((FileIdentityManagerParameters) param).getIdentitiesFileName();
             if(new java.io.File(identitiesFileName).exists()) {
-                jt = new SecurityConfig(identitiesFileName);
+                config = new SecurityConfig(identitiesFileName);
                 java.lang.System.@out.println("identitiesFileName: "+identitiesFileName);
                 try{
-                    jt.load(password);
+                    config.load(password);
                     // Size sets how many numbered entries are read; gaps come back as null and are
                     // skipped.
-                    int im = java.lang.Integer.parseInt(jt.getProperty("Size"));
+                    int im = java.lang.Integer.parseInt(config.getProperty("Size"));
                     for(int i = 0; i<im; i++) {
-                        string encIdentity = jt.getProperty("identity."+i);
+                        string encIdentity = config.getProperty("identity."+i);
                         if(encIdentity != null) {
                             string type = getType(encIdentity);
                             string encoded = getIdentity(encIdentity);
@@ -108,17 +108,17 @@ namespace br.com.prinodor.sdk.identities
         /// </summary>
         public virtual void store() {
             string identitiesFileName = ((FileIdentityManagerParameters)param).getIdentitiesFileName();
-            jt = new SecurityConfig(identitiesFileName);
+            config = new SecurityConfig(identitiesFileName);
             Identity[] identities = this.identities();
             for(int i = 0; i<identities.Length; i++) {
-                jt.addProperty("identity."+i, getEncoded(identities[i].getType(), identities[i].getEncoded()));
+                config.addProperty("identity."+i, getEncoded(identities[i].getType(), identities[i].getEncoded()));
             }
             // Size is written last and equals the number of entries just written, which is what
             // load counts on.
-            jt.addProperty("Size", ""+identities.Length);
+            config.addProperty("Size", ""+identities.Length);
 
             try{
-                jt.store(password);
+                config.store(password);
             }catch(java.io.IOException e){
                 throw new IdentityManagerException(e);
             }

@@ -14,7 +14,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		/// Total number of locations across all access methods, kept in step by addLocation,
 		/// removeLocation and clear; size() returns it without walking the map.
 		/// </summary>
-		private int fr;
+		private int locationCount;
 		
 		/// <summary>
 		/// Retorna o nome da classe correspondente a info access description
@@ -36,7 +36,7 @@ namespace br.com.prinodor.pkix.x509.extns
 			// TreeMap keeps access-method OIDs in string order, so encoding and text output follow
 			// that order, not insertion order.
 			descriptions = new java.util.TreeMap();
-			fr = 0;
+			locationCount = 0;
 		}
 		
 		/// <summary>
@@ -47,7 +47,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		public X509InfoAccessExtension(String oid, bool critical):base(oid, critical)
 		{
 			descriptions = new java.util.TreeMap();
-			fr = 0;
+			locationCount = 0;
 		}
 		
 	    /// <summary>
@@ -68,7 +68,7 @@ namespace br.com.prinodor.pkix.x509.extns
 			locations.add(location);
 			descriptions.put(methodOid, locations);
 			// Counts every added location, including a repeat of one already in the list.
-			fr++;
+			locationCount++;
 		}
 		
 		/// <summary>
@@ -77,7 +77,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		public virtual void  clear()
 		{
 			descriptions.clear();
-			fr = 0;
+			locationCount = 0;
 		}
 
 		/// <summary>
@@ -95,7 +95,7 @@ namespace br.com.prinodor.pkix.x509.extns
 			// removed.
 			if (locations.remove(name))
 			{
-				fr--;
+				locationCount--;
 				// An emptied method is dropped so getOids never reports a method with no
 				// locations.
 				if (locations.size() == 0)
@@ -126,7 +126,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		/// <returns>Quantidade de localizacoes desta extensao.</returns>
 		public virtual int size()
 		{
-			return fr;
+			return locationCount;
 		}
 
 		/// <summary>

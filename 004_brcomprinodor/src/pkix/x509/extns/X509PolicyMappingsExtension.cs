@@ -5,7 +5,7 @@ using Oid = br.com.prinodor.pkix.x509.imp.asn1.PKIX1Implicit88Constants;
 namespace br.com.prinodor.pkix.x509.extns
 {
 	/// <summary>
-	/// Maps each issuer-domain policy to a sorted set of subject-domain policies; fs counts the
+	/// Maps each issuer-domain policy to a sorted set of subject-domain policies; mappingCount counts the
 	/// total pairs, not the number of issuer keys.
 	/// </summary>
 	public  class X509PolicyMappingsExtension:X509ExtensionObject
@@ -16,19 +16,19 @@ namespace br.com.prinodor.pkix.x509.extns
 			return Oid.ID_CE_POLICYMAPPINGS.ToString();
 		}
 		private readonly java.util.Map mappings;
-		private int fs;
+		private int mappingCount;
 
 
 		protected X509PolicyMappingsExtension():base()
 		{
 			mappings = new java.util.HashMap();
-			fs = 0;
+			mappingCount = 0;
 		}
 
 		public X509PolicyMappingsExtension(bool critical):base(OID, critical)
 		{
 			mappings = new java.util.HashMap();
-			fs = 0;
+			mappingCount = 0;
 		}
 
 		public virtual void  addMapping(System.String fromOid, System.String toOid)
@@ -44,10 +44,10 @@ namespace br.com.prinodor.pkix.x509.extns
 				s = new java.util.TreeSet();
 				mappings.put(fromOid, s);
 			}
-			// Set.add returns false for a duplicate pair, so fs grows only for new pairs; adding A
+			// Set.add returns false for a duplicate pair, so mappingCount grows only for new pairs; adding A
 			// to B twice leaves the size at 1.
 			if (s.add(toOid))
-				fs++;
+				mappingCount++;
 		}
 
 
@@ -56,10 +56,10 @@ namespace br.com.prinodor.pkix.x509.extns
 			java.util.Set s = (java.util.Set) mappings.get(fromOid);
 			if (s == null)
 				return ;
-			// fs drops only when the pair existed, and an issuer whose set becomes empty is
+			// mappingCount drops only when the pair existed, and an issuer whose set becomes empty is
 			// removed so getFromOidSet lists only issuers with mappings.
 			if (s.remove(toOid))
-				fs--;
+				mappingCount--;
 			if (s.size() == 0)
 				mappings.remove(fromOid);
 		}
@@ -96,12 +96,12 @@ namespace br.com.prinodor.pkix.x509.extns
 		public virtual void  clear()
 		{
 			mappings.clear();
-			fs = 0;
+			mappingCount = 0;
 		}
 
 		public virtual int size()
 		{
-			return fs;
+			return mappingCount;
 		}
 		
 	    /// <throws>  DecodingException </throws>
