@@ -44,8 +44,7 @@ namespace br
 						// Field defaults must be set before readQueues runs, since it uses queues
 						// and queueFactory.
 						InitBlock();
-						int param = store != null?1:0;
-						Debug.checkParam(param != 0, "store cannot be null");
+						Debug.checkParam(store != null, "store cannot be null");
 						this.store = store;
 						// Stored queues are rebuilt before the listener is attached, so replaying
 						// stored messages does not write them back to the store.
@@ -124,8 +123,7 @@ namespace br
 					/// </seealso>
 					public virtual Queue getQueue(System.String name)
 					{
-						int param = name != null?1:0;
-						Debug.checkParam(param != 0, "name cannot be null");
+						Debug.checkParam(name != null, "name cannot be null");
 						Queue queue;
 						lock (queues)
 						{
@@ -154,13 +152,11 @@ namespace br
 					/// </param>
 					public virtual void  addQueue(Queue queue)
 					{
-						int param2 = queue != null?1:0;
-						Debug.checkParam(param2 != 0, "queue cannot be null");
+						Debug.checkParam(queue != null, "queue cannot be null");
 						// The duplicate-name check runs outside the lock, so two threads adding
 						// the same name at once can both pass it; the later put then replaces the
 						// earlier queue in the map.
-						param2 = queues.containsKey(queue.getName())?0:1;
-						Debug.checkParam(param2 != 0, "there is already a queue registered with the " + "name \"" + queue.getName() + "\"");
+						Debug.checkParam(!queues.containsKey(queue.getName()), "there is already a queue registered with the " + "name \"" + queue.getName() + "\"");
 						// The listener is attached before the existing messages are copied, so a
 						// message arriving during the copy may be stored twice.
 						queue.getQueueReadEnd().registerQueueReadEndListener(readEndListener);
@@ -200,8 +196,7 @@ namespace br
 					
 					public virtual void  removeQueue(System.String name)
 					{
-						int param = name != null?1:0;
-						Debug.checkParam(param != 0, "name cannot be null");
+						Debug.checkParam(name != null, "name cannot be null");
 						Queue queue;
 						lock (queues)
 						{
@@ -228,8 +223,7 @@ namespace br
 					/// </param>
 					public virtual void  addQueueContainerListener(QueueContainerListener listener)
 					{
-						int param = listener != null?1:0;
-						Debug.checkParam(param != 0, "listener cannot be null");
+						Debug.checkParam(listener != null, "listener cannot be null");
 						listeners.addQueueContainerListener(listener);
 					}
 					
@@ -240,8 +234,7 @@ namespace br
 					/// </param>
 					public virtual void  removeQueueContainerListener(QueueContainerListener listener)
 					{
-						int param = listener != null?1:0;
-						Debug.checkParam(param != 0, "listener cannot be null");
+						Debug.checkParam(listener != null, "listener cannot be null");
 						listeners.removeQueueContainerListener(listener);
 					}
 					
@@ -358,10 +351,8 @@ namespace br
 						/// </param>
 						public virtual void  messageReleased(QueueReadEnd queueReadEnd, QueueMessage msg)
 						{
-							int param2 = queueReadEnd != null?1:0;
-							Debug.checkParam(param2 != 0, "queueReadEnd cannot be null");
-							param2 = msg != null?1:0;
-							Debug.checkParam(param2 != 0, "msg cannot be null");
+							Debug.checkParam(queueReadEnd != null, "queueReadEnd cannot be null");
+							Debug.checkParam(msg != null, "msg cannot be null");
 							// Releasing a message removes it from the store, so a consumed message
 							// is not restored later.
 							outerInstance.store.deleteMessage(queueReadEnd.getName(), msg);
@@ -379,10 +370,8 @@ namespace br
 						/// </param>
 						public virtual void  messageArrived(QueueReadEnd queueReadEnd, QueueMessage msg)
 						{
-							int param2 = queueReadEnd != null?1:0;
-							Debug.checkParam(param2 != 0, "queueReadEnd cannot be null");
-							param2 = msg != null?1:0;
-							Debug.checkParam(param2 != 0, "msg cannot be null");
+							Debug.checkParam(queueReadEnd != null, "queueReadEnd cannot be null");
+							Debug.checkParam(msg != null, "msg cannot be null");
 							try
 							{
 								// Every message put into a registered queue is persisted; one that
@@ -396,8 +385,7 @@ namespace br
 						
 						public virtual void  readEndClosed(QueueReadEnd queueReadEnd)
 						{
-							int param2 = queueReadEnd != null?1:0;
-							Debug.checkParam(param2 != 0, "queueReadEnd cannot be null");
+							Debug.checkParam(queueReadEnd != null, "queueReadEnd cannot be null");
 							// Closing a read end drops its queue from the container and deletes
 							// its stored messages through removeQueue.
 							outerInstance.removeQueue(queueReadEnd.getName());
@@ -434,8 +422,7 @@ namespace br
 					{
 						public virtual Queue createQueue(System.String name)
 						{
-							int param = name != null?1:0;
-							Debug.checkParam(param != 0, "name cannot be null");
+							Debug.checkParam(name != null, "name cannot be null");
 							return new ArrayListQueue(name);
 						}
 						[global::com.ms.vjsharp.cor.JavaFlags(2)]

@@ -37,8 +37,7 @@ namespace br
 					/// </param>
 					public virtual void  addQueueContainerListener(QueueContainerListener listener)
 					{
-						int param = listener != null?1:0;
-						Debug.checkParam(param != 0, "listener cannot be null");
+						Debug.checkParam(listener != null, "listener cannot be null");
 						// Every access is under the list's own monitor, so add and remove cannot
 						// change the list while an event is firing.
 						lock (listeners)
@@ -57,8 +56,7 @@ namespace br
 					/// </param>
 					public virtual void  removeQueueContainerListener(QueueContainerListener listener)
 					{
-						int param = listener != null?1:0;
-						Debug.checkParam(param != 0, "listener cannot be null");
+						Debug.checkParam(listener != null, "listener cannot be null");
 						lock (listeners)
 						{
 							listeners.remove((System.Object) listener);
@@ -78,8 +76,7 @@ namespace br
 					/// </param>
 					public virtual void  fireQueueAdded(Queue queue)
 					{
-						int param = queue != null?1:0;
-						Debug.checkParam(param != 0, "queue cannot be null");
+						Debug.checkParam(queue != null, "queue cannot be null");
 						lock (listeners)
 						{
 							for (java.util.Iterator i = new java.util.ArrayList(listeners).iterator(); i.hasNext(); )
@@ -104,8 +101,7 @@ namespace br
 					/// </param>
 					public virtual void  fireQueueRemoved(Queue queue)
 					{
-						int param = queue != null?1:0;
-						Debug.checkParam(param != 0, "queue cannot be null");
+						Debug.checkParam(queue != null, "queue cannot be null");
 						lock (listeners)
 						{
 							for (java.util.Iterator i = new java.util.ArrayList(listeners).iterator(); i.hasNext(); )
