@@ -73,7 +73,7 @@ namespace br.com.prinodor.pkix.cmp.asn1
          *         utilizada, <code>false</code> em caso contrário.
          */
         public virtual bool isCertificate() {
-            return which() == 0;
+            return which() == CERTIFICATE;
         }
 
         /**
