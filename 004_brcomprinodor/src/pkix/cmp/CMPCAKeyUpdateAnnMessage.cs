@@ -121,7 +121,7 @@ namespace br.com.prinodor.pkix.cmp
 		/// @throws	IllegalArgumentException if oldWithNew is null
 		/// 
 		/// </param>
-		public CMPCAKeyUpdateAnnMessage(java.security.cert.Certificate oldWithNew, java.security.cert.Certificate newWithOld, java.security.cert.Certificate newWithNew):base(15)
+		public CMPCAKeyUpdateAnnMessage(java.security.cert.Certificate oldWithNew, java.security.cert.Certificate newWithOld, java.security.cert.Certificate newWithNew):base(KEY_UPDATE_ANNOUCEMENT)
 		{
 			br.com.prinodor.debug.Debug.checkParam(oldWithNew != null, "oldWithNew certificate cannot be null");
 			br.com.prinodor.debug.Debug.checkParam(newWithOld != null, "newWithOld certificate cannot be null");
@@ -135,7 +135,7 @@ namespace br.com.prinodor.pkix.cmp
 		/// Leaves all three certificates null, so decodeBody must run before getBody or
 		/// bodyToString.
 		/// </summary>
-		public CMPCAKeyUpdateAnnMessage():base(15)
+		public CMPCAKeyUpdateAnnMessage():base(KEY_UPDATE_ANNOUCEMENT)
 		{
 		}
 		

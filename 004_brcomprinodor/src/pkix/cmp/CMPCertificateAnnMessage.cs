@@ -69,7 +69,7 @@ namespace br.com.prinodor.pkix.cmp
 		/// @throws	IllegalArgumentException if cert is null
 		/// 
 		/// </param>
-		public CMPCertificateAnnMessage(java.security.cert.Certificate cert):base(16)
+		public CMPCertificateAnnMessage(java.security.cert.Certificate cert):base(CERTIFICATE_ANNOUNCEMENT)
 		{
 			br.com.prinodor.debug.Debug.checkParam(cert != null, "cert cannot be null");
 			this.cert = cert;
@@ -86,7 +86,7 @@ namespace br.com.prinodor.pkix.cmp
 		/// <summary>
 		/// Leaves the certificate null until decodeBody fills it.
 		/// </summary>
-		public CMPCertificateAnnMessage() : base(16)
+		public CMPCertificateAnnMessage() : base(CERTIFICATE_ANNOUNCEMENT)
 		{
 		}
 		

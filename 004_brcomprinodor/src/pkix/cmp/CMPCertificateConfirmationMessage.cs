@@ -137,7 +137,7 @@ namespace br.com.prinodor.pkix.cmp
 			return (CMPCertificateStatus) status.get(new java.lang.Integer(certReqId));
 		}
 		
-		public CMPCertificateConfirmationMessage():base(24)
+		public CMPCertificateConfirmationMessage():base(CERTIFICATE_CONFIRMATION)
 		{
 			status = new java.util.HashMap();
 		}

@@ -7,11 +7,11 @@ namespace br.com.prinodor.pkix.cmp
 	/// </summary>
 	public class CMPCertificationRequestMessage : CMPCertificateRequestMessage
 	{
-		public CMPCertificationRequestMessage() : base(2)
+		public CMPCertificationRequestMessage() : base(CERTIFICATION_REQUEST)
 		{
 		}
 		
-		public CMPCertificationRequestMessage(global::br.com.prinodor.pkix.crmf.CRMFCertificateRequestMessages certReqMessages) : base(2, certReqMessages)
+		public CMPCertificationRequestMessage(global::br.com.prinodor.pkix.crmf.CRMFCertificateRequestMessages certReqMessages) : base(CERTIFICATION_REQUEST, certReqMessages)
 		{
 		}
 		

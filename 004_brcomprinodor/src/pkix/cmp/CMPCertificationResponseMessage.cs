@@ -6,7 +6,7 @@ namespace br.com.prinodor.pkix.cmp
 	/// </summary>
 	public class CMPCertificationResponseMessage : CMPCertificateResponseMessage
 	{
-		public CMPCertificationResponseMessage() : base(3)
+		public CMPCertificationResponseMessage() : base(CERTIFICATION_RESPONSE)
 		{
 		}
 		

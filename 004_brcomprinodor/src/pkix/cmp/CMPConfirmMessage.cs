@@ -25,7 +25,7 @@ namespace br.com.prinodor.pkix.cmp
 			}
 		}
 		
-		public CMPConfirmMessage() : base(19)
+		public CMPConfirmMessage() : base(CONFIRM_MESSAGE)
 		{
 		}
 		

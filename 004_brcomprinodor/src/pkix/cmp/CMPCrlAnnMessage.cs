@@ -54,7 +54,7 @@ namespace br.com.prinodor.pkix.cmp
 		
 		private global::java.util.Set crls;
 		
-		public CMPCrlAnnMessage() : base( 18)
+		public CMPCrlAnnMessage() : base( CRL_ANNOUNCEMENT)
 		{
 			// A HashSet, so adding an equal CRL twice keeps only one copy.
 			crls = new global::java.util.HashSet();

@@ -3,7 +3,7 @@ namespace br.com.prinodor.pkix.cmp
 	
 	public class CMPCrossCertificationRequestMessage : CMPCertificateRequestMessage
 	{
-		public CMPCrossCertificationRequestMessage() : base(13)
+		public CMPCrossCertificationRequestMessage() : base(CROSS_CERTIFICATION_REQUEST)
 		{
 		}
 		

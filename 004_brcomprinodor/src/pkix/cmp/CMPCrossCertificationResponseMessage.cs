@@ -3,7 +3,7 @@ namespace br.com.prinodor.pkix.cmp
 	
 	public class CMPCrossCertificationResponseMessage : CMPCertificateResponseMessage
 	{
-		public CMPCrossCertificationResponseMessage() : base(14)
+		public CMPCrossCertificationResponseMessage() : base(CROSS_CERTIFICATION_RESPONSE)
 		{
 		}
 		

@@ -13,7 +13,7 @@ namespace br.com.prinodor.pkix.cmp {
         private CMPFreeText errorDetails;
         private Integer errorCode;
 
-        public CMPErrorMessage() : base(23)
+        public CMPErrorMessage() : base(ERROR_MESSAGE)
         {
             statusInfo = new CMPStatusInfo();
         }
@@ -70,7 +70,7 @@ namespace br.com.prinodor.pkix.cmp {
         /// Rejects a null status because getBody and bodyToString both use statusInfo without a
         /// null test.
         /// </summary>
-        public CMPErrorMessage(CMPStatusInfo status) : base(23)
+        public CMPErrorMessage(CMPStatusInfo status) : base(ERROR_MESSAGE)
         {
             Debug.checkParam(status != null, "status cannot be null");
             statusInfo = status;

@@ -6,11 +6,11 @@ namespace br.com.prinodor.pkix.cmp {
     /// General message: body type 21 carried as GenMsgContent.
     /// </summary>
     public class CMPGeneralMessage : CMPInfoTypeAndValueMessage {
-        public CMPGeneralMessage() : base(21)
+        public CMPGeneralMessage() : base(GENERAL_MESSAGE)
         {
         }
 
-        public CMPGeneralMessage(CMPInfo info) : base(21, info)
+        public CMPGeneralMessage(CMPInfo info) : base(GENERAL_MESSAGE, info)
         {
         }
 

@@ -5,11 +5,11 @@ namespace br.com.prinodor.pkix.cmp {
     /// General response: body type 22 carried as GenRepContent.
     /// </summary>
     public class CMPGeneralResponse : CMPInfoTypeAndValueMessage {
-        public CMPGeneralResponse() : base(22)
+        public CMPGeneralResponse() : base(GENERAL_RESPONSE)
         {
         }
 
-        public CMPGeneralResponse(CMPInfo info) : base(22, info)
+        public CMPGeneralResponse(CMPInfo info) : base(GENERAL_RESPONSE, info)
         {
         }
 

@@ -15,14 +15,14 @@ namespace br.com.prinodor.pkix.cmp
 	public class CMPInitializationRequestMessage:CMPCertificateRequestMessage
 	{
 		/// <summary>no-arg constructor with the message type preset </summary>
-		public CMPInitializationRequestMessage():base(0)
+		public CMPInitializationRequestMessage():base(INITIALIZATION_REQUEST)
 		{
 		}
 		
 		/// <summary>constructor</summary>
 		/// <param name="certReqMessages">the CRMF certification request to create this object with
 		/// </param>
-		public CMPInitializationRequestMessage(CRMFCertificateRequestMessages certReqMessages):base(0, certReqMessages)
+		public CMPInitializationRequestMessage(CRMFCertificateRequestMessages certReqMessages):base(INITIALIZATION_REQUEST, certReqMessages)
 		{
 		}
 		

@@ -18,7 +18,7 @@ namespace br.com.prinodor.pkix.cmp
 	public class CMPInitializationResponseMessage:CMPCertificateResponseMessage
 	{
 		///<summary> No-arg constructor with the message type preset </summary>
-		public CMPInitializationResponseMessage():base(1)
+		public CMPInitializationResponseMessage():base(INITIALIZATION_RESPONSE)
 		{
 		}
 		

@@ -16,7 +16,7 @@ namespace br.com.prinodor.pkix.cmp
 	public class CMPKeyRecoveryRequestMessage:CMPCertificateRequestMessage
 	{
 		/// <summary>No-arg constructor with the message type preset </summary>
-		public CMPKeyRecoveryRequestMessage():base(9)
+		public CMPKeyRecoveryRequestMessage():base(KEY_RECOVERY_REQUEST)
 		{
 		}
 		

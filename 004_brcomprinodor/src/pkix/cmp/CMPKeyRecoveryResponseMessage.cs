@@ -27,7 +27,7 @@ namespace br.com.prinodor.pkix.cmp
 		/// the CMPStatusInfo and GeneralInfo CMP components.
 		/// also, preset the message type
 		/// </summary>
-		public CMPKeyRecoveryResponseMessage():base(10)
+		public CMPKeyRecoveryResponseMessage():base(KEY_RECOVERY_RESPONSE)
 		{
 			// Both lists start empty and are never null, so getBody and the getters can call
 			// size() without a check.

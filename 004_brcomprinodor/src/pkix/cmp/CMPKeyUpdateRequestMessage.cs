@@ -16,14 +16,14 @@ namespace br.com.prinodor.pkix.cmp
 	public class CMPKeyUpdateRequestMessage:CMPCertificateRequestMessage
 	{
 		/// <summary>No-arg constructor with the message type preset </summary>
-		public CMPKeyUpdateRequestMessage():base(7)
+		public CMPKeyUpdateRequestMessage():base(KEY_UPDATE_REQUEST)
 		{
 		}
 		
 		/// <summary>constructor</summary>
 		/// <param name="certReqMessages">the CRMF certification request to create this object with
 		/// </param>
-		public CMPKeyUpdateRequestMessage(CRMFCertificateRequestMessages certReqMessages):base(7, certReqMessages)
+		public CMPKeyUpdateRequestMessage(CRMFCertificateRequestMessages certReqMessages):base(KEY_UPDATE_REQUEST, certReqMessages)
 		{
 		}
 		

@@ -15,7 +15,7 @@ namespace br.com.prinodor.pkix.cmp
 	public class CMPKeyUpdateResponseMessage:CMPCertificateResponseMessage
 	{
 		/// <summary>No-arg constructor with the TYPE_XXX preset to the message </summary>
-		public CMPKeyUpdateResponseMessage():base(8)
+		public CMPKeyUpdateResponseMessage():base(KEY_UPDATE_RESPONSE)
 		{
 		}
 		

@@ -8,7 +8,7 @@ namespace br.com.prinodor.pkix.cmp
 	{
 		private global::java.util.List messages;
 		
-		public CMPNestedMessage() : base(20)
+		public CMPNestedMessage() : base(NESTED_MESSAGE)
 		{
 			messages = new global::java.util.ArrayList();
 		}

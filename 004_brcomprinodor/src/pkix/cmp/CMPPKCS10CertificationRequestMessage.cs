@@ -8,11 +8,11 @@ namespace br.com.prinodor.pkix.cmp
 	{
 		private br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequest request;
 		
-		public CMPPKCS10CertificationRequestMessage() : base(4)
+		public CMPPKCS10CertificationRequestMessage() : base(PKCS10_CERTIFICATION_REQUEST)
 		{
 		}
 		
-		public CMPPKCS10CertificationRequestMessage(br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequest request) : base(4)
+		public CMPPKCS10CertificationRequestMessage(br.com.prinodor.pkcs.pkcs10.asn1.CertificationRequest request) : base(PKCS10_CERTIFICATION_REQUEST)
 		{
 			global::br.com.prinodor.debug.Debug.checkParam(request != null, "request cannot be null");
 			this.request = request;

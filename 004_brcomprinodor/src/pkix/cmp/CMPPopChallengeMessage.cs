@@ -77,7 +77,7 @@ namespace br.com.prinodor.pkix.cmp
 		/// challenges of each public key found in the request.
 		/// @param msg the request message.
 		/// @throws CMPException if any error is found.
-		public CMPPopChallengeMessage(CMPCertificateRequestMessage msg, CMPProviderConfiguration providerconf):base(5)
+		public CMPPopChallengeMessage(CMPCertificateRequestMessage msg, CMPProviderConfiguration providerconf):base(POP_CHALLENGE)
 		{
 			challenges = new java.util.ArrayList();
 			Debug.checkParam(msg != null, "msg cannot be null");
@@ -106,7 +106,7 @@ namespace br.com.prinodor.pkix.cmp
 		/// Builds an empty <code>CMPPopChallengeMessage</code>. To create
 		/// a valid one you should set its pkiHeader and its protection.
 		/// @since 1.0.1
-		public CMPPopChallengeMessage():base(5)
+		public CMPPopChallengeMessage():base(POP_CHALLENGE)
 		{
 			challenges = new java.util.ArrayList();
 		}

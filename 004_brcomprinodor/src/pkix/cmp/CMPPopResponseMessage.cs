@@ -41,7 +41,7 @@ namespace br.com.prinodor.pkix.cmp
 		
 		/// Builds an empty <code>CMPPopResponseMessage</code>. To create
 		/// a valid one you should set its pkiHeader and its protection.
-		public CMPPopResponseMessage():base(6)
+		public CMPPopResponseMessage():base(POP_RESPONSE)
 		{
 		}
 		
@@ -49,7 +49,7 @@ namespace br.com.prinodor.pkix.cmp
 		/// challenges. 
 		/// @param responses the responses to be set.
 		/// @throws IllegalArgumentException if any parameter is null.
-		public CMPPopResponseMessage(BigInteger[] responses):base(6)
+		public CMPPopResponseMessage(BigInteger[] responses):base(POP_RESPONSE)
 		{
 			Debug.checkParam(responses != null, "responses cannot be null");
 			this.responses = responses;

@@ -131,7 +131,7 @@ namespace br.com.prinodor.pkix.cmp
         }
 
         public CMPRevocationAnnMessage()
-            : base(17)
+            : base(REVOCATION_ANNOUNCEMENT)
         {
         }
 

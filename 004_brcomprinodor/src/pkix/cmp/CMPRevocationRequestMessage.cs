@@ -68,7 +68,7 @@ namespace br.com.prinodor.pkix.cmp
 
         
         public CMPRevocationRequestMessage() 
-            : base(11)
+            : base(REVOCATION_REQUEST)
         {
             requests = new java.util.ArrayList();
         }
