@@ -21,12 +21,12 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// The OID string given to the base constructor must be the same one register binds to this
 		/// class.
 		/// </summary>
-		public ICPBrasil_2_16_76_1_3_1_OtherName():base("2.16.76.1.3.1")
+		public ICPBrasil_2_16_76_1_3_1_OtherName():base(OID)
 		{
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
-		public ICPBrasil_2_16_76_1_3_1_OtherName(sbyte[] encoded):base("2.16.76.1.3.1")
+		public ICPBrasil_2_16_76_1_3_1_OtherName(sbyte[] encoded):base(OID)
 		{
 			// The fields are filled from the encoded bytes; decoding failures surface as
 			// X509Exception.

@@ -10,12 +10,12 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// <summary>
 		/// Holds a single required responsavel string under OID 2.16.76.1.3.2.
 		/// </summary>
-		public ICPBrasil_2_16_76_1_3_2_OtherName():base("2.16.76.1.3.2")
+		public ICPBrasil_2_16_76_1_3_2_OtherName():base(OID)
 		{
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
-		public ICPBrasil_2_16_76_1_3_2_OtherName(sbyte[] encoded):base("2.16.76.1.3.2")
+		public ICPBrasil_2_16_76_1_3_2_OtherName(sbyte[] encoded):base(OID)
 		{
 			decode(encoded);
 		}

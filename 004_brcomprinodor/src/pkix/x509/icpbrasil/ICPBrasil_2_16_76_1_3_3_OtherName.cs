@@ -11,12 +11,12 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Cloneable;")]
 	public partial class ICPBrasil_2_16_76_1_3_3_OtherName:br.com.prinodor.pkix.x509.imp.X509OtherName, System.ICloneable
 	{
-		public ICPBrasil_2_16_76_1_3_3_OtherName():base("2.16.76.1.3.3")
+		public ICPBrasil_2_16_76_1_3_3_OtherName():base(OID)
 		{
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
-		public ICPBrasil_2_16_76_1_3_3_OtherName(sbyte[] encoded):base("2.16.76.1.3.3")
+		public ICPBrasil_2_16_76_1_3_3_OtherName(sbyte[] encoded):base(OID)
 		{
 			decode(encoded);
 		}

@@ -17,11 +17,11 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// <summary>
 		/// Same fields and rules as the 2.16.76.1.3.1 class, registered under OID 2.16.76.1.3.4.
 		/// </summary>
-		public ICPBrasil_2_16_76_1_3_4_OtherName() : base("2.16.76.1.3.4")
+		public ICPBrasil_2_16_76_1_3_4_OtherName() : base(OID)
 		{
 		}
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkix/x509/X509Exception;")]
-		public ICPBrasil_2_16_76_1_3_4_OtherName(sbyte[] encoded) : base("2.16.76.1.3.4")
+		public ICPBrasil_2_16_76_1_3_4_OtherName(sbyte[] encoded) : base(OID)
 		{
 			decode(encoded);
 		}

@@ -42,7 +42,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// Creates an empty value bound to OID 2.16.76.1.3.5. The fields stay unset until
 		/// setTituloEleitor or decode fills them.
 		/// </summary>
-		public ICPBrasil_2_16_76_1_3_5_OtherName() : base("2.16.76.1.3.5")
+		public ICPBrasil_2_16_76_1_3_5_OtherName() : base(OID)
 		{
 		}
 
@@ -52,7 +52,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// <param name="encoded"> A codificação que será utilizada para criar o OtherName </param>
 		/// <exception cref="X509Exception"> Se algum erro ocorrer durante a criação do OtherName </exception>
 
-		public ICPBrasil_2_16_76_1_3_5_OtherName(sbyte[] encoded) : base("2.16.76.1.3.5")
+		public ICPBrasil_2_16_76_1_3_5_OtherName(sbyte[] encoded) : base(OID)
 		{
 			// Fills the fields from the given encoding. Any decoding error escapes from the
 			// constructor, so no half-built instance is returned.

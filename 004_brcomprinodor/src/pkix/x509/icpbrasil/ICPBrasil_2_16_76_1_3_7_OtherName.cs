@@ -32,7 +32,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// Cria um OtherName.
 		/// </summary>
 
-		public ICPBrasil_2_16_76_1_3_7_OtherName() : base("2.16.76.1.3.7")
+		public ICPBrasil_2_16_76_1_3_7_OtherName() : base(OID)
 		{
 		}
 
@@ -42,7 +42,7 @@ namespace br.com.prinodor.pkix.x509.icpbrasil
 		/// <param name="encoded"> A codificação que será utilizada para criar o OtherName </param>
 		/// <exception cref="X509Exception"> Se algum erro ocorrer durante a criação do OtherName </exception>
 
-		public ICPBrasil_2_16_76_1_3_7_OtherName(sbyte[] encoded) : base("2.16.76.1.3.7")
+		public ICPBrasil_2_16_76_1_3_7_OtherName(sbyte[] encoded) : base(OID)
 		{
 			// Fills the CEI from the encoding. Decoding errors escape the constructor.
 			decode(encoded);
