@@ -16,7 +16,7 @@ namespace br.com.prinodor.asn1 {
                 javax.crypto.KeyGenerator kgen = javax.crypto.KeyGenerator.getInstance(algorithm, provider);
                 kgen.init(256);
                 secretKey = kgen.generateKey();
-                CipherByteSource cbs = new CipherByteSource(algorithm, 1, secretKey, null,
+                CipherByteSource cbs = new CipherByteSource(algorithm, javax.crypto.Cipher.ENCRYPT_MODE, secretKey, null,
                     new br.com.prinodor.providerconf.SimpleCipherFactory(provider), byteSource);
                 sbyte[] buf = new sbyte[8192];
                 int len;
@@ -67,7 +67,7 @@ namespace br.com.prinodor.asn1 {
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/ByteSourceException;")]
         public virtual ByteSourceStream getReadStream() {
             FileByteSource fbs = new FileByteSource(@file);
-            CipherByteSource cbs = new CipherByteSource(algorithm, 2, secretKey, null,
+            CipherByteSource cbs = new CipherByteSource(algorithm, javax.crypto.Cipher.DECRYPT_MODE, secretKey, null,
                 new br.com.prinodor.providerconf.SimpleCipherFactory(provider), fbs);
             return cbs.getReadStream();
         }

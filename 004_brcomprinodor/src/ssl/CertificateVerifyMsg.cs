@@ -90,13 +90,13 @@ namespace br.com.prinodor.ssl
                     if (apply)
                     {
                         javax.crypto.Cipher cipher = providerConf.getRSASignatureOnClient().createCipher("RSA");
-                        cipher.init(1, (java.security.Key) clientCert.getPrivateKey());
+                        cipher.init(javax.crypto.Cipher.ENCRYPT_MODE, (java.security.Key) clientCert.getPrivateKey());
                         this.signature = cipher.doFinal(hashes);
                     }
                     else
                     {
                         javax.crypto.Cipher cipher = providerConf.getRSASignatureOnServer().createCipher("RSA");
-                        cipher.init(2, (java.security.Key) clientCert.getPublicKey());
+                        cipher.init(javax.crypto.Cipher.DECRYPT_MODE, (java.security.Key) clientCert.getPublicKey());
                         if (!br.com.prinodor.misc.Arrays.equals(cipher.doFinal(this.signature), hashes))
                             throw new HandshakeMsgException("CertificateVerify signature does not match !", AlertDescription.BAD_CERTIFICATE);
                     }

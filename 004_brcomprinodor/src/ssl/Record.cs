@@ -528,13 +528,13 @@ namespace br.com.prinodor.ssl
 					if (apply)
 					{
 						global::javax.crypto.Cipher cipher = providerConf.getRSASignServerKeyExch().createCipher("RSA");
-						cipher.init(1, (global::java.security.Key) certificate.getPrivateKey());
+						cipher.init(global::javax.crypto.Cipher.ENCRYPT_MODE, (global::java.security.Key) certificate.getPrivateKey());
 						signature = cipher.doFinal(hashes);
 					}
 					else
 					{
 						global::javax.crypto.Cipher cipher = providerConf.getRSAVerServerKeyExch().createCipher("RSA");
-						cipher.init(2, (global::java.security.Key) certificate.getPublicKey());
+						cipher.init(global::javax.crypto.Cipher.DECRYPT_MODE, (global::java.security.Key) certificate.getPublicKey());
 						if (!br.com.prinodor.misc.Arrays.equals(cipher.doFinal(signature), hashes))
 							throw new HandshakeMsgException("SERVER_KEY_EXCHANGE signature does not match !", 36);
 					}
@@ -768,9 +768,9 @@ namespace br.com.prinodor.ssl
 			{
 				global::javax.crypto.spec.SecretKeySpec spec = new global::javax.crypto.spec.SecretKeySpec(key, cipherAlgorithmName);
 				encCipher = global::javax.crypto.Cipher.getInstance(cipherAlgorithmName + "/" + cipherAlgorithmMode + "/NoPadding");
-				encCipher.init(1, spec);
+				encCipher.init(global::javax.crypto.Cipher.ENCRYPT_MODE, spec);
 				decCipher = global::javax.crypto.Cipher.getInstance(cipherAlgorithmName + "/" + cipherAlgorithmMode + "/NoPadding");
-				decCipher.init(2, spec);
+				decCipher.init(global::javax.crypto.Cipher.DECRYPT_MODE, spec);
 			}
 			catch (global::java.security.GeneralSecurityException e)
 			{

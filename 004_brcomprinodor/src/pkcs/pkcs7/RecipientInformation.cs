@@ -162,9 +162,9 @@ namespace br.com.prinodor.pkcs.pkcs7
                 // Recipients read from a message or built from a certificate always use the plain
                 // init.
                 if (algorithmParameterSpec != null)
-                    cipher.init(1, (java.security.Key)publicKey, algorithmParameterSpec);
+                    cipher.init(javax.crypto.Cipher.ENCRYPT_MODE, (java.security.Key)publicKey, algorithmParameterSpec);
                 else
-                    cipher.init(1, (java.security.Key)publicKey);
+                    cipher.init(javax.crypto.Cipher.ENCRYPT_MODE, (java.security.Key)publicKey);
                 // Only the encoded bytes of the content key are encrypted, so a key whose
                 // getEncoded() gives null cannot be wrapped here and the call fails.
                 sbyte[] b = cipher.doFinal(contentEncryptionKey.getEncoded());
@@ -181,11 +181,11 @@ namespace br.com.prinodor.pkcs.pkcs7
         public virtual br.com.prinodor.asn1.ASN1Any decrypt(br.com.prinodor.asn1.ByteSource encryptedContent, java.security.PrivateKey key, string encryptionAlgorithm, java.security.spec.AlgorithmParameterSpec algorithmParameterSpec, PKCS7ProviderConfiguration providerconf)
         {
             javax.crypto.Cipher cipher = providerconf.getRecipeintInfoDecKeyCipherFactory().createCipher(algorithm);
-            cipher.init(2, (java.security.Key)key);
+            cipher.init(javax.crypto.Cipher.DECRYPT_MODE, (java.security.Key)key);
             sbyte[] keyBytes = cipher.doFinal(encryptedKey);
             javax.crypto.SecretKeyFactory keyFactory = providerconf.getRecipientInfoSecretKeyFacFactory().createSecretKeyFactory(encryptionAlgorithm);
             secretKey = keyFactory.generateSecret(new javax.crypto.spec.SecretKeySpec(keyBytes, encryptionAlgorithm));
-            br.com.prinodor.asn1.CipherByteSource content = new br.com.prinodor.asn1.CipherByteSource(encryptionAlgorithm, 2, secretKey, algorithmParameterSpec, providerconf.getRecipeintInfoDecCipherFactory(), encryptedContent);
+            br.com.prinodor.asn1.CipherByteSource content = new br.com.prinodor.asn1.CipherByteSource(encryptionAlgorithm, javax.crypto.Cipher.DECRYPT_MODE, secretKey, algorithmParameterSpec, providerconf.getRecipeintInfoDecCipherFactory(), encryptedContent);
             return new br.com.prinodor.asn1.ASN1Any(content);
         }
 

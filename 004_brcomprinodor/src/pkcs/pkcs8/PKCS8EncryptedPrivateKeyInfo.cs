@@ -96,7 +96,7 @@ namespace br.com.prinodor.pkcs.pkcs8
 			cipher = global::br.com.prinodor.jca.CryptoFactory.getFactory().createCipher(pbeAlgorithm, "J128");
 			// Mode 2 is Cipher.DECRYPT_MODE; pbeParameterSpec must already be set, either by
 			// decode or by the setter.
-			cipher.init(2, pbeKeySpec, pbeParameterSpec);
+			cipher.init(global::javax.crypto.Cipher.DECRYPT_MODE, pbeKeySpec, pbeParameterSpec);
 			// A wrong password usually fails here or in the PrivateKeyInfo parse that follows, and
 			// the error reaches the caller as a GeneralSecurityException.
 			sbyte[] privateKeyData = cipher.doFinal(encryptedData);
@@ -132,7 +132,7 @@ namespace br.com.prinodor.pkcs.pkcs8
 				global::javax.crypto.Cipher cipher = global::br.com.prinodor.jca.CryptoFactory.getFactory().createCipher(pbeAlgorithm, "J128");
 				// Mode 1 is Cipher.ENCRYPT_MODE; the password, the algorithm, its parameter spec
 				// and the private key info must all be set first.
-				cipher.init(1, key, pbeParameterSpec);
+				cipher.init(global::javax.crypto.Cipher.ENCRYPT_MODE, key, pbeParameterSpec);
 				// The ciphertext is also stored on the instance, so ToString reflects the most
 				// recent encryption.
 				encryptedData = cipher.doFinal(privateKeyInfo.getBytes());

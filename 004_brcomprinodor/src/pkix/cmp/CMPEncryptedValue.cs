@@ -333,7 +333,7 @@ namespace br.com.prinodor.pkix.cmp
 				try
 				{
 					// Mode 1 is Cipher.ENCRYPT_MODE.
-					cipher.init(1, key, spec);
+					cipher.init(Cipher.ENCRYPT_MODE, key, spec);
 				}
 				catch (InvalidAlgorithmParameterException ex)
 				{
@@ -348,7 +348,7 @@ namespace br.com.prinodor.pkix.cmp
 			{
 				try
 				{
-					cipher.init(1, key);
+					cipher.init(Cipher.ENCRYPT_MODE, key);
 				}
 				catch (InvalidKeyException ex)
 				{
@@ -449,7 +449,7 @@ namespace br.com.prinodor.pkix.cmp
 				}
 				try
 				{
-					cipher.init(1, symmetricKey, spec);
+					cipher.init(Cipher.ENCRYPT_MODE, symmetricKey, spec);
 				}
 				catch (InvalidAlgorithmParameterException ex)
 				{
@@ -464,7 +464,7 @@ namespace br.com.prinodor.pkix.cmp
 			{
 				try
 				{
-					cipher.init(1, symmetricKey);
+					cipher.init(Cipher.ENCRYPT_MODE, symmetricKey);
 					encryptionAlgorithmParameters = cipher.getParameters();
 				}
 				catch (InvalidKeyException ex)
@@ -548,7 +548,7 @@ namespace br.com.prinodor.pkix.cmp
 				try
 				{
 					// Mode 2 is Cipher.DECRYPT_MODE.
-					cipher.init(2, key, spec);
+					cipher.init(Cipher.DECRYPT_MODE, key, spec);
 				}
 				catch (InvalidAlgorithmParameterException ex)
 				{
@@ -563,7 +563,7 @@ namespace br.com.prinodor.pkix.cmp
 			{
 				try
 				{
-					cipher.init(2, key);
+					cipher.init(Cipher.DECRYPT_MODE, key);
 				}
 				catch (InvalidKeyException ex)
 				{
@@ -650,7 +650,7 @@ namespace br.com.prinodor.pkix.cmp
 				}
 				try
 				{
-					cipher.init(2, symmetricKey, spec);
+					cipher.init(Cipher.DECRYPT_MODE, symmetricKey, spec);
 				}
 				catch (InvalidAlgorithmParameterException ex)
 				{
@@ -665,7 +665,7 @@ namespace br.com.prinodor.pkix.cmp
 			{
 				try
 				{
-					cipher.init(2, symmetricKey);
+					cipher.init(Cipher.DECRYPT_MODE, symmetricKey);
 				}
 				catch (InvalidKeyException ex)
 				{

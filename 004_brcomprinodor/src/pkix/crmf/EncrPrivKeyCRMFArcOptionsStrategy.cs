@@ -116,7 +116,7 @@ namespace br.com.prinodor.pkix.crmf
             try
             {
                 // Mode 2 is Cipher.DECRYPT_MODE.
-                asymmCipher.init(2, caPrivateKey);
+                asymmCipher.init(global::javax.crypto.Cipher.DECRYPT_MODE, caPrivateKey);
             }
             catch (global::java.security.InvalidKeyException e)
             {
@@ -169,8 +169,8 @@ namespace br.com.prinodor.pkix.crmf
             try
             {
                 // The stored parameter spec, such as an IV, is passed when one is present.
-                if (this.symmAlgParamSpec != null) symmCipher.init(2, symmKeyInst, this.symmAlgParamSpec);
-                else symmCipher.init(2, symmKeyInst);
+                if (this.symmAlgParamSpec != null) symmCipher.init(global::javax.crypto.Cipher.DECRYPT_MODE, symmKeyInst, this.symmAlgParamSpec);
+                else symmCipher.init(global::javax.crypto.Cipher.DECRYPT_MODE, symmKeyInst);
             }
             catch (global::java.security.InvalidKeyException e)
             {
@@ -249,10 +249,10 @@ namespace br.com.prinodor.pkix.crmf
             {
                 // Mode 1 is Cipher.ENCRYPT_MODE. A stored parameter spec is used when present;
                 // otherwise any IV the provider generates is kept with the other parameters.
-                if (this.symmAlgParamSpec != null) symmCipher.init(1, symmetricKey, this.symmAlgParamSpec);
+                if (this.symmAlgParamSpec != null) symmCipher.init(global::javax.crypto.Cipher.ENCRYPT_MODE, symmetricKey, this.symmAlgParamSpec);
                 else
                 {
-                    symmCipher.init(1, symmetricKey);
+                    symmCipher.init(global::javax.crypto.Cipher.ENCRYPT_MODE, symmetricKey);
                     sbyte[] iv = symmCipher.getIV();
                     if (iv != null) this.symmAlgParamSpec = new javax.crypto.spec.IvParameterSpec(iv);
                 }
@@ -286,7 +286,7 @@ namespace br.com.prinodor.pkix.crmf
             }
             try
             {
-                asymmCipher.init(1, caPublicKey);
+                asymmCipher.init(global::javax.crypto.Cipher.ENCRYPT_MODE, caPublicKey);
             }
             catch (global::java.security.InvalidKeyException e)
             {
