@@ -130,7 +130,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em ip");
                 // Positions 1, 3 and 8 all hold a CertRepMessage, so the type of the value alone
                 // does not tell which reply it is; only which() tells ip, cp and kup apart.
-                set_Object(1, ip);
+                set_Object(IP, ip);
                 return this;
             }
           
@@ -151,7 +151,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// </summary>
             public virtual bool isIp() 
             {
-                return which() == 1;
+                return which() == IP;
             }
         
             /// <summary>
@@ -196,7 +196,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             {
                 if(cp == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em cp");
-                set_Object(3, cp);
+                set_Object(CP, cp);
                 return this;
             }
           
@@ -214,7 +214,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// </summary>
             public virtual bool isCp() 
             {
-                return which() == 3;
+                return which() == CP;
             }
         
             /// <summary>
@@ -258,7 +258,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em popdecc");
                 // Positions 5 and 6 are the challenge and the response of the key-decryption proof
                 // of possession.
-                set_Object(5, popdecc);
+                set_Object(POPDECC, popdecc);
                 return this;
             }
           
@@ -276,7 +276,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// </summary>
             public virtual bool isPopdecc() 
             {
-                return which() == 5;
+                return which() == POPDECC;
             }
         
             /// <summary>
@@ -287,7 +287,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             {
                 if(popdecr == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em popdecr");
-                set_Object(6, popdecr);
+                set_Object(POPDECR, popdecr);
                 return this;
             }
           
@@ -305,7 +305,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// </summary>
             public virtual bool isPopdecr() 
             {
-                return which() == 6;
+                return which() == POPDECR;
             }
         
             /// <summary>
@@ -347,7 +347,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             {
                 if(kup == null)
                     throw new java.lang.IllegalArgumentException("Valor nulo nao aceito em kup");
-                set_Object(8, kup);
+                set_Object(KUP, kup);
                 return this;
             }
           
@@ -365,7 +365,7 @@ namespace br.com.prinodor.pkix.cmp.asn1 {
             /// </summary>
             public virtual bool isKup() 
             {
-                return which() == 8;
+                return which() == KUP;
             }
         
             /// <summary>
