@@ -43,7 +43,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			}
 			// The null branch can never be taken after the guard; the text is always wrapped as a
 			// TeletexString.
-			base.set_Object(0, (teletexString == null) ? ((global::br.com.prinodor.asn1.ASN1TeletexString) null) : new global::br.com.prinodor.asn1.ASN1TeletexString(teletexString));
+			base.set_Object(TELETEXSTRING, (teletexString == null) ? ((global::br.com.prinodor.asn1.ASN1TeletexString) null) : new global::br.com.prinodor.asn1.ASN1TeletexString(teletexString));
 			return this;
 		}
 		
@@ -58,7 +58,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		
 		public virtual bool isTeletexString()
 		{
-			return base.which() == 0;
+			return base.which() == TELETEXSTRING;
 		}
 		
 		/// <summary>
@@ -71,7 +71,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 				throw new global::java.lang.IllegalArgumentException(@"Valor nulo nao aceito em printableString"
 				);
 			}
-			base.set_Object(1, (printableString == null) ? ((global::br.com.prinodor.asn1.ASN1PrintableString) null) : new global::br.com.prinodor.asn1.ASN1PrintableString(printableString));
+			base.set_Object(PRINTABLESTRING, (printableString == null) ? ((global::br.com.prinodor.asn1.ASN1PrintableString) null) : new global::br.com.prinodor.asn1.ASN1PrintableString(printableString));
 			return this;
 		}
 		
@@ -82,7 +82,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		
 		public virtual bool isPrintableString()
 		{
-			return base.which() == 1;
+			return base.which() == PRINTABLESTRING;
 		}
 		
 		/// <summary>
@@ -96,7 +96,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 				throw new global::java.lang.IllegalArgumentException(@"Valor nulo nao aceito em universalString"
 				);
 			}
-			base.set_Object(2, universalString);
+			base.set_Object(UNIVERSALSTRING, universalString);
 			return this;
 		}
 		
@@ -107,7 +107,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 				throw new global::java.lang.IllegalArgumentException(@"Valor nulo nao aceito em universalString"
 				);
 			}
-			base.set_Object(2, new global::br.com.prinodor.pkix.x509.exp.asn1.UniversalString(bytes));
+			base.set_Object(UNIVERSALSTRING, new global::br.com.prinodor.pkix.x509.exp.asn1.UniversalString(bytes));
 			return this;
 		}
 		
@@ -123,7 +123,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 				throw new global::java.lang.IllegalArgumentException(@"Valor nulo nao aceito em universalString"
 				);
 			}
-			base.set_Object(2, new global::br.com.prinodor.pkix.x509.exp.asn1.UniversalString(asn1Object));
+			base.set_Object(UNIVERSALSTRING, new global::br.com.prinodor.pkix.x509.exp.asn1.UniversalString(asn1Object));
 			return this;
 		}
 		
@@ -134,7 +134,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 				throw new global::java.lang.IllegalArgumentException(@"Valor nulo nao aceito em universalString"
 				);
 			}
-			base.set_Object(2, new global::br.com.prinodor.pkix.x509.exp.asn1.UniversalString(byteSource));
+			base.set_Object(UNIVERSALSTRING, new global::br.com.prinodor.pkix.x509.exp.asn1.UniversalString(byteSource));
 			return this;
 		}
 		
@@ -145,7 +145,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		
 		public virtual bool isUniversalString()
 		{
-			return base.which() == 2;
+			return base.which() == UNIVERSALSTRING;
 		}
 		
 		/// <summary>
@@ -158,7 +158,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 				throw new global::java.lang.IllegalArgumentException(@"Valor nulo nao aceito em utf8String"
 				);
 			}
-			base.set_Object(3, (utf8String == null) ? ((global::br.com.prinodor.asn1.ASN1UTF8String) null) : new global::br.com.prinodor.asn1.ASN1UTF8String(utf8String));
+			base.set_Object(UTF8STRING, (utf8String == null) ? ((global::br.com.prinodor.asn1.ASN1UTF8String) null) : new global::br.com.prinodor.asn1.ASN1UTF8String(utf8String));
 			return this;
 		}
 		
@@ -169,7 +169,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		
 		public virtual bool isUtf8String()
 		{
-			return base.which() == 3;
+			return base.which() == UTF8STRING;
 		}
 		
 		/// <summary>
@@ -182,7 +182,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 				throw new global::java.lang.IllegalArgumentException(@"Valor nulo nao aceito em bmpString"
 				);
 			}
-			base.set_Object(4, (bmpString == null) ? ((global::br.com.prinodor.asn1.ASN1BMPString) null) : new global::br.com.prinodor.asn1.ASN1BMPString(bmpString));
+			base.set_Object(BMPSTRING, (bmpString == null) ? ((global::br.com.prinodor.asn1.ASN1BMPString) null) : new global::br.com.prinodor.asn1.ASN1BMPString(bmpString));
 			return this;
 		}
 		
@@ -193,7 +193,7 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 		
 		public virtual bool isBmpString()
 		{
-			return base.which() == 4;
+			return base.which() == BMPSTRING;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]
