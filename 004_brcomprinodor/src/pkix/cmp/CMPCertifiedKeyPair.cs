@@ -91,7 +91,7 @@ namespace br.com.prinodor.pkix.cmp
 			
 			// Choice index 0 is the plain certificate; every other index is treated as an
 			// encrypted certificate.
-			if (((br.com.prinodor.asn1.ASN1Choice) keyPair.getCertOrEncCert()).which() == 0)
+			if (((br.com.prinodor.asn1.ASN1Choice) keyPair.getCertOrEncCert()).which() == br.com.prinodor.pkix.cmp.asn1.CertOrEncCert.CERTIFICATE)
 			{
 				try
 				{
