@@ -62,7 +62,7 @@ namespace br.com.prinodor.pkcs.pkcs7
             // these this returns.
             if (ci.getContent() == null)
                 return null;
-            else if (getVersion() == 1)
+            else if (getVersion() == VERSION_1_5)
                 return ci.getContent().getContentBytes();
             else
                 return ci.getContent().getBytes();
@@ -75,7 +75,7 @@ namespace br.com.prinodor.pkcs.pkcs7
             // version rules.
             if (ci.getContent() == null)
                 return null;
-            else if (getVersion() == 1)
+            else if (getVersion() == VERSION_1_5)
                 return ci.getContent().getByteSourceContent();
             else
                 return ci.getContent().getByteSource();

@@ -63,7 +63,7 @@ namespace br.com.prinodor.pkcs.pkcs7
             // getVersion() decides both the container and the EnvelopedData version. Version 1
             // holds recipients in a set, and any other value holds them in a sequence. Both
             // recipients and the structure must follow the same test.
-            if (getVersion() == 1)
+            if (getVersion() == VERSION_1_5)
                 recInfos.setRiSet(setRI);
             else
                 recInfos.setRiSequence(seqRI);
@@ -79,7 +79,7 @@ namespace br.com.prinodor.pkcs.pkcs7
 				// were added.
 				recInfo = recipientInformation.getRecipientInfo(secretKey, providerconf);
 				
-				if (getVersion() == 1)
+				if (getVersion() == VERSION_1_5)
 					setRI.add(recInfo);
 				else
 					seqRI.add(recInfo);
@@ -120,7 +120,7 @@ namespace br.com.prinodor.pkcs.pkcs7
 				if (edVersion != ED_VER_0 && edVersion != ED_VER_1)
 					throw new PKCS7MessageException("Unsupported EnvelopedData version (" + edVersion + ")");
 				// The reverse of getEnvelopedDataVersion.
-				setVersion(edVersion == ED_VER_1 ? 2 : 1);
+				setVersion(edVersion == ED_VER_1 ? VERSION_1_6 : VERSION_1_5);
 				
 				br.com.prinodor.pkcs.pkcs7.asn1.RecipientInfos recipientInfos = envelopedData.getRecipientInfos();
 				if (recipientInfos.which() == 1)
@@ -499,11 +499,11 @@ namespace br.com.prinodor.pkcs.pkcs7
 			switch (getVersion())
 			{
 				
-				case 1: 
+				case VERSION_1_5: 
 					version = ED_VER_0;
 					break;
 				
-				case 2: 
+				case VERSION_1_6: 
 					version = ED_VER_1;
 					break;
 				}

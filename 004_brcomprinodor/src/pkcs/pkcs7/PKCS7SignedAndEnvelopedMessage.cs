@@ -85,14 +85,14 @@ namespace br.com.prinodor.pkcs.pkcs7
             // Version 1 encodes the recipient infos as a SET and any other version as a SEQUENCE.
             // The same version test picks between set and sequence for digest algorithms and
             // signer infos below, so all three must agree.
-            if (this.getVersion() == 1) recipientInfos.setRiSet(riSet);
+            if (this.getVersion() == VERSION_1_5) recipientInfos.setRiSet(riSet);
             else recipientInfos.setRiSequence(riSequence);
             Iterator iterator = this.recipients.iterator();
             while (iterator.hasNext())
             {
                 element = (RecipientInformation) iterator.next();
                 recipientInfo = element.getRecipientInfo(this.secretKey, providerconf);
-                if (this.getVersion() == 1) riSet.add(recipientInfo);
+                if (this.getVersion() == VERSION_1_5) riSet.add(recipientInfo);
                 else riSequence.add(recipientInfo);
             }
 
@@ -103,7 +103,7 @@ namespace br.com.prinodor.pkcs.pkcs7
             DigestAlgorithmIdentifiers digestAlgorithmIdentifiers = new DigestAlgorithmIdentifiers();
             DaSequence daSequence = new DaSequence();
             DaSet daSet = new DaSet();
-            if (this.getVersion() == 1) digestAlgorithmIdentifiers.setDaSet(daSet);
+            if (this.getVersion() == VERSION_1_5) digestAlgorithmIdentifiers.setDaSet(daSet);
             else digestAlgorithmIdentifiers.setDaSequence(daSequence);
             signedAndEnvelopedData.setDigestAlgorithms(digestAlgorithmIdentifiers);
             SignerInformation signerInformation;
@@ -112,7 +112,7 @@ namespace br.com.prinodor.pkcs.pkcs7
             SignerInfo signerInfo;
             SiSequence siSequence = new SiSequence();
             SiSet siSet = new SiSet();
-            if (this.getVersion() == 1) signerInfos.setSiSet(siSet);
+            if (this.getVersion() == VERSION_1_5) signerInfos.setSiSet(siSet);
             else signerInfos.setSiSequence(siSequence);
             AlgorithmMap map = AlgorithmMap.getInstance();
             while (iterator.hasNext())
@@ -125,7 +125,7 @@ namespace br.com.prinodor.pkcs.pkcs7
                     // cannot encode ends the whole encoding with a PKCS7MessageException, and no
                     // partial structure is returned.
                     map.getAlgorithmIdentifier(signerInformation.getMessageDigestAlgorithm(), algHash);
-                    if (this.getVersion() == 1) daSet.add(algHash);
+                    if (this.getVersion() == VERSION_1_5) daSet.add(algHash);
                     else daSequence.add(algHash);
                 }
                 catch (EncodingException e)
@@ -136,7 +136,7 @@ namespace br.com.prinodor.pkcs.pkcs7
                 // method. The sub-message must be set before encoding, since getSubMessage is
                 // dereferenced with no null check.
                 signerInfo = signerInformation.getSignerInfo(contentInfo, providerconf, this.getVersion());
-                if (this.getVersion() == 1) siSet.add(signerInfo);
+                if (this.getVersion() == VERSION_1_5) siSet.add(signerInfo);
                 else siSequence.add(signerInfo);
             }
 

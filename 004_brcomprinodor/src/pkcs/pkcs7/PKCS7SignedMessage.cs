@@ -64,7 +64,7 @@ namespace br.com.prinodor.pkcs.pkcs7
             Certificates certificates = null;
             // Only version 2 uses the sequence form; every other version value, including 3 and 4,
             // uses the set form, so the certificates are written the same way as version 1.
-            if (version != 2)
+            if (version != VERSION_1_6)
             {
                 extendedCertificatesAndCertificates = new ExtendedCertificatesAndCertificates();
                 certs.setCertSet(extendedCertificatesAndCertificates);
@@ -80,7 +80,7 @@ namespace br.com.prinodor.pkcs.pkcs7
                     // Every element must be an X509Certificate, or the cast throws; the first
                     // certificate that cannot be converted stops the whole encoding.
                     x509CertificateImpl = new X509CertificateImpl((java.security.cert.Certificate)(X509Certificate)certificateSetEnumerator.next());
-                    if (version != 2)
+                    if (version != VERSION_1_6)
                     {
                         ExtendedCertificateOrCertificate extendedCertificateOrCertificateOrCertificate = new ExtendedCertificateOrCertificate();
                         extendedCertificateOrCertificateOrCertificate.setCertificate(x509CertificateImpl.getASN1Certificate());
@@ -108,7 +108,7 @@ namespace br.com.prinodor.pkcs.pkcs7
             CertificateRevocationLists certificateRevocationLists = null;
             // Same rule as for certificates: version 2 gets the sequence form and every other
             // version gets the set form.
-            if (version != 2)
+            if (version != VERSION_1_6)
             {
                 certificateRevocationLists = new CertificateRevocationLists();
                 cRLs.setCrlSet(certificateRevocationLists);
@@ -137,7 +137,7 @@ namespace br.com.prinodor.pkcs.pkcs7
                 {
                     throw new PKCS7MessageException("Error processing crl", cRLException);
                 }
-                if (version != 2)
+                if (version != VERSION_1_6)
                     certificateRevocationLists.add(certificateList);
                 else
                     cRLSequence.add(certificateList);
@@ -157,12 +157,12 @@ namespace br.com.prinodor.pkcs.pkcs7
             {
                 switch (getVersion())
                 {
-                    case 1:
-                    case 2:
+                    case VERSION_1_5:
+                    case VERSION_1_6:
                         this.subMessageContentInfo = getSubMessage().getContentInfo(providerconf);
                         break;
-                    case 3:
-                    case 4:
+                    case VERSION_CMS_3:
+                    case VERSION_CMS_4:
                         // For versions 3 and 4, raw content keeps the plain content info form,
                         // while any other sub message uses the encapsulated form.
                         if (getSubMessage() is PKCS7RawMessage)
@@ -183,7 +183,7 @@ namespace br.com.prinodor.pkcs.pkcs7
             // Digest algorithms and signer infos follow the same rule: sequence form for version
             // 2, set form otherwise. Both lists are filled in step, one entry per signer, so
             // duplicates are not removed.
-            if (getVersion() != 2)
+            if (getVersion() != VERSION_1_6)
             {
                 daSet = new DaSet();
                 digestAlgorithmIdentifiers.setDaSet(daSet);
@@ -198,7 +198,7 @@ namespace br.com.prinodor.pkcs.pkcs7
             signedData.setSignerInfos(signerInfos);
             SiSequence siSequence = null;
             SiSet siSet = null;
-            if (getVersion() != 2)
+            if (getVersion() != VERSION_1_6)
             {
                 siSet = new SiSet();
                 signerInfos.setSiSet(siSet);
@@ -232,7 +232,7 @@ namespace br.com.prinodor.pkcs.pkcs7
                     contentInfo,
                     providerconf,
                     getVersion());
-                if (getVersion() != 2)
+                if (getVersion() != VERSION_1_6)
                 {
                     daSet.add(digestAlgorithmIdentifier);
                     siSet.add(signerInfo);
@@ -256,14 +256,14 @@ namespace br.com.prinodor.pkcs.pkcs7
             signedData.setContentInfo(contentInfo);
             switch (getVersion())
             {
-                case 1:
+                case VERSION_1_5:
                     signedData.setVersion(1);
                     break;
-                case 2:
+                case VERSION_1_6:
                     signedData.setVersion(2);
                     break;
-                case 3:
-                case 4:
+                case VERSION_CMS_3:
+                case VERSION_CMS_4:
                     // A version 3 or 4 message wrapping raw content is written as version 1 only
                     // when no signer went down the version 2 sequence branch, which never happens
                     // here since that branch needs version 2; otherwise it is written as version
@@ -332,11 +332,11 @@ namespace br.com.prinodor.pkcs.pkcs7
             // for versions 1 and 3.
             switch (getVersion())
             {
-                case 1:
-                case 3:
+                case VERSION_1_5:
+                case VERSION_CMS_3:
                     decodeCertsV15(certs.getCertSet(), certificateSet);
                     break;
-                case 2:
+                case VERSION_1_6:
                     decodeCertsV16(certs.getCertSequence(), certificateSet);
                     break;
             }
@@ -355,13 +355,13 @@ namespace br.com.prinodor.pkcs.pkcs7
                 // from the set form for versions 1 and 3.
                 switch (getVersion())
                 {
-                    case 1:
-                    case 3:
+                    case VERSION_1_5:
+                    case VERSION_CMS_3:
                         CertificateRevocationLists certificateRevocationLists = crls.getCrlSet();
                         for (int i = 0; i < certificateRevocationLists.size(); i++)
                             certificateRevocationSet.addCRL(new X509CRLImpl(certificateRevocationLists.get(i)));
                         break;
-                    case 2:
+                    case VERSION_1_6:
                         CRLSequence cRLSequence = crls.getCrlSequence();
                         for (int j = 0; j < cRLSequence.size(); j++)
                             certificateRevocationSet.addCRL(new X509CRLImpl(cRLSequence.get(j)));
@@ -395,13 +395,13 @@ namespace br.com.prinodor.pkcs.pkcs7
             switch (signedData.getVersion().getValue().intValue())
             {
                 case 1:
-                    setVersion(1);
+                    setVersion(VERSION_1_5);
                     break;
                 case 2:
-                    setVersion(2);
+                    setVersion(VERSION_1_6);
                     break;
                 case 3:
-                    setVersion(3);
+                    setVersion(VERSION_CMS_3);
                     break;
                 default:
                     throw new RuntimeException(new StringBuffer().append("Unsupported version:").append(signedData.getVersion().getValue().intValue()).ToString());
@@ -414,12 +414,12 @@ namespace br.com.prinodor.pkcs.pkcs7
                 this.detachedSignature = true;
             switch (getVersion())
             {
-                case 1:
-                case 2:
+                case VERSION_1_5:
+                case VERSION_1_6:
                     decodeContentInfo(this.subMessageContentInfo, providerConf);
                     break;
-                case 3:
-                case 4:
+                case VERSION_CMS_3:
+                case VERSION_CMS_4:
                     // For version 3 the content type decides the path: raw content takes the plain
                     // form, any other type the encapsulated form, matching the split used when
                     // encoding.
@@ -653,10 +653,10 @@ namespace br.com.prinodor.pkcs.pkcs7
             int i = 0;
             switch (getVersion())
             {
-                case 1:
+                case VERSION_1_5:
                     i = 1;
                     break;
-                case 2:
+                case VERSION_1_6:
                     i = 2;
                     break;
             }

@@ -156,7 +156,7 @@ namespace br.com.prinodor.pkcs.pkcs7
 		{
 			if (ci.getContent() == null)
 				return new sbyte[0];
-			return version == 1 ? ci.getContent().getContentBytes() : ci.getContent().getBytes();
+			return version == PKCS7Message.VERSION_1_5 ? ci.getContent().getContentBytes() : ci.getContent().getBytes();
 		}
 
 		private static Attribute createAttribute(ASN1ObjectIdentifier type, ASN1Object value)
@@ -206,7 +206,7 @@ namespace br.com.prinodor.pkcs.pkcs7
 							attrs.add(a.getAttribute());
 					}
 					SignerInfoAuthenticatedAttributes aa = new SignerInfoAuthenticatedAttributes();
-					if (version != 2)
+					if (version != PKCS7Message.VERSION_1_6)
 					{
 						AaSet set = new AaSet();
 						for (int i = 0; i < attrs.size(); i++)
@@ -239,7 +239,7 @@ namespace br.com.prinodor.pkcs.pkcs7
 				{
 					SignerInfoUnauthenticatedAttributes ua = new SignerInfoUnauthenticatedAttributes();
 					java.util.Iterator it = unauthenticatedAttributes.iterator();
-					if (version != 2)
+					if (version != PKCS7Message.VERSION_1_6)
 					{
 						UaSet set = new UaSet();
 						while (it.hasNext())

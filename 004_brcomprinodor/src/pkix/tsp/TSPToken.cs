@@ -76,7 +76,7 @@ namespace br.com.prinodor.pkix.tsp
 			// The message starts with no certificate set; certificates are added later through
 			// addCertificate, which creates the set on first use.
 			signedMessage = new PKCS7SignedMessage();
-			signedMessage.setVersion(3);
+			signedMessage.setVersion(br.com.prinodor.pkcs.pkcs7.PKCS7Message.VERSION_CMS_3);
 			signedMessage.setCertificateSet(null);
 			// The token info must be attached before putSigner, because putSigner reads the
 			// generation time from it through getTokenInfo.
