@@ -257,10 +257,10 @@ namespace br.com.prinodor.pkcs.pkcs7
             switch (getVersion())
             {
                 case VERSION_1_5:
-                    signedData.setVersion(1);
+                    signedData.setVersion(SD_VER_1);
                     break;
                 case VERSION_1_6:
-                    signedData.setVersion(2);
+                    signedData.setVersion(SD_VER_2);
                     break;
                 case VERSION_CMS_3:
                 case VERSION_CMS_4:
@@ -269,9 +269,9 @@ namespace br.com.prinodor.pkcs.pkcs7
                     // here since that branch needs version 2; otherwise it is written as version
                     // 3.
                     if (getSubMessage() is PKCS7RawMessage && !flag)
-                        signedData.setVersion(1);
+                        signedData.setVersion(SD_VER_1);
                     else
-                        signedData.setVersion(3);
+                        signedData.setVersion(SD_VER_3);
                     break;
                 default:
                     throw new RuntimeException(new StringBuffer().append("Unsuported version :").append(getVersion()).ToString());
@@ -394,13 +394,13 @@ namespace br.com.prinodor.pkcs.pkcs7
             // other value throws.
             switch (signedData.getVersion().getValue().intValue())
             {
-                case 1:
+                case SD_VER_1:
                     setVersion(VERSION_1_5);
                     break;
-                case 2:
+                case SD_VER_2:
                     setVersion(VERSION_1_6);
                     break;
-                case 3:
+                case SD_VER_3:
                     setVersion(VERSION_CMS_3);
                     break;
                 default:
