@@ -555,7 +555,7 @@ namespace TALNOBEX.Apolo.Biz
             CreateTableHelper.InserirCelulaNaTabela(dataFont, model.NumeroUnico, headerDados, new[] { 1, 1, 1, 1 });
             CreateTableHelper.InserirCelulaNaTabela(dataFont, "Tipo de Feito:", headerDados, new[] { 1, 1, 1, 1 });
             // Cod_tipo_feito 1 is shown as "Crime". Every other value is shown as "Cível".
-            CreateTableHelper.InserirCelulaNaTabela(dataFont, model.Cod_tipo_feito == 1 ? "Crime" : "Cível", headerDados, new[] { 1, 1, 1, 1 });
+            CreateTableHelper.InserirCelulaNaTabela(dataFont, model.Cod_tipo_feito == (int)BizApolo.Tipo_de_Jurisdicao.Criminal ? "Crime" : "Cível", headerDados, new[] { 1, 1, 1, 1 });
             CreateTableHelper.InserirCelulaNaTabela(dataFont, "Livro:", headerDados, new[] { 1, 1, 1, 1 });
             CreateTableHelper.InserirCelulaNaTabela(dataFont, model.GrupoProcesso, headerDados, new[] { 1, 1, 1, 1 });
             CreateTableHelper.InserirCelulaNaTabela(dataFont, "Gratuidade:", headerDados, new[] { 1, 1, 1, 1 });

@@ -372,7 +372,7 @@ namespace TALNOBEX.Apolo.Modulos
                         if (!x.EhObrigatorio)
                         {
                             AceitaVazio.Add("@" + x.Variavel);
-                            if (x.IDTipoCampoExpedicao == 5)
+                            if (x.IDTipoCampoExpedicao == (int)ECampoFormulario.ValorMonetario)
                             {
                                 AceitaVazio.Add("@_" + x.Variavel.Replace("_", "") + "E_");
                                 AceitaVazio.Add("@_" + x.Variavel.Replace("_", "") + "EF_");

@@ -97,7 +97,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
                     return false;
                 // The lotação counts as distribuidor only when its type code is 3.
                 // GetQuantidadeItensDisponiveisNaLotacao uses the same test.
-                return lotacao.Cod_tipo_lotacao == 3;
+                return lotacao.Cod_tipo_lotacao == (int)CodigoTipoLotacao.Distribuidor;
             }
         }
 
@@ -627,7 +627,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
 
         private int GetQuantidadeItensDisponiveisNaLotacao(Lotacao lotacao)
         {
-            return BizProtocolo.GetQuantidadeProtocolosDisponiveisParaCarga(lotacao.Cod_lotacao, this.Periodo.Start, this.Periodo.End, lotacao.Cod_tipo_lotacao == 3);
+            return BizProtocolo.GetQuantidadeProtocolosDisponiveisParaCarga(lotacao.Cod_lotacao, this.Periodo.Start, this.Periodo.End, lotacao.Cod_tipo_lotacao == (int)CodigoTipoLotacao.Distribuidor);
         }
 
         /// <summary>

@@ -94,7 +94,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
 
             // A nonzero receipt code means the item was already received or rejected, so clicks on
             // its blank link cells do nothing.
-            if (cargaItem.CodigoRecebimento != 0)
+            if (cargaItem.CodigoRecebimento != (int)RecebimentoSituacao.AReceber)
                 return;
 
 			if (coluna == this.ColReceber)
@@ -199,7 +199,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.ProtocoloExpresso
 
                 // Items already handled, or whose batch has not been sent, show no
                 // Receber/Rejeitar links.
-                if (item.CodigoRecebimento != 0 || !item.CargaEnviada)
+                if (item.CodigoRecebimento != (int)RecebimentoSituacao.AReceber || !item.CargaEnviada)
                 {
                     row.Cells[ColReceber.Name].Value = "";
                     row.Cells[ColRejeitar.Name].Value = "";

@@ -782,7 +782,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                      Impedir_Alt = false,
                      Baixa_Estoque = false,
                      Confirmado = false,
-                     confidencial = 1,
+                     confidencial = (byte)Confidencialidade.Sim,
                      Cod_comarca = and.CodComarca,
                      Descricao_ocorrencia = and.DescricaoOcorrencia
                  };

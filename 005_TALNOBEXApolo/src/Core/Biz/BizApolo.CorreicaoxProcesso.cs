@@ -263,7 +263,7 @@ Update deleted set Chave_ult_and = Chave_ocorrencia", processoCorreicionado.Prot
             var dcSQLMandados = new SQLMandadosDataContext();
             dcSQLMandados.Connection.ConnectionString = ApoloApp.GetConnection();
 
-            var doc = dcSQLMandados.Documentos.Where(x => rejeitados.Contains(x.Protocolo) && x.Autenticidade == 6).ToList();
+            var doc = dcSQLMandados.Documentos.Where(x => rejeitados.Contains(x.Protocolo) && x.Autenticidade == (int)Documentos_Autenticidade.WebPEA).ToList();
 
             doc.ForEach(x =>
             {

@@ -63,7 +63,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     a.Cod_usuario = codUsuario;
                     a.Cod_juiz = 0;
                     a.Confirmado = true;
-                    a.confidencial = 0;
+                    a.confidencial = (byte)Confidencialidade.Nao;
                     a.situacao = 0;
                     a.Imprensa = intimar;
                     a.Cod_Classe_Imprensa = AnosIntimacao;

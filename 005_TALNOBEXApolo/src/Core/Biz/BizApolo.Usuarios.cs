@@ -289,7 +289,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
                         // Role 3 makes the entity the clerk of every additional unit, not only the
                         // current one; the same update repeats once per role-3 match.
-                        if (l.Cod_tipo_usuario == 3)
+                        if (l.Cod_tipo_usuario == (int)TipoUsuario.Escrivao)
                         {
                             var lotacoesEscrivao = lotacaoAdicional.ToList();
                             // The IN list uses one placeholder per additional unit, e.g. three
@@ -604,7 +604,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                         cmd.Connection = cx;
                         cmd.Transaction = transacao;
                         cmd.CommandType = CommandType.Text;
-                        if (l.Cod_tipo_usuario == 3)
+                        if (l.Cod_tipo_usuario == (int)TipoUsuario.Escrivao)
                         {
                             colocarEscrivao.Add(l.CodLotacao);
                         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using TALNOBEX.Apolo.Core.Data.DataSetCRUDCargaTableAdapters;
+using TALNOBEX.Apolo.Model.ProtocoloExpresso;
 
 namespace TALNOBEX.Apolo.Core.Biz
 {
@@ -119,12 +120,12 @@ namespace TALNOBEX.Apolo.Core.Biz
                     cargasitensRow.Id_documento = 0;
                     cargasitensRow.Cod_usuario_recebeu = codUsuario;
                     cargasitensRow.Protocolo = protocolo;
-                    cargasitensRow.Proc_doc = 2;
-                    cargasitensRow.Recebido = 0;
+                    cargasitensRow.Proc_doc = (int)ProcessoOuDocumento.Processo;
+                    cargasitensRow.Recebido = (int)RecebimentoSituacao.AReceber;
 
                     if (cargaRecebida) //caso seja para receber a carga
                     {
-                        cargasitensRow.Recebido = 1;
+                        cargasitensRow.Recebido = (int)RecebimentoSituacao.Recebido;
                         cargasitensRow.Data_recebimento = System.DateTime.Now;
                         cargasitensRow.Cod_usuario_recebeu = codUsuario;
                     }
@@ -206,12 +207,12 @@ namespace TALNOBEX.Apolo.Core.Biz
                     cargasitensRow.Id_documento = 0;
                     cargasitensRow.Cod_usuario_recebeu = codUsuario;
                     cargasitensRow.Protocolo = protocolo;
-                    cargasitensRow.Proc_doc = 2;
-                    cargasitensRow.Recebido = 0;
+                    cargasitensRow.Proc_doc = (int)ProcessoOuDocumento.Processo;
+                    cargasitensRow.Recebido = (int)RecebimentoSituacao.AReceber;
 
                     if (cargaRecebida) //caso seja para receber a carga
                     {
-                        cargasitensRow.Recebido = 1;
+                        cargasitensRow.Recebido = (int)RecebimentoSituacao.Recebido;
                         cargasitensRow.Data_recebimento = System.DateTime.Now;
                         cargasitensRow.Cod_usuario_recebeu = codUsuario;
                     }
@@ -329,7 +330,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     andamento.Confirmado = true;
                     andamento.Corregedoria = true;
                     andamento.situacao = 0; // original
-                    andamento.confidencial = 0; // publico
+                    andamento.confidencial = (byte)Confidencialidade.Nao; // publico
                     andamento.Data_confirmacao = dataRecebimento;
                     andamento.Cod_escaninho = codEscaninho;
                     andamento.Cod_juiz = 0;
@@ -407,9 +408,9 @@ namespace TALNOBEX.Apolo.Core.Biz
                 Data.DataSetCRUDCarga._Cargas_ItensRow cargasitensRow = dtCargasItens.New_Cargas_ItensRow();
                 cargasitensRow.Seq_Carga = seqCarga;
                 cargasitensRow.Protocolo = protocolo;
-                cargasitensRow.Proc_doc = 2;
+                cargasitensRow.Proc_doc = (int)ProcessoOuDocumento.Processo;
                 cargasitensRow.Id_documento = 0;
-                cargasitensRow.Recebido = 0;
+                cargasitensRow.Recebido = (int)RecebimentoSituacao.AReceber;
                 cargasitensRow.Seq_Carga_Anterior = 0;
                 cargasitensRow.Cod_usuario_recebeu = 0;
                 cargasitensRow.Cod_usuario_cancelou = 0;
@@ -742,7 +743,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 andamento.Confirmado = true;
                 andamento.Corregedoria = true;
                 andamento.situacao = 0; // original
-                andamento.confidencial = 0; // publico
+                andamento.confidencial = (byte)Confidencialidade.Nao; // publico
                 andamento.Data_confirmacao = dataRecebimento;
                 andamento.Cod_escaninho = codEscaninho;
                 andamento.Cod_juiz = 0;
@@ -777,7 +778,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             andamento.Confirmado = true;
             andamento.Corregedoria = true;
             andamento.situacao = 0;
-            andamento.confidencial = 0;
+            andamento.confidencial = (byte)Confidencialidade.Nao;
             andamento.Data_confirmacao = dataRecebimento;
             andamento.Cod_escaninho = codEscaninho;
             andamento.Cod_juiz = 0;
@@ -839,12 +840,12 @@ namespace TALNOBEX.Apolo.Core.Biz
                         item.Id_documento = 0;
                         item.Cod_usuario_recebeu = codUsuario;
                         item.Protocolo = protocolo;
-                        item.Proc_doc = 2;
-                        item.Recebido = 0;
+                        item.Proc_doc = (int)ProcessoOuDocumento.Processo;
+                        item.Recebido = (int)RecebimentoSituacao.AReceber;
 
                         if (receberCarga) //caso seja para receber a carga
                         {
-                            item.Recebido = 1;
+                            item.Recebido = (int)RecebimentoSituacao.Recebido;
                             item.Data_recebimento = System.DateTime.Now;
                             item.Cod_usuario_recebeu = codUsuario;
                         }

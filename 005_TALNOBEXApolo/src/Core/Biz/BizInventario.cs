@@ -351,7 +351,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             contexto.Connection.ConnectionString = ApoloApp.GetConnection();
             return (from i in contexto.InventarioProcessos
                     join p in contexto.Processos on new { prot = i.Protocolo ?? 0, com = i.CodComarca ?? 0 } equals new { prot = p.Protocolo, com = p.Cod_comarca }
-                    where i.IDInventario == IDInventario && p.Tipo_Destinatario == 1 && i.Status == 2
+                    where i.IDInventario == IDInventario && p.Tipo_Destinatario == (int)EnumTipoDestinatario.Lotacao && i.Status == (int)StatusInventario.Inconsistente
                     select i).Count();
         }
         /// <summary>
@@ -362,7 +362,7 @@ namespace TALNOBEX.Apolo.Core.Biz
         {
             SQLMandadosDataContext contexto = new SQLMandadosDataContext();
             contexto.Connection.ConnectionString = ApoloApp.GetConnection();
-            return contexto.InventarioProcessos.Where(i => i.IDInventario == IDInventario && (i.Status == 1 || i.Status == 2)).Count();
+            return contexto.InventarioProcessos.Where(i => i.IDInventario == IDInventario && (i.Status == (int)StatusInventario.Verificado || i.Status == (int)StatusInventario.Inconsistente)).Count();
         }
         /// <summary>
         /// Cases of the inventory not yet scanned (Status null) that are at the inventory's own
@@ -382,7 +382,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             contexto.Connection.ConnectionString = ApoloApp.GetConnection();
             return (from i in contexto.InventarioProcessos
                     join p in contexto.Processos on new { prot = i.Protocolo ?? 0, com = i.CodComarca ?? 0 } equals new { prot = p.Protocolo, com = p.Cod_comarca }
-                    where i.IDInventario == IDInventario && i.Status == null && p.Tipo_Destinatario == 1 && idLotacao.Contains(p.Cod_Destinatario)
+                    where i.IDInventario == IDInventario && i.Status == null && p.Tipo_Destinatario == (int)EnumTipoDestinatario.Lotacao && idLotacao.Contains(p.Cod_Destinatario)
                     group i by new { p.Tipo_Destinatario, p.Cod_Destinatario } into g
                     select new ProcessoPendenteNaLotacao { Qtde = g.Count(), Tipo_Destinatario = g.Key.Tipo_Destinatario, Lotacao = g.Key.Cod_Destinatario }).ToList();
         }
@@ -599,7 +599,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     // Verificado always overwrites the stored status. Archiving and inconsistent
                     // do not overwrite a status 50.
                     if (novoStatus == StatusInventario.Verificado ||
-                        (jaLancadonovalista.Status != 50 &&
+                        (jaLancadonovalista.Status != (int)StatusInventario.Excluido &&
                         (novoStatus == StatusInventario.Arquivamento || novoStatus == StatusInventario.Inconsistente)))
                     {
                         // Writing only when the status changes means a repeated scan returns
@@ -630,7 +630,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 else
                 {
                     // The first scan of an expected case always makes it verified (1).
-                    jaLancado.Status = 1;
+                    jaLancado.Status = (int)StatusInventario.Verificado;
                     jaLancado.DataVerificacao = DateTime.Now;
                     jaLancado.Usuario = CodUsuario;
                     contexto.SubmitChanges();

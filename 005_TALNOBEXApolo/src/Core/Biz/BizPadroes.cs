@@ -1728,7 +1728,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
             var lotacao = _dc.Lotacaos;
 
-            return lotacao.Where(l => l.Cod_Lotacao_Prod == codLotacao && l.Cod_tipo_lotacao == 2).ToList();
+            return lotacao.Where(l => l.Cod_Lotacao_Prod == codLotacao && l.Cod_tipo_lotacao == (int)TipoLotacao.Capital).ToList();
         }
         internal static List<int> GetEscaninhos(byte prateleira)
         {

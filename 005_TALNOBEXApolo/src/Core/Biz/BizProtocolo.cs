@@ -199,7 +199,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 {
                     // The destination is recomputed only when the process is closed, its unit
                     // differs from its recipient, and the recipient's unit type is not 2.
-                    if(r.Cod_lotacao != r.CodDestinatario && r.DataEncerramento.HasValue && r.CodTipoLotacao != 2)
+                    if(r.Cod_lotacao != r.CodDestinatario && r.DataEncerramento.HasValue && r.CodTipoLotacao != (int)TipoLotacao.Capital)
                     {
                         r.DestinoRealPeticao = GetDestinatarioPeticao(r);
                     }
@@ -257,7 +257,7 @@ namespace TALNOBEX.Apolo.Core.Biz
         public static string GetDestinatarioPeticao(DocumentoCargaItemProtocolo doc)
         {
             //protocolo está na central de arquivos
-            if (doc.TipoDestinatario == 1 && string.IsNullOrEmpty(doc.Localizacao))
+            if (doc.TipoDestinatario == (int)EnumTipoDestinatario.Lotacao && string.IsNullOrEmpty(doc.Localizacao))
             {
                 return doc.CodDestinatario;                
             }
@@ -705,7 +705,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             }.Lotacaos;
 
             // Picks the first local unit of type 3, or null if none exists.
-            return table.Where(x => x.Cod_tipo_lotacao == 3).Where(x => x.Local == true).FirstOrDefault();
+            return table.Where(x => x.Cod_tipo_lotacao == (int)TipoLotacao.MESA_DISTRIBUIDORA).Where(x => x.Local == true).FirstOrDefault();
         }
 
         public static List<Tipo_de_protocolo> GetTiposDeProtocolo()
@@ -782,11 +782,11 @@ namespace TALNOBEX.Apolo.Core.Biz
             {
                 return codLotacao;
             }
-            else if (tipoDestinatario == 1 && !string.IsNullOrEmpty(localizacao))
+            else if (tipoDestinatario == (int)EnumTipoDestinatario.Lotacao && !string.IsNullOrEmpty(localizacao))
             {
                 return codLotacao;
             }
-            else if (tipoDestinatario == 1 && string.IsNullOrEmpty(localizacao))
+            else if (tipoDestinatario == (int)EnumTipoDestinatario.Lotacao && string.IsNullOrEmpty(localizacao))
             {
                 return codDestinatrio;
             }
@@ -813,7 +813,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
             if (processo.Data_encerramento.HasValue)
             {
-                if (processo.Tipo_Destinatario == 1)
+                if (processo.Tipo_Destinatario == (int)EnumTipoDestinatario.Lotacao)
                 {
                     if (processo.Cod_lotacao == processo.Cod_Destinatario)
                     {
@@ -829,11 +829,11 @@ namespace TALNOBEX.Apolo.Core.Biz
                         {
                             return processo.Cod_lotacao;
                         }
-                        else if (processo.Tipo_Destinatario == 1 && !string.IsNullOrEmpty(localizacao))
+                        else if (processo.Tipo_Destinatario == (int)EnumTipoDestinatario.Lotacao && !string.IsNullOrEmpty(localizacao))
                         {
                             return processo.Cod_lotacao;
                         }
-                        else if (processo.Tipo_Destinatario == 1 && string.IsNullOrEmpty(localizacao))
+                        else if (processo.Tipo_Destinatario == (int)EnumTipoDestinatario.Lotacao && string.IsNullOrEmpty(localizacao))
                         {
                             return processo.Cod_Destinatario;
                         }
@@ -1312,7 +1312,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             if (recebido)
             {
                 item.Data_recebimento = DateTime.Now;
-                item.Recebido = 1;
+                item.Recebido = (int)RecebimentoSituacao.Recebido;
                 item.Cod_usuario_recebeu = ApoloApp.CodigoUsuario;
                 item.Devolveu = false;
                 // On receipt the cancelling user is reset to 0 and the returned flag is cleared.

@@ -236,7 +236,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                         Cod_usuario = ApoloApp.CodigoUsuario,
                         Cod_usuario_confirmacao = ApoloApp.CodigoUsuario,
                         Cod_usuario_inclusao = ApoloApp.CodigoUsuario,
-                        confidencial = 1,
+                        confidencial = (byte)Confidencialidade.Sim,
                         Agendar = false,
                         Impedir_Alt = false,
                         Baixa_Estoque = true,

@@ -37,7 +37,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 CodLotacao = dados.Cod_lotacao,
                 Lotacao = dados.Lotacao,
                 Protocolo = dados.Protocolo,
-                TipoFeito = dados.Cod_tipo_feito == 1 ? "Crime" : dados.Cod_tipo_feito == 2 ? "Cível" : "",
+                TipoFeito = dados.Cod_tipo_feito == (int)BizApolo.Tipo_de_Jurisdicao.Criminal ? "Crime" : dados.Cod_tipo_feito == (int)BizApolo.Tipo_de_Jurisdicao.Civel ? "Cível" : "",
                 GrupoProcesso = dados.GrupoProcesso,
                 NumeroUnico = dados.NumeroUnico,
                 ValorCausa = dados.Valor_causa,

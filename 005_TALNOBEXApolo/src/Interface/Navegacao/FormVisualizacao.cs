@@ -290,7 +290,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                 lbProgresso.Text = "Verificando na base do PEA a existência de arquivos ainda não baixados para a base local";
 
                 int cod_Comarca = BizPadroes.getComarca1(ApoloApp.GetConnection()).FirstOrDefault().Cod_comarca;
-                SqlDataReader r = BizApolo.GetDocumentoNaoBaixado(Protocolo, (byte)6);
+                SqlDataReader r = BizApolo.GetDocumentoNaoBaixado(Protocolo, (int)Documentos_Autenticidade.WebPEA);
                 while (r.Read())
                 {
                     var protocolo = r["Protocolo"] as int? ?? 0;
@@ -743,7 +743,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                 // Sync step: documents still missing locally are first inserted from PEA. Then
                 // each pending binary is updated from PEA when it has an IdDocumentoPea, otherwise
                 // from Orfeu. All of this runs before the document readers below are opened.
-                SqlDataReader r = BizApolo.GetDocumentoNaoBaixado(Protocolo, (byte)6);
+                SqlDataReader r = BizApolo.GetDocumentoNaoBaixado(Protocolo, (int)Documentos_Autenticidade.WebPEA);
                 while (r.Read())
                 {
                     var protocolo = r["Protocolo"] as int? ?? 0;

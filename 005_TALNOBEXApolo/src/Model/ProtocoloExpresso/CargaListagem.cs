@@ -45,7 +45,7 @@ namespace TALNOBEX.Apolo.Model.ProtocoloExpresso
             {
                 // The Any check only handles the empty case; an empty set already counts as zero.
                 if (CargasItens.Any())
-                    return CargasItens.Where(x => x.Recebido == 1).Count();
+                    return CargasItens.Where(x => x.Recebido == (int)RecebimentoSituacao.Recebido).Count();
                 else
                     return 0;
             }

@@ -284,7 +284,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                         Cod_lotacao = distribuicao.Cod_lotacao,
                         Cod_usuario = ApoloApp.CodigoUsuario,
                         Cod_juiz = 0,
-                        confidencial = 0,
+                        confidencial = (byte)Confidencialidade.Nao,
                         Cod_usuario_inclusao = codUser,
                         Cod_usuario_confirmacao = codUser,
                         Seq_carga = 0,

@@ -569,7 +569,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
             etiqueta.CEP_PARTE = EnderecoParte.Cep;
             etiqueta.UF_PARTE = EnderecoParte.Uf;
             etiqueta.conteudo = "";
-            etiqueta.Status = 0;
+            etiqueta.Status = (int)EtiquetaStatus.EmProducao;
             etiqueta.conteudo = string.Format("Protocolo: {0}, Número Único: {1}, Id Expedição {2}", Protocolo, numeroUnico, IDDocumento);
             etiqueta.cod_servico = "75043";
             etiqueta.servicos_adicionais = "";

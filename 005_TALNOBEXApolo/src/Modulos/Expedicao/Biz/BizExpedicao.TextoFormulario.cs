@@ -10,6 +10,8 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
     using Core.Data;
 
     using Lib.Helper;
+
+    using TALNOBEX.Apolo.Modulos.Expedicao.Enum;
     
     using System.Data.SqlClient;
     using System.Data;
@@ -272,7 +274,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
             string[] variaveis = new[] { "_finalidade_", "_advertencia_" };
             var campos = (from c in DataContext.ExpedicaoModeloTextos
                          join ca in DataContext.ExpedicaoCampoFormularios on c.IDExpedicaoCampoFormulario equals ca.IDExpedicaoCampoFormulario
-                         where ca.IDExpedicaoFormulario == iDExpedicao && ca.IDTipoCampoExpedicao != 8 && c.IDExpedicaoTextoVersao == 0
+                         where ca.IDExpedicaoFormulario == iDExpedicao && ca.IDTipoCampoExpedicao != (int)ECampoFormulario.Partes && c.IDExpedicaoTextoVersao == 0
                          && (variaveis.Contains(ca.Variavel) || ApoloApp.CodigoUsuario == 1)
                          orderby ca.Ordem select new { ca.IDExpedicaoCampoFormulario, ca.Rotulo })
                 .ToDictionary(p => p.IDExpedicaoCampoFormulario, p => p.Rotulo);

@@ -176,7 +176,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
 
                 list.Add(item);
 
-                if (bOExpedidor.Processo.Cod_tipo_feito == 1)
+                if (bOExpedidor.Processo.Cod_tipo_feito == (int)BizApolo.Tipo_de_Jurisdicao.Criminal)
                 {
                     if (documentoParte != null)
                     {

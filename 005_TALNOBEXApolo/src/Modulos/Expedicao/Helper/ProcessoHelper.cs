@@ -43,7 +43,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
             // "1.234,50"; other cultures keep their own symbol and separators.
             DocumentoHelper.Atualiza(bOExpedidor, "_valorCausa_", processo.Valor_causa.ToString("C").Replace("R$", "").Trim(), false);
             // Type code 1 is criminal; any other value, including zero, prints as civil.
-            DocumentoHelper.Atualiza(bOExpedidor, "_tipoF_", processo.Cod_tipo_feito == 1 ? "Crime" : "Cível", false);
+            DocumentoHelper.Atualiza(bOExpedidor, "_tipoF_", processo.Cod_tipo_feito == (int)BizApolo.Tipo_de_Jurisdicao.Criminal ? "Crime" : "Cível", false);
             DocumentoHelper.Atualiza(bOExpedidor, "_classeCNJ_", bOExpedidor.TipoProcesso.ClasseCNJ);
             #region
             // The city is read from the parameters once and cached in the application state for
