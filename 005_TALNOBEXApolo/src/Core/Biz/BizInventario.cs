@@ -127,8 +127,7 @@ namespace TALNOBEX.Apolo.Core.Biz
         {
             SQLMandadosDataContext contexto = new SQLMandadosDataContext();
             contexto.Connection.ConnectionString = ApoloApp.GetConnection();
-            var Comarca = contexto.Parametros.FirstOrDefault().Comarca;
-            return Comarca;
+            return contexto.Parametros.FirstOrDefault().Comarca;
         }
         /// <summary>
         /// Cases in the inventory that are still unchecked (Status null) and whose destination
@@ -671,8 +670,7 @@ namespace TALNOBEX.Apolo.Core.Biz
         public static List<InventarioProcesso> Busca(int Protocolo, int CodComarca)
         {
             var contexto = new SQLMandadosDataContext { Connection = { ConnectionString = ApoloApp.GetConnection() } };
-            var lancamentos = contexto.InventarioProcessos.Where(c => c.Protocolo == Protocolo && c.CodComarca == CodComarca).ToList();
-            return lancamentos;
+            return contexto.InventarioProcessos.Where(c => c.Protocolo == Protocolo && c.CodComarca == CodComarca).ToList();
         }
 
         /// <summary>

@@ -173,8 +173,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                             where u.Ativo = 1 and u.Cod_usuario > 1 and u.Cod_usuario < 1000000
                             group by l.Cod_lotacao, Lotacao
                             order by Lotacao");
-            List<ILotacao> listLotacao = dc.ExecuteQuery<ILotacao>(Query).ToList<ILotacao>();
-            return listLotacao;
+            return dc.ExecuteQuery<ILotacao>(Query).ToList<ILotacao>();
         }
         public class LotacaoGab
         {
@@ -286,15 +285,13 @@ namespace TALNOBEX.Apolo.Core.Biz
         {
             DataSetPadroesTableAdapters.PaisTableAdapter ta = new DataSetPadroesTableAdapters.PaisTableAdapter();
             ta.Connection.ConnectionString = cnx;
-            DataSetPadroes.PaisDataTable padrao = ta.GetPais();
-            return padrao;
+            return ta.GetPais();
         }
         public static DataSetPadroes.PaisDataTable getPais()
         {
             DataSetPadroesTableAdapters.PaisTableAdapter ta = new DataSetPadroesTableAdapters.PaisTableAdapter();
             ta.Connection.ConnectionString = ApoloApp.GetConnection();
-            DataSetPadroes.PaisDataTable padrao = ta.GetPais();
-            return padrao;
+            return ta.GetPais();
         }
         internal static DateTime GetDataHora()
         {
@@ -426,8 +423,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                             inner join Cidade c on c.IdCidade = b.IdCidade
                             inner join CidadeComarca cc on cc.IdCidade = c.IdCidade
                             order by CidadeNome, zt.Descricao");
-			List<ZoneamentoBairro> retorno = dc.ExecuteQuery<ZoneamentoBairro>(Query).ToList<ZoneamentoBairro>();
-			return retorno;
+			return dc.ExecuteQuery<ZoneamentoBairro>(Query).ToList<ZoneamentoBairro>();
 		}
 
         /// <summary>
@@ -583,15 +579,13 @@ namespace TALNOBEX.Apolo.Core.Biz
         {
             DataSetPadroesTableAdapters.ParametrosTableAdapter ta = new DataSetPadroesTableAdapters.ParametrosTableAdapter();
             ta.Connection.ConnectionString = ApoloApp.OriginalConnection();
-            DataSetPadroes.ParametrosDataTable padrao = ta.GetComarca();
-            return padrao;
+            return ta.GetComarca();
         }
         public static DataSetPadroes.ParametrosDataTable getComarca1(string cnx)
         {
             DataSetPadroesTableAdapters.ParametrosTableAdapter ta = new DataSetPadroesTableAdapters.ParametrosTableAdapter();
             ta.Connection.ConnectionString = ApoloApp.GetConnection();
-            DataSetPadroes.ParametrosDataTable padrao = ta.GetComarca();
-            return padrao;
+            return ta.GetComarca();
         }
         public static DataSetPadroes.CorreicaoxLegendaDataTable GetTipodeLegenda(string cnx)
         {
@@ -630,8 +624,7 @@ namespace TALNOBEX.Apolo.Core.Biz
         {
             DataSetPadroesTableAdapters.EstadoTableAdapter ta = new DataSetPadroesTableAdapters.EstadoTableAdapter();
             ta.Connection.ConnectionString = ApoloApp.GetConnection();
-            DataSetPadroes.EstadoDataTable result = ta.GetEstados();
-            return result;
+            return ta.GetEstados();
         }
 
         internal static DataSetPadroes.HastaPublicaTipoBemDataTable GetHastaPublicaTipoBem(string Conexao)
@@ -651,8 +644,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             using (DataSetPadroesTableAdapters.PadraoUsuarioTableAdapter ta = new DataSetPadroesTableAdapters.PadraoUsuarioTableAdapter())
             {
                 ta.Connection.ConnectionString = Conexao;
-                DataSetPadroes.PadraoUsuarioDataTable dados = ta.GetPadraoUsuario();
-                return dados;
+                return ta.GetPadraoUsuario();
             }
         }
 
@@ -684,8 +676,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             using (DataSetPadroesTableAdapters.TipoUsuarioTableAdapter ta = new DataSetPadroesTableAdapters.TipoUsuarioTableAdapter())
             {
                 ta.Connection.ConnectionString = Conexao;
-                DataSetPadroes.TipoUsuarioDataTable dados = ta.GetTipoLeiloeiroArrematante();
-                return dados;
+                return ta.GetTipoLeiloeiroArrematante();
             }
         }
 
@@ -845,8 +836,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             using (DataSetPadroesTableAdapters.CIDADETableAdapter ta = new DataSetPadroesTableAdapters.CIDADETableAdapter())
             {
                 ta.Connection.ConnectionString = ApoloApp.GetConnection();
-                DataSetPadroes.CIDADEDataTable dados = ta.GetCidadesByEstado(estado);
-                return dados;
+                return ta.GetCidadesByEstado(estado);
             }          
         }
 
@@ -899,8 +889,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             using (DataSetPadroesTableAdapters.EscaninhoTableAdapter ta = new DataSetPadroesTableAdapters.EscaninhoTableAdapter())
             {
                 ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(ta, ApoloApp.GetConnection(), 1000);
-                DataSetPadroes.EscaninhoDataTable dataSet = ta.GetEscaninho(lotacao);
-                return dataSet;
+                return ta.GetEscaninho(lotacao);
             }
         }
 
