@@ -276,7 +276,7 @@ namespace TALNOBEX.Apolo
                 {
                     int index = (from DataGridViewRow x in gridBens.SelectedRows
                                  select x).First<DataGridViewRow>().Index;
-                    gridBens[0, index].Value = (bool)!(bool)gridBens[0, index].Value;
+                    gridBens[0, index].Value = !(bool)gridBens[0, index].Value;
                 }
                 ConfigurarTodos();
             }
@@ -291,7 +291,7 @@ namespace TALNOBEX.Apolo
         {
             if ((e.ColumnIndex >= 0) && (e.RowIndex >= 0))
             {
-                gridBens[0, e.RowIndex].Value = (bool)!(bool)gridBens[0, e.RowIndex].Value;
+                gridBens[0, e.RowIndex].Value = !(bool)gridBens[0, e.RowIndex].Value;
             }
             ConfigurarTodos();
         }

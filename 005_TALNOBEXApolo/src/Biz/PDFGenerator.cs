@@ -160,7 +160,7 @@ namespace TALNOBEX.Apolo.Biz
                     // right after the step, and their bookmarks become children of the step
                     // bookmark.
                     if (model.DocumentosAnexados != null)
-                        CheckAndMergeDocuments(model.DocumentosAnexados, document, writer, root, bookmark, (int)item.ChaveOcorrencia);
+                        CheckAndMergeDocuments(model.DocumentosAnexados, document, writer, root, bookmark, item.ChaveOcorrencia);
                 }
 
                 document.Close();
@@ -252,7 +252,7 @@ namespace TALNOBEX.Apolo.Biz
         {
             var tab = new PdfPTable(2) { SpacingBefore = 10, WidthPercentage = 100 };
             tab.SetWidths(new float[] { 0.35f, 2f });
-            TALNOBEX.Apolo.Helper.CreateTableHelper.InserirCelulaNaTabela(tableTitleFont, titulo[0], tab, null, (int)PdfPCell.ALIGN_CENTER);
+            TALNOBEX.Apolo.Helper.CreateTableHelper.InserirCelulaNaTabela(tableTitleFont, titulo[0], tab, null, PdfPCell.ALIGN_CENTER);
             TALNOBEX.Apolo.Helper.CreateTableHelper.InserirCelulaNaTabela(tableTitleFont, titulo[1], tab, null);
             document.Add(tab);
         }

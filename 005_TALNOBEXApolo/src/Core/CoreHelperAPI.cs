@@ -90,7 +90,7 @@ namespace TALNOBEX.Apolo.Core
                 webRequest.Method = "GET";
                 webRequest.ContentType = "application/json";
 
-                using (WebResponse webResponse = (WebResponse)webRequest.GetResponse())
+                using (WebResponse webResponse = webRequest.GetResponse())
                 {
                     using (Stream responseStream = webResponse.GetResponseStream())
                     {
@@ -159,7 +159,7 @@ namespace TALNOBEX.Apolo.Core
                 {
                     stream.Write(data, 0, data.Length);
 
-                    using (WebResponse webResponse = (WebResponse)webRequest.GetResponse())
+                    using (WebResponse webResponse = webRequest.GetResponse())
                     {
                         using (Stream responseStream = webResponse.GetResponseStream())
                         {

@@ -119,11 +119,11 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
                 return;
 
             var row = (sender as DataGridView).Rows[e.RowIndex];
-            var itemBac = (BensApreendidosProcessoListSimplificado)((DataGridViewRow)row).DataBoundItem;
+            var itemBac = (BensApreendidosProcessoListSimplificado)row.DataBoundItem;
 
             // The last cell is the restore button, which keeps regular styling. Every other cell
             // of a forwarded item is struck through in red.
-            if (e.ColumnIndex != ((DataGridViewRow)row).Cells.Count - 1
+            if (e.ColumnIndex != row.Cells.Count - 1
                  && itemBac.Encaminhado)
             {
                 var oldStyle = e.CellStyle;

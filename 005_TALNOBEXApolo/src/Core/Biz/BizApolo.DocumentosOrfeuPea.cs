@@ -406,8 +406,8 @@ namespace TALNOBEX.Apolo.Core.Biz
                         // The lotação values win only when greater than zero; a zero or null there
                         // keeps the user's own type and permission source. This changes only the
                         // in-memory entity, because no SubmitChanges is called here.
-                        usuario.Cod_Tipo_usuario = usuLot.Cod_Tipo_usuario > 0 ? (short)usuLot.Cod_Tipo_usuario : (short?)usuario.Cod_Tipo_usuario;
-                        usuario.Usar_Permissoes_de = usuLot.Usar_Permissoes_de > 0 ? (int)usuLot.Usar_Permissoes_de : (int?)usuario.Usar_Permissoes_de;
+                        usuario.Cod_Tipo_usuario = usuLot.Cod_Tipo_usuario > 0 ? usuLot.Cod_Tipo_usuario : usuario.Cod_Tipo_usuario;
+                        usuario.Usar_Permissoes_de = usuLot.Usar_Permissoes_de > 0 ? usuLot.Usar_Permissoes_de : usuario.Usar_Permissoes_de;
                     }
                 }
 

@@ -463,7 +463,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             {
                 if(doc.Autenticidade != Guid.Empty)
                 {
-                    return (Guid)doc.Autenticidade;
+                    return doc.Autenticidade;
                 }
                 else
                 {
@@ -472,7 +472,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     // the same value.
                     doc.Autenticidade = autenticidade;
                     dataContext.Documentos_Anexados.Context.SubmitChanges();
-                    return (Guid)autenticidade;
+                    return autenticidade;
                 }
             }else
             {

@@ -224,7 +224,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     {
                         // A null group code becomes key 0; two such rows, or any repeated code,
                         // make Add throw.
-                        key = (int)(dr["Cod_grupo_formulario"] as int?).GetValueOrDefault();
+                        key = (dr["Cod_grupo_formulario"] as int?).GetValueOrDefault();
                         value = dr["Grupo_formulario"] as string;
                         retorno.Add(key, value);
                     }

@@ -316,7 +316,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                         {
                             // Each party is encoded as "code#10", joined by commas, e.g. parties 5
                             // and 8 give "5#10,8#10".
-                            retorno += ssep + id.ToString() + "#" + ((int)10).ToString();
+                            retorno += ssep + id.ToString() + "#" + 10.ToString();
                             ssep = ",";
                         });
 

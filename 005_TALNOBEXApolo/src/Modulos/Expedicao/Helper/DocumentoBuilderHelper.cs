@@ -249,7 +249,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
                 List<int> columnDelete = new List<int>();
                 // Only the first table of the first section is inspected; a section with no table
                 // makes this throw, and the catch below then returns null.
-                Table tab = (Table)documento.FirstSection.Body.Tables[0];
+                Table tab = documento.FirstSection.Body.Tables[0];
 
                 for (int i = 0; i < tab.Rows.Count; i++)
                 {

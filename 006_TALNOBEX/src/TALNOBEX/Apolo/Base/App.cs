@@ -73,7 +73,7 @@ namespace TALNOBEX.Apolo.Base
                 if (usuario != null)
                 {
                     ApoloApp.CodTipoUsuario = usuario.Cod_Tipo_usuario ?? 0;
-                    ApoloApp.CodCompromissoUsuario = (int?)(usuario.cod_tipo_compromisso);
+                    ApoloApp.CodCompromissoUsuario = usuario.cod_tipo_compromisso;
                     ApoloApp.Matricula = usuario.Matricula ?? 0;
                     ApoloApp.CpfUsuario = usuario.Cpf;
 

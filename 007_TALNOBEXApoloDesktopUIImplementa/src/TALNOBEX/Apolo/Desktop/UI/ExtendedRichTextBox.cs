@@ -93,7 +93,7 @@ namespace TALNOBEX.Apolo.Desktop.UI
             set
             {
                 offsetType = value;
-                var altura = (int)(Font.Height / 3);
+                var altura = Font.Height / 3;
                 SelectionCharOffset = value == OffsetType.Superscript ? altura : value == OffsetType.Subscript ? -altura : 0;
             }
         }
