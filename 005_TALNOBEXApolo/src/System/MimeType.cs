@@ -49,22 +49,22 @@ namespace System
             return tipo != null ? tipo[1] : "application/octet-stream";
         }
 
-        private static string Reconhecer(byte[] c)
+        private static string Reconhecer(byte[] conteudo)
         {
-            if (c == null || c.Length < 4)
+            if (conteudo == null || conteudo.Length < 4)
                 return null;
 
-            if (Comeca(c, 0x25, 0x50, 0x44, 0x46)) return "pdf";
-            if (Comeca(c, 0xD0, 0xCF, 0x11, 0xE0))
-                return Contem(c, "W\0o\0r\0k\0b\0o\0o\0k") ? "xls" : "doc";
-            if (Comeca(c, 0x50, 0x4B, 0x03, 0x04))
-                return Contem(c, "word/") ? "docx" : Contem(c, "xl/") ? "xlsx" : "zip";
-            if (Comeca(c, 0x7B, 0x5C, 0x72, 0x74)) return "rtf";
-            if (Comeca(c, 0xFF, 0xD8, 0xFF)) return "jpg";
-            if (Comeca(c, 0x89, 0x50, 0x4E, 0x47)) return "png";
-            if (Comeca(c, 0x47, 0x49, 0x46, 0x38)) return "gif";
-            if (Comeca(c, 0x42, 0x4D)) return "bmp";
-            if (Comeca(c, 0x49, 0x49, 0x2A, 0x00) || Comeca(c, 0x4D, 0x4D, 0x00, 0x2A)) return "tif";
+            if (Comeca(conteudo, 0x25, 0x50, 0x44, 0x46)) return "pdf";
+            if (Comeca(conteudo, 0xD0, 0xCF, 0x11, 0xE0))
+                return Contem(conteudo, "W\0o\0r\0k\0b\0o\0o\0k") ? "xls" : "doc";
+            if (Comeca(conteudo, 0x50, 0x4B, 0x03, 0x04))
+                return Contem(conteudo, "word/") ? "docx" : Contem(conteudo, "xl/") ? "xlsx" : "zip";
+            if (Comeca(conteudo, 0x7B, 0x5C, 0x72, 0x74)) return "rtf";
+            if (Comeca(conteudo, 0xFF, 0xD8, 0xFF)) return "jpg";
+            if (Comeca(conteudo, 0x89, 0x50, 0x4E, 0x47)) return "png";
+            if (Comeca(conteudo, 0x47, 0x49, 0x46, 0x38)) return "gif";
+            if (Comeca(conteudo, 0x42, 0x4D)) return "bmp";
+            if (Comeca(conteudo, 0x49, 0x49, 0x2A, 0x00) || Comeca(conteudo, 0x4D, 0x4D, 0x00, 0x2A)) return "tif";
 
             return null;
         }

@@ -11,26 +11,26 @@ namespace TALNOBEX.Apolo.Lib.Helper
     /// </summary>
     public static class DataGridHelper
     {
-        public static void ConfigurarTodos(this DataGridView dataGridView1, CheckBox checkTodos)
+        public static void ConfigurarTodos(this DataGridView grade, CheckBox checkTodos)
         {
-            ConfigurarTodos(dataGridView1, checkTodos, true);
+            ConfigurarTodos(grade, checkTodos, true);
         }
 
         /// <summary>
         /// Syncs the check-all box with how many rows are ticked in column 0 and, when pintar is
         /// true, colours ticked rows and resets the style of the others.
         /// </summary>
-        public static void ConfigurarTodos(this DataGridView dataGridView1, CheckBox checkTodos, bool pintar)
+        public static void ConfigurarTodos(this DataGridView grade, CheckBox checkTodos, bool pintar)
         {
             // The check-all box stays disabled while its state is set, so a handler that tests
             // Enabled can tell this update from a user click.
             checkTodos.Enabled = false;
-            var marcados = dataGridView1.Rows.Cast<DataGridViewRow>()
+            var marcados = grade.Rows.Cast<DataGridViewRow>()
                 .Where(x => x.Cells.Count > 0 && x.Cells[0].Value is bool && (bool)x.Cells[0].Value).Count();
-            var total = dataGridView1.Rows.Count;
-            ConfigurarQuantidade(dataGridView1, checkTodos, marcados, total);
+            var total = grade.Rows.Count;
+            ConfigurarQuantidade(grade, checkTodos, marcados, total);
             checkTodos.Enabled = true;
-            dataGridView1.Rows.Cast<DataGridViewRow>().ToList().ForEach(x =>
+            grade.Rows.Cast<DataGridViewRow>().ToList().ForEach(x =>
             {
                 if (pintar)
                 {
@@ -64,7 +64,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
         /// Zero ticked gives Unchecked, all ticked gives Checked, anything else gives
         /// Indeterminate; on an empty grid 0 equals the total and the box ends up Unchecked.
         /// </summary>
-        private static void ConfigurarQuantidade(DataGridView dataGridView1, CheckBox checkTodos, int marcados, int total)
+        private static void ConfigurarQuantidade(DataGridView grade, CheckBox checkTodos, int marcados, int total)
         {
             if (marcados == 0) checkTodos.CheckState = CheckState.Unchecked;
             else if (marcados == total) checkTodos.CheckState = CheckState.Checked;
