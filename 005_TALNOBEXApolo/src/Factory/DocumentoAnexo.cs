@@ -20,8 +20,7 @@ namespace TALNOBEX.Apolo.Factory
         public List<OutLineContent> OutlineContent = new List<OutLineContent>();
 
         /// <summary>
-        /// Jira 27777 
-        /// Motivo A gravação de Petições e Mídias deve incluir chancela.
+        /// A gravação de Petições e Mídias deve incluir chancela.
         /// </summary>
         /// <param name="doc"></param>
         internal static bool IncluirChancela(MovimentoEAnexo doc)
@@ -42,7 +41,7 @@ namespace TALNOBEX.Apolo.Factory
                                                 422,428,431,432,445,
                                                 473,510,511,522,568};
 
-            //JIRA 27453 - Mídias que não foram chanceladas no final do processo
+            //Mídias que não foram chanceladas no final do processo
             bool chanceladaMidia = new byte?[] { 5, 6, 7 }.Contains(doc.Documento_Autenticidade);
             
             // The casts throw if either code is null, even when the media check alone would decide
