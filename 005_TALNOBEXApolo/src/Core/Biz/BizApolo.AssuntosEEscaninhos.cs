@@ -453,8 +453,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
             // Among the unit's inspections, the one with the earliest start date is returned, or
             // null if there are none.
-            Correicao Correicao = correicoes.Where(a => a.Cod_lotacao == codLotacao).OrderBy(c => c.Data_inicio).FirstOrDefault();
-            return Correicao;
+            return correicoes.Where(a => a.Cod_lotacao == codLotacao).OrderBy(c => c.Data_inicio).FirstOrDefault();
         }
 
         /// <summary>
@@ -588,8 +587,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
                 // Each row is mapped by column name onto DocumentosPendentePorLotacao, so the
                 // select list and that type's members must stay in step.
-                List<DocumentosPendentePorLotacao> l = db.ExecuteQuery<DocumentosPendentePorLotacao>(texto, lotacaoProtocolo ?? string.Empty).ToList();
-                return l;
+                return db.ExecuteQuery<DocumentosPendentePorLotacao>(texto, lotacaoProtocolo ?? string.Empty).ToList();
             }
         }
 

@@ -76,24 +76,21 @@ namespace TALNOBEX.Apolo.Core.Biz
 		// Each adapter helper builds a fresh table adapter, points it at cnx with a timeout
 		// argument of 100, and returns the filled table.
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetData();
-		return ret;
+		return adapter.GetData();
 	}
     
 	public static DataSetCRUDApolo.VersaoBaseDataTable GetVersao(string cnx)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.VersaoBaseTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetVersao();
-		return ret;
+		return adapter.GetVersao();
 	}
 
 	public static DataSetCRUDApolo.EstadoDataTable GetEstados(string cnx)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.EstadoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.Get();
-		return ret;
+		return adapter.Get();
 	}
 
 
@@ -109,16 +106,14 @@ namespace TALNOBEX.Apolo.Core.Biz
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.ParametrosTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetComarca();
-		return ret;
+		return adapter.GetComarca();
 	}
 
 	public static DataSetCRUDApolo.UsuariosDataTable getUsuario(string cnx, int codUsuario)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.UsuariosTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetUsuario(codUsuario);
-		return ret;
+		return adapter.GetUsuario(codUsuario);
 	}
 
     public static DataSetCRUDApolo.correicaoxUsuariosDataTable GetUsuarioCorreicaoDataTable(int IDCorreicao)
@@ -142,32 +137,28 @@ namespace TALNOBEX.Apolo.Core.Biz
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.AndamentoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetAndamentosByProtocolo(protocolo);
-		return ret;
+		return adapter.GetAndamentosByProtocolo(protocolo);
 	}
 
 	public static DataSetCRUDApolo.AndamentosDataTable getAndamentoSentenca(string cnx, int protocolo)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.AndamentoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetAndamentosSentencas(protocolo);
-		return ret;
+		return adapter.GetAndamentosSentencas(protocolo);
 	}
 
 	public static DataSetCRUDApolo.AndamentosDataTable getAndamentoDecisoes(string cnx, int protocolo)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.AndamentoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetAndamentosDecisoes(protocolo);
-		return ret;
+		return adapter.GetAndamentosDecisoes(protocolo);
 	}
 
 	public static DataSetCRUDApolo.AndamentosDataTable getAndamentoAudiencia(string cnx, int protocolo)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.AndamentoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetAndamentoAudiencia(protocolo);
-		return ret;
+		return adapter.GetAndamentoAudiencia(protocolo);
 	}
 
 	/// <summary>
@@ -189,8 +180,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.AndamentoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetAndamentosPrincipais(protocolo);
-		return ret;
+		return adapter.GetAndamentosPrincipais(protocolo);
 	}
 
 
@@ -199,8 +189,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.Lotacao1TableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetLotacaoGabinete(codLotacao);
-		return ret;
+		return adapter.GetLotacaoGabinete(codLotacao);
 	}
 
 	public static List<Lotacao> GetLotacaoProd(string codLotacaoProd)
@@ -243,16 +232,14 @@ namespace TALNOBEX.Apolo.Core.Biz
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.LotacaoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetLotacaoGabinete();
-		return ret;
+		return adapter.GetLotacaoGabinete();
 	}
 
 	public static DataSetCRUDApolo.LotacaoDataTable GetLotacaoByCodigo(string cnx, string codLotacao)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.LotacaoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetLotacaoByCodigo(codLotacao);
-		return ret;
+		return adapter.GetLotacaoByCodigo(codLotacao);
 	}
 
 	/// <summary>
@@ -263,32 +250,28 @@ namespace TALNOBEX.Apolo.Core.Biz
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.LotacaoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, ApoloApp.GetConnection(), 100);
-		var ret = adapter.GetLotacaoByCodigo(codLotacao);
-		return ret;
+		return adapter.GetLotacaoByCodigo(codLotacao);
 	}
 
 	public static DataSetCRUDApolo.CorreicaoDataTable GetCorreicao(string cnx, string codLotacao)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.CorreicaoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetCorreicao(codLotacao);
-		return ret;
+		return adapter.GetCorreicao(codLotacao);
 	}
 
 	public static DataSetCRUDApolo.correicaoSituacaoProcessoDataTable GetSituacaoProcesso(string cnx, int cod_tipo_feito)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.correicaoSituacaoProcessoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetCorreicaoSituacaoProcessobyTipo(cod_tipo_feito);
-		return ret;
+		return adapter.GetCorreicaoSituacaoProcessobyTipo(cod_tipo_feito);
 	}
 
 	public static DataSetCRUDApolo.correicaoSituacaoProcessoDataTable GetSituacaoProcessoTodos(string cnx)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.correicaoSituacaoProcessoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetCorreicaoSituacaoProcesso();
-		return ret;
+		return adapter.GetCorreicaoSituacaoProcesso();
 	}
 
 	public static DataSetCRUDApolo.ProcessoDataTable GetProcessoByProtocolo(int protocolo)
@@ -304,8 +287,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 		{
 			var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.ProcessoTableAdapter();
 			ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-			var ret = adapter.GetProcessoByProtocolo(protocolo);
-			return ret;
+			return adapter.GetProcessoByProtocolo(protocolo);
 		}
 		catch (Exception ex)
 		{
@@ -319,32 +301,28 @@ namespace TALNOBEX.Apolo.Core.Biz
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.CorreicaoxLegendaTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.Get();
-		return ret;
+		return adapter.Get();
 	}
 
 	public static DataSetCRUDApolo.CorreicaoxProcessosDataTable GetCorreicaoProcessos(string cnx, int numeroCorreicao, int Protocolo)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.CorreicaoxProcessosTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetCorreicaoProcessos(numeroCorreicao, Protocolo);
-		return ret;
+		return adapter.GetCorreicaoProcessos(numeroCorreicao, Protocolo);
 	}
 
 	public static DataSetCRUDApolo.Tipo_de_andamentoDataTable GetTipoAndamento(string cnx)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.Tipo_de_andamentoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetTipoAndamento();
-		return ret;
+		return adapter.GetTipoAndamento();
 	}
 
 	public static DataSetCRUDApolo.Tipo_de_andamentoDataTable getTipoAndamentobyCod(string cnx, int codAnda)
 	{
 		var adapter = new TALNOBEX.Apolo.Core.Data.DataSetCRUDApoloTableAdapters.Tipo_de_andamentoTableAdapter();
 		ConnectionHelper.SetConnectionStringInTableAdapterWithTimeOut(adapter, cnx, 100);
-		var ret = adapter.GetTipodeAndamentobyCodigo(codAnda);
-		return ret;
+		return adapter.GetTipodeAndamentobyCodigo(codAnda);
 	}
 
 	/// <summary>

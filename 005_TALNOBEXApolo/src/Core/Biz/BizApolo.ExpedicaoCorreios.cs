@@ -278,8 +278,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             Table<Etiqueta> tableEtiqueta = db.Etiquetas;
             // Returns null when the item has no label. If several labels exist, the first row
             // returned is used.
-            var etiqueta = tableEtiqueta.Where(e => e.IDExpedicaoDocumentoItem == idItem).FirstOrDefault();
-            return etiqueta;
+            return tableEtiqueta.Where(e => e.IDExpedicaoDocumentoItem == idItem).FirstOrDefault();
         }
 
         /// <summary>

@@ -63,8 +63,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             context.Connection.ConnectionString = ApoloApp.GetConnection();
             try
             {
-                var comarcaLocal = context.Parametros.FirstOrDefault();
-                return comarcaLocal;
+                return context.Parametros.FirstOrDefault();
             }
             catch (Exception ex)
             {

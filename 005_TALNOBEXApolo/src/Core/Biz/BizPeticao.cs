@@ -196,8 +196,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             tableAdapter.Connection.ConnectionString = ApoloApp.GetConnection();
             // The adapter's argument order is dates first and codLotacao last, which is not the
             // order of this method's parameters.
-            DataSetPeticoes.DocumentosNexpedDataTable dtNexpedDataTable  = tableAdapter.GetDocumentosExpedidosNexped(dataInicial, dataFinal, codLotacao);
-            return dtNexpedDataTable;
+            return tableAdapter.GetDocumentosExpedidosNexped(dataInicial, dataFinal, codLotacao);
         }
 
         #endregion

@@ -496,8 +496,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
         public static SeloDigitalAto GetSelo(int DocumentoItem)
         {
-            var retorno = DataContext.SeloDigitalAtos.Where(selo => selo.IDExpedicaoDocumentoItem == DocumentoItem).FirstOrDefault();
-            return retorno;
+            return DataContext.SeloDigitalAtos.Where(selo => selo.IDExpedicaoDocumentoItem == DocumentoItem).FirstOrDefault();
         }
 
         internal static SeloDigitalTipoAto GetTipoAto(int? idAto)

@@ -138,8 +138,7 @@ namespace TALNOBEX.Apolo.Lib.Helper
             if (tamOri.Width <= w && tamOri.Height <= h)
                 return img; //Manter imagem
             Size novo = ImageHelper.AjustarTamanho(new Size(w, h), tamOri);
-            Bitmap newRectangle = new Bitmap(img, novo);
-            return newRectangle;
+            return new Bitmap(img, novo);
         }
     }
 }

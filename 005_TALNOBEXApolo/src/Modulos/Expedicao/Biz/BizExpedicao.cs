@@ -61,8 +61,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
                         TipoFeito = f.CodigoTipoFeito == 1 ? "Crime" : f.CodigoTipoFeito == 2 ? "Cível" : "Cível/Crime",
                         Status = (from d in DataContext.ExpedicaoModeloTextos join ec in DataContext.ExpedicaoCampoFormularios on d.IDExpedicaoCampoFormulario equals ec.IDExpedicaoCampoFormulario where ec.IDExpedicaoFormulario == f.IDExpedicaoFormulario && d.IDExpedicaoTextoVersao == 3 select d).Count() > 0 ? "Alterado" : "Pendente"
                     };
-            var dcf = dc.ToList();
-            return dcf;
+            return dc.ToList();
         }
 
         public static List<ExpedicaoModeloTexto> GetExpedicaoModelosTexto(int idFormulario)

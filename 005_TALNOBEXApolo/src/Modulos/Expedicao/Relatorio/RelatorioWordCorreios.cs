@@ -97,8 +97,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
         {
             if (File.Exists(path))
             {
-                var NumeroInicial = XMLCorreios.DeserializeOrdenacao(path).NumeroUltimaEtiquetaUtilizada;
-                return NumeroInicial;
+                return XMLCorreios.DeserializeOrdenacao(path).NumeroUltimaEtiquetaUtilizada;
             }
 
             return -1;
@@ -462,8 +461,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
             {
                 if (File.Exists(path))
                 {
-                    var numeroDeCartasGeradas = XMLCorreios.DeserializeOrdenacao(path).ListaArquivos.Count;
-                    return numeroDeCartasGeradas;
+                    return XMLCorreios.DeserializeOrdenacao(path).ListaArquivos.Count;
                 }
             }
             catch
