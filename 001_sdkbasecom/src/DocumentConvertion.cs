@@ -48,8 +48,7 @@ namespace sdk_base_com
                 pKCS7SignedMessage.setCertificateSet(new CertificateSet());
 
 			ma = pKCS7SignedMessage.getEncoded();
-            string result = System.Text.Encoding.Default.GetString(Util.convertToByte(ma));
-			return result; 
+            return System.Text.Encoding.Default.GetString(Util.convertToByte(ma)); 
 		}
 
 		/// 
@@ -77,8 +76,7 @@ namespace sdk_base_com
             }
 
 			ma = pKCS7SignedMessage.getEncoded();
-			string result = System.Text.Encoding.Default.GetString(Util.convertToByte(ma));
-			return result;
+			return System.Text.Encoding.Default.GetString(Util.convertToByte(ma));
 		}
 
 		/// 
@@ -103,8 +101,7 @@ namespace sdk_base_com
 				addCertificate(pKCS7SignedMessage.getCertificates(), certificate);
 
 			ma = pKCS7SignedMessage.getEncoded();
-			string result = System.Text.Encoding.Default.GetString(Util.convertToByte(ma));
-			return result;
+			return System.Text.Encoding.Default.GetString(Util.convertToByte(ma));
 		}
 
 		private void addCertificate(CertificateSet certificateSet, string certificateStr)

@@ -86,8 +86,7 @@ namespace sdk_base_com
 			cmsSigner.SignedAttributes.Add(signingTime);
 			signedCms.ComputeSignature(cmsSigner, false);
 			byte[] encodedMessage = signedCms.Encode();
-			string result = Encoding.Default.GetString(encodedMessage);
-			return result;
+			return Encoding.Default.GetString(encodedMessage);
 		}
 
 		private void createEnvelope(sbyte[] bDoc)
@@ -125,8 +124,7 @@ namespace sdk_base_com
 		private string getEncoded(CryptoDevice container)
 		{
 			sbyte[] encoded = this.sigMessage.getEncoded(container.getPKCS7ProviderConf());
-			string result = Encoding.Default.GetString(Util.convertToByte(encoded));
-			return result;
+			return Encoding.Default.GetString(Util.convertToByte(encoded));
 		}
 
 		private void addAtributes(br.com.prinodor.pkcs.pkcs7.SignerInformation sigInfo)

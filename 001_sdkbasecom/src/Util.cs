@@ -77,8 +77,7 @@ namespace sdk_base_com
         }
         public static byte[] convertToByte(string encoded)
         {
-            byte[] b = System.Text.Encoding.Default.GetBytes(encoded);
-            return b;
+            return System.Text.Encoding.Default.GetBytes(encoded);
         }
         public sbyte[] convertStringToSByte(string encoded)
         {
@@ -87,18 +86,15 @@ namespace sdk_base_com
         }
         public byte[] convertStringToByte(string encoded)
         {
-            byte[] b = System.Text.Encoding.Default.GetBytes(encoded);
-            return b;
+            return System.Text.Encoding.Default.GetBytes(encoded);
         }
         public string convertByteToString(byte[] encoded)
         {
-            string tmp = System.Text.Encoding.Default.GetString((encoded));
-            return tmp;
+            return System.Text.Encoding.Default.GetString((encoded));
         }
         public string convertSByteToString(sbyte[] encoded)
         {
-            string tmp = System.Text.Encoding.Default.GetString(convertToByte(encoded));
-            return tmp;
+            return System.Text.Encoding.Default.GetString(convertToByte(encoded));
         }
         public static void checkProvider()
         {

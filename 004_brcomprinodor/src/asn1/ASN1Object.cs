@@ -54,8 +54,7 @@ public abstract partial class ASN1Object : System.ICloneable
 			return null;
 		else
 		{
-			var t = (Tag) tags.firstElement();
-			return t;
+			return (Tag) tags.firstElement();
 		}
 	}
 	
@@ -68,15 +67,13 @@ public abstract partial class ASN1Object : System.ICloneable
 	
 	public virtual int get_ContentSize()
 	{
-		int tempAux = contentSize;
-		return tempAux;
+		return contentSize;
 	}
 	
 	
 	public virtual int get_Size()
 	{
-		int tempAux = size;
-		return tempAux;
+		return size;
 	}
 	
 	

@@ -23,8 +23,7 @@ namespace br.com.prinodor.asn1
 		
 		public virtual ASN1Object get_Object(int pos)
 		{
-			ASN1Object object_Renamed = (ASN1Object) elements.elementAt(pos);
-			return object_Renamed;
+			return (ASN1Object) elements.elementAt(pos);
 		}
 		
 		public virtual void  remove_Object(int pos)
@@ -44,8 +43,7 @@ namespace br.com.prinodor.asn1
 		
 		public virtual int indexOf_Object(ASN1Object object_Renamed)
 		{
-			int i = elements.indexOf(object_Renamed);
-			return i;
+			return elements.indexOf(object_Renamed);
 		}
 		
 		public  virtual int size()
@@ -55,8 +53,7 @@ namespace br.com.prinodor.asn1
 		
 		public virtual int get_NumObjects()
 		{
-			int i = elements.size();
-			return i;
+			return elements.size();
 		}
 		
 		public virtual void  clear_Objects()

@@ -105,8 +105,7 @@ namespace br.com.prinodor.asn1
 			calendar.set(Calendar.HOUR_OF_DAY, hour);
 			calendar.set(Calendar.MINUTE, minute);
 			calendar.set(Calendar.SECOND, second);
-			Date d = calendar.getTime();
-			return d;
+			return calendar.getTime();
 		}
 		
 		public virtual int getYear()

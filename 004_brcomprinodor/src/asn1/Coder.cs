@@ -245,8 +245,7 @@ namespace br.com.prinodor.asn1
             // right now.
             if (decoder.stream.available() < len)
                 throw new DecodingException(new java.lang.StringBuffer().append(new java.lang.StringBuffer().append("Buffer overflow  decodificando byte array (").append(len).ToString()).append(")").ToString(), decoder.pos);
-            ByteSource result = (decoder.readByteSource(len));
-            return result;
+            return (decoder.readByteSource(len));
         }
         public virtual bool decodeBoolean()
         {

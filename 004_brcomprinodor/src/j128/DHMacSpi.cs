@@ -8,8 +8,7 @@ namespace br.com.prinodor.j128 {
         
         [global::com.ms.vjsharp.cor.JavaFlags(4)]
         public override sbyte[] computeBaseKey(AbstractComposedMacAlgorithmParameterSpec _spec, java.security.Key key) {
-            sbyte[] newkeybytes = key.getEncoded();
-            return newkeybytes;
+            return key.getEncoded();
         }
     }
 }

@@ -85,8 +85,7 @@ namespace br.com.prinodor.j128
 	    random.nextBytes(bytes);
 	    try
 	    {
-	        RC4SecretKey key = new RC4SecretKey(bytes);
-	        return key;
+	        return new RC4SecretKey(bytes);
 	    }
 	    catch (InvalidKeyException)
 	    {

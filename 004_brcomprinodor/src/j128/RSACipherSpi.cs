@@ -561,8 +561,7 @@ namespace br.com.prinodor.j128
 			
 			java.lang.System.arraycopy(input, i, block, padLen + 3, padSize);
 
-			BigInteger result = new BigInteger(block);
-			return result;
+			return new BigInteger(block);
 		}
 		
 		private BigInteger octetToInt_DECRYPTION(sbyte[] input, int blockNum, int caller)

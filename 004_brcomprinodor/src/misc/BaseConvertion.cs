@@ -152,8 +152,7 @@ namespace br.com.prinodor.misc {
 			int tmp2 = getByteFromHexChar(char2);
 
 			if ((tmp1 >= 0)&&(tmp2 >= 0)) {
-				int retval = (tmp1 * 16) + tmp2;
-				return retval;
+				return (tmp1 * 16) + tmp2;
 			} else
 				return -1;
 		}

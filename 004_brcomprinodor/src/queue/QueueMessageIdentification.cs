@@ -106,8 +106,7 @@ namespace br
 						// hashes, so no true match is missed.
 						if (GetHashCode() != other.GetHashCode())
 							return false;
-						bool res = br.com.prinodor.misc.Arrays.equals(id, other.id);
-						return res;
+						return br.com.prinodor.misc.Arrays.equals(id, other.id);
 					}
 					
 					//----------------------------------------
@@ -139,8 +138,7 @@ namespace br
 						
 						// Because leading zeros are ignored, compareTo can return 0 for IDs that
 						// Equals treats as different.
-						int result = bi1.compareTo(bi2);
-						return result;
+						return bi1.compareTo(bi2);
 					}
 					[global::com.ms.vjsharp.cor.JavaFlags(4227076)]
 					[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]

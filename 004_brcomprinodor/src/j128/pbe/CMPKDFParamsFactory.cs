@@ -28,8 +28,7 @@ namespace br.com.prinodor.j128.pbe{
 			System.String macOid = params_Renamed.getMac().getAlgorithm().ToString();
 			PBM_CMPSchemeAlgSpec pbmSchemeAlgSpec = PBM_CMPSchemeFactory.getAlgSpec(owfOid, macOid);
 			PBMSchemeParameters pbmSchemeParams = new PBM_CMPSchemeParams(pbmSchemeAlgSpec);
-			PBEParameterSpec spec = new J128PBMParameterSpec(salt, iterationCount, pbmSchemeParams);
-			return spec;
+			return new J128PBMParameterSpec(salt, iterationCount, pbmSchemeParams);
 		}
 		
 		public virtual SByte[] encodeValue(PBEParameterSpec pbeParamSpec)
@@ -55,8 +54,7 @@ namespace br.com.prinodor.j128.pbe{
 			pbmParams.setMac(bmacAlg);
 			try
 			{
-				SByte[] encoded = pbmParams.getBytes();
-				return encoded;
+				return pbmParams.getBytes();
 			}
 			catch (EncodingException e)
 			{

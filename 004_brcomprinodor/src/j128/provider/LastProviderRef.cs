@@ -52,8 +52,7 @@ namespace br.com.prinodor.j128.provider
 		virtual public string getLastAlias(br.com.prinodor.jca.EngineType type)
 		{
 			Ref ref_Renamed = getRef(type);
-			string result = ref_Renamed.lastAlias;
-			return result;
+			return ref_Renamed.lastAlias;
 		}
 		
 		virtual public void  setLastAlias(br.com.prinodor.jca.EngineType type, string lastAlias)

@@ -159,8 +159,7 @@ public virtual java.security.PublicKey getPublicKey(br.com.prinodor.pkcs.pkcs10.
         // pega a instancia do KeyFactory que tem o algoritmo requisitado
         string algorithm = map.getAlgorithm(certReqInfo.getSubjectPKInfo().getAlgorithm());
         java.security.KeyFactory factory = conf.getPubKeyFactory().createKeyFactory(algorithm);
-        java.security.PublicKey RSAKey = factory.generatePublic(spec);
-        return RSAKey;
+        return factory.generatePublic(spec);
     }
     catch(br.com.prinodor.asn1.ASN1Exception ex)
     {
@@ -285,8 +284,7 @@ public virtual java.security.AlgorithmParameters getSignatureAlgorithmParameters
         br.com.prinodor.pkix.x509.AlgorithmMap map = br.com.prinodor.pkix.x509.AlgorithmMap.getInstance();
         if(certRequest.getSignatureAlgorithm().hasParameters())
         {
-            java.security.AlgorithmParameters sigAlgParams = map.getAlgorithmParameters(certRequest.getSignatureAlgorithm());
-            return sigAlgParams;
+            return map.getAlgorithmParameters(certRequest.getSignatureAlgorithm());
         }
         return null;
     }

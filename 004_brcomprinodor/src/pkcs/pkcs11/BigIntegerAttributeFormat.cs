@@ -52,8 +52,7 @@ public class BigIntegerAttributeFormat : AttributeFormat, java.io.Serializable
             return (sbyte[])value;
 
         //to magnitude bin
-        sbyte[] binMagnitude = encodeBigInteger(v);
-        return binMagnitude;
+        return encodeBigInteger(v);
     }
 
     public override Object decodeAttribute(sbyte[] value, LocalEncoder encoder)

@@ -30,8 +30,7 @@ namespace br.com.prinodor.pkcs.pkcs12
         /// </returns>
         public virtual PFX getPFX()
         {
-            PFX pfx = encode();
-            return pfx;
+            return encode();
         }
 
         /// <returns> a sequence of bytes encoded given the official specification of

@@ -72,8 +72,7 @@ namespace br.com.prinodor.pkcs.pkcs7
 		[JavaFlags(0x4)]
 		public override ContentType getASN1ContentType()
 		{
-			ContentType result = new ContentType(PKCS7Constants.DIGESTEDDATA.ToString());
-			return result;
+			return new ContentType(PKCS7Constants.DIGESTEDDATA.ToString());
 		}
 		[JavaFlags(0x4)]
 		[JavaThrownExceptions("2;br/com/prinodor/pkcs/pkcs7/PKCS7MessageException;java/security/GeneralSecurityException;")]

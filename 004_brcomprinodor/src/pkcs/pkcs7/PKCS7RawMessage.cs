@@ -54,8 +54,7 @@ public class PKCS7RawMessage : PKCS7Message {
    }
 
    public override ContentType getASN1ContentType() {
-      ContentType contentType = new ContentType(PKCS7Constants.DATA.ToString());
-      return contentType;
+      return new ContentType(PKCS7Constants.DATA.ToString());
    }
 
    public virtual sbyte[] getContent() {

@@ -282,8 +282,7 @@ namespace br.com.prinodor.pkcs.pkcs7
         [JavaFlags(4)]
         public override ContentType getASN1ContentType()
         {
-            ContentType contentType = new ContentType(PKCS7Constants.SIGNEDDATA.ToString());
-            return contentType;
+            return new ContentType(PKCS7Constants.SIGNEDDATA.ToString());
         }
 
         [JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs7/PKCS7MessageException;")]

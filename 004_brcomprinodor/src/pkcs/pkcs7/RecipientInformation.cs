@@ -168,8 +168,7 @@ namespace br.com.prinodor.pkcs.pkcs7
                 // Only the encoded bytes of the content key are encrypted, so a key whose
                 // getEncoded() gives null cannot be wrapped here and the call fails.
                 sbyte[] b = cipher.doFinal(contentEncryptionKey.getEncoded());
-                br.com.prinodor.pkcs.pkcs7.asn1.EncryptedKey key = new br.com.prinodor.pkcs.pkcs7.asn1.EncryptedKey(b);
-                return key;
+                return new br.com.prinodor.pkcs.pkcs7.asn1.EncryptedKey(b);
             }
         }
 

@@ -76,8 +76,7 @@ namespace br.com.prinodor.pkix.crmf
 		{
             // With the parameterless constructor and no setValue call, value is still null at this
             // point.
-            System.SByte[] retValue = (new ASN1UTF8String(value)).getBytes();
-			return retValue;
+            return (new ASN1UTF8String(value)).getBytes();
 		}
 	}
 }

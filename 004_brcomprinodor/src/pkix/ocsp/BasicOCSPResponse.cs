@@ -401,8 +401,7 @@ namespace br.com.prinodor.pkix.ocsp
 		{
 			// Returns a copy, so callers cannot change the response list without going through
 			// addResponse.
-			java.util.ArrayList responsesOut = new java.util.ArrayList(responses);
-			return responsesOut;
+			return new java.util.ArrayList(responses);
 		}
 		
 		public virtual java.util.Date getProducedAt()

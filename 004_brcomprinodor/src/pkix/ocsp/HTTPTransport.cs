@@ -48,8 +48,7 @@ namespace br.com.prinodor.pkix.ocsp
             }
             sbyte[] dataCopy = new sbyte[read];
             java.lang.System.arraycopy(data, 0, dataCopy, 0, read);
-            OCSPResponse ocspResp = new OCSPResponse(dataCopy);
-            return ocspResp;
+            return new OCSPResponse(dataCopy);
         }
     }
 }

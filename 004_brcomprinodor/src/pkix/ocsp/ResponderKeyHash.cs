@@ -71,8 +71,7 @@ namespace br.com.prinodor.pkix.ocsp
 			br.com.prinodor.pkix.x509.exp.asn1.SubjectPublicKeyInfo subPubKeyInfo = cert.getASN1Certificate().getTbsCertificate().getSubjectPublicKeyInfo();
 			if (subPubKeyInfo == null)
 				throw new br.com.prinodor.pkix.x509.X509Exception("Certificate was not fullfilled. PublicKey not found");
-			sbyte[] subPubKey = subPubKeyInfo.getSubjectPublicKey().getContent();
-			return subPubKey;
+			return subPubKeyInfo.getSubjectPublicKey().getContent();
 		}
 		/// <summary>
 		/// True when the SHA-1 of the certificate's public key is this key hash.

@@ -438,8 +438,7 @@ namespace br.com.prinodor.pkix.tsp
 				AttributeList authenticatedAttributes = signerInfo.getAuthenticatedAttributes();
 				// Returns whatever getAttribute gives for the ESS OID; the cast assumes that
 				// attribute was decoded as ESSSigningCertificateAttribute.
-				ESSSigningCertificateAttribute result = (ESSSigningCertificateAttribute) authenticatedAttributes.getAttribute(ESSSigningCertificateAttribute.OID);
-				return result;
+				return (ESSSigningCertificateAttribute) authenticatedAttributes.getAttribute(ESSSigningCertificateAttribute.OID);
 			}
 		}
 

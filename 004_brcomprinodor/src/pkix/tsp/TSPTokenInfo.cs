@@ -207,8 +207,7 @@ namespace br.com.prinodor.pkix.tsp
 		public override br.com.prinodor.pkcs.pkcs7.asn1.ContentType getASN1ContentType()
 		{
 			// The content type always names TSTInfo, matching the type registered in register.
-			br.com.prinodor.pkcs.pkcs7.asn1.ContentType result = new br.com.prinodor.pkcs.pkcs7.asn1.ContentType(PKIXTSPConstants.ID_CT_TSTINFO.ToString());
-			return result;
+			return new br.com.prinodor.pkcs.pkcs7.asn1.ContentType(PKIXTSPConstants.ID_CT_TSTINFO.ToString());
 		}
 
 		/// <summary> Obtém a versão da estrutura.</summary>

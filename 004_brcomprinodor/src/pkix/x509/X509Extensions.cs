@@ -208,8 +208,7 @@ namespace br.com.prinodor.pkix.x509
 		{
 			// Returns a new, independent X509Extensions built through the private constructor.
 			// Changes to the result do not touch this object.
-			X509Extensions res = new X509Extensions(new java.util.HashSet(nonCriticalExtensions.values()));
-			return res;
+			return new X509Extensions(new java.util.HashSet(nonCriticalExtensions.values()));
 		}
 		
 		
@@ -221,8 +220,7 @@ namespace br.com.prinodor.pkix.x509
 		/// </returns>
 		public virtual X509Extensions getCritical()
 		{
-			X509Extensions res = new X509Extensions(new java.util.HashSet(criticalExtensions.values()));
-			return res;
+			return new X509Extensions(new java.util.HashSet(criticalExtensions.values()));
 		}
 		
 		/// <returns> a Set of all the OID's in the extensions.

@@ -85,8 +85,7 @@ namespace br.com.prinodor.sdk.certificate
                 if (certStatusList[i].getStatus() == CertificateStatus.STATUS_ERROR)
                     certChainStatus = CertificateStatusChain.STATUS_ERROR;
             }
-            CertificateStatusChain certChain2 = new CertificateStatusChain(certStatusList, certChainStatus);
-            return certChain2;
+            return new CertificateStatusChain(certStatusList, certChainStatus);
         }
 
         /// <summary>

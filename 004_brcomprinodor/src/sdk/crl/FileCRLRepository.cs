@@ -67,8 +67,7 @@ namespace br.com.prinodor.sdk.crl
             java.security.MessageDigest messageDigest = java.security.MessageDigest.getInstance("SHA1");
             // The bytes come from the platform default encoding, so the same issuer name can hash
             // differently on machines with different code pages.
-            string res = (br.com.prinodor.misc.BaseConvertion.toHex(messageDigest.digest((sbyte[])(object)global::System.Text.Encoding.Default.GetBytes(issuerDN))));
-            return res;
+            return (br.com.prinodor.misc.BaseConvertion.toHex(messageDigest.digest((sbyte[])(object)global::System.Text.Encoding.Default.GetBytes(issuerDN))));
         }
 
         /// <summary>

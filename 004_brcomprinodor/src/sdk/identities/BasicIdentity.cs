@@ -37,8 +37,7 @@ namespace br.com.prinodor.sdk.identities
             try {
                 // Base64 of the certificate's encoded bytes, turned into text with the default
                 // encoding; on an encoding error the result is null.
-                string encoded = global::System.Text.Encoding.Default.GetString((byte[])(object)br.com.prinodor.misc.Base64.base64Encode(this.certificate.getEncoded()));
-                return encoded;
+                return global::System.Text.Encoding.Default.GetString((byte[])(object)br.com.prinodor.misc.Base64.base64Encode(this.certificate.getEncoded()));
             } catch(java.security.cert.CertificateEncodingException) {
                 return null;
             }

@@ -152,8 +152,7 @@ namespace br.com.prinodor.sdk.manager
         if( fileName.Substring( i-1, 1 ).Equals( "." ) )
         {
           string extension = fileName.Substring( i-1 );
-          string nomeArq = fileName.Substring( 0, fileName.Length - extension.Length );
-          return nomeArq;
+          return fileName.Substring( 0, fileName.Length - extension.Length );
         }
       return fileName;
     }

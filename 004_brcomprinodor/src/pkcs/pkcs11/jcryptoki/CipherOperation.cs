@@ -175,8 +175,7 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
 				throw new javax.crypto.ShortBufferException("Buffer too small, rest=" + bufferList.getBufferSize());
 			}
 			finalPending = false;
-			int rc = this.bufferList.readBuffer(output, offset, len);
-			return rc;
+			return this.bufferList.readBuffer(output, offset, len);
 		}
 		
 		/// <throws>  CryptokiException </throws>

@@ -41,8 +41,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		
 		public virtual bool isX509v3PKCert()
 		{
-			bool b = (which() == 0) ? true : false;
-			return b;
+			return (which() == 0) ? true : false;
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/asn1/VisitorException;")]

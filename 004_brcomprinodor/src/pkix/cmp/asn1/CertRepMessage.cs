@@ -117,8 +117,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		
 		public virtual bool hasCaPubs()
 		{
-			bool b = (caPubs != null) ? true : false;
-			return b;
+			return (caPubs != null) ? true : false;
 		}
 		
 		public virtual CertRepMessage removeCaPubs()

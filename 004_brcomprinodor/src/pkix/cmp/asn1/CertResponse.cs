@@ -219,8 +219,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		
 		public virtual bool hasCertifiedKeyPair()
 		{
-			bool b = (certifiedKeyPair != null) ? true : false;
-			return b;
+			return (certifiedKeyPair != null) ? true : false;
 		}
 		
 		public virtual CertResponse removeCertifiedKeyPair()
@@ -265,8 +264,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		
 		public virtual bool hasRspInfo()
 		{
-			bool b = (rspInfo != null) ? true : false;
-			return b;
+			return (rspInfo != null) ? true : false;
 		}
 		
 		public virtual CertResponse removeRspInfo()

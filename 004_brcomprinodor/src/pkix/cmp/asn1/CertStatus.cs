@@ -210,8 +210,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		
 		public virtual bool hasStatusInfo()
 		{
-			bool b = (statusInfo != null) ? true : false;
-			return b;
+			return (statusInfo != null) ? true : false;
 		}
 		
 		public virtual CertStatus removeStatusInfo()

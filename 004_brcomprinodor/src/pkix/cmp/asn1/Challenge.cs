@@ -132,8 +132,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		
 		public virtual bool hasOwf()
 		{
-			bool b = (owf != null) ? true : false;
-			return b;
+			return (owf != null) ? true : false;
 		}
 		
 		public virtual Challenge removeOwf()

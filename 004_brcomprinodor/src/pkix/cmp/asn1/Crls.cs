@@ -43,8 +43,7 @@ namespace br.com.prinodor.pkix.cmp.asn1{
 		
 		public virtual int indexOf(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)
 		{
-			int retorno = indexOf_Object(value);
-			return retorno;
+			return indexOf_Object(value);
 		}
 
         public virtual Crls remove(br.com.prinodor.pkix.x509.exp.asn1.CertificateList value)

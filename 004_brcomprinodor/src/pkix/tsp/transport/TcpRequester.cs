@@ -39,8 +39,7 @@ namespace br.com.prinodor.pkix.tsp.transport
 				sbyte[] encodedMsg = baos.toByteArray();
 				// The whole byte stream must form exactly one frame, because getInstance rejects
 				// any length mismatch.
-				br.com.prinodor.pkix.tsp.transport.TcpMessage msg = br.com.prinodor.pkix.tsp.transport.TcpMessage.getInstance(encodedMsg);
-				return msg;
+				return br.com.prinodor.pkix.tsp.transport.TcpMessage.getInstance(encodedMsg);
 			}
 			catch (java.io.IOException e)
 			{

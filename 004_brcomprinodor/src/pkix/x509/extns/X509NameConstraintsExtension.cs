@@ -61,8 +61,7 @@ namespace br.com.prinodor.pkix.x509.extns
 		/// </summary>
 		public virtual bool check(Principal subject, X509GeneralNameList altName)
 		{
-		    bool ret = (excluded == null || !excluded.check(subject, altName)) && (permitted == null || permitted.check(subject, altName));
-		    return ret;
+		    return (excluded == null || !excluded.check(subject, altName)) && (permitted == null || permitted.check(subject, altName));
 		}
 
 

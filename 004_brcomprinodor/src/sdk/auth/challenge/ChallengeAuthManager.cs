@@ -111,8 +111,7 @@ namespace br.com.prinodor.sdk.auth.challenge {
         }
         
         public static sbyte[] decode(System.String data) {
-            sbyte[] decoded = br.com.prinodor.misc.Base64.base64Decode(global::com.ms.vjsharp.lang.StringImpl.getBytes(data));
-            return decoded;
+            return br.com.prinodor.misc.Base64.base64Decode(global::com.ms.vjsharp.lang.StringImpl.getBytes(data));
         }
     }
 }

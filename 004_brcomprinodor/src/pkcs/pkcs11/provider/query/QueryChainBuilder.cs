@@ -33,22 +33,19 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
         private static QueryConstraint buildAlgorithmConstraint(long value)
         {
             KeyAlgType algType = new KeyAlgType(value);
-            QueryConstraint constraint = new QueryAlgorithmConstraint(algType);
-            return constraint;
+            return new QueryAlgorithmConstraint(algType);
         }
 
         /// <returns>constraint from an ID</returns>
         private static QueryConstraint buildIdConstraint(sbyte[] value)
         {
-            QueryConstraint constraint = new QueryIdConstraint(value);
-            return constraint;
+            return new QueryIdConstraint(value);
         }
 
         /// <returns>constraint from a label</returns>
         private static QueryConstraint buildLabelConstraint(string value)
         {
-            QueryConstraint constraint = new QueryLabelConstraint((string)value);
-            return constraint;
+            return new QueryLabelConstraint((string)value);
         }
 
         /// <returns>constraint from a start time date</returns>
@@ -56,15 +53,13 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
         {
             // The second argument, 1, is passed unchanged; its meaning is defined by
             // QueryStartConstraint.
-            QueryConstraint constraint = new QueryStartConstraint(value, 1);
-            return constraint;
+            return new QueryStartConstraint(value, 1);
         }
 
         /// <returns>constraint from a end time date</returns>
         private static QueryConstraint buildEndConstraint(Date value)
         {
-            QueryConstraint constraint = new QueryEndConstraint(value, 1);
-            return constraint;
+            return new QueryEndConstraint(value, 1);
         }
 
         /// <returns>constraint from a subject</returns>
@@ -75,8 +70,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
             try
             {
                 X509Principal principal = new X509Principal(value);
-                QueryConstraint constraint = new QuerySubjectConstraint(principal);
-                return constraint;
+                return new QuerySubjectConstraint(principal);
             }
             catch (X509Exception)
             {
@@ -90,8 +84,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.query
             try
             {
                 X509Principal principal = new X509Principal(value);
-                QueryConstraint constraint = new QueryIssuerConstraint(principal);
-                return constraint;
+                return new QueryIssuerConstraint(principal);
             }
             catch (X509Exception)
             {
