@@ -199,6 +199,15 @@ namespace TALNOBEX.Apolo.Properties {
                 return ((string)(this["ConexaoGeral"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=10.0.150.19;Initial Catalog=Apolo_Sql_028;Persist Security Info=True;User ID=userapolo;Password=<password>")]
+        public string ConexaoHomologacao {
+            get {
+                return ((string)(this["ConexaoHomologacao"]));
+            }
+        }
         #endregion
     }
 }

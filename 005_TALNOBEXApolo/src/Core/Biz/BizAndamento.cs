@@ -802,7 +802,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
             if (ApoloApp.isHomologacao())
             {
-                conexao.Connection.ConnectionString = "Data Source=10.0.150.19;Initial Catalog=Apolo_Sql_028;Persist Security Info=True;User ID=userapolo;Password=<password>";
+                conexao.Connection.ConnectionString = TALNOBEX.Apolo.Properties.Settings.Default.ConexaoHomologacao;
             }
 
             // The group of the entry type decides which lotação the entry is filed under for each
