@@ -802,7 +802,7 @@ namespace Reports
             this.DataSources.Add(Etiquetas);
             // This registers the SQL database "Conexão" that supplies the Etiquetas rows. The
             // final true argument is passed to the StiSqlDatabase constructor as given.
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("Conexão", "Conexão", "Integrated Security=False;Data Source=203.0.113.10;Initial Catalog=Apolo_sql_028;Password=YOUR_PASSWORD;Persist Security Info=True;User ID=report_user", true));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("Conexão", "Conexão", TALNOBEX.Apolo.Properties.Settings.Default.Apolo_sql_028ConnectionString5, true));
         }
     }
 }
