@@ -208,6 +208,15 @@ namespace TALNOBEX.Apolo.Properties {
                 return ((string)(this["ConexaoHomologacao"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.10;Initial Catalog=Apolo_internet;Persist Security Info=True;User ID=userapolo;Password=<password>")]
+        public string ConexaoAraputanga {
+            get {
+                return ((string)(this["ConexaoAraputanga"]));
+            }
+        }
         #endregion
     }
 }

@@ -327,7 +327,7 @@ namespace TALNOBEX.Apolo.Core.Biz
 
         public static List<ProcX> GEtProcessosAraputanga()
         {
-            var connectionString = "Data Source=203.0.113.10;Initial Catalog=Apolo_internet;Persist Security Info=True;User ID=userapolo;Password=<password>";
+            var connectionString = TALNOBEX.Apolo.Properties.Settings.Default.ConexaoAraputanga;
             var dataContext = new SQLMandadosDataContext();
             dataContext.Connection.ConnectionString = connectionString;
 
@@ -417,7 +417,7 @@ namespace TALNOBEX.Apolo.Core.Biz
        
             public static List<Recupera> GetDocumentosAraputanga()
         {
-            var connectionString = "Data Source=203.0.113.10;Initial Catalog=Apolo_internet;Persist Security Info=True;User ID=userapolo;Password=<password>";
+            var connectionString = TALNOBEX.Apolo.Properties.Settings.Default.ConexaoAraputanga;
             var dataContext = new SQLMandadosDataContext();
             dataContext.Connection.ConnectionString = connectionString;
 
