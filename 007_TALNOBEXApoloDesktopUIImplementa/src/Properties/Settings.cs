@@ -2,8 +2,9 @@ namespace TALNOBEX.Apolo.Desktop.UI.Properties {
     
     
     /// <summary>
-    /// Configurações do usuário da interface. Impressora guarda a impressora de etiquetas escolhida
-    /// no protocolo expresso (-1 enquanto nenhuma foi escolhida).
+    /// Configurações da interface. Impressora guarda a impressora de etiquetas escolhida no
+    /// protocolo expresso (-1 enquanto nenhuma foi escolhida). O valor padrão de cada conexão é o que
+    /// o código tinha; o arquivo .config do programa pode apontá-la para outro lugar.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
@@ -25,6 +26,15 @@ namespace TALNOBEX.Apolo.Desktop.UI.Properties {
             }
             set {
                 this["Impressora"] = value;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=db.example;Initial Catalog=Apolo_Virtual;Persist Security Info=True;User ID=app_user;Password=<PASSWORD>")]
+        public string ConexaoMitra {
+            get {
+                return ((string)(this["ConexaoMitra"]));
             }
         }
     }

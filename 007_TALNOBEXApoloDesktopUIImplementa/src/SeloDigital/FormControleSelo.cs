@@ -181,7 +181,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.SeloDigital
             {
                 ApoloApp.CodigoLotacao = lotacao;
                 ApoloApp.CodigoUsuario = usuario;
-                string cnxMitra = "Data Source=db.example;Initial Catalog=Apolo_Virtual;Persist Security Info=True;User ID=app_user;Password=<PASSWORD>";                
+                string cnxMitra = Properties.Settings.Default.ConexaoMitra;                
                 ApoloApp.GetConectionMitra = () => { return cnxMitra; };                
                 ApoloApp.EmRegimeMutirao =  () => { return false; };
                 ApoloApp.GetConnection();
