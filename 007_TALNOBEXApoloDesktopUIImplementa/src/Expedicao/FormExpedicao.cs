@@ -79,7 +79,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.Expedicao
                 ApoloApp.CodigoLotacao = lotacao;
                 ApoloApp.CodigoUsuario = usuario;
                
-                String cnxMitra = "Data Source=db-server.example;Initial Catalog=Apolo_Virtual;Persist Security Info=True;User ID=app_user;Password=<PASSWORD>";
+                String cnxMitra = Properties.Settings.Default.ConexaoMitraExpedicao;
                 var LotacaoLogada = BizPadroes.GetLotacaoLogada(lotacao);
                 
                 ApoloApp.GetConectionMitra = () => cnxMitra;

@@ -37,5 +37,14 @@ namespace TALNOBEX.Apolo.Desktop.UI.Properties {
                 return ((string)(this["ConexaoMitra"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=db-server.example;Initial Catalog=Apolo_Virtual;Persist Security Info=True;User ID=app_user;Password=<PASSWORD>")]
+        public string ConexaoMitraExpedicao {
+            get {
+                return ((string)(this["ConexaoMitraExpedicao"]));
+            }
+        }
     }
 }
