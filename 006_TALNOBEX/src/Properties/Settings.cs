@@ -24,5 +24,13 @@ namespace TALNOBEX.Apolo.Base.Properties {
                 return ((string)(this["ConexaoOrfeu"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("/wrkgrp c:\\apolo\\apolo32.mdw /user admapolo /pwd <password> /runtime")]
+        public string ArgumentosAccess {
+            get {
+                return ((string)(this["ArgumentosAccess"]));
+            }
+        }
     }
 }

@@ -20,13 +20,13 @@ namespace TALNOBEX.Apolo.Base
 
         /// <summary>
         /// The argument is always overwritten, so the caller's value never reaches the shell call;
-        /// the fixed path names the Access executable and the second string carries its
+        /// the fixed path names the Access executable and the ArgumentosAccess setting carries its
         /// command-line switches.
         /// </summary>
         public void ExecutaApp(string sDBPath)
         {
             sDBPath = @"C:\Program Files (x86)\Microsoft Office\Office15\MSACCESS.EXE";
-            FileHelper.ShellGetDB(sDBPath, @"/wrkgrp c:\apolo\apolo32.mdw /user admapolo /pwd <password> /runtime", ProcessWindowStyle.Maximized, 0);
+            FileHelper.ShellGetDB(sDBPath, Properties.Settings.Default.ArgumentosAccess, ProcessWindowStyle.Maximized, 0);
 
             // Plugin assemblies are preloaded on a lowest-priority background thread so the shell
             // launch is not held up waiting for the scan.
