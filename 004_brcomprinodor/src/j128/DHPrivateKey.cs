@@ -80,8 +80,7 @@ namespace br.com.prinodor.j128 {
         private void decode() {
             br.com.prinodor.pkcs.pkcs3.asn1.DHParameter dhp = new br.com.prinodor.pkcs.pkcs3.asn1.DHParameter();
             br.com.prinodor.asn1.ASN1Integer y = new br.com.prinodor.asn1.ASN1Integer();
-            // The decode goes through decodeSubjectPublicKeyInfo, not a PKCS#8 reader.
-            if ((!ASN1Tool.decodeSubjectPublicKeyInfo(encoded, br.com.prinodor.pkcs.pkcs3.asn1.PKCS3Constants.DHKEYAGREEMENT.ToString(), 
+            if ((!ASN1Tool.decodePrivateKeyInfo(encoded, br.com.prinodor.pkcs.pkcs3.asn1.PKCS3Constants.DHKEYAGREEMENT.ToString(), 
                             dhp, y))) {
                 throw new java.security.InvalidKeyException("Not a DH Private key");
             }
