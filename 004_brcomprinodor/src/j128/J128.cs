@@ -33,7 +33,7 @@ namespace br.com.prinodor.j128
 					
 					
 					/* CIPHER implementations*/
-					new EngineInformation[]{DefaultEngineInformation.newEngineInformation("Cipher", "DES", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"DES/ECB/NOPADDING", "DES/ECB/NoPadding", "1.3.14.3.2.7", "OID.1.3.14.3.2.7", "1.2.840.113549.3.5", "OID.1.2.840.113549.3.5", "1.2.840.113549.3.7", "OID.1.2.840.113549.3.7"}), DefaultEngineInformation.newEngineInformation("Cipher", "IDEA", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"IDEA/CBC/NOPADDING", "IDEA/CBC/NoPadding"}), DefaultEngineInformation.newEngineInformation("Cipher", "DESede", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"DESede/ECB/NOPADDING", "DESede/ECB/NoPadding"})}, 
+					new EngineInformation[]{DefaultEngineInformation.newEngineInformation("Cipher", "DES", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"DES/ECB/NOPADDING", "DES/ECB/NoPadding", "1.3.14.3.2.7", "OID.1.3.14.3.2.7", "1.2.840.113549.3.5", "OID.1.2.840.113549.3.5"}), DefaultEngineInformation.newEngineInformation("Cipher", "IDEA", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"IDEA/CBC/NOPADDING", "IDEA/CBC/NoPadding"}), DefaultEngineInformation.newEngineInformation("Cipher", "DESede", "br.com.prinodor.j128.SymmetricCipher", null, new System.String[]{"DESede/ECB/NOPADDING", "DESede/ECB/NoPadding", "1.2.840.113549.3.7", "OID.1.2.840.113549.3.7"})}, 
 					
 					
 					/* Provider list */
