@@ -698,11 +698,11 @@ namespace br.com.prinodor.j128.pbe {
             // [s]
             int saltFill = 0;
             // Salt and password are each stretched to a multiple of mdInputSize by repeating their
-            // bytes. When the length is already a multiple, a whole extra block is still added.
-            // With mdInputSize 64: salt 8 gives saltFill 64, while salt 64 gives saltFill 128. An
-            // empty password fills nothing.
+            // bytes. A salt already a multiple keeps its length: with mdInputSize 64, salt 8 and
+            // salt 64 both give saltFill 64. A password of a whole multiple still gets a whole
+            // extra block. An empty password fills nothing.
             int saltRemainder = (mdInputSize 
-                        - (saltLength % mdInputSize));
+                        - (saltLength % mdInputSize)) % mdInputSize;
             saltFill = (saltLength + saltRemainder);
 
             int passFill = 0;
