@@ -217,6 +217,15 @@ namespace TALNOBEX.Apolo.Properties {
                 return ((string)(this["ConexaoAraputanga"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.10;Initial Catalog=Apolo_Sql_072;Persist Security Info=True;User ID=<user>;Password=<password>")]
+        public string ConexaoAssinador {
+            get {
+                return ((string)(this["ConexaoAssinador"]));
+            }
+        }
         #endregion
     }
 }
