@@ -20,5 +20,40 @@ namespace Apolo.Tests
             Assert.Contains("NativeCryptokiFunctions..ctor", erro.StackTrace);
             Assert.Contains("Cryptoki.load", erro.StackTrace);
         }
+
+        // A key factory on the structured base (as the PKCS#11 one is) learns, when created, the
+        // name it was asked for by, so it can find its engine information and provider.
+        [Fact]
+        public void FabricaDeChavesSabeONomePeloQualFoiPedida()
+        {
+            var provedor = new Provedor();
+            java.security.Security.addProvider(provedor);
+            try
+            {
+                br.com.prinodor.jca.DefaultCryptoFactory.getInstance().createKeyFactory("ChaveDoToken");
+                Assert.Equal("ChaveDoToken", new Fabrica().alias());
+            }
+            finally
+            {
+                java.security.Security.removeProvider(provedor.getName());
+            }
+        }
+
+        class Provedor : java.security.Provider
+        {
+            public Provedor() : base("TesteToken", 1.0, "teste")
+            {
+                put("KeyFactory.ChaveDoToken", typeof(Fabrica).FullName);
+            }
+        }
+
+        public class Fabrica : br.com.prinodor.j128.provider.StructuredKeyFactorySpi
+        {
+            public string alias() { return getAlias(); }
+            public override java.security.PublicKey engineGeneratePublic(java.security.spec.KeySpec spec) { throw new NotSupportedException(); }
+            public override java.security.PrivateKey engineGeneratePrivate(java.security.spec.KeySpec spec) { throw new NotSupportedException(); }
+            public override java.security.spec.KeySpec engineGetKeySpec(java.security.Key key, java.lang.Class spec) { throw new NotSupportedException(); }
+            public override java.security.Key engineTranslateKey(java.security.Key key) { throw new NotSupportedException(); }
+        }
     }
 }
