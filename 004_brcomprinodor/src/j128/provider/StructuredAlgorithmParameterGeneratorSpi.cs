@@ -8,7 +8,7 @@ namespace br.com.prinodor.j128.provider
 	/// </summary>
 	public abstract class StructuredAlgorithmParameterGeneratorSpi:java.security.AlgorithmParameterGeneratorSpi
 	{
-		public static readonly br.com.prinodor.jca.EngineType TYPE;
+		public static readonly br.com.prinodor.jca.EngineType TYPE = br.com.prinodor.jca.EngineType.AlgorithmParameterGenerator;
 		
 		virtual protected internal string getAlias()
 		{
