@@ -9,7 +9,7 @@ namespace br.com.prinodor.j128.provider
 	public abstract class StructuredCipherSpi:javax.crypto.CipherSpi
 	{
 		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(StructuredCipherSpi).FullName);
-		public static readonly br.com.prinodor.jca.EngineType TYPE;
+		public static readonly br.com.prinodor.jca.EngineType TYPE = br.com.prinodor.jca.EngineType.Cipher;
 		
 		virtual protected internal string getAlias()
 		{
