@@ -10,7 +10,7 @@ namespace br.com.prinodor.j128.provider
 	{
 		private static readonly org.apache.log4j.Category cat = org.apache.log4j.Category.getInstance(typeof(StructuredKeyGeneratorSpi).FullName);
 		
-		public static readonly br.com.prinodor.jca.EngineType TYPE;
+		public static readonly br.com.prinodor.jca.EngineType TYPE = br.com.prinodor.jca.EngineType.KeyGenerator;
 
 		virtual protected internal string getAlias()
 		{
