@@ -92,6 +92,15 @@ namespace Apolo.Tests
             Assert.Equal(dados, lido.ToArray());
         }
 
+        // The PBE parameters engine answers to the PKCS#12 PBE names, whose salt and iteration
+        // count it reads and writes.
+        [Fact]
+        public void ParametrosPbeAtendemPelosNomesPkcs12()
+        {
+            var nomes = br.com.prinodor.j128.pbe.PBEAlgorithmParameterSpi.createEngineInformation().getNameSpec().getAliases();
+            Assert.Contains("PBE-PKCS12WithSHA1AndTripleDES", nomes);
+        }
+
         // Jobs of these packages that need an ASN.1 object or an X.509 certificate: each stops at
         // the licence check, as no J128 licence is granted in this build.
         public static IEnumerable<object[]> TrabalhosLicenciados()

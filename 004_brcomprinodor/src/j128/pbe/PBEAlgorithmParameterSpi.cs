@@ -142,6 +142,7 @@ namespace br.com.prinodor.j128.pbe{
 			{
 				cat = org.apache.log4j.Category.getInstance(java.lang.Class.FromType(typeof(PBEAlgorithmParameterSpi)).getName());
 				factories = java.util.Collections.synchronizedMap(new java.util.HashMap());
+				register(new PKCS12ParamsFactory());
 			}
 		}
 	}
