@@ -407,12 +407,12 @@ namespace br.com.prinodor.pkcs.pkcs7
             // uses getEnvelopedMsgKeyGenFactory, so the two can produce keys from different
             // providers.
             KeyGenerator keyGenerator = providerconf.setSignEnvMsgKeyGenFactory().createKeyGenerator(algorithm);
-            // The init calls run in sequence and each one reinitialises the generator. When random
-            // or keyGenSpec is given, the later call is the one in effect at generateKey. This
-            // overload also leaves algorithmParameters unchanged.
-            keyGenerator.init(keySize);
-            if (random != null) keyGenerator.init(random);
+            // Each init call reinitialises the generator, so the key size goes last, with the
+            // random source when one is given, and takes over from keyGenSpec. This overload also
+            // leaves algorithmParameters unchanged.
             if (keyGenSpec != null) keyGenerator.init(keyGenSpec);
+            if (random != null) keyGenerator.init(keySize, random);
+            else keyGenerator.init(keySize);
             SecretKey secret = keyGenerator.generateKey();
             this.contentEncryptionAlgorithm = algorithm;
             this.secretKey = secret;
