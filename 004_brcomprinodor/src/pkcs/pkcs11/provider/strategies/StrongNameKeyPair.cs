@@ -97,11 +97,12 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies
 			{
 				br.com.prinodor.pkcs.pkcs11.provider.buffer.DataConsumer consumer;
 				// RSA_PKCS is preferred over RSA_X_509 because the token then applies the PKCS#1
-				// padding itself and no software transform is needed.
+				// padding itself; only the DigestInfo around the hash is added in software.
 				if (hasRsaPkcsMec)
 				{
 					cat.info("createSignStrategy: returning RSA_PKCS+DIGEST");
 					consumer = new br.com.prinodor.pkcs.pkcs11.provider.buffer.PKCS11SinglePartSignConsumer(endConsumer, _this.createSignParams(context, MechanismType.RSA_PKCS, privateKey));
+					consumer = new br.com.prinodor.pkcs.pkcs11.provider.buffer.DataTransformFilter(new DigestInfoDataTransformStrategy(hashOid), consumer);
 				}
 				else
 				{
@@ -161,7 +162,7 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies
 				if (hasRsaPkcsMec)
 				{
 					var verifyConsumer = new br.com.prinodor.pkcs.pkcs11.provider.buffer.PKCS11SinglePartVerifyConsumer(_this.createSignParams(context, MechanismType.RSA_PKCS, publicKey));
-					consumer = verifyConsumer;
+					consumer = new br.com.prinodor.pkcs.pkcs11.provider.buffer.DataTransformFilter(new DigestInfoDataTransformStrategy(hashOid), verifyConsumer);
 					verifier = verifyConsumer;
 				}
 				else
@@ -262,6 +263,40 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.strategies
 		private readonly System.String hashOid;
 
 		private static bool useDigestOnToken = false;
+	}
+
+	/// <summary>
+	/// Wraps the hash in the DigestInfo of its digest algorithm, which RSA_PKCS signs as given:
+	/// the token adds the PKCS#1 padding but not the DigestInfo.
+	/// </summary>
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;br/com/prinodor/pkcs/pkcs11/provider/buffer/DataTransformStrategy;")]
+	public class DigestInfoDataTransformStrategy : br.com.prinodor.pkcs.pkcs11.provider.buffer.DataTransformStrategy
+	{
+		public DigestInfoDataTransformStrategy(System.String hashOid)
+		{
+			this.hashOid = hashOid;
+		}
+
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;br/com/prinodor/pkcs/pkcs11/provider/buffer/TransformException;")]
+		public virtual br.com.prinodor.pkcs.pkcs11.provider.buffer.ByteBufferRef transform(br.com.prinodor.pkcs.pkcs11.provider.buffer.ByteBufferRef buf)
+		{
+			br.com.prinodor.pkcs.pkcs7.asn1.DigestAlgorithmIdentifier id = new br.com.prinodor.pkcs.pkcs7.asn1.DigestAlgorithmIdentifier();
+			id.setAlgorithm(hashOid);
+			try
+			{
+				id.setParameters(new br.com.prinodor.asn1.ASN1Any(new br.com.prinodor.asn1.ASN1Null()));
+				br.com.prinodor.pkcs.pkcs7.asn1.DigestInfo digestInfo = new br.com.prinodor.pkcs.pkcs7.asn1.DigestInfo();
+				digestInfo.setDigestAlgorithm(id);
+				digestInfo.setDigest(buf.extractContents());
+				return new br.com.prinodor.pkcs.pkcs11.provider.buffer.ByteBufferRef(digestInfo.getBytes());
+			}
+			catch (br.com.prinodor.asn1.EncodingException e)
+			{
+				throw new br.com.prinodor.pkcs.pkcs11.provider.buffer.TransformException("Error encoding digest info", e);
+			}
+		}
+
+		private readonly System.String hashOid;
 	}
 
 
