@@ -28,7 +28,7 @@ public class PKCS11KeyFactorySpi:StructuredKeyFactorySpi{
     /// <summary>
     /// Used to log token errors before they are rethrown as key spec exceptions.
     /// </summary>
-    static private readonly Category cat;
+    static private readonly Category cat = Category.getInstance(typeof(PKCS11KeyFactorySpi));
     private KeyFactoryStrategy strategy;
     private TokenContext context;
     [JavaFlags(4)]public PKCS11KeyFactorySpi(KeyFactoryStrategy strategy, TokenContext context):
