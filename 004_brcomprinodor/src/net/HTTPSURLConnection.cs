@@ -54,6 +54,42 @@ namespace br.com.prinodor.net
 		}
 		
 		/// <summary>
+		/// A direct connection goes through an SSLSocket (port 443 when the URL gives none) set up
+		/// with the lists and listeners given here; the handshake runs before the request is sent.
+		/// Through a proxy the base class connects.
+		/// </summary>
+		[JavaThrownExceptions("1;java/io/IOException;")]
+		public override void  connect()
+		{
+			if (!connected && !useProxy())
+			{
+				SSLSocket s = new SSLSocket(url.getHost(), url.getPort() != - 1?url.getPort():443);
+				try
+				{
+					if (ciphersuiteList != null)
+						s.setCiphersuiteList(ciphersuiteList);
+					if (compressionMethodList != null)
+						s.setCompressionMethodList(compressionMethodList);
+					s.setOwnCertificateList(ownCertificateList);
+					s.setCACertificateList(caCertificateList);
+					s.addSSLHandshakeListener(handListener);
+					s.addSSLCertificationListener(certListener);
+					s.setfullHandshakeRequired(fullHandRequired);
+					s.startHandshake();
+				}
+				catch (SSLSocketException e)
+				{
+					throw new IOException(e.getMessage());
+				}
+				sendRequest(s);
+				@in = new DataInputStream(s.getInputStream());
+				readHeaders(@in);
+				connected = true;
+			}
+			base.connect();
+		}
+		
+		/// <summary>
 		/// Opens an HTTPS tunnel with CONNECT, then discards the proxy's response headers so the
 		/// socket is positioned at the start of the tunnelled stream.
 		/// </summary>
