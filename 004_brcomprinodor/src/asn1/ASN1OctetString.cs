@@ -22,8 +22,7 @@ public partial class ASN1OctetString : ASN1Object
 	
 	public ASN1OctetString(ByteSource bs):this()
 	{
-		// Adding appends to the existing content, and the set methods also append rather than
-		// replace.
+		// Adding appends to the existing content; the set methods replace it.
 		byteSource.addByteSource(bs);
 	}
 
@@ -95,6 +94,7 @@ public partial class ASN1OctetString : ASN1Object
 	
 	public virtual void  setByteArray(sbyte[] byteArray)
 	{
+		byteSource = new ListByteSource(new java.util.LinkedList());
 		byteSource.addByteSource(new ByteArrayByteSource(byteArray));
 		this.byteArray = null;
 	}
@@ -102,6 +102,7 @@ public partial class ASN1OctetString : ASN1Object
 	
 	public virtual void  setByteSource(ByteSource byteSource)
 	{
+		this.byteSource = new ListByteSource(new java.util.LinkedList());
 		this.byteSource.addByteSource(byteSource);
 		byteArray = null;
 	}
@@ -109,6 +110,7 @@ public partial class ASN1OctetString : ASN1Object
 	
 	public virtual void  setByteArray(sbyte[] byteArray, int start, int length)
 	{
+		byteSource = new ListByteSource(new java.util.LinkedList());
 		byteSource.addByteSource(new ByteArrayByteSource(byteArray, start, length));
 		this.byteArray = null;
 	}
