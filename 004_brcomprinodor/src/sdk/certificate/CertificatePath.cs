@@ -36,6 +36,8 @@ namespace br.com.prinodor.sdk.certificate
             addSubjectList(certChain);
             if (!end.isSelfSigned())
                 makeCertificatePath(certificatePath, end);
+            makeKeyIdentifierList(trustedCertificates);
+            makeSubjectList(trustedCertificates);
             CertificateStatus[] certChainRet = new CertificateStatus[certificatePath.size()];
             certificatePath.toArray(certChainRet);
             return certChainRet;
@@ -48,7 +50,7 @@ namespace br.com.prinodor.sdk.certificate
                 for (int i = 1; i < certChain.Length; i++)
                 {
                     X509CertificateImpl cert = certChain[i];
-                    if (subjectList.get(cert.getSubject()) == null)
+                    if (subjectList.get(cert.getSubject()) == null && !cert.getIssuer().Equals(cert.getSubject()))
                         subjectList.put(cert.getSubject(), cert);
                 }
             }
@@ -84,7 +86,7 @@ namespace br.com.prinodor.sdk.certificate
                 {
                     X509CertificateImpl cert = certChain[i];
                     string identifier = getSubjectKeyIdentifier(cert);
-                    if (identifier != null)
+                    if (identifier != null && !cert.getIssuer().Equals(cert.getSubject()))
                     {
                         if (keyIdentifierList.get(identifier) == null)
                             keyIdentifierList.put(identifier, cert);
