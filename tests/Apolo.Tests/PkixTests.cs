@@ -101,6 +101,21 @@ namespace Apolo.Tests
             Assert.Contains("PBE-PKCS12WithSHA1AndTripleDES", nomes);
         }
 
+        // A name that every subtree of a permitted list accepts passes the name constraints
+        // check; a list with no subtree permits nothing.
+        [Fact]
+        public void NomeDentroDasSubarvoresPermitidasPassa()
+        {
+            var nomes = new br.com.prinodor.pkix.x509.imp.X509GeneralNameList();
+            nomes.add(new br.com.prinodor.pkix.x509.imp.X509DNSName("www.exemplo.gov.br"));
+            var permitidas = new br.com.prinodor.pkix.x509.imp.X509SubTrees();
+            permitidas.addSubTree(new br.com.prinodor.pkix.x509.imp.X509DNSSubTree("exemplo.gov.br"));
+            permitidas.addSubTree(new br.com.prinodor.pkix.x509.imp.X509DNSSubTree("gov.br"));
+
+            Assert.True(permitidas.check(null, nomes, true));
+            Assert.False(new br.com.prinodor.pkix.x509.imp.X509SubTrees().check(null, nomes, true));
+        }
+
         // Jobs of these packages that need an ASN.1 object or an X.509 certificate: each stops at
         // the licence check, as no J128 licence is granted in this build.
         public static IEnumerable<object[]> TrabalhosLicenciados()

@@ -89,9 +89,9 @@ namespace br.com.prinodor.pkix.x509.imp {
 		}
 		
 		/// <summary>
-		/// Fails as soon as any subtree rejects a name. When all subtrees accept, minus is always
-		/// true, so the method returns the inverse of permitted: false for a permitted list and
-		/// true for an excluded one. An empty list gives the same result.
+		/// Fails as soon as any subtree rejects a name. When all subtrees accept, minus is false
+		/// and the method returns permitted; only an empty list leaves minus true and gives the
+		/// inverse of permitted.
 		/// </summary>
 		public virtual bool check(java.security.Principal name, X509GeneralNameList altName, bool permitted) {
 			bool minus = true;
@@ -100,6 +100,7 @@ namespace br.com.prinodor.pkix.x509.imp {
 				X509SubTree subTree = (X509SubTree) it.next();
 				if (!subTree.check(name, altName))
 					return false;
+				minus = false;
 			}
 			return permitted ^ minus;
 		}
