@@ -76,7 +76,7 @@ namespace br.com.prinodor.sdk.auth.challenge {
                 java.security.PublicKey key = peerCert.getPublicKey();
                 if ((((System.Object) key) != null)) {
                     try {
-                        java.security.Signature signature = java.security.Signature.getInstance(((java.security.Key) key).getAlgorithm());
+                        java.security.Signature signature = java.security.Signature.getInstance("SHA1with" + ((java.security.Key) key).getAlgorithm());
                         signature.initVerify(key);
                         signature.update(challange);
                         status = signature.verify(response);
