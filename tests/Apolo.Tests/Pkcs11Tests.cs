@@ -39,6 +39,21 @@ namespace Apolo.Tests
             }
         }
 
+        // Bytes that an earlier consume left in the result buffer go first, in order, into the
+        // caller's buffer set as preferred; those that do not fit stay for getRest.
+        [Fact]
+        public void BufferDeResultadoEntregaPrimeiroOsBytesGuardados()
+        {
+            var resultado = new br.com.prinodor.pkcs.pkcs11.provider.buffer.ResultBuffer();
+            resultado.consume(new br.com.prinodor.pkcs.pkcs11.provider.buffer.ByteBufferRef(new sbyte[] { 1, 2, 3, 4, 5 }));
+            var saida = new br.com.prinodor.pkcs.pkcs11.provider.buffer.ByteBufferRef(3);
+            resultado.setPrefBuffer(saida);
+
+            Assert.Equal(new sbyte[] { 1, 2, 3 }, saida.extractUsed());
+            Assert.Equal(2, resultado.getLen());
+            Assert.Equal(new sbyte[] { 4, 5 }, resultado.getRest());
+        }
+
         class Provedor : java.security.Provider
         {
             public Provedor() : base("TesteToken", 1.0, "teste")

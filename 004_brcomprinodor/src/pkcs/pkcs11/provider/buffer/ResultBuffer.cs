@@ -77,14 +77,19 @@ namespace br.com.prinodor.pkcs.pkcs11.provider.buffer
             while (buffers.Count > 0 && !prefBuffer.isEmpty())
 			{
 	            ByteBufferRef buf = (ByteBufferRef) buffers[0];
-			    int old = buf.getLen();
-				buf.transfer(prefBuffer);
+			    int old = buf.getUsedLen();
+				// The cached bytes are the used ones before the free window; those that do not fit in
+				// prefBuffer go back to the start of this cache buffer.
+				ByteBufferRef data = new ByteBufferRef(buf.getBuffer(), buf.getOffset() - old, old);
+				data.transfer(prefBuffer);
+				buf.reset();
+				buf.consume(data);
 				
 				// total drops by the number of bytes moved out of this cache buffer.
-				total = total - (old - buf.getLen());
+				total = total - (old - buf.getUsedLen());
 
 				// recycle it
-				if (buf.isEmpty())
+				if (buf.getUsedLen() == 0)
 				{
 					// A drained head buffer is reset and either kept for reuse or dropped.
 					enclosingInstance.releaseBuffer();
