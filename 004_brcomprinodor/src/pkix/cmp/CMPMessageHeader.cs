@@ -130,8 +130,8 @@ namespace br.com.prinodor.pkix.cmp
 			
 			PKIHeader retHeader = new PKIHeader();
 			
-			// Protocol Version
-            retHeader.setPvno((version == CMPMessage.VERSION_1999) ? CMPMessage.VERSION_2000 : CMPMessage.VERSION_1999);
+			// Protocol Version: pvno is cmp1999(1) or cmp2000(2), one above the VERSION_ constants
+            retHeader.setPvno(version + 1);
 
 			// sender
 			try
