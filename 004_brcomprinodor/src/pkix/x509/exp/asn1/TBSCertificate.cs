@@ -167,13 +167,13 @@ namespace br.com.prinodor.pkix.x509.exp.asn1
 			// Decide type of field: version
 			if (decoder.peekTag().Equals(VERSION_TAG))
 			{
-				// An existing object is reused and decoded in place. When tag 0 is absent, the
-				// shared VERSION_DEFAULT instance itself is assigned and not a copy, so it must
-				// not be changed through this field.
+				// An existing object is reused and decoded in place. When tag 0 is absent, a copy
+				// of the shared VERSION_DEFAULT is assigned, as in the constructor, so a later
+				// decode in place cannot change the default.
 				if (version == null) version = new Version();
 				((ASN1Object)version).decode(decoder, true, VERSION_TAG);
 			}
-			else version = VERSION_DEFAULT;
+			else version = (Version)((ASN1Object)VERSION_DEFAULT).Clone();
 
 			// The required fields are read in schema order with no tag check. A missing or
 			// reordered field shows up as a decoding failure inside the child object.
