@@ -314,6 +314,38 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void MandadoDoOficialAusenteFicaSemDistribuir()
+        {
+            const string limpar = "DELETE FROM Distribuicoes_oj WHERE Cod_tipo_oficial = 990605; DELETE FROM Distribuicoes_oj_cont WHERE Cod_tipo_oficial = 990605; DELETE FROM Andamento WHERE Protocolo = 990605;"
+                + " DELETE FROM Mandados WHERE Numero_mandado = 990605; DELETE FROM Processo WHERE Protocolo = 990605; DELETE FROM Grupos_de_oficiais WHERE Cod_tipo_oficial = 990605;"
+                + " DELETE FROM Ausencias_de_oficiais WHERE Cod_oficial_justica = 990605; DELETE FROM Tipo_de_ausencia_of WHERE Cod_tipo_ausencia = 990605; DELETE FROM Oficial_de_Justica WHERE Cod_oficial_justica = 990605;";
+            // The only officer of the warrant's type is on leave today, so no round can give it to anyone.
+            Executar(limpar + Banco.Processo(990605)
+                + " SET IDENTITY_INSERT Oficial_de_Justica ON; INSERT INTO Oficial_de_Justica (Cod_oficial_justica, Nome_oficial_justica, Ativo) VALUES (990605, 'Oficial de teste', 1); SET IDENTITY_INSERT Oficial_de_Justica OFF;"
+                + " INSERT INTO Grupos_de_oficiais (Cod_tipo_oficial, Cod_oficial_justica, Data_inclusao) VALUES (990605, 990605, GETDATE());"
+                + " SET IDENTITY_INSERT Tipo_de_ausencia_of ON; INSERT INTO Tipo_de_ausencia_of (Cod_tipo_ausencia, Tipo_ausencia, Recebe_processo) VALUES (990605, 'Férias', 0); SET IDENTITY_INSERT Tipo_de_ausencia_of OFF;"
+                + " INSERT INTO Ausencias_de_oficiais (Cod_oficial_justica, Cod_tipo_ausencia, Data_inicial, Data_final, Data_inicial_real) VALUES (990605, 990605, DATEADD(day, -1, GETDATE()), DATEADD(day, 1, GETDATE()), DATEADD(day, -1, GETDATE()));"
+                + " SET IDENTITY_INSERT Mandados ON; INSERT INTO Mandados (Numero_mandado, Protocolo, Cod_lotacao, Data_inclusao, Cod_tipo_oficial, Plantao) VALUES (990605, 990605, '1VC', GETDATE(), 990605, 0); SET IDENTITY_INSERT Mandados OFF");
+            try
+            {
+                Caminho caminho = Caminhar("DistribuicaoMandado", null, tela =>
+                {
+                    DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                    foreach (DataGridViewRow linha in grade.Rows)
+                        linha.Selected = (int)linha.Cells["Numero_mandado"].Value == 990605;
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Distribuir").PerformClick();
+                });
+                Assert.Equal(new[] { "0 mandado(s) distribuído(s)." }, caminho.Mensagens);
+                Assert.Equal(0, Executar("SELECT COUNT(*) FROM Mandados WHERE Numero_mandado = 990605 AND Cod_oficial_justica IS NOT NULL"));
+                Assert.Equal(0, Executar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 990605"));
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
+
+        [Fact]
         public void LocalizacaoDoMacoAlteradaNaGradeEMacoRepetidoRecusado()
         {
             const string limpar = "DELETE FROM Macos WHERE Cod_lotacao = '1VC' AND Maco_arquivamento IN ('M990621', 'M990622');";

@@ -230,7 +230,12 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                     return true;
                 }
                 // Rotation picks the officer and sets Rodada, and only then is the result saved.
+                // With no officer to pick, nothing is saved, as with no officer type.
                 GetRodada(distribuicao, moficiais, vlrodada, rTipoProc);
+                if (distribuicao.Cod_oficial == 0)
+                {
+                    return false;
+                }
                 GravarDistribuicao(distribuicao);
                 return true;
             }
@@ -349,7 +354,8 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
 
         /// <summary>
         /// Picks an officer from the round's competitors. If nobody is eligible, it advances the
-        /// round, saves the counter, records absences and calls itself again with the new round.
+        /// round, saves the counter, records absences and calls itself again with the new round;
+        /// if nobody has been served in the round either, it returns with no officer.
         /// </summary>
         private void GetRodada(Distribuicao distribuicao, int[] moficiais, int vlrodada, List<Distribuicoes_oj_cont> rTipoProc)
         {
@@ -409,7 +415,8 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
             }
 
             // No eligible officer. The round and its counter row are advanced only if someone was
-            // neither absent nor held, which means they had already been served.
+            // neither absent nor held, which means they had already been served. Otherwise a new
+            // round would find the same, so no officer is chosen.
             if (nOficiaisMoficial == 0)
             {
                 if (rConcorrentes.Count() > nAusentes + nPresos)
@@ -446,6 +453,10 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                         db.Distribuicoes_oj_conts.InsertOnSubmit(nDistOjCont);
                     }
                     db.SubmitChanges();
+                }
+                else
+                {
+                    return;
                 }
 
                 // Absences are written against the round being left, which is vlrodada - 1 inside
