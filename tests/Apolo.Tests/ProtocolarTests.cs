@@ -106,6 +106,32 @@ namespace Apolo.Tests
         /// The process looked up by part of its número único in the search window: number and vara
         /// (the last four digits then read as a year), or number, vara and year.
         /// </summary>
+        [Fact]
+        public void UsuarioCriadoNaOutraComarcaNaoTomaOPerfilDeQuemTemOMesmoCodigo()
+        {
+            // In the other comarca's base the user's code belongs to someone else, whose row in 1VC names another role and profile.
+            const string limpar = "DELETE FROM UsuarioxLotacoes WHERE Cod_usuario = 999998; DELETE FROM Usuarios WHERE Cod_usuario = 999998 OR Matricula = 991049; DELETE FROM Outras_Entidades WHERE Cod_Entidade = 991049;";
+            FluxoTests.Executar(limpar + " INSERT INTO Usuarios (Cod_usuario, Nome_usuario, Cod_tipo_usuario, Matricula, Ativo, Cod_comarca) VALUES (999998, 'Outro usuário', 9, 991048, 1, 2);"
+                + " INSERT INTO UsuarioxLotacoes (Cod_usuario, Cod_lotacao, Cod_comarca, Cod_tipo_usuario, Usar_Permissoes_de) VALUES (999998, '1VC', 1, 9, 1000009);"
+                + " INSERT INTO Outras_Entidades (Cod_Entidade, Nome_Entidade, Matricula) VALUES (991049, 'Usuário de teste 991049', 991049)");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            TALNOBEX.Apolo.ApoloApp.CodigoLotacao = "1VC";
+            TALNOBEX.Apolo.ApoloApp.Matricula = 991049;
+            try
+            {
+                var usuario = new TALNOBEX.Apolo.Core.Data.Usuario { Cod_usuario = 999998, Nome_usuario = "Usuário de teste 991049", Cod_Tipo_usuario = 3, Matricula = 991049, Ativo = true, Cod_Comarca = 1 };
+                var novo = TALNOBEX.Apolo.Core.Biz.BizUsuarioApolo.GetOrCreateUsuarioApolo(usuario, true);
+
+                Assert.NotEqual(999998, novo.Cod_usuario);
+                Assert.Equal((short)3, novo.Cod_Tipo_usuario);
+                Assert.Null(novo.Usar_Permissoes_de);
+            }
+            finally
+            {
+                FluxoTests.Executar(limpar);
+            }
+        }
+
         [Theory]
         [InlineData("1220-15", 1220, 15, 2020)]
         [InlineData("9904041-22.2012", 9904041, 22, 2012)]

@@ -94,10 +94,9 @@ namespace TALNOBEX.Apolo.Core.Biz
                     _db.SubmitChanges();
                 }
 
-                // The workplace lookup uses the caller's code, not the code just assigned at line
-                // 82, so a newly created user only picks up a role if a workplace row already
-                // exists under the old code.
-                UsuarioxLotacoes _usuarioEntidade = _db.UsuarioxLotacoes.Where(x => x.Cod_usuario == usuarioApolo.Cod_usuario).Where(x => x.Cod_lotacao == ApoloApp.CodigoLotacao).FirstOrDefault();
+                // The workplace lookup uses the code just assigned to the new user, so it only
+                // picks up a role from a workplace row of its own.
+                UsuarioxLotacoes _usuarioEntidade = novoUsuario == null ? null : _db.UsuarioxLotacoes.Where(x => x.Cod_usuario == novoUsuario.Cod_usuario).Where(x => x.Cod_lotacao == ApoloApp.CodigoLotacao).FirstOrDefault();
                 if (novoUsuario != null && _usuarioEntidade != null)
                 {
                     novoUsuario.Cod_Tipo_usuario = _usuarioEntidade.Cod_Tipo_usuario > 0 ? _usuarioEntidade.Cod_Tipo_usuario : novoUsuario.Cod_Tipo_usuario;
