@@ -211,6 +211,18 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void ParteDispositivaDaExpedicaoSoDoAndamentoPedido()
+        {
+            Executar("DELETE FROM AndamentoParteDispositiva WHERE Chave_ocorrencia IN (990440, 990441);"
+                + " INSERT INTO AndamentoParteDispositiva (Chave_ocorrencia, Descricao_ocorrencia, Cod_Comarca) VALUES (990440, 'Julgo procedente', 1), (990441, 'Julgo improcedente', 1)");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao + ";Persist Security Info=True";
+            var partes = TALNOBEX.Apolo.Modulos.Expedicao.Biz.BizExpedicao.GetParteDispositiva(990440);
+            Executar("DELETE FROM AndamentoParteDispositiva WHERE Chave_ocorrencia IN (990440, 990441)");
+
+            Assert.Equal("Julgo procedente", partes.Single().Descricao_ocorrencia);
+        }
+
+        [Fact]
         public void CampoDeGruposDaExpedicaoPegaAsPartesDeCadaGrupoDaLista()
         {
             var expedidor = new TALNOBEX.Apolo.Modulos.Expedidor(0, true);

@@ -19,7 +19,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Biz
         public static List<AndamentoParteDispositiva> GetParteDispositiva(Int32 chave)
         {
             // ToList runs the query here, so the DataContext is read before returning.
-            var query = (from t in DataContext.AndamentoParteDispositivas select t).ToList();
+            var query = (from t in DataContext.AndamentoParteDispositivas where t.Chave_ocorrencia == chave select t).ToList();
             return query.ToList();
         }
 
