@@ -181,6 +181,25 @@ namespace Apolo.Tests
             }
         }
 
+        [Fact]
+        public void ConsultaDeUsuarioSemTipoNaoFiltraPeloTipo()
+        {
+            const string limpar = "DELETE FROM Usuarios WHERE Cod_usuario = 991017;";
+            FluxoTests.Executar(limpar + " INSERT INTO Usuarios (Cod_usuario, Nome_usuario, Cod_tipo_usuario, Ativo) VALUES (991017, 'Usuário de teste 991017', 3, 1)");
+            try
+            {
+                List<string> vistos = new List<string>();
+                System.Data.DataTable achados = null;
+                Dialogos.Fechar(() => achados = TALNOBEX.Apolo.Core.Biz.BizApolo.GetUsuarios(Conexao, "teste 991017", null, null, null, false, "0"), form => Dialogos.Responder(form, vistos, false));
+                Assert.Empty(vistos);
+                Assert.Equal(1, achados.Rows.Count);
+            }
+            finally
+            {
+                FluxoTests.Executar(limpar);
+            }
+        }
+
         private const string LimparBairro = "DELETE FROM ZonaTerritorialBairro WHERE IDBairro IN (SELECT IDBairro FROM Bairro WHERE IDCidade = 991072 OR BairroNome = 'Bairro 991072');"
             + " DELETE FROM Bairro WHERE IDCidade = 991072 OR BairroNome = 'Bairro 991072'; DELETE FROM Cidade WHERE IDCidade = 991072;";
 

@@ -468,7 +468,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                     parametros.Add(new SqlParameter("@codLotacao", SqlDbType.VarChar) { Value = (object)codLotacao ?? DBNull.Value });
                 }
 
-                if (tipo != 0)
+                if (tipo.GetValueOrDefault() != 0)
                     strQuery.AppendFormat(" AND (Cod_Tipo_Entidade = {0} ) ", tipo);
 
                 // This type filter is applied on top of all the optional filters above.
