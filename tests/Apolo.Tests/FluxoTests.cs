@@ -648,6 +648,33 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void ListaDeConclusosTomaAPrimeiraMovimentacaoDaCarga()
+        {
+            const string limpar = "DELETE FROM ProcessoJulgamento WHERE Protocolo = 990612; DELETE FROM Andamento WHERE Protocolo = 990612; DELETE FROM Tipo_de_andamento WHERE Cod_tipo_andamento = 990612;"
+                + " DELETE FROM Processo WHERE Protocolo = 990612; DELETE FROM Lotacao WHERE Cod_lotacao = '99GAB';";
+            // The case went on its load 990612 to the judge's office (a type 2 unit) on 2 March; a second movement of the load followed on 5 March.
+            Executar(limpar + Banco.Processo(990612)
+                + " INSERT INTO Lotacao (Cod_lotacao, Lotacao, Local, Cod_tipo_lotacao, Ativa, Cod_comarca) VALUES ('99GAB', 'Gabinete de teste', 1, 2, 1, 1);"
+                + " UPDATE Processo SET Cod_lotacao = '99PJ', Cod_destinatario = '99GAB', Seq_Carga = 990612 WHERE Protocolo = 990612;"
+                + " INSERT INTO Tipo_de_andamento (Cod_tipo_andamento, Tipo_andamento, Cod_grupo_andamento) VALUES (990612, 'Remessa de teste', 0);"
+                + " INSERT INTO Andamento (Protocolo, Cod_lotacao, Cod_tipo_andamento, Cod_comarca, Seq_carga, Confirmado, situacao, Data_andamento) VALUES (990612, '99PJ', 990612, 1, 990612, 1, 0, '2020-03-02');"
+                + " INSERT INTO Andamento (Protocolo, Cod_lotacao, Cod_tipo_andamento, Cod_comarca, Seq_carga, Confirmado, situacao, Data_andamento) VALUES (990612, '99PJ', 990612, 1, 990612, 1, 0, '2020-03-05');"
+                + " UPDATE Andamento SET Descricao_ocorrencia = 'Remetido ao gabinete' WHERE Protocolo = 990612 AND Data_andamento = '2020-03-02'");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            TALNOBEX.Apolo.ApoloApp.CodigoLotacao = "99PJ";
+            try
+            {
+                System.ComponentModel.BackgroundWorker worker = new System.ComponentModel.BackgroundWorker { WorkerReportsProgress = true };
+                TALNOBEX.Apolo.Core.Biz.BizProcessoJulgamento.AtualizaListaConclusos(ref worker);
+                Assert.Equal(new DateTime(2020, 3, 2), Convert.ToDateTime(Executar("SELECT Data_inclusao FROM ProcessoJulgamento WHERE Protocolo = 990612")));
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
+
+        [Fact]
         public void NovaEntrevistaJecrimGravadaAoFinalizar()
         {
             TALNOBEX.Apolo.Model.JECRIM.JecrimEntrevistaInicial entrevista = null;

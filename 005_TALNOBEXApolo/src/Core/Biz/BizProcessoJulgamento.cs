@@ -70,8 +70,8 @@ namespace TALNOBEX.Apolo.Core.Biz
                                          and (p.Cod_lotacao = {0} or {0} = '-1')";
 
         /// <summary>
-        /// Filled with string.Format, not as a parameter. There is no ORDER BY, so the row returned
-        /// first by FirstOrDefault is not defined by the query.
+        /// Filled with string.Format, not as a parameter. Ordered by date and key, so the row returned
+        /// first by FirstOrDefault is the load's first movement.
         /// </summary>
         static string queryCarga = @"SELECT Data_andamento, 
 				                     Chave_ocorrencia, 
@@ -81,7 +81,8 @@ namespace TALNOBEX.Apolo.Core.Biz
 			                      from Processo p with (nolock)
 			                         inner join Andamento a with (nolock) on p.Cod_comarca = a.Cod_comarca and p.Protocolo = a.Protocolo and p.Seq_Carga = a.Seq_Carga
                                      inner join Tipo_de_andamento ta on a.Cod_tipo_andamento = ta.Cod_tipo_andamento   
-				                      WHERE p.Protocolo = {0}";
+				                      WHERE p.Protocolo = {0}
+			                      order by a.Data_andamento, a.Chave_ocorrencia";
 
         /// <summary>
         /// The date is compared as a 'yyyyMMdd' string, so the time of day is dropped and the
