@@ -7,6 +7,7 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using TALNOBEX.Apolo;
 using TALNOBEX.Apolo.Core.Helper;
+using TALNOBEX.Apolo.Interface.Navegacao;
 using TALNOBEX.Apolo.Model;
 using TALNOBEX.Apolo.Modulos.Expedicao.Enum;
 using Xunit;
@@ -153,6 +154,41 @@ namespace Apolo.Tests
                 var marcadores = SimpleBookmark.GetBookmark(reader);
                 Assert.Equal(new[] { "Petição inicial", "Sentença" }, marcadores.Select(m => (string)m["Title"]).ToArray());
                 Assert.Equal(new[] { "1", "3" }, marcadores.Select(m => ((string)m["Page"]).Split(' ')[0]).ToArray());
+            }
+            finally
+            {
+                Directory.Delete(pasta, true);
+            }
+        }
+
+        // The process viewer's merge (FormVisualizacao.Merge): a page that cannot be imported (here
+        // its MediaBox has three numbers) is replaced by a notice page and the merge goes on.
+        [Fact]
+        public void JuncaoDoProcessoTrocaAPaginaComErroPorUmAviso()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "PdfTests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            try
+            {
+                var itens = new List<FormVisualizacao.OutLineContent>
+                {
+                    new FormVisualizacao.OutLineContent { nomeArquivo = Path.Combine(pasta, "1.pdf"), Descricao = "Petição inicial", primeira = true }
+                };
+                PdfReader original = new PdfReader(NovoPdf(PageSize.A4, PageSize.A4, PageSize.A4));
+                original.GetPageN(2).Put(PdfName.Mediabox, new PdfArray(new float[] { 0, 0, 595 }));
+                using (FileStream arquivo = new FileStream(itens[0].nomeArquivo, FileMode.Create))
+                    new PdfStamper(original, arquivo).Close();
+
+                string saida = Path.Combine(pasta, "processo.pdf");
+                var mensagens = new List<string>();
+                Dialogos.Fechar(() => FormVisualizacao.Merge(itens, saida), f => Dialogos.Responder(f, mensagens, false));
+
+                Assert.Empty(mensagens);
+                PdfReader reader = new PdfReader(saida);
+                Assert.Equal(3, reader.NumberOfPages);
+                Assert.Contains("Pagina 1", Texto(reader, 1));
+                Assert.Contains("A página 2 deste apresentou erros", Texto(reader, 2));
+                Assert.Contains("Pagina 3", Texto(reader, 3));
             }
             finally
             {

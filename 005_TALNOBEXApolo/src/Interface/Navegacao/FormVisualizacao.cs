@@ -1487,12 +1487,10 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                                 var textoAlert = new StringBuilder();
                                 textoAlert.AppendFormat("Atenção! A página {0} deste apresentou erros e não pode ser incluída no pdf principal. Favor verificar o original.", i + 1);
                                 doc1.Add(new iTextSharp.text.Paragraph(textoAlert.ToString()));
-                                MemoryStream newDocument2 = new MemoryStream();
-                                PdfCopy pdf2 = new PdfCopy(doc1, newDocument2);
-                                PdfReader reader2 = new PdfReader(newDocument2);
-                                page = pdf2.GetImportedPage(reader2, 1);
-                                pdf.AddPage(page);
                                 doc1.Close();
+                                PdfReader reader2 = new PdfReader(newDocument1.ToArray());
+                                page = pdf.GetImportedPage(reader2, 1);
+                                pdf.AddPage(page);
                                 pagIndex++;
 
 
