@@ -455,8 +455,8 @@ namespace TALNOBEX.Apolo.Core.Helper
             Guid uniqueKey = Guid.NewGuid();
             string outputFile = Path.Combine(Path.GetDirectoryName(_filename), uniqueKey.ToString("n") + ".pdf");
             AsposeHelper.ConvertToPdf(_filename, outputFile, tipoDoc);
-            File.Delete(_filename);
             File.Copy(outputFile, Path.ChangeExtension(_filename, ".pdf"));
+            File.Delete(_filename);
             if (File.Exists(outputFile))
                 File.Delete(outputFile);
         }
