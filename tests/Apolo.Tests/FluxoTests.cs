@@ -466,13 +466,17 @@ namespace Apolo.Tests
         [Fact]
         public void ProcessoEncerradoDosBensApreendidosAbreOResumo()
         {
-            const string limpar = "DELETE FROM BensApreendidosProcesso WHERE BensApreendidosProcessoID = 992210; DELETE FROM Processo WHERE Protocolo = 992210;";
+            const string limpar = "DELETE FROM BensApreendidosMovimento WHERE BensApreendidosMovimentoID = 992210; DELETE FROM BensApreendidosProcesso WHERE BensApreendidosProcessoID = 992210; DELETE FROM Processo WHERE Protocolo = 992210;";
             Executar(limpar + ProcessoDeTeste + " VALUES (992210, '0992210-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0); UPDATE Processo SET Data_encerramento = '2020-03-01' WHERE Protocolo = 992210;"
-                + " SET IDENTITY_INSERT BensApreendidosProcesso ON; INSERT INTO BensApreendidosProcesso (BensApreendidosProcessoID, Protocolo, ComarcaID, NumeroUnico, DataCadastro) VALUES (992210, 992210, 1, '0992210-00.2020.8.11.0001', GETDATE()); SET IDENTITY_INSERT BensApreendidosProcesso OFF");
+                + " SET IDENTITY_INSERT BensApreendidosProcesso ON; INSERT INTO BensApreendidosProcesso (BensApreendidosProcessoID, Protocolo, ComarcaID, NumeroUnico, DataCadastro) VALUES (992210, 992210, 1, '0992210-00.2020.8.11.0001', GETDATE()); SET IDENTITY_INSERT BensApreendidosProcesso OFF;"
+                + " SET IDENTITY_INSERT BensApreendidosMovimento ON; INSERT INTO BensApreendidosMovimento (BensApreendidosMovimentoID, BensApreendidosProcessoID, NumeroOficio, DataOficio, DataCadastro) VALUES (992210, 992210, '992210/2020', '2020-02-10', '2020-02-12'); SET IDENTITY_INSERT BensApreendidosMovimento OFF");
+            string oficio = null;
             try
             {
                 Caminho caminho = Caminhar("BensApreendidosFluxo", null, tela =>
                 {
+                    // The summary shows the letter with its own date and the date it was registered.
+                    if (tela.GetType().Name == "ProcessoResumo") oficio = Controle<TreeView>(tela, "tvOficio").Nodes[0].Nodes[0].Text;
                     if (tela.GetType().Name != "ProcessoListaBens") return;
                     Controle<MaskedTextBox>(tela, "txtFiltro").Text = "992210";
                     Todos(tela).OfType<Button>().Single(b => b.Text == "Buscar").PerformClick();
@@ -482,6 +486,7 @@ namespace Apolo.Tests
                 });
                 Assert.Equal(new[] { "ProcessoListaBens", "ProcessoResumo" }, caminho.Passos);
                 Assert.Equal(new string[0], caminho.Mensagens);
+                Assert.StartsWith("Ofício: 992210/2020 - Data Ofício: 10/02/2020 - Cadastrado em: 12/02/2020 - ", oficio);
             }
             finally
             {

@@ -55,7 +55,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.BensAprendidos
             TreeNode tn3 = new TreeNode(movimentoList.Count > 0 ? "Movimentações" : "Nenhuma Movimentação no Processo.");
             foreach (var item in movimentoList)
             {
-                TreeNode tn = new TreeNode("Ofício: " + item.NumeroOficio + " - Data Ofício: " + item.DataOficio + " - Cadastrado em: " + item.DataOficio + " - " + item.Leitura + ".");
+                TreeNode tn = new TreeNode("Ofício: " + item.NumeroOficio + " - Data Ofício: " + item.DataOficio + " - Cadastrado em: " + item.DataCadastro + " - " + item.Leitura + ".");
 
                 TreeNode tn1 = new TreeNode(item.BensApreendidosMovimentoItemTree.Count > 0 ? "Bens Vinculados" : "Nenhum Bem Vinculados ao Ofício.");
                 foreach (var b in item.BensApreendidosMovimentoItemTree)
