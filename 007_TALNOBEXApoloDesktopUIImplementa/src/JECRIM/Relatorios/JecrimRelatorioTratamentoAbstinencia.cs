@@ -148,8 +148,6 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.JECRIM.Relatorios
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Erro ao gerar relatório", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
-                // The error is rethrown after the dialog, so the caller still sees it.
-                throw;
             }
       
         }
