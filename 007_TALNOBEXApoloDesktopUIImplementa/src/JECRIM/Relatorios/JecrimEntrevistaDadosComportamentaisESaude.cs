@@ -212,9 +212,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.JECRIM.Relatorios
             }
             catch (Exception ex)
             {
-                // Shows the message, then rethrows so callers still see the failure.
                 MessageBox.Show(ex.Message, "Erro ao gerar relatório", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
-                throw;
             }
         }
 

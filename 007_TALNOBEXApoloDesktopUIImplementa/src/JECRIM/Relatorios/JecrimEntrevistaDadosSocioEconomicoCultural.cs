@@ -206,10 +206,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.JECRIM.Relatorios
             }
             catch (Exception err)
             {
-                // The error is shown and then rethrown, so it still reaches whoever raised the
-                // click.
                 MessageBox.Show(err.Message, "Erro ao gerar relatório", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
-                throw;
             }
         }
 

@@ -189,8 +189,6 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.JECRIM.Relatorios
       {
         MessageBox.Show(ex.Message, "Erro ao gerar relatório",
                         MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
-        // After the message the exception is rethrown to the caller.
-        throw;
       }
 
 

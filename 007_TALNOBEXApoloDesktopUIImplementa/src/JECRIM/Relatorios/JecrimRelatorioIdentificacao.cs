@@ -179,9 +179,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.JECRIM.Relatorios
             }
             catch (Exception ex)
             {
-                // The message is shown and the exception is then rethrown to the caller.
                 MessageBox.Show(ex.Message, "Erro ao gerar relatório", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
-                throw;
             }
         }
 

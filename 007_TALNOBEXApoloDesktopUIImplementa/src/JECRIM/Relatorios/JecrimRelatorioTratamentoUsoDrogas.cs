@@ -170,9 +170,8 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.JECRIM.Relatorios
             }
             catch (Exception ex)
             {
-                // The chosen button is not read. The exception is rethrown once the box closes.
+                // The chosen button is not read.
                 MessageBox.Show(ex.Message, "Erro ao gerar relatório", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
-                throw;
             }
 
         }

@@ -177,9 +177,7 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.JECRIM.Relatorios
             }
             catch (Exception ex)
             {
-                // The message is shown, then the exception is rethrown to the caller.
                 MessageBox.Show(ex.Message, "Erro ao gerar relatório", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
-                throw;
             }
 
         }
