@@ -233,6 +233,17 @@ namespace Apolo.Tests
             Assert.Equal("{Variaveis}idsParte;5#10,8#10", expedidor.CamposPreDefinidos["_partes_"]);
         }
 
+        [Fact]
+        public void PartesPesquisadasPeloNomeOuCpfSaoSoAsQueCombinam()
+        {
+            Executar("DELETE FROM Parte WHERE Cod_parte IN (990440, 990441); INSERT INTO Parte (Cod_parte, Nome_parte, Cpf_cgc) VALUES (990440, 'BELTRANO 990440 DE TAL', '00000000440'), (990441, 'CICLANO', '99044199044')");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            var partes = BizApolo.GetDadosDaParte("990441990", "BELTRANO 990440");
+            Executar("DELETE FROM Parte WHERE Cod_parte IN (990440, 990441)");
+
+            Assert.Equal(new[] { 990440, 990441 }, partes.Select(p => p.Cod_parte).OrderBy(c => c));
+        }
+
         private static void Executar(string sql)
         {
             using (SqlConnection cnx = new SqlConnection(Conexao))

@@ -24,7 +24,7 @@ namespace TALNOBEX.Apolo.Core.Biz
             ctx.Connection.ConnectionString = ApoloApp.GetConnection();
 
             Table<Parte> tbPartes = ctx.GetTable<Parte>();
-            return tbPartes.Where(Parte => nomeParte.Contains(nomeParte) || cpfCgc.Contains(cpfCgc)).ToList();
+            return tbPartes.Where(Parte => Parte.Nome_parte.Contains(nomeParte) || Parte.Cpf_cgc.Contains(cpfCgc)).ToList();
         }
 
         public static List<Sentenca> GetSentencasByCodProtocolo(int CodProtocolo)
