@@ -244,6 +244,15 @@ namespace Apolo.Tests
             Assert.Equal(new[] { 990440, 990441 }, partes.Select(p => p.Cod_parte).OrderBy(c => c));
         }
 
+        [Fact]
+        public void ProcedimentoQuePreencheATabelaRodaUmaVez()
+        {
+            int anterior = System.Convert.ToInt32(Banco.Escalar("EXEC GetSequenciaAR"));
+            var tabela = new System.Data.DataTable();
+            TALNOBEX.Apolo.Data.DataAccessHelper.FillDataByStoreProcedure(tabela, "GetSequenciaAR", Conexao);
+            Assert.Equal(anterior + 1, System.Convert.ToInt32(tabela.Rows[0][0]));
+        }
+
         private static void Executar(string sql)
         {
             using (SqlConnection cnx = new SqlConnection(Conexao))

@@ -179,9 +179,6 @@ namespace TALNOBEX.Apolo.Data
                     command.CommandType = CommandType.StoredProcedure;
                     command.Parameters.AddRange(parametros);
                     command.Connection.Open();
-                    // The procedure runs once here and again in Fill, so any side effects it has
-                    // happen twice.
-                    command.ExecuteNonQuery();
                     SqlDataAdapter adapter = new SqlDataAdapter(command);
                     adapter.Fill(dataTable);
                 }
