@@ -245,6 +245,16 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void TipoDeAtoNuloDoFormularioLidoComoNulo()
+        {
+            Executar("DELETE FROM ExpedicaoFormularioTipoAto WHERE IDExpedicaoFormulario = 990450; INSERT INTO ExpedicaoFormularioTipoAto (IDTipoAto, IDExpedicaoFormulario) VALUES (NULL, 990450)");
+            var tipoAto = new SQLMandadosDataContext(Conexao).ExpedicaoFormularioTipoAtos.Where(e => e.IDExpedicaoFormulario == 990450).ToList();
+            Executar("DELETE FROM ExpedicaoFormularioTipoAto WHERE IDExpedicaoFormulario = 990450");
+
+            Assert.Null(tipoAto.Single().IDTipoAto);
+        }
+
+        [Fact]
         public void ProcedimentoQuePreencheATabelaRodaUmaVez()
         {
             int anterior = System.Convert.ToInt32(Banco.Escalar("EXEC GetSequenciaAR"));

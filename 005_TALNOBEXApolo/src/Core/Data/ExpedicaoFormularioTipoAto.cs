@@ -13,7 +13,7 @@ namespace TALNOBEX.Apolo.Core.Data
     {
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(string.Empty);
         private int _IDExpedicaoFormularioTipoAto;
-        private int _IDTipoAto;
+        private int? _IDTipoAto;
         private int _IDExpedicaoFormulario;
         public ExpedicaoFormularioTipoAto()
         {
@@ -41,10 +41,10 @@ namespace TALNOBEX.Apolo.Core.Data
         }
 
         /// <summary>
-        /// Non-nullable int: a link whose act type was never set holds 0.
+        /// Nullable like its column: a link whose act type was never set holds null.
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_IDTipoAto", DbType = "Int")]
-        public int IDTipoAto
+        public int? IDTipoAto
         {
             get
             {

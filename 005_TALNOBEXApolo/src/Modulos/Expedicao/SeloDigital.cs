@@ -103,7 +103,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                     {
                         // Urgency is decided only by the first form act type, checked against this
                         // fixed set of IDs.
-                        isUrgenciaTipoAto = new[] { 5, 7, 9, 11 }.Contains(formularioTipoAto.FirstOrDefault().IDTipoAto);
+                        isUrgenciaTipoAto = new int?[] { 5, 7, 9, 11 }.Contains(formularioTipoAto.FirstOrDefault().IDTipoAto);
                     }
                 }
                 else
