@@ -263,6 +263,24 @@ namespace Apolo.Tests
             Assert.Equal(anterior + 1, System.Convert.ToInt32(tabela.Rows[0][0]));
         }
 
+        [Fact]
+        public void OficiosDosBensListadosPeloProcesso()
+        {
+            using (SqlConnection cnx = new SqlConnection(Conexao))
+            {
+                cnx.Open();
+                using (SqlTransaction tr = cnx.BeginTransaction())
+                {
+                    new SqlCommand("SET IDENTITY_INSERT BensApreendidosItem ON; INSERT INTO BensApreendidosItem (BensApreendidosItemID, Descricao, Quantidade, Codigo) VALUES (990460, 'Moto', 1, 990460); SET IDENTITY_INSERT BensApreendidosItem OFF;"
+                        + " SET IDENTITY_INSERT BensApreendidosMovimento ON; INSERT INTO BensApreendidosMovimento (BensApreendidosMovimentoID, BensApreendidosProcessoID, NumeroOficio, Destinatario) VALUES (990460, 990460, '990460/2020', 'Delegacia'); SET IDENTITY_INSERT BensApreendidosMovimento OFF;"
+                        + " INSERT INTO BensApreendidosMovimentoItem (BensApreendidosMovimentoID, BensApreendidosItemID) VALUES (990460, 990460)", cnx, tr).ExecuteNonQuery();
+
+                    Assert.Equal("990460/2020", new DataAccessDapperBensApreendidos(cnx, tr).ListarMovimentos(990460).Single().NumeroOficio);
+                    tr.Rollback();
+                }
+            }
+        }
+
         private static void Executar(string sql)
         {
             using (SqlConnection cnx = new SqlConnection(Conexao))

@@ -402,7 +402,7 @@ namespace TALNOBEX.Apolo.Core.Data
 	               SELECT 
 	                    mv.NumeroOficio,
 	                    orgaoOrigem.Nome OrgaoOrigem, 
-	                    orgaoDestino.Nome OrgaoDestino, 
+	                    mv.Destinatario OrgaoDestino, 
 	                    CONVERT(char, mv.DataRecebimento, 103) DataRecebimento,
 	                    CONVERT(char, mv.DataOficio, 103) DataOficio,
 	                    mv.BensApreendidosMovimentoID
