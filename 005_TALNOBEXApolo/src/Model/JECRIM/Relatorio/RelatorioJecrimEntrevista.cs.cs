@@ -147,7 +147,7 @@ namespace TALNOBEX.Apolo.Model.JECRIM.Relatorio
             }
             set
             {
-                CorRaca = value;
+                // The label follows _CorRacaID, so an assigned label is not kept.
             }
         }
 
