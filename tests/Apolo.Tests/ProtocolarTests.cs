@@ -102,10 +102,6 @@ namespace Apolo.Tests
             }
         }
 
-        /// <summary>
-        /// The process looked up by part of its número único in the search window: number and vara
-        /// (the last four digits then read as a year), or number, vara and year.
-        /// </summary>
         [Fact]
         public void UsuarioCriadoNaOutraComarcaNaoTomaOPerfilDeQuemTemOMesmoCodigo()
         {
@@ -132,6 +128,10 @@ namespace Apolo.Tests
             }
         }
 
+        /// <summary>
+        /// The process looked up by part of its número único in the search window: number and vara
+        /// (the last four digits then read as a year), or number, vara and year.
+        /// </summary>
         [Theory]
         [InlineData("1220-15", 1220, 15, 2020)]
         [InlineData("9904041-22.2012", 9904041, 22, 2012)]

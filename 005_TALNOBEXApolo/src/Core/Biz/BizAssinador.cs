@@ -7,8 +7,9 @@ namespace TALNOBEX.Apolo.Core.Biz
     public class BizAssinador
     {
         /// <summary>
-        /// Loads one attachment by a fixed id from the connection of the ConexaoAssinador setting. FirstOrDefault returns null
-        /// when the attachment is missing, and reading Documento_anexo then throws.
+        /// Loads one attachment by a fixed id from the connection of the ConexaoAssinador setting.
+        /// FirstOrDefault returns null when the attachment is missing, and reading Documento_anexo
+        /// then throws.
         /// </summary>
         public void Info()
         {
