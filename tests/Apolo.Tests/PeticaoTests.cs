@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
@@ -46,6 +47,17 @@ namespace Apolo.Tests
             iTextSharp.text.pdf.PdfReader leitor = new iTextSharp.text.pdf.PdfReader(processo);
             Assert.Equal(3, leitor.NumberOfPages);
             leitor.Close();
+        }
+
+        [Fact]
+        public void MaterializacaoSemDatasNemAndamentoDeReferenciaAbreOVisualizador()
+        {
+            // Materialization asked for without dates, for a process with no movement at all.
+            bool aberto = false;
+            List<string> mensagens = new List<string>();
+            Dialogos.Fechar(() => new App().LoadApp(Conexao, 1, "1VC", 1070, new[] { "991074", "", "" }),
+                f => { aberto |= f is FormVisualizacao; if (!Dialogos.Responder(f, mensagens, false)) f.Close(); });
+            Assert.True(aberto, string.Join("\n", mensagens));
         }
 
         private static byte[] Pdf(int paginas)

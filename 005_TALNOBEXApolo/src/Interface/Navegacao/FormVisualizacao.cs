@@ -87,14 +87,14 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                     cmd.Parameters.AddWithValue("@Protocolo", Protocolo);
                     connection.Open();
                     SqlDataReader r = cmd.ExecuteReader();
-                    r.Read();
+                    bool lido = r.Read();
                     // Explicit dates win over the queried ones. DataDigitacao is assigned only
                     // here, so with explicit dates it keeps DateTime's default value.
                     if (!Intervalo)
                     {
-                        // A NULL column falls back to the current time.
-                        DataInicial = (r[0] as DateTime?) ?? DateTime.Now;
-                        DataDigitacao = (r[1] as DateTime?) ?? DateTime.Now;
+                        // A NULL column, or no matching movement, falls back to the current time.
+                        DataInicial = (lido ? r[0] as DateTime? : null) ?? DateTime.Now;
+                        DataDigitacao = (lido ? r[1] as DateTime? : null) ?? DateTime.Now;
                         DataFinal = DateTime.Now;
                     }
                     // Materialization always builds by range, even without explicit dates.
