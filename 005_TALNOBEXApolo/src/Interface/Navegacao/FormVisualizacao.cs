@@ -1283,9 +1283,8 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                                 // Reset so the check below reflects only this retry.
                                 documentoFilho = 0;
 
-                                novoPDF = novoPDF.ChancelarAssinaturaEletronica(requerenteDoc, cpfRequerenteDoc,
-                                    dataProtocoloDoc.Value, horaProtocoloDoc.Value,
-                                    protocoloDoc, ref documentoFilho);
+                                novoPDF = novoPDF.ChancelarAutenticidade(guidAutenticacao, "http://documentos.example/web/ValidadorDocumento");
+                                documentoAnexado.Conteudo = novoPDF;
                             }
                             catch (Exception)
                             {
