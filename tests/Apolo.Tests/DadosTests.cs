@@ -255,6 +255,16 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void FormularioNuloDoTipoDeAtoLidoComoNulo()
+        {
+            Executar("DELETE FROM ExpedicaoFormularioTipoAto WHERE IDTipoAto = 990451; INSERT INTO ExpedicaoFormularioTipoAto (IDTipoAto, IDExpedicaoFormulario) VALUES (990451, NULL)");
+            var tipoAto = new SQLMandadosDataContext(Conexao).ExpedicaoFormularioTipoAtos.Where(e => e.IDTipoAto == 990451).ToList();
+            Executar("DELETE FROM ExpedicaoFormularioTipoAto WHERE IDTipoAto = 990451");
+
+            Assert.Null(tipoAto.Single().IDExpedicaoFormulario);
+        }
+
+        [Fact]
         public void ProcedimentoQuePreencheATabelaRodaUmaVez()
         {
             int anterior = System.Convert.ToInt32(Banco.Escalar("EXEC GetSequenciaAR"));

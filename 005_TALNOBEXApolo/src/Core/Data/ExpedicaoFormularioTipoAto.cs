@@ -14,7 +14,7 @@ namespace TALNOBEX.Apolo.Core.Data
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(string.Empty);
         private int _IDExpedicaoFormularioTipoAto;
         private int? _IDTipoAto;
-        private int _IDExpedicaoFormulario;
+        private int? _IDExpedicaoFormulario;
         public ExpedicaoFormularioTipoAto()
         {
         }
@@ -61,8 +61,11 @@ namespace TALNOBEX.Apolo.Core.Data
             }
         }
 
+        /// <summary>
+        /// Nullable like its column: a link whose form was never set holds null.
+        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_IDExpedicaoFormulario", DbType = "Int")]
-        public int IDExpedicaoFormulario
+        public int? IDExpedicaoFormulario
         {
             get
             {
