@@ -200,7 +200,7 @@ namespace Apolo.Tests
         }
 
         /// <summary>
-        /// The INSERT of a process with the columns the LINQ entity reads as non-nullable.
+        /// The INSERT of a process with the columns the LINQ entity reads as non-nullable, and a Seq_Carga of 0.
         /// </summary>
         internal static string Processo(int protocolo, int comarca = 1)
         {

@@ -93,7 +93,7 @@ namespace TALNOBEX.Apolo.Core.Data
 		private System.Nullable<System.DateTime> _Data_prescricao;
 		private string _Tipo_acao;
 		private string _Localizacao;
-		private int _Seq_Carga;
+		private System.Nullable<int> _Seq_Carga;
 		private System.Nullable<short> _Tipo_Destinatario;
 		private string _Cod_Destinatario;
 		private System.Nullable<int> _Cod_Classe;
@@ -1452,7 +1452,7 @@ namespace TALNOBEX.Apolo.Core.Data
 		}
 		
 		[Column(Storage="_Seq_Carga", DbType="Int")]
-		public int Seq_Carga
+		public System.Nullable<int> Seq_Carga
 		{
 			get
 			{

@@ -509,8 +509,8 @@ namespace TALNOBEX.Apolo.Interface.Processos
             foreach (Processo processo in processos)
             {
                 // Only processes whose Seq_Carga differs from Seq_carga2 are checked, with a null
-                // Seq_carga2 read as 0.
-                if (processo.Seq_Carga != (processo.Seq_carga2 ?? 0))
+                // in either read as 0.
+                if ((processo.Seq_Carga ?? 0) != (processo.Seq_carga2 ?? 0))
                 {
                     // PEGAR A CARGA ANTERIOR
                     Carga cargaCompleta = BizApolo.GetCarga(processo.Seq_carga2 ?? 0);
