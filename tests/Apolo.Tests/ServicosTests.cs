@@ -80,7 +80,7 @@ namespace Apolo.Tests
         {
             // FormControleSelo as the front end opens it: the process and the act's PDF given, "Salvar"
             // saves the act (which has no form) with a seal of the court unit, writes the PDF with the
-            // seal's stamp and shows no error.
+            // seal's stamp and shows no error. Only "Salvar e Enviar" sends the act.
             Banco.Executar("DELETE FROM SeloDigitalAto WHERE Protocolo = 991601; DELETE FROM ExpedicaoDocumento WHERE Protocolo = 991601; DELETE FROM Processo WHERE Protocolo = 991601;"
                 + Banco.Processo(991601));
             string pdf = Path.Combine(Path.GetTempPath(), "ato991601.pdf");
@@ -113,6 +113,7 @@ namespace Apolo.Tests
             Assert.Equal(new string[0], mensagens);
             SeloDigitalAto ato = BizSeloDigital.GetSelo(Convert.ToInt32(Banco.Escalar("SELECT IDExpedicaoDocumentoItem FROM SeloDigitalAto WHERE Protocolo = 991601")));
             Assert.Contains(ato.NumeroSeloDigital, Encoding.ASCII.GetString(new iTextSharp.text.pdf.PdfReader(File.ReadAllBytes(selado)).GetPageContent(1)));
+            Assert.Equal(0, Convert.ToInt32(Banco.Escalar("SELECT COUNT(*) FROM SeloDigitalResultadoEnvio WHERE IDSeloDigitalAto = " + ato.IDSeloDigitalAto)));
         }
 
         [Fact]

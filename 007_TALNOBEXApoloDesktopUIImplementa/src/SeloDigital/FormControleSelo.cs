@@ -282,8 +282,6 @@ namespace TALNOBEX.Apolo.Desktop.UI.Implementacao.SeloDigital
                 b.IDExpedicao = idExpedicao;
                 var doc = b.EDocumento;
                 var Processo = b.Processo;
-                //Envia o ato para o selo
-                BizSeloDigital.IncluirAtoJudicial(idExpedicao, Processo);
 
                 if (b.CamposPreDefinidos.Any(x => x.Key == "NomeArquivo"))
                 {
