@@ -346,6 +346,42 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void OficialDePlantaoPuladoNaRodadaDaCapitalFicaAnotado()
+        {
+            const string limpar = "DELETE FROM Distribuicoes_oj WHERE Cod_tipo_oficial = 990609; DELETE FROM Distribuicoes_oj_cont WHERE Cod_tipo_oficial = 990609; DELETE FROM Andamento WHERE Protocolo = 990609;"
+                + " DELETE FROM Mandados WHERE Numero_mandado = 990609; DELETE FROM Processo WHERE Protocolo = 990609; DELETE FROM Grupos_de_oficiais WHERE Cod_tipo_oficial = 990609;"
+                + " DELETE FROM Oficiais_de_plantao WHERE Cod_oficial_justica = 990610; DELETE FROM Oficial_de_Justica WHERE Cod_oficial_justica IN (990609, 990610);";
+            // In a capital forum the first officer has already had a warrant in round 1 and the other is on call today, so round 1 closes noting the on-call officer as skipped.
+            Executar(limpar + Banco.Processo(990609)
+                + " SET IDENTITY_INSERT Oficial_de_Justica ON; INSERT INTO Oficial_de_Justica (Cod_oficial_justica, Nome_oficial_justica, Ativo) VALUES (990609, 'Oficial de teste', 1), (990610, 'Oficial de plantão', 1); SET IDENTITY_INSERT Oficial_de_Justica OFF;"
+                + " INSERT INTO Grupos_de_oficiais (Cod_tipo_oficial, Cod_oficial_justica, Data_inclusao) VALUES (990609, 990609, GETDATE()), (990609, 990610, GETDATE());"
+                + " INSERT INTO Oficiais_de_plantao (Data_plantao, Cod_oficial_justica) VALUES (CAST(GETDATE() AS date), 990610);"
+                + " INSERT INTO Distribuicoes_oj (Sequencia, Cod_tipo_feito, Cod_tipo_processo, Cod_outros_fatores_oj, Cod_jg_oj, Cod_tipo_oficial, Rodada, Cod_oficial_justica, Cod_operacao) VALUES (0, 9, 0, 0, 1, 990609, 1, 990609, 1);"
+                + " SET IDENTITY_INSERT Mandados ON; INSERT INTO Mandados (Numero_mandado, Protocolo, Cod_lotacao, Data_inclusao, Cod_tipo_oficial, Plantao) VALUES (990609, 990609, '1VC', GETDATE(), 990609, 0); SET IDENTITY_INSERT Mandados OFF");
+            int comarca = TALNOBEX.Apolo.ApoloApp.CodigoComarca;
+            try
+            {
+                Caminho caminho = Caminhar("DistribuicaoMandado", null, tela =>
+                {
+                    comarca = TALNOBEX.Apolo.ApoloApp.CodigoComarca;
+                    TALNOBEX.Apolo.ApoloApp.CodigoComarca = 41;
+                    DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                    foreach (DataGridViewRow linha in grade.Rows)
+                        linha.Selected = (int)linha.Cells["Numero_mandado"].Value == 990609;
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Distribuir").PerformClick();
+                });
+                Assert.Equal(new[] { "1 mandado(s) distribuído(s)." }, caminho.Mensagens);
+                Assert.Equal(990609, Executar("SELECT Cod_oficial_justica FROM Mandados WHERE Numero_mandado = 990609"));
+                Assert.Equal(1, Executar("SELECT COUNT(*) FROM Distribuicoes_oj WHERE Cod_oficial_justica = 990610 AND Rodada = 1 AND Cod_operacao = 10 AND Cod_tipo_ausencia = -10"));
+            }
+            finally
+            {
+                TALNOBEX.Apolo.ApoloApp.CodigoComarca = comarca;
+                Executar(limpar);
+            }
+        }
+
+        [Fact]
         public void LocalizacaoDoMacoAlteradaNaGradeEMacoRepetidoRecusado()
         {
             const string limpar = "DELETE FROM Macos WHERE Cod_lotacao = '1VC' AND Maco_arquivamento IN ('M990621', 'M990622');";

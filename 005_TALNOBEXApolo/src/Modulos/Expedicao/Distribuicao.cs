@@ -517,7 +517,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                         List<Distribuicoes_oj> dJAusentes = new List<Distribuicoes_oj>();
                         // This must match the skip test in GetRodada, or the recorded skips will
                         // differ from the real ones.
-                        if (concorrente.Cod_tipo_ausencia.HasValue || precisaDePlantao)
+                        if (concorrente.Cod_tipo_ausencia.HasValue || !precisaDePlantao)
                         {
                             Distribuicoes_oj nAusente = new Distribuicoes_oj
                             {
