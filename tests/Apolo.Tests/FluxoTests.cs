@@ -382,6 +382,38 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void MandadoDistribuidoAoOficialDoCreditoDeCompensacao()
+        {
+            const string limpar = "DELETE FROM Distribuicoes_oj WHERE Cod_tipo_oficial = 990607; DELETE FROM Distribuicoes_oj_comp WHERE Cod_tipo_oficial = 990607; DELETE FROM Andamento WHERE Protocolo = 990607;"
+                + " DELETE FROM Mandados WHERE Numero_mandado = 990607; DELETE FROM Processo WHERE Protocolo = 990607; DELETE FROM Grupos_de_oficiais WHERE Cod_tipo_oficial = 990607;"
+                + " DELETE FROM Oficial_de_Justica WHERE Cod_oficial_justica IN (990607, 990608);";
+            // Of the two officers of the type, the second has a pending credit for the warrant's keys (feito 9, no group or region, JG 1).
+            Executar(limpar + Banco.Processo(990607)
+                + " SET IDENTITY_INSERT Oficial_de_Justica ON; INSERT INTO Oficial_de_Justica (Cod_oficial_justica, Nome_oficial_justica, Ativo) VALUES (990607, 'Oficial de teste', 1), (990608, 'Oficial do crédito', 1); SET IDENTITY_INSERT Oficial_de_Justica OFF;"
+                + " INSERT INTO Grupos_de_oficiais (Cod_tipo_oficial, Cod_oficial_justica, Data_inclusao) VALUES (990607, 990607, GETDATE()), (990607, 990608, GETDATE());"
+                + " INSERT INTO Distribuicoes_oj_comp (Cod_oficial_justica, Utilizado, Cod_tipo_feito, Cod_tipo_processo, Cod_outros_fatores_oj, Cod_jg_oj, Cod_tipo_oficial, D_C) VALUES (990608, 0, 9, 0, 0, 1, 990607, 'C');"
+                + " SET IDENTITY_INSERT Mandados ON; INSERT INTO Mandados (Numero_mandado, Protocolo, Cod_lotacao, Data_inclusao, Cod_tipo_oficial, Plantao) VALUES (990607, 990607, '1VC', GETDATE(), 990607, 0); SET IDENTITY_INSERT Mandados OFF");
+            try
+            {
+                Caminho caminho = Caminhar("DistribuicaoMandado", null, tela =>
+                {
+                    DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                    foreach (DataGridViewRow linha in grade.Rows)
+                        linha.Selected = (int)linha.Cells["Numero_mandado"].Value == 990607;
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Distribuir").PerformClick();
+                });
+                Assert.Equal(new[] { "1 mandado(s) distribuído(s)." }, caminho.Mensagens);
+                Assert.Equal(990608, Executar("SELECT Cod_oficial_justica FROM Mandados WHERE Numero_mandado = 990607"));
+                Assert.Equal(1, Executar("SELECT COUNT(*) FROM Distribuicoes_oj d JOIN Distribuicoes_oj_comp c ON c.Seq_dc = d.Seq_credito WHERE d.Numero_mandado = 990607 AND d.Compensacao = 1 AND c.Utilizado = 1"));
+                Assert.Equal(1, Executar("SELECT COUNT(*) FROM Andamento WHERE Protocolo = 990607 AND Descricao_ocorrencia LIKE 'Distribuído para Oficial: Oficial do crédito, %'"));
+            }
+            finally
+            {
+                Executar(limpar);
+            }
+        }
+
+        [Fact]
         public void LocalizacaoDoMacoAlteradaNaGradeEMacoRepetidoRecusado()
         {
             const string limpar = "DELETE FROM Macos WHERE Cod_lotacao = '1VC' AND Maco_arquivamento IN ('M990621', 'M990622');";

@@ -218,15 +218,17 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                 distribuicao.Seq_credito = 0;
 
                 // A pending compensation credit takes priority over rotation. The first credit
-                // returned wins, and its Seq_dc is kept so the saved distribution can refer to it.
+                // returned wins, and its Seq_dc is kept so the saved distribution can refer to it
+                // and mark it used.
                 if (rGetCompensacaoOJ.Count() > 0)
                 {
                     Distribuicoes_oj_comp com = rGetCompensacaoOJ.FirstOrDefault();
                     distribuicao.Cod_oficial = com.Cod_oficial_justica.GetValueOrDefault();
+                    distribuicao.NomeOficialJustica = BizMandado.GetConcorrentes(distribuicao, vlrodada).Where(x => x.Cod_oficial_justica == distribuicao.Cod_oficial).Select(x => x.NomeOficial).FirstOrDefault();
                     distribuicao.Compensacao = true;
                     distribuicao.Seq_credito = com.Seq_dc;
-                    // This path only records the round on the object.
                     SalvarLog(distribuicao, vlrodada);
+                    GravarDistribuicao(distribuicao);
                     return true;
                 }
                 // Rotation picks the officer and sets Rodada, and only then is the result saved.
@@ -249,7 +251,8 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
         /// <summary>
         /// Saves the writ's distribution date, time and officer together with a case-progress entry
         /// in a single SubmitChanges. A Distribuicoes_oj row is added only when an officer was
-        /// chosen (Cod_oficial &gt; 0). Errors are shown to the user and are not rethrown.
+        /// chosen (Cod_oficial &gt; 0), and a compensation credit it uses is marked used. Errors are
+        /// shown to the user and are not rethrown.
         /// </summary>
         private void GravarDistribuicao(Distribuicao distribuicao)
         {
@@ -325,6 +328,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                         {
                             nDistribuicao.Compensacao = true;
                             nDistribuicao.Seq_credito = distribuicao.Seq_credito;
+                            db.Distribuicoes_oj_comps.Where(dc => dc.Seq_dc == distribuicao.Seq_credito).FirstOrDefault().Utilizado = 1;
                         }
 
                         // The writ number is stored on the distribution row only for central
