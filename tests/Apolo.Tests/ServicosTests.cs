@@ -48,12 +48,14 @@ namespace Apolo.Tests
         }
 
         /// <summary>
-        /// A court unit of its own for each run, so the seal service issues it a fresh stock.
+        /// A court unit of its own for each call, so the seal service issues it a fresh stock.
         /// </summary>
         internal static int NovaVara()
         {
-            return 100000 + (int)(DateTime.Now.Ticks / TimeSpan.TicksPerSecond % 800000);
+            return ++ultimaVara;
         }
+
+        private static int ultimaVara = 100000 + (int)(DateTime.Now.Ticks / TimeSpan.TicksPerSecond % 800000);
 
         /// <summary>
         /// An act of the process waiting to be sent with a seal the service issued to a new court unit;
@@ -130,6 +132,24 @@ namespace Apolo.Tests
 
             Assert.Equal("", BizSeloDigital.IncluirAtoJudicial(atos));
             Assert.Equal(2, Convert.ToInt32(Banco.Escalar("SELECT COUNT(*) FROM SeloDigitalResultadoEnvio r JOIN SeloDigitalAto a ON a.IDSeloDigitalAto = r.IDSeloDigitalAto WHERE a.Protocolo = 991605")));
+        }
+
+        [Fact]
+        public void DocumentoExcluidoCancelaOSeloDoAtoEnviado()
+        {
+            // The act of the document's item is sent first, so its seal is in use at the service.
+            int item = AtoDeSeloPendente(991606);
+            ApoloApp.CodigoUsuario = 1;
+            ApoloApp.CodigoLotacao = "1VC";
+            int selo = Convert.ToInt32(Banco.Escalar("SELECT IDSeloDigital FROM SeloDigitalAto WHERE Protocolo = 991606"));
+            Assert.Equal("", BizSeloDigital.IncluirAtoJudicial(new List<int> { Convert.ToInt32(Banco.Escalar("SELECT IDSeloDigitalAto FROM SeloDigitalAto WHERE Protocolo = 991606")) }));
+            int documento = Convert.ToInt32(Banco.Escalar("SELECT IDExpedicaoDocumento FROM ExpedicaoDocumentoItem WHERE IDExpedicaoDocumentoItem = " + item));
+
+            List<string> mensagens = new List<string>();
+            Dialogos.Fechar(() => new Expedidor().ExcluirDocumentoExpedicao(new ExpedicaoDocumento { IDExpedicaoDocumento = documento }), form => Dialogos.Responder(form, mensagens, false));
+            Assert.Equal(new string[0], mensagens);
+            Assert.Equal(0, Convert.ToInt32(Banco.Escalar("SELECT COUNT(*) FROM SeloDigitalAto WHERE Protocolo = 991606")));
+            Assert.Equal(true, Banco.Escalar("SELECT Resultado FROM SeloDigitalResultadoEnvio WHERE IDSeloDigitalAto = 0 AND IDSeloDigital = " + selo));
         }
 
         [Fact]

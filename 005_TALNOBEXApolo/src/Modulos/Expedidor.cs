@@ -807,7 +807,7 @@ namespace TALNOBEX.Apolo.Modulos
         /// <summary>
         /// Uses a separate context so that only this deletion is submitted. It removes the content,
         /// the seal acts, the parties, the mail records and the items, while the warrants and tags
-        /// are kept as described below.
+        /// are kept as described below; the seals of the acts already sent are then cancelled.
         /// </summary>
         public void ExcluirDocumentoExpedicao(ExpedicaoDocumento Documento)
         {
@@ -831,6 +831,12 @@ namespace TALNOBEX.Apolo.Modulos
 
 
                     var selosDoItem = banco.SeloDigitalAtos.Where(s => s.IDExpedicaoDocumentoItem == item.IDExpedicaoDocumentoItem).ToList();
+                    // Only the seals of acts already sent (situation 1) are in use at the service
+                    // and need cancelling; a pending act's seal goes back to the unit's stock.
+                    foreach (var selo in selosDoItem.Where(s => s.IDSituacaoAtoSelo == 1))
+                    {
+                        cod_selo_digital_ato[selo.IDSeloDigital] = "Documento excluído da expedição";
+                    }
                     banco.SeloDigitalAtos.DeleteAllOnSubmit(selosDoItem);
 
 
