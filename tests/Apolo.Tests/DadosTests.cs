@@ -67,14 +67,17 @@ namespace Apolo.Tests
         }
 
         [Fact]
-        public void ProcessoSemCargaCarregadoNaExpedicao()
+        public void ProcessoSemCargaCarregadoNaExpedicaoComOsPolosComAdvogado()
         {
             Executar("DELETE FROM Processo WHERE Protocolo = 990032; INSERT INTO Processo (Protocolo, NumeroUnico, Cod_lotacao, Cod_comarca, Cod_tipo_feito, Cod_tipo_processo, Cod_escaninho, Seq_Carga, Virtual, Executando_proprios_autos, Cod_classe_urgencia, Nao_Pode_retirar_cartorio)"
                 + " VALUES (990032, '0990032-00.2020.8.11.0001', '1VC', 1, 1, 7, 1, NULL, 0, 0, 0, 0)");
             TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            TALNOBEX.Apolo.ApoloApp.CodigoLotacao = "1VC";
             Expedidor expedidor = new Expedidor();
             expedidor.Protocolo = 990032;
             Assert.Equal(990032, expedidor.Processo.Protocolo);
+            Assert.Contains("_poloAtivoCQADV_", expedidor.CamposPreDefinidos.Keys);
+            Assert.Contains("_poloPassivoCQADV_", expedidor.CamposPreDefinidos.Keys);
         }
 
         [Fact]

@@ -108,9 +108,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Helper
             // This and the passive variant below ignore the form flags, so names are never
             // abbreviated or hidden here.
             string poloAtivoADVCLOTE1 = ParteHelper.FormatarPartes(bOExpedidor.ParteProcesso.Where(x => x.CodGrupoParte == 1).ToList(), ParteEstiloFormatacao.ComQualificacaoComAdvogado, false, false, false);
-            // The key carries a trailing comma, so it only matches a template placeholder written
-            // with that comma.
-            DocumentoHelper.Atualiza(bOExpedidor, "_poloAtivoCQADV_,", poloAtivoADVCLOTE1);
+            DocumentoHelper.Atualiza(bOExpedidor, "_poloAtivoCQADV_", poloAtivoADVCLOTE1);
 
             string poloPassivoADVCLOTE1 = ParteHelper.FormatarPartes(bOExpedidor.ParteProcesso.Where(x => x.CodGrupoParte == 2).ToList(), ParteEstiloFormatacao.ComQualificacaoComAdvogado, false, false, false);
             DocumentoHelper.Atualiza(bOExpedidor, "_poloPassivoCQADV_", poloPassivoADVCLOTE1);
