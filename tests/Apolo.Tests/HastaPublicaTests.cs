@@ -85,6 +85,16 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void OficioDeEncaminhamentoMontadoNoModeloDado()
+        {
+            string modelo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "oficio_encaminhamento.txt");
+            System.IO.File.WriteAllText(modelo, "OFICIO DE ENCAMINHAMENTO AO LEILOEIRO");
+            var oficio = new TALNOBEX.Apolo.Documento.Word.PracaLeilao.OfficioEncaminhamento { LocalModelo = modelo };
+            oficio.Preparar();
+            Assert.Contains("OFICIO DE ENCAMINHAMENTO AO LEILOEIRO", oficio.GetText());
+        }
+
+        [Fact]
         public void ConsultaBensAchaOBemESustaOBem()
         {
             Bem(991006, 2);

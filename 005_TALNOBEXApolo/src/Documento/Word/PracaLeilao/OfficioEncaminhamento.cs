@@ -13,8 +13,8 @@ namespace TALNOBEX.Apolo.Documento.Word.PracaLeilao
         {
             get
             {
-                // This fixed template path takes the place of LocalModelo from the base class.
-                return @"C:\teste.doc";
+                // The template is the one the caller sets in LocalModelo, as for the auction notice.
+                return LocalModelo;
             }
         }
 
