@@ -81,6 +81,18 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void ValoresPadraoComQualificacaoCompletaTrazemAsPartes()
+        {
+            Executar("DELETE FROM Processo_Parte WHERE Protocolo = 990033; DELETE FROM Parte WHERE Cod_parte IN (990033, 990034); DELETE FROM Processo WHERE Protocolo = 990033;" + Banco.Processo(990033)
+                + " INSERT INTO Parte (Cod_parte, Nome_parte) VALUES (990033, 'Ana Souza'), (990034, 'Bruno Lima');"
+                + " INSERT INTO Processo_Parte (Protocolo, Seq_parte, Cod_parte, Cod_tipo_parte) VALUES (990033, 1, 990033, 1), (990033, 2, 990034, 2)");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            var valores = Padroes.ObterValoresPadrao(990033, "1VC", 4, 4, 'T', 'T');
+            Assert.Equal("Autor: Ana Souza", valores["autor"]);
+            Assert.Equal("Bruno Lima", valores["REU_SEM_QUALIF"]);
+        }
+
+        [Fact]
         public void AnexoGravadoPeloLinqToSqlComChaveGeradaEConteudo()
         {
             string arquivo = System.IO.Path.GetTempFileName();

@@ -205,7 +205,7 @@ namespace TALNOBEX.Apolo.Modulos
 
                                            --Obter as Partes do Processo
       
-	                                         if (@tipo_qualif = 1) or (@tipo_qualif = 2)
+	                                         if (@tipo_qualif = 1) or (@tipo_qualif = 2) or (@tipo_qualif = 3) or (@tipo_qualif = 4)
 	                                         begin
                                                  -- Preencher dados da parate autora
                                                  set @grupoParte = 1
