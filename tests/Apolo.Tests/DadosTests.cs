@@ -391,5 +391,22 @@ namespace Apolo.Tests
                 }
             }
         }
+
+        private const string LimparCorreicaoDosProcessos = "DELETE FROM Alertas_processo WHERE Protocolo IN (990470, 990471); DELETE FROM Andamento WHERE Protocolo IN (990470, 990471); DELETE FROM CorreicaoxProcessos WHERE Numero_correicao = 990470;";
+
+        [Fact]
+        public void CorreicaoDoProcessoJaIncluidoGuardaOMandadoComOsNovos()
+        {
+            Executar(LimparCorreicaoDosProcessos + " INSERT INTO CorreicaoxProcessos (Numero_correicao, Protocolo, obs, cod_recomendacao, Cod_situacao, Cod_usuario, Certificar, expedirOficio, expedirMandado, expedirCarta, chave_and_vistos, Chave_alerta, Cod_Comarca)"
+                + " VALUES (990470, 990470, 'Expedir mandado', 1, 1, 1, 0, 0, 1, 0, 0, 0, 1)");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            // The case is listed again as the screen does it, next to a new one.
+            var processos = new List<CorreicaoxProcesso> { BizCorreicao.GetDadosCorreicao(990470, 990470), new CorreicaoxProcesso { Numero_correicao = 990470, Protocolo = 990471, obs = "Novo", Cod_Comarca = 1 } };
+            BizCorreicao.SalvarCorreicao(ref processos, false, false, false, 0, 0, 0, 0);
+            object mandado = Banco.Escalar("SELECT expedirMandado FROM CorreicaoxProcessos WHERE Numero_correicao = 990470 AND Protocolo = 990470");
+            Executar(LimparCorreicaoDosProcessos);
+
+            Assert.Equal(true, mandado);
+        }
     }
 }

@@ -287,7 +287,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                         pr.Cod_situacao = proc.Cod_situacao;
                         pr.Cod_usuario = proc.Cod_usuario;
                         pr.expedirCarta = proc.expedirCarta;
-                        pr.expedirMandado = proc.expedirMateria;
+                        pr.expedirMandado = proc.expedirMandado;
                         pr.expedirOficio = proc.expedirOficio;
                         pr.expedirOutros = proc.expedirOutros;
                     }
