@@ -408,5 +408,24 @@ namespace Apolo.Tests
 
             Assert.Equal(true, mandado);
         }
+
+        [Fact]
+        public void VistosELembreteDoProcessoJaIncluidoSemAndamentoSaoGravados()
+        {
+            Executar(LimparCorreicaoDosProcessos + " INSERT INTO CorreicaoxProcessos (Numero_correicao, Protocolo, obs, cod_recomendacao, Cod_situacao, Cod_usuario, chave_and_vistos, Chave_alerta, Cod_Comarca)"
+                + " VALUES (990470, 990470, 'Incluido', 1, 1, 1, 0, 0, 1)");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            TALNOBEX.Apolo.ApoloApp.CodigoLotacao = "1VC";
+            CorreicaoxProcesso processo = BizCorreicao.GetDadosCorreicao(990470, 990470);
+            processo.obs = "Visto em correição";
+            var processos = new List<CorreicaoxProcesso> { processo };
+            BizCorreicao.SalvarCorreicao(ref processos, true, true, false, 0, 0, 0, 0);
+            object vistos = Banco.Escalar("SELECT COUNT(*) FROM CorreicaoxProcessos c INNER JOIN Andamento a ON a.Chave_ocorrencia = c.chave_and_vistos WHERE c.Protocolo = 990470 AND a.visto_correicao = 1 AND a.Descricao_ocorrencia = 'Visto em correição'");
+            object lembrete = Banco.Escalar("SELECT COUNT(*) FROM CorreicaoxProcessos c INNER JOIN Alertas_processo a ON a.Cod_alerta = c.Chave_alerta WHERE c.Protocolo = 990470 AND a.Alerta = 'Visto em correição'");
+            Executar(LimparCorreicaoDosProcessos);
+
+            Assert.Equal(1, vistos);
+            Assert.Equal(1, lembrete);
+        }
     }
 }

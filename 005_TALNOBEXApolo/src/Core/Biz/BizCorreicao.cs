@@ -329,13 +329,17 @@ namespace TALNOBEX.Apolo.Core.Biz
                         }
 
                         // For a new case the entry is attached to the entity and inserted with it;
-                        // for an existing one only the update command is prepared.
+                        // for an existing one the update command is prepared, and an entry the case
+                        // lacks is first inserted on its own and linked to the case.
                         if (novoProcesso)
                         {
                             pr.Andamento = andamento;
                         }
                         else
                         {
+                            if (andamento.Chave_ocorrencia == 0)
+                                dc.ExecuteCommand("Update CorreicaoxProcessos set chave_and_vistos={0} where Numero_correicao={1} and Protocolo={2}",
+                                    BizAndamento.InsertOrUpdateAndamento(andamento), pr.Numero_correicao, pr.Protocolo);
                             sqlAnda = @"Update andamento set Cod_usuario={0}, 
                                                   Descricao_ocorrencia={1}, Cod_tipo_andamento={2}, Imprensa={3}, Cod_classe_imprensa={4},
                                                   confidencial={5} where Chave_ocorrencia={6}";
@@ -364,13 +368,21 @@ namespace TALNOBEX.Apolo.Core.Biz
                         alerta.Alerta_automatico = true;
 
                         // Like the docket entry, a new case carries its reminder through the
-                        // entity, while an existing case only has its text updated.
+                        // entity, while an existing case has its text updated, and a reminder it
+                        // lacks is first inserted on its own and linked to the case.
                         if (novoProcesso)
                         {
                             pr.Alertas_Processo = alerta;
                         }
                         else
                         {
+                            if (alerta.Cod_Alerta == 0)
+                            {
+                                var dcAlerta = new DL { Connection = { ConnectionString = ApoloApp.GetConnection() } };
+                                dcAlerta.Alertas_Processos.InsertOnSubmit(alerta);
+                                dcAlerta.SubmitChanges();
+                                dc.ExecuteCommand("Update CorreicaoxProcessos set Chave_alerta={0} where Numero_correicao={1} and Protocolo={2}", alerta.Cod_Alerta, pr.Numero_correicao, pr.Protocolo);
+                            }
                             sqlAlerta = "Update Alertas_processo set Alerta={0} where Cod_alerta={1}";
                             parametrosAlerta = new object[] { pr.obs, alerta.Cod_Alerta };
                         }
