@@ -410,6 +410,22 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void ProcessoJaIncluidoSemRecomendacaoTemAObservacaoAlterada()
+        {
+            Executar(LimparCorreicaoDosProcessos + " INSERT INTO CorreicaoxProcessos (Numero_correicao, Protocolo, obs, Cod_situacao, Cod_usuario, chave_and_vistos, Chave_alerta, Cod_Comarca)"
+                + " VALUES (990470, 990470, 'Antes', 1, 1, 0, 0, 1)");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            CorreicaoxProcesso processo = BizCorreicao.GetDadosCorreicao(990470, 990470);
+            processo.obs = "Depois";
+            var processos = new List<CorreicaoxProcesso> { processo };
+            BizCorreicao.SalvarCorreicao(ref processos, false, false, false, 0, 0, 0, 0);
+            object obs = Banco.Escalar("SELECT obs FROM CorreicaoxProcessos WHERE Numero_correicao = 990470 AND Protocolo = 990470");
+            Executar(LimparCorreicaoDosProcessos);
+
+            Assert.Equal("Depois", obs);
+        }
+
+        [Fact]
         public void VistosELembreteDoProcessoJaIncluidoSemAndamentoSaoGravados()
         {
             Executar(LimparCorreicaoDosProcessos + " INSERT INTO CorreicaoxProcessos (Numero_correicao, Protocolo, obs, cod_recomendacao, Cod_situacao, Cod_usuario, chave_and_vistos, Chave_alerta, Cod_Comarca)"

@@ -266,13 +266,14 @@ namespace TALNOBEX.Apolo.Core.Biz
                     {
                         sqlProcesso = @"Update CorreicaoxProcessos set Certificar={0}, obs={1}, cod_recomendacao={2}, Cod_situacao={3}, Cod_usuario={4}, 
                                                  expedirCarta={5}, expedirMandado={6}, expedirOficio={7} where Numero_correicao={8} and Protocolo={9}";
-                        // Nullable flags are sent as 1 or 0, with null stored as 0. ExecuteCommand
-                        // turns the {n} placeholders into SQL parameters, so values are not
-                        // spliced into the text.
+                        // Nullable flags are sent as 1 or 0, with null stored as 0, and a missing
+                        // recommendation as 0, since ExecuteCommand cannot send a null. It turns
+                        // the {n} placeholders into SQL parameters, so values are not spliced
+                        // into the text.
                         parametrosProcesso = new object[] {
                         (proc.Certificar ?? false) == true ? 1 : 0, //0
                         proc.obs,  //1
-                        proc.cod_recomendacao, //2
+                        proc.cod_recomendacao ?? 0, //2
                         proc.Cod_situacao, //3
                         proc.Cod_usuario,  //4
                         (proc.expedirCarta ?? false) == true ? 1 : 0,  //5
