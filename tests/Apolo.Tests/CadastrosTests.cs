@@ -313,5 +313,23 @@ namespace Apolo.Tests
                 FluxoTests.Executar(limpar);
             }
         }
+
+        [Fact]
+        public void RolDosCulpadosAlteradoParaOutraSituacao()
+        {
+            const string limpar = "DELETE FROM Rol_culpados WHERE chave_rol = 991019; DELETE FROM Rol_culpados_situacao WHERE chave_situacao IN (991019, 991020);";
+            FluxoTests.Executar(limpar + " INSERT INTO Rol_culpados_situacao (chave_situacao, descricao) VALUES (991019, 'Ativo'), (991020, 'Inativo');"
+                + " INSERT INTO Rol_culpados (chave_rol, Cod_lotacao, Protocolo, Ano, Numero, Nome, Sexo, Data_condenacao, situacao) VALUES (991019, '1VC', 991019, 2020, 7, 'Condenado de Teste', 'M', '2020-05-10', 991019)");
+            try
+            {
+                TALNOBEX.Apolo.Core.Biz.BizApolo.AlterarRolCulpado(Conexao, 991019, "1VC", 991019, "2020", 7, 0, "Condenado de Teste", new DateTime(1980, 1, 1), 1, "Cuiabá", "MT", "M", "Pai do Condenado",
+                    "Mae do Condenado", new DateTime(2020, 5, 10), "2 anos", 0, "Art. 155", 991020);
+                Assert.Equal(991020, FluxoTests.Executar("SELECT situacao FROM Rol_culpados WHERE chave_rol = 991019"));
+            }
+            finally
+            {
+                FluxoTests.Executar(limpar);
+            }
+        }
     }
 }

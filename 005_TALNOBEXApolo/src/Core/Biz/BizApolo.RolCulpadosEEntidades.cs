@@ -276,7 +276,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                         rc.Pena = pena;
                         rc.Seq_transmissao = seqTransmissao;
                         rc.Enquadramento = enquadramento;
-                        rc.situacao = 1;//Ativo
+                        rc.situacao = situacao;
 
                         daRol.Update(dtRol);
                     }
