@@ -679,9 +679,9 @@ namespace TALNOBEX.Apolo.Core.Biz
                         int escaninho = Carga.Cod_escaninho.GetValueOrDefault();
                         int tipoDeAndamento = Carga.Cod_Tipo_Andamento.GetValueOrDefault();
 
-                        // Movements are recorded at the origin with user code 1, not codUsuario.
+                        // Movements are recorded at the origin with the receiving user's code.
                         // The text says where the case came from and where it went.
-                        List<Data.Andamento> listaAndamento = GerarListaAndamentoAIncluir(listaCodigos, codCarga, System.DateTime.Now, Carga.Origem, tipoDeAndamento, 1, escaninho, andamento);
+                        List<Data.Andamento> listaAndamento = GerarListaAndamentoAIncluir(listaCodigos, codCarga, System.DateTime.Now, Carga.Origem, tipoDeAndamento, codUsuario, escaninho, andamento);
 
                         DataContext.Andamentos.InsertAllOnSubmit(listaAndamento);
                         // Inserts the movements before the case rows are updated, both inside the
