@@ -443,5 +443,12 @@ namespace Apolo.Tests
             Assert.Equal(1, vistos);
             Assert.Equal(1, lembrete);
         }
+
+        [Fact]
+        public void ContextosDeTiposDiferentesNaMesmaThreadSemChave()
+        {
+            Assert.IsType<SQLMandadosDataContext>(TALNOBEX.Apolo.Core.DataContextFactory.GetThreadScopedDataContext<SQLMandadosDataContext>());
+            Assert.IsType<System.Collections.ArrayList>(TALNOBEX.Apolo.Core.DataContextFactory.GetScopedDataContext<System.Collections.ArrayList>());
+        }
     }
 }

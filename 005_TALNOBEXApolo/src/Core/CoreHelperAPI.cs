@@ -324,14 +324,13 @@ namespace TALNOBEX.Apolo.Core
         }
 
         /// <summary>
-        /// The default key depends only on the thread context id, so all context types share one
-        /// slot on the same thread unless a key is given; the first type stored there is the one
-        /// later returned.
+        /// The default key is built from the thread context id and the type name, so each context
+        /// type gets its own slot on the same thread unless a key is given.
         /// </summary>
         private static object GetThreadScopedDataContextInternal(Type type, string key, string ConnectionString)
         {
             if (key == null)
-                key = "__WRSCDC_" + System.Threading.Thread.CurrentContext.ContextID.ToString();
+                key = "__WRSCDC_" + System.Threading.Thread.CurrentContext.ContextID.ToString() + type.FullName;
 
             // GetNamedDataSlot allocates the slot when it does not exist, so the value is normally
             // non-null.
