@@ -450,5 +450,14 @@ namespace Apolo.Tests
             Assert.IsType<SQLMandadosDataContext>(TALNOBEX.Apolo.Core.DataContextFactory.GetThreadScopedDataContext<SQLMandadosDataContext>());
             Assert.IsType<System.Collections.ArrayList>(TALNOBEX.Apolo.Core.DataContextFactory.GetScopedDataContext<System.Collections.ArrayList>());
         }
+
+        [Fact]
+        public void ContagemDosDocumentosDoPeaDevolveAConexao()
+        {
+            // A pool of one connection: a second count waits for the first one's.
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao + ";Application Name=ContagemPea;Max Pool Size=1;Connect Timeout=5";
+            Assert.Equal(0, BizApolo.GetCountDocumentosOrfeuAindaNaoBaixados(990480));
+            Assert.Equal(0, BizApolo.GetCountDocumentosOrfeuAindaNaoBaixados(990480));
+        }
     }
 }

@@ -259,7 +259,9 @@ namespace TALNOBEX.Apolo.Core.Biz
 
                 // count(*) comes back as an int, so the cast succeeds, and GetValueOrDefault
                 // returns 0 if the scalar is null.
-                return (command.ExecuteScalar() as int?).GetValueOrDefault();
+                int quantidade = (command.ExecuteScalar() as int?).GetValueOrDefault();
+                conn.Close();
+                return quantidade;
 
             }
             catch (Exception ex)
