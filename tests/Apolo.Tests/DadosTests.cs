@@ -459,5 +459,14 @@ namespace Apolo.Tests
             Assert.Equal(0, BizApolo.GetCountDocumentosOrfeuAindaNaoBaixados(990480));
             Assert.Equal(0, BizApolo.GetCountDocumentosOrfeuAindaNaoBaixados(990480));
         }
+
+        [Fact]
+        public void AtualizacaoDoAnexoPeloPeaDevolveAConexao()
+        {
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao + ";Application Name=AnexoPea;Max Pool Size=1;Connect Timeout=5";
+            var atualizar = typeof(BizApolo).GetMethod("UpdateDocumentosFromPEA", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            atualizar.Invoke(null, new object[] { 990481, 990481 });
+            atualizar.Invoke(null, new object[] { 990481, 990481 });
+        }
     }
 }

@@ -303,6 +303,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 command.CommandType = CommandType.Text;
                 command.ExecuteNonQuery();
 
+                conn.Close();
             }
             catch (Exception ex)
             {
