@@ -468,5 +468,17 @@ namespace Apolo.Tests
             atualizar.Invoke(null, new object[] { 990481, 990481 });
             atualizar.Invoke(null, new object[] { 990481, 990481 });
         }
+
+        [Fact]
+        public void DocumentosDoPeaLidosEIncluidosDevolvemAConexao()
+        {
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao + ";Application Name=InclusaoPea;Max Pool Size=1;Connect Timeout=5";
+            var incluir = typeof(BizApolo).GetMethod("InserDocumentosFromPEA", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            for (int vez = 0; vez < 2; vez++)
+            {
+                using (BizApolo.GetDocumentosOrfeuAindaNaoBaixados(990482)) { }
+                incluir.Invoke(null, new object[] { 1, 990482 });
+            }
+        }
     }
 }

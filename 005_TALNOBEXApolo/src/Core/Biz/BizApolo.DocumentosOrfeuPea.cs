@@ -164,7 +164,8 @@ namespace TALNOBEX.Apolo.Core.Biz
                 command.CommandText = parametro;
                 command.CommandType = CommandType.Text;
 
-                return command.ExecuteReader();
+                // Closing the reader also closes its connection.
+                return command.ExecuteReader(CommandBehavior.CloseConnection);
 
             }
             catch (Exception ex)
@@ -336,6 +337,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 command.CommandType = CommandType.Text;
                 command.ExecuteNonQuery();
 
+                conn.Close();
             }
             catch (Exception ex)
             {
