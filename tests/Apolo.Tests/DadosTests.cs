@@ -452,32 +452,18 @@ namespace Apolo.Tests
         }
 
         [Fact]
-        public void ContagemDosDocumentosDoPeaDevolveAConexao()
+        public void DocumentosDoPeaContadosLidosIncluidosEAtualizadosDevolvemAConexao()
         {
-            // A pool of one connection: a second count waits for the first one's.
-            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao + ";Application Name=ContagemPea;Max Pool Size=1;Connect Timeout=5";
-            Assert.Equal(0, BizApolo.GetCountDocumentosOrfeuAindaNaoBaixados(990480));
-            Assert.Equal(0, BizApolo.GetCountDocumentosOrfeuAindaNaoBaixados(990480));
-        }
-
-        [Fact]
-        public void AtualizacaoDoAnexoPeloPeaDevolveAConexao()
-        {
-            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao + ";Application Name=AnexoPea;Max Pool Size=1;Connect Timeout=5";
-            var atualizar = typeof(BizApolo).GetMethod("UpdateDocumentosFromPEA", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-            atualizar.Invoke(null, new object[] { 990481, 990481 });
-            atualizar.Invoke(null, new object[] { 990481, 990481 });
-        }
-
-        [Fact]
-        public void DocumentosDoPeaLidosEIncluidosDevolvemAConexao()
-        {
-            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao + ";Application Name=InclusaoPea;Max Pool Size=1;Connect Timeout=5";
+            // A pool of one connection: each second call waits for the first one's.
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao + ";Application Name=DocumentosPea;Max Pool Size=1;Connect Timeout=5";
             var incluir = typeof(BizApolo).GetMethod("InserDocumentosFromPEA", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var atualizar = typeof(BizApolo).GetMethod("UpdateDocumentosFromPEA", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
             for (int vez = 0; vez < 2; vez++)
             {
+                Assert.Equal(0, BizApolo.GetCountDocumentosOrfeuAindaNaoBaixados(990480));
                 using (BizApolo.GetDocumentosOrfeuAindaNaoBaixados(990482)) { }
                 incluir.Invoke(null, new object[] { 1, 990482 });
+                atualizar.Invoke(null, new object[] { 990481, 990481 });
             }
         }
     }
