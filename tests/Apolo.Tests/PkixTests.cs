@@ -116,6 +116,15 @@ namespace Apolo.Tests
             Assert.False(new br.com.prinodor.pkix.x509.imp.X509SubTrees().check(null, nomes, true));
         }
 
+        // A chain with no certificate (as trimTo gives when none matches) is reported invalid.
+        [Fact]
+        public void CadeiaVaziaNaoEValida()
+        {
+            var cadeia = new br.com.prinodor.pkix.x509.certstore.CertChain(new br.com.prinodor.pkix.x509.certstore.CertEntry[0]);
+            Assert.False(cadeia.isValid());
+            Assert.ThrowsAny<br.com.prinodor.pkix.x509.certstore.ValidatorException>(() => cadeia.validate());
+        }
+
         // Jobs of these packages that need an ASN.1 object or an X.509 certificate: each stops at
         // the licence check, as no J128 licence is granted in this build.
         public static IEnumerable<object[]> TrabalhosLicenciados()

@@ -422,8 +422,10 @@ namespace br.com.prinodor.pkix.x509.certstore
 		{
 			long now = java.lang.System.currentTimeMillis();
 			
-			// With an empty chain getNotBefore returns null, so this throws a
-			// NullReferenceException.
+			// An empty chain has no validity period (getNotBefore returns null), so it is invalid.
+			if (entries.Length == 0)
+				throw new ValidatorException("Certificate chain is empty");
+			
 			if (getNotBefore().getTime() > now)
 				throw new NotValidYetException(getNotBefore());
 			
