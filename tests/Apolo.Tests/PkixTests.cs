@@ -125,6 +125,41 @@ namespace Apolo.Tests
             Assert.ThrowsAny<br.com.prinodor.pkix.x509.certstore.ValidatorException>(() => cadeia.validate());
         }
 
+        // A cipher stays initialized after doFinal: a second message goes through the same
+        // engine without a new init.
+        [Fact]
+        public void CifraSegueInicializadaAposDoFinal()
+        {
+            var cifra = new javax.crypto.Cipher(new CifraXor(), null, "XOR");
+            cifra.init(javax.crypto.Cipher.ENCRYPT_MODE, null, (java.security.SecureRandom)null);
+            Assert.Equal(new sbyte[] { 0x2b, 0x28 }, cifra.doFinal(new sbyte[] { 1, 2 }));
+            Assert.Equal(new sbyte[] { 0x29 }, cifra.doFinal(new sbyte[] { 3 }));
+        }
+
+        class CifraXor : javax.crypto.CipherSpi
+        {
+            static sbyte[] xor(sbyte[] dados, int inicio, int tamanho)
+            {
+                var saida = new sbyte[tamanho];
+                for (int i = 0; i < tamanho; i++)
+                    saida[i] = (sbyte)(dados[inicio + i] ^ 0x2a);
+                return saida;
+            }
+            public override void engineSetMode(string mode) { }
+            public override void engineSetPadding(string padding) { }
+            public override int engineGetBlockSize() { return 1; }
+            public override int engineGetOutputSize(int inputLen) { return inputLen; }
+            public override sbyte[] engineGetIV() { return null; }
+            public override java.security.AlgorithmParameters engineGetParameters() { return null; }
+            public override void engineInit(int opmode, java.security.Key key, java.security.SecureRandom random) { }
+            public override void engineInit(int opmode, java.security.Key key, java.security.spec.AlgorithmParameterSpec spec, java.security.SecureRandom random) { }
+            public override void engineInit(int opmode, java.security.Key key, java.security.AlgorithmParameters parametros, java.security.SecureRandom random) { }
+            public override sbyte[] engineUpdate(sbyte[] input, int inputOffset, int inputLen) { return xor(input, inputOffset, inputLen); }
+            public override int engineUpdate(sbyte[] input, int inputOffset, int inputLen, sbyte[] output, int outputOffset) { throw new NotSupportedException(); }
+            public override sbyte[] engineDoFinal(sbyte[] input, int inputOffset, int inputLen) { return xor(input, inputOffset, inputLen); }
+            public override int engineDoFinal(sbyte[] input, int inputOffset, int inputLen, sbyte[] output, int outputOffset) { throw new NotSupportedException(); }
+        }
+
         // Jobs of these packages that need an ASN.1 object or an X.509 certificate: each stops at
         // the licence check, as no J128 licence is granted in this build.
         public static IEnumerable<object[]> TrabalhosLicenciados()

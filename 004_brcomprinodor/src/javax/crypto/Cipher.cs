@@ -201,9 +201,8 @@ public virtual int update(sbyte[] input, int inputOffset, int inputLen,
 public virtual sbyte[] doFinal()
   {
     checkState ();
-    // Cleared before the engine call, so after any doFinal, even a failing one, init must be
-    // called again before the next update or doFinal.
-    initialized = false;
+    // The cipher stays initialized: the engine resets itself to its init state, so the next
+    // message needs no new init.
     // Null input with zero length asks the engine only to finish the data it has buffered.
     return (cipherSpi.engineDoFinal(null, 0, 0));
   }
@@ -211,21 +210,18 @@ public virtual sbyte[] doFinal()
 public virtual int doFinal(sbyte[] output, int outputOffset)
   {
     checkState ();
-    initialized = false;
     return (cipherSpi.engineDoFinal(null, 0, 0, output, outputOffset));
   }
 
 public virtual sbyte[] doFinal(sbyte[] input)
   {
     checkState ();
-    initialized = false;
     return (cipherSpi.engineDoFinal(input, 0, input.Length));
  }
 
 public virtual sbyte[] doFinal(sbyte[] input, int inputOffset, int inputLen)
   {
     checkState ();
-    initialized = false;
     return (cipherSpi.engineDoFinal(input, inputOffset, inputLen));
   }
 
@@ -233,7 +229,6 @@ public virtual int doFinal(sbyte[] input, int inputOffset, int inputLen, sbyte
 [] output)
   {
     checkState ();
-    initialized = false;
     return (cipherSpi.engineDoFinal(input, inputOffset, inputLen, output, 0));
   }
 
@@ -241,7 +236,6 @@ public virtual int doFinal(sbyte[] input, int inputOffset, int inputLen, sbyte
 [] output, int outputOffset)
   {
     checkState ();
-    initialized = false;
     return (cipherSpi.engineDoFinal(input, inputOffset, inputLen, output, outputOffset));
   }
 
@@ -250,8 +244,7 @@ public virtual int doFinal(sbyte[] input, int inputOffset, int inputLen, sbyte
 public Key unwrap(sbyte[] wrappedKey, string wrappedKeyAlgorithm, int wrappedKeyType)
   {
     checkState ();
-    // Unwrapping also ends the initialized state, exactly like doFinal.
-    initialized = false;
+    // Like doFinal, unwrapping leaves the cipher initialized.
     return (cipherSpi.engineUnwrap(wrappedKey, wrappedKeyAlgorithm, wrappedKeyType));
   }
 
@@ -260,8 +253,7 @@ public Key unwrap(sbyte[] wrappedKey, string wrappedKeyAlgorithm, int wrappedKey
 public sbyte[] wrap(Key key)
   {
     checkState ();
-    // Wrapping also ends the initialized state, so each wrap needs its own init.
-    initialized = false;
+    // Like doFinal, wrapping leaves the cipher initialized, so several keys can be wrapped.
     return (cipherSpi.engineWrap(key));
   }
 // throws IllegalStateException if this object is not initialized

@@ -114,7 +114,7 @@ provider)
     // This should be called after all the keyAGreements used
     // in the protocol have been added with DoPhase method.
     public sbyte[] generateSecret() {
-        // Unlike Cipher.doFinal, this does not clear the initialized flag. Whether a second secret
+        // Like Cipher.doFinal, this does not clear the initialized flag. Whether a second secret
         // can be generated is up to the engine.
         checkState();
         return keyAgreeSpi.engineGenerateSecret();
