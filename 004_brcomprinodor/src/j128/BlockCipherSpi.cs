@@ -502,6 +502,8 @@ public abstract class BlockCipherSpi : global::javax.crypto.CipherSpi
                 throw new global::javax.crypto.IllegalBlockSizeException("message is not multiple of block size.");
             this.DoPadding();
             len += this.engineUpdate(null, 0, 0, output, outputOffset + len);
+            // Back to the state init left (feedback from the IV), so the next message needs no new init.
+            if (this.mode != this.ECB_MODE) global::java.lang.System.arraycopy(this.IV, 0, this.feedbackBlock, 0, this.blockSize);
         }
         else
         {
@@ -519,6 +521,9 @@ public abstract class BlockCipherSpi : global::javax.crypto.CipherSpi
             {
                 len = this.engineUpdate(input, inputOffset, inputLen, tmp, 0);
             }
+            // All blocks are through; back to the state init left, as when encrypting.
+            this.lastBlock = false;
+            if (this.mode != this.ECB_MODE) global::java.lang.System.arraycopy(this.IV, 0, this.feedbackBlock, 0, this.blockSize);
             if (len == 0) return 0; // case when nothing to do
             sbyte[] withoutPadding = this.UndoPadding(tmp);
             if ((withoutPadding == null))
