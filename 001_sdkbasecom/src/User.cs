@@ -78,9 +78,9 @@ namespace sdk_base_com
         /// <param name="certificateString">String representando certificado digital.</param>
         public void loadCertificateString(string certificateString)
         {
-            // The text is turned into bytes with the system default ANSI code page. Non-ASCII
-            // input may therefore change, depending on the machine.
-            X509CertificateImpl cert = new X509CertificateImpl(Util.convertToSByte(System.Text.Encoding.Default.GetBytes(certificateString)));
+            // The text is turned back into bytes with Windows-1252, the code page getCertificate
+            // writes in, which maps every byte to one character and back on any machine.
+            X509CertificateImpl cert = new X509CertificateImpl(Util.convertToSByte(System.Text.Encoding.GetEncoding(1252).GetBytes(certificateString)));
             // init must be called first, or the managers are null when the certificate is
             // verified.
             loadCertificate(cert, certManager, crlManager, new Date(), true);
@@ -120,9 +120,10 @@ namespace sdk_base_com
         /// <param name="baseDate">Data da validação do certificado.</param>
         public void loadCertificate(X509CertificateImpl certificate, CertificateManager certManager, CRLManager crlManager, Date baseDate, bool checkCRL=true)
         {
-            // Mirror of loadCertificateString. Encoded bytes are decoded with the default code
-            // page, so binary DER may not survive a round trip.
-            certificateStr = System.Text.Encoding.Default.GetString(Util.convertToByte(certificate.getEncoded()));
+            // Mirror of loadCertificateString. Encoded bytes are decoded with Windows-1252 (the
+            // ANSI code page of the machines that stored these strings), so the DER survives a
+            // round trip.
+            certificateStr = System.Text.Encoding.GetEncoding(1252).GetString(Util.convertToByte(certificate.getEncoded()));
             this.certificate = certificate;
 
             PersonInformations person = (PersonInformations)ICPBrasilInformations.getICPBrasilInformations(certificate);
