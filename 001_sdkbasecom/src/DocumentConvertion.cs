@@ -106,7 +106,7 @@ namespace sdk_base_com
 
 		private void addCertificate(CertificateSet certificateSet, string certificateStr)
 		{
-			X509CertificateImpl certificateX509 = new X509CertificateImpl(Util.convertToSByte(System.Text.Encoding.Default.GetBytes(certificateStr)));
+			X509CertificateImpl certificateX509 = new X509CertificateImpl(Util.convertToSByte(System.Text.Encoding.GetEncoding(1252).GetBytes(certificateStr)));
 			certificateSet.addCertificate(certificateX509);
 		}
         

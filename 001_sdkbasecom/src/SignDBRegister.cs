@@ -44,7 +44,7 @@ namespace sdk_base_com
 		{
 			PKCS12CryptoDevice cryptoDevice = (PKCS12CryptoDevice)PKCS12CryptoDevice.getInstance(new java.io.File(repositoryPath), repositoryPassword.ToCharArray());
 			cryptoDevice.loginKeyStore(repositoryPassword.ToCharArray());
-			this.certificate = Encoding.Default.GetString(Util.convertToByte(cryptoDevice.getUserCertificate().getEncoded()));
+			this.certificate = Encoding.GetEncoding(1252).GetString(Util.convertToByte(cryptoDevice.getUserCertificate().getEncoded()));
 			return Encoding.Default.GetString(Util.convertToByte(cryptoDevice.signContent(register.getEncoded())));
 		}
 
@@ -68,7 +68,7 @@ namespace sdk_base_com
 			br.com.prinodor.pkcs.pkcs7.SignerInformation signerInformation = this.sigMessage.getSignerInformation(0);
 			byte[] encryptedDigest = Util.convertToByte(signerInformation.getEncryptedDigest());
 			br.com.prinodor.pkix.x509.X509CertificateImpl cert = new br.com.prinodor.pkix.x509.X509CertificateImpl(Util.convertToSByte(certificate.RawData));
-			this.certificate = Encoding.Default.GetString(Util.convertToByte(cert.getEncoded()));
+			this.certificate = Encoding.GetEncoding(1252).GetString(Util.convertToByte(cert.getEncoded()));
 			return Encoding.Default.GetString(encryptedDigest);
 		}
 

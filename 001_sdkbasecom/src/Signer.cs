@@ -98,10 +98,10 @@ namespace sdk_base_com
               this.crlManager = new br.com.prinodor.sdk.crl.CRLManager(new br.com.prinodor.sdk.crl.FileCRLRepository(crlPath), new br.com.prinodor.pkix.x509.CRLRetrieverParameters(proxyAddress, proxyPort));
           }
 
-          // The text is turned into bytes with the system default code page, so certificateStr
-          // must hold data that survives that encoding unchanged. getCertificate converts the
-          // bytes back with the same code page.
-          br.com.prinodor.pkix.x509.X509CertificateImpl cert = new br.com.prinodor.pkix.x509.X509CertificateImpl(Util.convertToSByte(Encoding.Default.GetBytes(certificateStr)));
+          // The text is turned into bytes with Windows-1252, which maps every byte to one
+          // character and back on any machine. getCertificate converts the bytes back with the
+          // same code page.
+          br.com.prinodor.pkix.x509.X509CertificateImpl cert = new br.com.prinodor.pkix.x509.X509CertificateImpl(Util.convertToSByte(Encoding.GetEncoding(1252).GetBytes(certificateStr)));
           java.util.Date baseDate = null;
           // Base date text must match this pattern. An example is "25/12/2020 14:30:00 BRT", with
           // a 24-hour hour and a time zone. Text that does not match makes parse throw, and
@@ -120,9 +120,9 @@ namespace sdk_base_com
         /// </summary>
         public void loadCertificate(br.com.prinodor.pkix.x509.X509CertificateImpl certificate, br.com.prinodor.sdk.manager.CertificateManager certManager, br.com.prinodor.sdk.crl.CRLManager crlManager, java.util.Date baseDate, bool checkCRL = true)
         {
-          // Holds the encoded certificate as text in the default code page, matching what
+          // Holds the encoded certificate as text in Windows-1252, matching what
           // loadCertificateAndVerify accepts.
-          this.certificateStr = Encoding.Default.GetString(Util.convertToByte(certificate.getEncoded()));
+          this.certificateStr = Encoding.GetEncoding(1252).GetString(Util.convertToByte(certificate.getEncoded()));
           this.certificate = certificate;
           // The cast assumes that any ICP-Brasil data returned describes a person. A null return
           // leaves the person fields as they were before.
@@ -196,7 +196,7 @@ namespace sdk_base_com
           {
               X509Certificate2 c = certsEnumerator.Current;
               br.com.prinodor.pkix.x509.X509CertificateImpl cert = new br.com.prinodor.pkix.x509.X509CertificateImpl(Util.convertToSByte(c.RawData));
-              certificateStr = Encoding.Default.GetString(Util.convertToByte(cert.getEncoded()));
+              certificateStr = Encoding.GetEncoding(1252).GetString(Util.convertToByte(cert.getEncoded()));
               certificate = cert;
               br.com.prinodor.sdk.certificate.PersonInformations personInformation = (br.com.prinodor.sdk.certificate.PersonInformations)br.com.prinodor.sdk.certificate.ICPBrasilInformations.getICPBrasilInformations(certificate);
               name = certificate.getSubject().getFirst(br.com.prinodor.pkix.x509.X509Principal.COMMON_NAME);

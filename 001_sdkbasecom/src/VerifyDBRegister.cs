@@ -57,7 +57,7 @@ namespace sdk_base_com
             java.security.MessageDigest dig = CryptoFactory.getFactory().createMessageDigest("SHA");
             hashSign = dig.digest(Util.convertToSByte(System.Text.Encoding.Default.GetBytes((register.getEncoded()))));
             
-            cert = new X509CertificateImpl(Util.convertToSByte(System.Text.Encoding.Default.GetBytes(certificateStr)));
+            cert = new X509CertificateImpl(Util.convertToSByte(System.Text.Encoding.GetEncoding(1252).GetBytes(certificateStr)));
             cripto = CryptoFactory.getFactory().createCipher("RSA");
             cripto.init(Cipher.DECRYPT_MODE, cert.getPublicKey());
             sbyte[] temp = cripto.doFinal(Util.convertToSByte(System.Text.Encoding.Default.GetBytes(signature)));
