@@ -172,6 +172,16 @@ namespace br.com.prinodor.pkcs.pkcs11.jcryptoki
             }
             cat.debug("(" + getTid() + ") openSession:creating new session");
             session = new Session(this, res.getHandle(), readwrite);
+            // Sessions collected since are taken out of the table (from the entry that holds their
+            // reference), and one that was never closed is closed through its second Session.
+            for (Reference gone; (gone = queue.poll()) != null; )
+            {
+                System.Object[] entry = (System.Object[])keySessions.get(ObjectImpl.toString(gone));
+                if (entry == null || entry[2] != gone)
+                    continue;
+                keySessions.remove(ObjectImpl.toString(gone));
+                ((Session)entry[0]).close();
+            }
             // A second Session on the same handle is stored with the thread and a weak reference
             // to the returned one, so it can be found after the caller's object is collected.
             Session sessionAux = new Session(this, res.getHandle(), readwrite);

@@ -453,13 +453,32 @@ namespace java.lang.@ref
 {
     public abstract class Reference
     {
+        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<object, Watch> watches = new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, Watch>();
         private readonly global::System.WeakReference weak;
         internal Reference(object referent, ReferenceQueue queue)
         {
             weak = new global::System.WeakReference(referent);
+            if (referent != null && queue != null)
+                watches.GetValue(referent, r => new Watch()).add(this, queue);
         }
 
         public virtual object get() { return weak.Target; }
+
+        /// <summary>Lives as long as the referent; once that is collected, puts its references on their queues.</summary>
+        private sealed class Watch
+        {
+            private readonly List<KeyValuePair<Reference, ReferenceQueue>> waiting = new List<KeyValuePair<Reference, ReferenceQueue>>();
+
+            internal void add(Reference reference, ReferenceQueue queue)
+            {
+                lock (waiting) waiting.Add(new KeyValuePair<Reference, ReferenceQueue>(reference, queue));
+            }
+
+            ~Watch()
+            {
+                foreach (KeyValuePair<Reference, ReferenceQueue> w in waiting) w.Value.enqueue(w.Key);
+            }
+        }
     }
 
     public class WeakReference : Reference
@@ -468,8 +487,13 @@ namespace java.lang.@ref
         public WeakReference(object referent, ReferenceQueue q) : base(referent, q) { }
     }
 
-    /// <summary>The queue a reference is registered with; nothing here reads it back.</summary>
+    /// <summary>The queue a reference is registered with; it gets the reference once the referent is collected.</summary>
     public class ReferenceQueue
     {
+        private readonly Queue<Reference> queued = new Queue<Reference>();
+
+        internal void enqueue(Reference reference) { lock (queued) queued.Enqueue(reference); }
+
+        public virtual Reference poll() { lock (queued) return queued.Count == 0 ? null : queued.Dequeue(); }
     }
 }
