@@ -413,13 +413,12 @@ namespace sdk_base_com
                         }
                     }
 
-                    // A one-element seed array, so toArray yields the correct element type.
-                    // Because of how toArray handles a seed that is larger than the list, an empty
-                    // list gives back the seed array with a null entry in it.
-                    X509CertificateImpl[] utmp = new X509CertificateImpl[1];
+                    // An empty seed array, so toArray yields the correct element type and an empty
+                    // list gives an empty array (a larger seed would come back with a null entry).
+                    X509CertificateImpl[] utmp = new X509CertificateImpl[0];
                     X509CertificateImpl[] Certificates = (X509CertificateImpl[])finalCertificates.toArray(utmp);
 
-                    Key[] ktmp = new Key[1];
+                    Key[] ktmp = new Key[0];
                     Key[] Keys = (Key[])keys.toArray(ktmp);
 
                     // Records which key indexes have already been paired, so each key goes to at
@@ -450,6 +449,8 @@ namespace sdk_base_com
                 }
                 catch (System.Exception ex)
                 {
+                    // A null key store or a failed read is passed on, not taken for an empty card.
+                    throw new GeneralSecurityException(ex.Message);
                 }
 
                 // size() - 1 + 1 is just size(). With 2 pairs, the array has length 2.
