@@ -379,9 +379,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                         {
                             if (alerta.Cod_Alerta == 0)
                             {
-                                var dcAlerta = new DL { Connection = { ConnectionString = ApoloApp.GetConnection() } };
-                                dcAlerta.Alertas_Processos.InsertOnSubmit(alerta);
-                                dcAlerta.SubmitChanges();
+                                alerta.Cod_Alerta = BizApolo.InserirAlerta(ApoloApp.GetConnection(), pr.Protocolo, ApoloApp.CodigoLotacao, pr.obs)[0].Cod_Alerta;
                                 dc.ExecuteCommand("Update CorreicaoxProcessos set Chave_alerta={0} where Numero_correicao={1} and Protocolo={2}", alerta.Cod_Alerta, pr.Numero_correicao, pr.Protocolo);
                             }
                             sqlAlerta = "Update Alertas_processo set Alerta={0} where Cod_alerta={1}";
