@@ -414,6 +414,38 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void MandadoDistribuidoComARegiaoDoMandadoQuandoARegiaoInflui()
+        {
+            const string limpar = "DELETE FROM Distribuicoes_oj WHERE Cod_tipo_oficial = 990641; DELETE FROM Distribuicoes_oj_cont WHERE Cod_tipo_oficial = 990641; DELETE FROM Andamento WHERE Protocolo = 990641;"
+                + " DELETE FROM Mandados WHERE Numero_mandado = 990641; DELETE FROM Processo WHERE Protocolo = 990641; DELETE FROM Grupos_de_oficiais WHERE Cod_tipo_oficial = 990641;"
+                + " DELETE FROM Oficial_de_Justica WHERE Cod_oficial_justica = 990641;";
+            // With the region parameter on, the warrant of officer type 990641 and region 990642 is keyed by region 990642.
+            object regiaoInflui = Executar("SELECT OF_Influi_distrib_oj FROM Parametros");
+            Executar(limpar + Banco.Processo(990641)
+                + " SET IDENTITY_INSERT Oficial_de_Justica ON; INSERT INTO Oficial_de_Justica (Cod_oficial_justica, Nome_oficial_justica, Ativo) VALUES (990641, 'Oficial de teste', 1); SET IDENTITY_INSERT Oficial_de_Justica OFF;"
+                + " INSERT INTO Grupos_de_oficiais (Cod_tipo_oficial, Cod_oficial_justica, Data_inclusao) VALUES (990641, 990641, GETDATE());"
+                + " SET IDENTITY_INSERT Mandados ON; INSERT INTO Mandados (Numero_mandado, Protocolo, Cod_lotacao, Data_inclusao, Cod_tipo_oficial, Cod_outros_fatores_oj, Plantao) VALUES (990641, 990641, '1VC', GETDATE(), 990641, 990642, 0); SET IDENTITY_INSERT Mandados OFF;"
+                + " UPDATE Parametros SET OF_Influi_distrib_oj = 1");
+            try
+            {
+                Caminho caminho = Caminhar("DistribuicaoMandado", null, tela =>
+                {
+                    DataGridView grade = Todos(tela).OfType<DataGridView>().Single();
+                    foreach (DataGridViewRow linha in grade.Rows)
+                        linha.Selected = (int)linha.Cells["Numero_mandado"].Value == 990641;
+                    Todos(tela).OfType<Button>().Single(b => b.Text == "Distribuir").PerformClick();
+                });
+                Assert.Equal(new[] { "1 mandado(s) distribuído(s)." }, caminho.Mensagens);
+                Assert.Equal(990642, Executar("SELECT Cod_outros_fatores_oj FROM Distribuicoes_oj WHERE Numero_mandado = 990641"));
+            }
+            finally
+            {
+                Executar("UPDATE Parametros SET OF_Influi_distrib_oj = @valor", regiaoInflui);
+                Executar(limpar);
+            }
+        }
+
+        [Fact]
         public void LocalizacaoDoMacoAlteradaNaGradeEMacoRepetidoRecusado()
         {
             const string limpar = "DELETE FROM Macos WHERE Cod_lotacao = '1VC' AND Maco_arquivamento IN ('M990621', 'M990622');";

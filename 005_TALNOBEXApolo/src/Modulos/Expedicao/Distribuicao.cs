@@ -94,10 +94,10 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
             d.USA_JG = vUsaJG;
             d.Cod_tipo_feito = processo.Processo.Cod_tipo_feito.GetValueOrDefault();
             d.USA_REGIAO = vUsaRegiao;
-            // Only when regions affect distribution does the region key take a value; otherwise it
-            // stays 0, so all writs share one counter.
+            // Only when regions affect distribution does the region key take the writ's region;
+            // otherwise it stays 0, so all writs share one counter.
             if (this.vUsaRegiao)
-                d.Cod_regiao = mandado.Cod_tipo_oficial.GetValueOrDefault();
+                d.Cod_regiao = mandado.Cod_outros_fatores_oj.GetValueOrDefault();
             d.Cod_tipo_oficial = mandado.Cod_tipo_oficial.GetValueOrDefault();
             d.Gratuito = mandado.Cod_regra_produtividade.GetValueOrDefault();
             d.conexao_oficial = false;
