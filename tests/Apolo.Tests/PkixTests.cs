@@ -116,6 +116,13 @@ namespace Apolo.Tests
             Assert.False(new br.com.prinodor.pkix.x509.imp.X509SubTrees().check(null, nomes, true));
         }
 
+        // The algorithm map gives the HMAC's OID for its MAC name.
+        [Fact]
+        public void MapaDeAlgoritmosDaOOidDoHmac()
+        {
+            Assert.Equal("1.2.840.113549.2.7", br.com.prinodor.pkix.x509.AlgorithmMap.getInstance().getMacOid("HmacSHA1"));
+        }
+
         // A chain with no certificate (as trimTo gives when none matches) is reported invalid.
         [Fact]
         public void CadeiaVaziaNaoEValida()

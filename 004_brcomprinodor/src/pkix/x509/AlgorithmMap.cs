@@ -44,7 +44,7 @@ namespace br.com.prinodor.pkix.x509
 		private void  parse(System.String key, System.String value_Renamed)
 		{
 			// A key without a dot is a plain algorithm name with its OID. A key with a dot is
-			// "Name.type", where type is sig, spec, alias or key.
+			// "Name.type", where type is sig, spec, alias, key or mac.
 			int pos = key.IndexOf('.');
 			if (pos < 0)
 			{
@@ -89,6 +89,10 @@ namespace br.com.prinodor.pkix.x509
 			else if (type.Equals("key"))
 			{
 				keyalg[algName.ToLower()] = value_Renamed;
+			}
+			else if (type.Equals("mac"))
+			{
+				mac2oid[algName.ToLower()] = value_Renamed;
 			}
 			else
 			{
@@ -517,6 +521,7 @@ namespace br.com.prinodor.pkix.x509
 			p["HmacSHA1"] = "1.2.840.113549.2.7";
 			p["HmacSHA1.alias"] = "HmacSHA-1";
 			p["HmacSHA1.alias"] = "HMACSHA1";
+			p["HmacSHA1.mac"] = "1.2.840.113549.2.7";
 			
 			p["DSA.spec"] = "java.security.spec.DSAParameterSpec";
 			
