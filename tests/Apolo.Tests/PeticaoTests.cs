@@ -30,10 +30,12 @@ namespace Apolo.Tests
                     + " SET IDENTITY_INSERT Documentos ON; INSERT INTO Documentos (Id_documento, Protocolo, Data_protocolo, Hora_protocolo, Descricao, Cod_tipo_protocolo, Requerente, Cpf_requerente, Autenticidade, Cod_comarca)"
                     + " VALUES (991070, 991070, '2020-01-01', '2020-01-01 10:00', 'Petição inicial', 1, 'Autor de Teste', '00000000191', 1, 1); SET IDENTITY_INSERT Documentos OFF;"
                     + " SET IDENTITY_INSERT Documentos_Anexados ON; INSERT INTO Documentos_Anexados (Id_anexo, Id_documento, Protocolo, Chave_ocorrencia, Descricao_doc_anexo, Documento_anexo, Nome_arquivo, Extensao_arquivo, Tipo_assinatura, Desentranhado, Cod_comarca, Replicar, DataInclusao, Ordem)"
-                    + " VALUES (991070, 991070, 991070, 0, 'Petição inicial', @peticao, 'peticao.pdf', 'pdf', 0, 0, 1, 0, GETDATE(), 1), (991071, 991070, 991070, 0, 'Procuração', @procuracao, 'procuracao.pdf', 'pdf', 0, 0, 1, 0, GETDATE(), 2);"
+                    + " VALUES (991070, 991070, 991070, 0, 'Petição inicial', @peticao, 'peticao.pdf', 'pdf', 0, 0, 1, 0, GETDATE(), 1), (991071, 991070, 991070, 0, 'Procuração', @procuracao, 'procuracao.pdf', 'pdf', 0, 0, 1, 0, GETDATE(), 2),"
+                    + " (991072, 991070, 991070, 0, NULL, @semDescricao, 'sem-descricao.pdf', 'pdf', 0, 0, 1, 0, GETDATE(), 3);"
                     + " SET IDENTITY_INSERT Documentos_Anexados OFF", cnx);
                 comando.Parameters.AddWithValue("@peticao", Pdf(2));
                 comando.Parameters.AddWithValue("@procuracao", Pdf(1));
+                comando.Parameters.AddWithValue("@semDescricao", Pdf(2));
                 comando.ExecuteNonQuery();
             }
             string processo = Path.Combine(pasta, "Processo991070.pdf");
@@ -45,7 +47,9 @@ namespace Apolo.Tests
                 f => { if (!(f is FormVisualizacao) || !f.Controls["panel2"].Visible || DateTime.Now > limite) f.Close(); });
 
             iTextSharp.text.pdf.PdfReader leitor = new iTextSharp.text.pdf.PdfReader(processo);
-            Assert.Equal(3, leitor.NumberOfPages);
+            // The attachment without a description is replaced by one error page, which the merge goes on to include.
+            Assert.Equal(4, leitor.NumberOfPages);
+            Assert.Contains("sem-descricao.pdf", System.Text.Encoding.ASCII.GetString(leitor.GetPageContent(4)));
             leitor.Close();
         }
 

@@ -1399,8 +1399,10 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
             {
                 if (i > 0)
                     return xOutline;
-                // The failing document is replaced by a generic error page carrying the exception
-                // message, and that page is added to the outline in its place.
+                // The failing document's content and description are replaced in place by a generic
+                // error page carrying the exception message, so the page keeps the document's path,
+                // key and Primeira, is added to the outline in its place, and is what the caller
+                // writes to that path.
                 Font fontHelvect = FontFactory.GetFont("Helvetica", 10, iTextSharp.text.Font.NORMAL);
                 Font fontHeader = FontFactory.GetFont("Helvetica", 12, iTextSharp.text.Font.BOLD);
 
@@ -1408,7 +1410,8 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                                     A mensagem de erro é: {1}.
                                     Entre em contato com o suporte para verificar a situação.
                                     Contudo, é provável que o arquivo foi incluído com erro pela parte Requerente, portanto, este deverá ser desentranhado, e intimado ao peticionante que envie novo arquivo corrigido.", doc.NomeArquivoOriginal, ex.Message);
-                Pdf.CreatePaginaGenerica(fontHeader, new string[2] { "Data Andamento", "Tipo do Andamento" }, fontHelvect, DateTime.Now.ToString("dd/MM/yyyy"), "ERRO", descarquivo, out doc);
+                doc.Conteudo = Pdf.CreatePaginaGenerica(fontHeader, new string[2] { "Data Andamento", "Tipo do Andamento" }, fontHelvect, DateTime.Now.ToString("dd/MM/yyyy"), "ERRO", descarquivo);
+                doc.DescricaoArquivo = "ERRO";
 
                 AddItemOutline(doc, xOutline);
                 i++;
