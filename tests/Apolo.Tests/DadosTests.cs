@@ -458,10 +458,13 @@ namespace Apolo.Tests
             TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao + ";Application Name=DocumentosPea;Max Pool Size=1;Connect Timeout=5";
             var incluir = typeof(BizApolo).GetMethod("InserDocumentosFromPEA", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
             var atualizar = typeof(BizApolo).GetMethod("UpdateDocumentosFromPEA", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var naoBaixado = typeof(BizApolo).GetMethod("GetDocumentoNaoBaixado", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
             for (int vez = 0; vez < 2; vez++)
             {
                 Assert.Equal(0, BizApolo.GetCountDocumentosOrfeuAindaNaoBaixados(990480));
                 using (BizApolo.GetDocumentosOrfeuAindaNaoBaixados(990482)) { }
+                using (SqlDataReader r = BizApolo.GetBinarioNaoBaixado(990482)) { while (r.Read()) { } }
+                using (SqlDataReader r = (SqlDataReader)naoBaixado.Invoke(null, new object[] { 990482, 7 })) { while (r.Read()) { } }
                 incluir.Invoke(null, new object[] { 1, 990482 });
                 atualizar.Invoke(null, new object[] { 990481, 990481 });
             }

@@ -113,8 +113,7 @@ namespace TALNOBEX.Apolo.Core.Biz
         }
 
         /// <summary>
-        /// The returned reader keeps its connection open. Because no CommandBehavior is passed,
-        /// closing the reader does not close the connection.
+        /// Closing the returned reader also closes its connection.
         /// </summary>
         public static SqlDataReader GetEstruturaDados(int versaoBase, bool somenteChaves)
         {
@@ -135,7 +134,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 command.CommandText = parametro;
                 command.CommandType = CommandType.Text;
 
-                return command.ExecuteReader();
+                return command.ExecuteReader(CommandBehavior.CloseConnection);
 
             }
             catch (Exception ex)
@@ -197,7 +196,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 // This scan allows up to 900 seconds, which is longer than the other readers in
                 // this class.
                 command.CommandTimeout = 900;
-                return command.ExecuteReader();
+                return command.ExecuteReader(CommandBehavior.CloseConnection);
 
             }
             catch (Exception ex)
@@ -227,7 +226,7 @@ namespace TALNOBEX.Apolo.Core.Biz
                 command.CommandText = parametro;
                 command.CommandType = CommandType.Text;
 
-                return command.ExecuteReader();
+                return command.ExecuteReader(CommandBehavior.CloseConnection);
 
             }
             catch (Exception ex)
