@@ -296,6 +296,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                     var protocolo = r["Protocolo"] as int? ?? 0;
                     BizApolo.InserDocumentosFromPEA(cod_Comarca, protocolo);
                 }
+                r.Close();
 
 
                 SqlDataReader s = BizApolo.GetBinarioNaoBaixado(Protocolo);
@@ -316,6 +317,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                     }
                     aux++;
                 }
+                s.Close();
 
 
 
@@ -749,6 +751,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                     var protocolo = r["Protocolo"] as int? ?? 0;
                     BizApolo.InserDocumentosFromPEA(cod_Comarca, protocolo);
                 }
+                r.Close();
 
 
                 SqlDataReader s = BizApolo.GetBinarioNaoBaixado(Protocolo);
@@ -769,6 +772,7 @@ namespace TALNOBEX.Apolo.Interface.Navegacao
                     }
                     aux++;
                 }
+                s.Close();
 
 
                 TALNOBEX.Apolo.Lib.Helper.LicenseHelper.setLic();
