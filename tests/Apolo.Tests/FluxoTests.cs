@@ -1081,6 +1081,34 @@ namespace Apolo.Tests
         }
 
         [Fact]
+        public void ItemComValorPositivoCurtoGeradoPelaAutomacao()
+        {
+            // Two items of one zone: the second runs the automation form, whose ">0" field holds "5".
+            Executar("DELETE FROM ExpedicaoConteudoDocumento WHERE IDExpedicaoDocumento = 990961; DELETE FROM ExpedicaoDocumentoItem WHERE IDExpedicaoDocumento = 990961; DELETE FROM ExpedicaoDocumento WHERE IDExpedicaoDocumento = 990961;"
+                + " DELETE FROM ExpedicaoFormularioAutomacao WHERE IDExpedicaoFormulario = 990961; DELETE FROM ExpedicaoCampoFormulario WHERE IDExpedicaoFormulario IN (990961, 990962); DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario IN (990961, 990962);"
+                + " DELETE FROM ExpedicaoTipoFormulario WHERE IDExpedicaoTipoFormulario = 990961; DELETE FROM ExpedicaoTipoComposicao WHERE IDExpedicaoTipoComposicao = 990961; DELETE FROM ExpedicaoTextoVersao WHERE IDExpedicaoTextoVersao = 990961; DELETE FROM Processo WHERE Protocolo = 990961;"
+                + ProcessoDeTeste + " VALUES (990961, '0990961-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
+                + " INSERT INTO ExpedicaoTipoComposicao (IDExpedicaoTipoComposicao, Descricao, InserirBarCode) VALUES (990961, 'Composição de teste', 0);"
+                + " INSERT INTO ExpedicaoTipoFormulario (IDExpedicaoTipoFormulario, TipoFormulario, Finalidade, IDTipoComposicao) VALUES (990961, 'Mandado', 'Intimação', 990961);"
+                + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados, IDGrupoFormulario)"
+                + " VALUES (990961, 'Mandado de teste 990961', 'Mandado de teste', 990961, 1, 0, 0, 9, 1, 0, 0, 0, 0, 0), (990962, 'Automação de teste 990962', 'Automação de teste', 990961, 1, 0, 0, 9, 1, 0, 0, 0, 0, 0);"
+                + " INSERT INTO ExpedicaoFormularioAutomacao (IDExpedicaoFormulario, IDExpedicaoFormularioAut) VALUES (990961, 990962);"
+                + " SET IDENTITY_INSERT ExpedicaoCampoFormulario ON; INSERT INTO ExpedicaoCampoFormulario (IDExpedicaoCampoFormulario, IDExpedicaoFormulario, Variavel, Rotulo, IDTipoCampoExpedicao, Ordem, ValorPadrao) VALUES (990961, 990961, '_valor_', 'Valor', 1, 1, NULL), (990962, 990962, '_cobrar_', 'Cobrar', 1, 1, '[Automacao]@_valor_;>0'); SET IDENTITY_INSERT ExpedicaoCampoFormulario OFF;"
+                + " INSERT INTO ExpedicaoTextoVersao (IDExpedicaoTextoVersao, IDExpedicaoFormulario, Cod_usuario_inclusao, Data_inclusao, Cod_lotacao) VALUES (990961, 990961, 1, GETDATE(), '1VC');"
+                + " SET IDENTITY_INSERT ExpedicaoDocumento ON; INSERT INTO ExpedicaoDocumento (IDExpedicaoDocumento, IDExpedicaoFormulario, Protocolo, DataExpedicao, CodigoUsuario, Cod_comarca, Cod_lotacao, IDExpedicaoTextoVersao) VALUES (990961, 990961, 990961, GETDATE(), 1, 1, '1VC', 990961); SET IDENTITY_INSERT ExpedicaoDocumento OFF;"
+                + " INSERT INTO ExpedicaoDocumentoItem (IDExpedicaoDocumento, IDZona) VALUES (990961, 0), (990961, 0);"
+                + " INSERT INTO ExpedicaoConteudoDocumento (IDExpedicaoDocumento, IDExpedicaoCampoFormulario, Conteudo) VALUES (990961, 990961, '5')");
+            TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
+            TALNOBEX.Apolo.ApoloApp.CodigoLotacao = "1VC";
+            List<string> mensagens = new List<string>();
+            TALNOBEX.Apolo.Modulos.Expedicao.Relatorio.RelatorioWord relatorio = null;
+            Dialogos.Fechar(() => relatorio = new TALNOBEX.Apolo.Modulos.Expedicao.Relatorio.RelatorioWord(990961), form => Dialogos.Responder(form, mensagens, false));
+            Assert.Empty(mensagens);
+            // One section per generated item.
+            Assert.Equal(2, relatorio.Documento.Sections.Count);
+        }
+
+        [Fact]
         public void DocumentoConferidoPeloBotaoDoAssistente()
         {
             Executar("DELETE FROM Andamento WHERE Protocolo = 990810; DELETE FROM ExpedicaoDocumento WHERE IDExpedicaoDocumento = 990810; DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 990810; DELETE FROM ExpedicaoTextoVersao WHERE IDExpedicaoTextoVersao = 990810;"

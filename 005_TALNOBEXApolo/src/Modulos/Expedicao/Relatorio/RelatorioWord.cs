@@ -171,10 +171,10 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao.Relatorio
                                             {
                                                 float valVerifica = 0.0f;
                                                 // Only the first three characters are parsed. For
-                                                // example, "150,00" reads as 150. A null conteudo or
-                                                // content shorter than three characters throws, and
-                                                // the catch then marks the item as not generated.
-                                                if (!float.TryParse(conteudo.Conteudo.Substring(0, 3), out valVerifica))
+                                                // example, "150,00" reads as 150 and "5" as 5. A
+                                                // null conteudo throws, and the catch then marks the
+                                                // item as not generated.
+                                                if (!float.TryParse(conteudo.Conteudo.Substring(0, Math.Min(3, conteudo.Conteudo.Length)), out valVerifica))
                                                     gerar = false;
 
 
