@@ -456,9 +456,9 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
 
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Apolo.Lib.Helper.WindowHelper.Alert(ex.Message, "Atenção");
+                throw;
             }
         }
 
