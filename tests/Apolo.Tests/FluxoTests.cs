@@ -1109,38 +1109,48 @@ namespace Apolo.Tests
         }
 
         [Fact]
-        public void DocumentoComTextoCondicionalMalFormadoNaoEGerado()
+        public void DocumentoComTextoCondicionalPreenchidoEMalFormadoNaoGerado()
         {
-            Executar("DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 990963; DELETE FROM ExpedicaoTipoFormulario WHERE IDExpedicaoTipoFormulario = 990963;"
+            Executar("DELETE FROM ExpedicaoCampoFormulario WHERE IDExpedicaoFormulario = 990963; DELETE FROM ExpedicaoFormulario WHERE IDExpedicaoFormulario = 990963; DELETE FROM ExpedicaoTipoFormulario WHERE IDExpedicaoTipoFormulario = 990963;"
                 + " DELETE FROM ExpedicaoTipoComposicao WHERE IDExpedicaoTipoComposicao = 990963; DELETE FROM Processo WHERE Protocolo = 990963;"
                 + ProcessoDeTeste + " VALUES (990963, '0990963-00.2020.8.11.0001', '1VC', 1, 9, 9916, 1, 0, 0, 0, 0, 0);"
                 + " INSERT INTO ExpedicaoTipoComposicao (IDExpedicaoTipoComposicao, Descricao, InserirBarCode) VALUES (990963, 'Composição de teste', 0);"
                 + " INSERT INTO ExpedicaoTipoFormulario (IDExpedicaoTipoFormulario, TipoFormulario, Finalidade, IDTipoComposicao) VALUES (990963, 'Mandado', 'Intimação', 990963);"
                 + " INSERT INTO ExpedicaoFormulario (IDExpedicaoFormulario, Nome, Descricao, IDTipoFormulario, IDTipoAndamento, AbreviarNomeMenoridade, MultiplosProcessos, CodigoTipoFeito, Ativo, Confidencial, IncluirCertidao, ImprimirWord, CentralMandados, IDGrupoFormulario)"
-                + " VALUES (990963, 'Mandado de teste 990963', 'Mandado de teste', 990963, 1, 0, 0, 9, 1, 0, 0, 0, 0, 0)");
+                + " VALUES (990963, 'Mandado de teste 990963', 'Mandado de teste', 990963, 1, 0, 0, 9, 1, 0, 0, 0, 0, 0);"
+                + " SET IDENTITY_INSERT ExpedicaoCampoFormulario ON; INSERT INTO ExpedicaoCampoFormulario (IDExpedicaoCampoFormulario, IDExpedicaoFormulario, Variavel, Rotulo, IDTipoCampoExpedicao, Ordem) VALUES (990963, 990963, '_ordem_', 'Ordem', 1, 1); SET IDENTITY_INSERT ExpedicaoCampoFormulario OFF");
             TALNOBEX.Apolo.ApoloApp.GetConnection = () => Conexao;
             TALNOBEX.Apolo.ApoloApp.CodigoLotacao = "1VC";
             TALNOBEX.Apolo.ApoloApp.TipoExpedicao = TALNOBEX.Apolo.Modulos.Expedicao.Enum.TipoExpedicao.EXPEDICAO_PROCESSO;
-            List<string> mensagens = new List<string>();
-            TALNOBEX.Apolo.Modulos.Expedicao.Relatorio.RelatorioWord relatorio = null;
-            Dialogos.Fechar(() =>
+            // A new document of one item for the case, with no automatic fields listed: a well-formed conditional
+            // text fills the field with its "denied" part; one that lacks that part shows one error and generates nothing.
+            foreach (string texto in new[] { "@LiminarDeferida,deferida,indeferida", "@LiminarDeferida,deferida" })
             {
-                // A new document of one item for the case (loaded first, as the screen does), whose
-                // field's conditional text lacks its "denied" part.
-                var expedidor = new TALNOBEX.Apolo.Modulos.Expedidor { Protocolo = 990963, IDFormulario = 990963 };
-                Assert.NotNull(expedidor.Processo);
-                expedidor.EDocumento.ExpedicaoDocumentoItems.Add(new TALNOBEX.Apolo.Core.Data.ExpedicaoDocumentoItem { IDZona = 0 });
-                // No automatic fields, as the automatic dispatch sets them (its setter is internal).
-                typeof(TALNOBEX.Apolo.Modulos.Expedidor).GetProperty("CamposAutomaticos").SetValue(expedidor, new string[0]);
-                var campo = TALNOBEX.Apolo.Modulos.Expedicao.ExpedicaoAutomatica.Criar(1, 75, "Ordem", "_ordem_", "@LiminarDeferida,deferida");
-                campo.Variavel = "_ordem_";
-                campo.ValorPadrao = "@LiminarDeferida,deferida";
-                TALNOBEX.Apolo.ApoloApp.CamposEChaves = new Dictionary<TALNOBEX.Apolo.Interface.Interfaces.IExpedicaoControle, string> { { campo, "_ordem_" } };
-                relatorio = new TALNOBEX.Apolo.Modulos.Expedicao.Relatorio.RelatorioWord(expedidor);
-                TALNOBEX.Apolo.ApoloApp.CamposEChaves = null;
-            }, form => Dialogos.Responder(form, mensagens, false));
-            Assert.Single(mensagens);
-            Assert.Null(relatorio.Documento);
+                List<string> mensagens = new List<string>();
+                TALNOBEX.Apolo.Modulos.Expedicao.Relatorio.RelatorioWord relatorio = null;
+                TALNOBEX.Apolo.Modulos.Expedidor expedidor = null;
+                Dialogos.Fechar(() =>
+                {
+                    // The case is loaded first, as the screen does.
+                    expedidor = new TALNOBEX.Apolo.Modulos.Expedidor { Protocolo = 990963, IDFormulario = 990963 };
+                    Assert.NotNull(expedidor.Processo);
+                    expedidor.EDocumento.ExpedicaoDocumentoItems.Add(new TALNOBEX.Apolo.Core.Data.ExpedicaoDocumentoItem { IDZona = 0 });
+                    var campo = TALNOBEX.Apolo.Modulos.Expedicao.ExpedicaoAutomatica.Criar(1, 75, "Ordem", "_ordem_", texto);
+                    campo.Variavel = "_ordem_";
+                    campo.ValorPadrao = texto;
+                    campo.codigoCampo = 990963;
+                    TALNOBEX.Apolo.ApoloApp.CamposEChaves = new Dictionary<TALNOBEX.Apolo.Interface.Interfaces.IExpedicaoControle, string> { { campo, "_ordem_" } };
+                    relatorio = new TALNOBEX.Apolo.Modulos.Expedicao.Relatorio.RelatorioWord(expedidor);
+                    TALNOBEX.Apolo.ApoloApp.CamposEChaves = null;
+                }, form => Dialogos.Responder(form, mensagens, false));
+                if (texto.EndsWith("indeferida"))
+                    Assert.Equal("indeferida", expedidor.EDocumento.ExpedicaoConteudoDocumentos.Single().Conteudo);
+                else
+                {
+                    Assert.Single(mensagens);
+                    Assert.Null(relatorio.Documento);
+                }
+            }
         }
 
         [Fact]

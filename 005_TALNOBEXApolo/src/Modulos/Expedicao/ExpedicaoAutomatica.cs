@@ -385,7 +385,7 @@ namespace TALNOBEX.Apolo.Modulos.Expedicao
                 foreach (KeyValuePair<IExpedicaoControle, string> campo in ApoloApp.CamposEChaves)
                 {
                     string Conteudo = GetConteudo(bOExpedidor, campo);
-                    bool campoAutomatico = bOExpedidor.CamposAutomaticos.Contains(campo.Key.Variavel);
+                    bool campoAutomatico = bOExpedidor.CamposAutomaticos != null && bOExpedidor.CamposAutomaticos.Contains(campo.Key.Variavel);
                     
                     // Fields with a default or listed as automatic are recomputed from defaults,
                     // overriding what GetConteudo returned.
